@@ -1,0 +1,207 @@
+namespace TelreDor.LORREVIA.FormPlugins.Core.Permissions.HistoryAudit
+{
+    using System;
+    using System.Data;
+    using System.Drawing;
+    using System.Linq;
+    using System.Windows.Forms;
+    using System.Windows.Forms.VisualStyles;
+
+    using TelreDor.UI.Core.Forms.WinForm;
+    using TelreDor.UI.Core.Controls;
+    using TelreDor.WCFServer.DAL;
+    using TelreDor.UI.Core.Attributes;
+    using TelreDor.UI.Core.Components;
+
+    [FormKey("Журнал изменений")]
+    public partial class FRMHistoryList : AdvancedJournalForm
+    {
+        private DateTime? FilterDateFrom
+        {
+            get
+            {
+                return ndtpDateFrom.NullableValue;
+            }
+        }
+
+        private DateTime? FilterDateTo
+        {
+            get
+            {
+                return ndtpDateTo.NullableValue;
+            }
+        }
+
+        private int? FilterUserId
+        {
+            get
+            {
+                return ((int?)(this.ncbUserId.NullableSelectedValue));
+            }
+        }
+
+        private string HistoryTableName
+        {
+            get
+            {
+                return this.vcbHistoryTable.SelectedItem as string;   
+            }
+        }
+        
+        private DataAccess DataAccess
+        {
+            get
+            {
+                return GetDataAccess<DataAccess>();
+            }
+        }
+
+        public FRMHistoryList()
+        {
+            InitializeComponent();
+
+            dataToolbar.SaveVisible = false;
+            dataToolbar.EditVisible = false;
+            dataToolbar.AddVisible = false;
+            dataToolbar.CopyVisible = false;
+            dataToolbar.DeleteVisible = false;
+            dataToolbar.EnterOnBasisVisible = false;
+            dataToolbar.Size = new Size(42, 42);
+        }
+
+        #region Overriddens
+        public override bool EditAllow(string dataSourceName)
+        {
+            return false;
+        }
+
+        public override bool DeletedAllow(string dataSourceName)
+        {
+            return false;
+        }
+
+        public override bool CopyAllow(string dataSourceName)
+        {
+            return false;
+        }
+
+        public override bool SimpleJournal(string dataSourceName)
+        {
+            return true;
+        }
+
+        public override void LoadData()
+        {
+            this.ncbUserId.DataSource = this.DataAccess.GetUsersDictionary();
+            this.ncbUserId.DisplayMember = "Value";
+            this.ncbUserId.ValueMember = "NullableId";
+
+            this.vcbHistoryTable.DataSource = this.DataAccess.GetHistoryTables();
+            if (this.vcbHistoryTable.Items.Count > 0)
+            {
+                this.vcbHistoryTable.SelectedIndex = 0;
+            }   
+        }
+
+        public override void InitData()
+        {
+            RefreshView();
+        }
+
+        public override void RefreshView()
+        {
+            if (!this.Visible)
+            {
+                return;
+            }
+
+            try
+            {
+                this.dgvItems.AutoGenerateColumns = true;
+                this.dgvItems.DataSource = this.DataAccess.LoadHistoryByFilter(this.HistoryTableName, this.FilterDateFrom, this.FilterDateTo, this.FilterUserId);
+
+                this.dgvItems.Columns["HID"].Visible = false;
+                this.dgvItems.Columns["TransactionTypeId"].Visible = false;
+                this.dgvItems.Columns["Timestamp"].Visible = false;
+
+                foreach (DataGridViewColumn col in dgvItems.Columns)
+                {
+                    //формат для даты
+                    if (col.ValueType == typeof(DateTime))
+                    {
+                        col.DefaultCellStyle.Format = "G";
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+        #endregion
+        private void dgvItems_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex == dgvItems.Columns["ChangeUserId"].Index || e.ColumnIndex == dgvItems.Columns["ChangeDate"].Index)
+                return;
+
+            //пропускаем строки заголовков
+            if (e.RowIndex == -1)
+            {
+                return;
+            }
+
+            DataGridViewRow currentRow = this.dgvItems.Rows[e.RowIndex];
+
+            if (currentRow == null)
+            {
+                return;
+            }
+
+            DataTable dataSource = this.dgvItems.DataSource as DataTable;
+
+            if (dataSource == null)
+            {
+                return;
+            }
+
+            DataRowView currentRowView = currentRow.DataBoundItem as DataRowView;
+
+            if (currentRowView == null)
+            {
+                return;
+            }
+
+            int currentId = (int) currentRowView["id"];
+            int currentHID = (int) currentRowView["hid"];
+
+            DataRow prevRow = dataSource.Rows.OfType<DataRow>()
+                .Where(p => (int)p["Id"] == currentId && (int)p["hid"] < currentHID)
+                .OrderByDescending(p => (int)p["hid"])
+                .FirstOrDefault();
+
+            if (prevRow == null)
+            {
+                return;
+            }
+
+            if (dataSource.Columns[e.ColumnIndex].ColumnName.ToLower() != "changeuserid" &&
+                dataSource.Columns[e.ColumnIndex].ColumnName.ToLower() != "changedate" &&
+                dataSource.Columns[e.ColumnIndex].ColumnName.ToLower() != "transactiontypeid" &&
+                dataSource.Columns[e.ColumnIndex].ColumnName.ToLower() != "timestamp")
+            {
+                if (Convert.ToString(prevRow[e.ColumnIndex]) != Convert.ToString(currentRowView[e.ColumnIndex]))
+                {
+                    e.CellStyle.BackColor = Color.Red;
+                }
+                else
+                {
+                    e.CellStyle.BackColor = Color.White;
+                }
+            }
+        }
+
+        private void dataToolbar_RefreshClick(object sender, EventArgs e)
+        {
+            RefreshView();
+        }
+    }
+}

@@ -1,0 +1,89 @@
+using System;
+using TelreDor.Common.Core.Interfaces;
+using TelreDor.UI.Core.Forms.ContentAdapters;
+using TelreDor.WCFServer.DAL;
+using TelreDor.UI.Reports.Word;
+using System.IO;
+using TelreDor.UI.Core.Dialogs;
+using TelreDor.UI.Core.Forms.MDIForms;
+using TelreDor.UI.Helpers;
+using TelreDor.Common.Core.Extensions;
+using TelreDor.Common.Core.Parameters;
+using TelreDor.Common.Core.Utils;
+using TelreDor.WCFServer.DAL.Enums;
+
+namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDimensionGainMissingInfo.Controllers
+{
+    /// <summary>
+    /// Контролер для списковой формы Организации, для которых отсутствуют данные о выручке
+    /// </summary>
+    public class MemberDimensionGainMissingInfoListController : ListContentAdapter
+    {
+        /// <summary>
+        /// Формирование документа Word
+        /// </summary>
+        private void PrintWordReport(InfoPathTypes documentType, FormParameterList parameters)
+        {
+            // показываем прогресс
+            ProvidePresenter().ShowProgress("Производится подготовка печатной формы...");
+
+            var template = ProvidePresenter().ProvideSingleService<WordReportEngine>();
+            template.FillTemplate(GetDataAccess<DataAccess>().GetWordReportData((int) documentType, parameters));
+
+            // скрываем прогресс
+            ProvidePresenter().HideProgress();
+        }
+
+        /// <summary>
+        /// Выводим запрос на предоставление информации о выручке
+        /// </summary>
+        public void PrintDimensionGainRequest()
+        {
+            var currentItem = GetCurrentItem<WCFServer.DataContracts.V_MemberDimensionGainMissingInfo>();
+            if (currentItem == null)
+            {
+                ProvidePresenter().ProvideSingleService<MessageHelper>().Warning(String.Format("Необходимо выбрать одну организацию из таблицы"));
+                return;
+            }
+
+            var parameters = new FormParameterList(new Parameter[] {
+                new Parameter {Name = "SROMemberFormId", Value = currentItem.MemberFormId},
+                new Parameter {Name = "SROId", Value = currentItem.SROId},});
+
+            using (var frm = new FRMDimensionGainRequest(parameters))
+            {
+                if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    string templateFile = string.Empty;
+
+                    if (frm.ResultParameters.HasValue("Year"))
+                    {
+                        switch (currentItem.SROId) 
+                        {
+                            case (int)SROEnum.ARSS:
+                                templateFile = String.Format("Запрос на предоставление информации о выручке {0} - {1}.dot", frm.ResultParameters["Year"].Parse<int>(), SROEnum.ARSS.ToDescriptionString());
+                                break;
+                            case (int)SROEnum.SROEAAU:
+                                templateFile = String.Format("Запрос на предоставление информации о выручке {0} - {1}.dot", frm.ResultParameters["Year"].Parse<int>(), SROEnum.SROEAAU.ToDescriptionString());
+                                break;
+                            case (int)SROEnum.SOOAU:
+                                templateFile = String.Format("Запрос на предоставление информации о выручке {0} - {1}.dot", frm.ResultParameters["Year"].Parse<int>(), SROEnum.SOOAU.ToDescriptionString());
+                                break;
+                        }
+                    }
+
+                    if (File.Exists(templateFile))
+                    {
+                        PrintWordReport(InfoPathTypes.DimensionGainRequest,frm.ResultParameters);
+                    }
+                    else
+                    {
+                        ProvidePresenter().ProvideSingleService<MessageHelper>().Warning(string.Format("Шаблона документа с именем \"{0}\" не найдено!",
+                                                                                                      templateFile));
+                    }
+                }
+            }
+
+        }
+    }
+}

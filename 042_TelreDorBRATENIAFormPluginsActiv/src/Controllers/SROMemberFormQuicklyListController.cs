@@ -1,0 +1,6 @@
+namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Controllers
+{
+	class SROMemberFormQuicklyListController
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace TelreDor.Common.Consts
+{
+    [Serializable]
+    public enum DocumentStereotypeGroup
+    {
+        NoGroup,
+        InspectionDocuments,
+        LicenseDocuments
+    }
+}

@@ -1,0 +1,8 @@
+namespace TelreDor.Common.Consts
+{
+    public enum ReportAction
+    {
+        Print, //Печать
+        Preview, //Просмотр
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace TelreDor.Common.Core.Attributes
+{
+    public class EditCardAttribute : Attribute
+    {
+        public EditCardAttribute()
+        {
+        }
+    }
+}

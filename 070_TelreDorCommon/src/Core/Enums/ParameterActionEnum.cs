@@ -1,0 +1,10 @@
+namespace TelreDor.Common.Core.Enums
+{
+    public enum ParameterActionEnum
+    {
+        None,
+        Add,
+        Copy,
+        Edit
+    }
+}

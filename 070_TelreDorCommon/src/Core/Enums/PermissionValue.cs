@@ -1,0 +1,9 @@
+namespace TelreDor.Common.Core.Enums
+{
+    public enum PermissionValue
+    {
+        None = 1,//Без доступа
+        ReadOnly = 2,//Только для чтения
+        FullAccess = 3,//Полный доступ
+    }
+}

@@ -1,0 +1,9 @@
+namespace TelreDor.Common.Core.Enums
+{
+    public enum ValidateType
+    {
+        Success = 1,
+        Warnings = 2,
+        NotSuccess = 3
+    }
+}

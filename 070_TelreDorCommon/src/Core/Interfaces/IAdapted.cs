@@ -1,0 +1,7 @@
+namespace TelreDor.Common.Core.Interfaces
+{
+    public interface IAdapted
+    {
+        void SetAdapter(IAdapter adapter);
+    }
+}

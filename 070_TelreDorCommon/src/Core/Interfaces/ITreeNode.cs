@@ -1,0 +1,8 @@
+namespace TelreDor.Common.Core.Interfaces
+{
+    public interface ITreeNode
+    {
+        bool IsList { get; }
+        bool IsRoot { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace TelreDor.Common.Core.Reports
+{
+    public interface IReportPrint
+    {
+        string GetParameter(string parameterName);
+    }
+}

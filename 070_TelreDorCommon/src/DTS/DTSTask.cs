@@ -1,0 +1,7 @@
+namespace TelreDor.Common.DTS
+{
+    public enum DTSTask
+    {
+        TransferMembers,
+    }
+}

@@ -1,0 +1,7 @@
+namespace TelreDor.Common.Printing
+{
+    public enum EPrintManager
+    {
+        ImagePrintManager = 1
+    }
+}

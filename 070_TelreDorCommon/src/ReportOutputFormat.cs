@@ -1,0 +1,12 @@
+namespace TelreDor.Common
+{
+    public enum ReportOutputFormat
+    {
+        BMP,
+        EMF,
+        GIF,
+        JPEG,
+        PNG,
+        TIFF,
+    }
+}

@@ -1,0 +1,238 @@
+using System;
+using System.Collections;
+using System.Collections.Specialized;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Soap;
+using System.Windows.Forms;
+
+namespace TelreDor.UI.Config
+{
+    /// <summary>
+    /// Класс работы с конфигурацией
+    /// </summary>
+    public class ConfigInfo
+    {
+        private string ConfigPath { get; set; }
+
+        /// <summary>
+        /// Полный путь к файлу конфигурации
+        /// </summary>
+
+        private readonly string _fconfigFile = "";
+
+        /// <summary>
+        /// Таблица со значениями параметров
+        /// </summary>
+        private Hashtable _mConfigHash = new Hashtable();
+
+        #region Constructors
+
+        private ConfigInfo()
+        {
+            _fconfigFile = Application.StartupPath + @"\LORREVIAConfig.xml";
+            LoadConfig();
+        }
+
+        /// <summary>
+        /// Конструктор
+        /// </summary>
+        /// <param name="filename">Имя файла для конфигурации</param>
+        public ConfigInfo(string filename)
+        {
+            _fconfigFile = AppDomain.CurrentDomain.BaseDirectory +"\\"+ filename;
+            LoadConfig();
+        }
+
+        /// <summary>
+        /// Конструктор
+        /// </summary>
+        /// <param name="configType">Тип конфигурационного файла</param>
+        public ConfigInfo(ConfigType configType)
+        {
+            var enumName = Enum.GetName(typeof(ConfigType), configType);
+            _fconfigFile = String.Format("{0}\\{1}.{2}.xml", Application.StartupPath, 
+                "ololo", enumName);
+            LoadConfig();
+        }
+        #endregion
+
+        #region Private Methods
+
+        private Hashtable GetSectionHastTable(string section)
+        {
+            if (_mConfigHash[section] == null)
+            {
+                _mConfigHash[section] = new Hashtable();
+            }
+            return (Hashtable)_mConfigHash[section];
+        }
+
+
+        /// <summary>
+        /// Возвращает значение
+        /// </summary>
+        /// <param name="section">Секция</param>
+        /// <param name="indent">Имя параметра</param>
+        /// <returns></returns>
+        private object ReadValue(string section, string indent)
+        {
+            if (_mConfigHash[section] == null)
+                return null;
+            if (!(_mConfigHash[section] is Hashtable))
+                return null;
+            if (!(_mConfigHash[section] is Hashtable))
+                return null;
+            return (_mConfigHash[section] as Hashtable)[indent];
+        }
+
+        private void WriteValue(string Section, string Ident, object Value)
+        {
+            if (Value is TextBox)
+            {
+                WriteSectionValue(Section, Ident, (Value as TextBox).Text);
+                return;
+            }
+            if (Value is ListBox)
+            {
+                var sc = new StringCollection();
+                foreach (string t in (Value as ListBox).Items)
+                    sc.Add(t);
+                WriteSectionValue(Section, Ident, sc);
+                return;
+            }
+            WriteSectionValue(Section, Ident, Value);
+        }
+
+        private void WriteSectionValue(string Section, string Ident, object Value)
+        {
+            GetSectionHastTable(Section)[Ident] = Value;
+        }
+        #endregion
+
+        /// <summary>
+        /// Загрузка конфигурации
+        /// </summary>
+        private void LoadConfig()
+        {
+            try
+            {
+                if (File.Exists(_fconfigFile))
+                {
+                    using (FileStream fs = File.OpenRead(_fconfigFile))
+                    {
+                        var formatter = new SoapFormatter();
+                        _mConfigHash = (Hashtable)formatter.Deserialize(fs);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Сохранение конфигурации
+        /// </summary>
+        public void Save()
+        {
+            if (_mConfigHash.Count == 0)
+                return;
+            using (FileStream fs = File.Open(_fconfigFile, FileMode.Create))
+            {
+                var formatter = new SoapFormatter();
+                formatter.Serialize(fs, _mConfigHash);
+                fs.Close();
+            }
+        }
+
+        /// <summary>
+        /// Загрузка файла конфигурации
+        /// </summary>
+        private void Load()
+        {
+            if (File.Exists(_fconfigFile))
+            {
+                FileStream fs = null;
+                try
+                {
+                    fs = File.OpenRead(_fconfigFile);
+                    var formatter = new SoapFormatter();
+                    _mConfigHash = (Hashtable)formatter.Deserialize(fs);
+                    fs.Close();
+                }
+                catch (Exception)
+                {
+                    if (fs != null) fs.Close();
+                    File.Delete(_fconfigFile);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Удаление файла конфигурации с диска
+        /// </summary>
+        public void Clear()
+        {
+            try
+            {
+                if (File.Exists(_fconfigFile))
+                {
+                    File.Delete(_fconfigFile);
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        public object this[string section, string indent]
+        {
+            get
+            {
+                return ReadValue(section, indent);
+            }
+            set
+            {
+                WriteValue(section, indent, value);
+            }
+        }
+
+        internal Single ReadFloat(string Section, string Ident, Single Default)
+        {
+            var result = (this[Section, Ident]);
+            if (result == null)
+                return Default;
+            return (Single)result;
+        }
+        internal int ReadInt(string Section, string Ident, int Default)
+        {
+            var result = (this[Section, Ident]);
+            if (result == null)
+                return Default;
+            return (int)result;
+        }
+
+        internal decimal ReadDecimal(string Section, string Ident, decimal Default)
+        {
+            var result = (this[Section, Ident]);
+            if (result == null)
+                return Default;
+            return (decimal)result;
+        }
+        internal string ReadString(string Section, string Ident, string Default)
+        {
+            var result = this[Section, Ident];
+            if (result == null)
+                return Default;
+            return (string)result;
+        }
+
+        internal bool ReadBool(string Section, string Ident, bool Default)
+        {
+            var result = (this[Section, Ident]);
+            if (result == null)
+                return Default;
+            return (bool)result;
+        }
+    }
+}

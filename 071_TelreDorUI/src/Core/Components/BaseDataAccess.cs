@@ -1,0 +1,254 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using TelreDor.Common;
+using TelreDor.Common.Core.Interfaces;
+using TelreDor.UI.Exceptions;
+using TelreDor.UI.Helpers;
+using TelreDor.UI.Properties;
+using TelreDor.WCFServer.Contracts;
+using TelreDor.WCFServer.DataContracts.Base;
+
+namespace TelreDor.UI.Core.Components
+{
+    public class BaseDataAccess : IAdapter, IDisposable
+    {
+        private bool _disposed;
+        private readonly List<ICommunicationObject> _serviceList = new List<ICommunicationObject>();
+
+        protected UserContext UserContext
+        {
+            get { return (ProvideSingleService<UserContextService>()).UserContext; }
+        }
+
+        private IMainPresenter _presenter;
+        private TyerTypeEnum _tyerType = TyerTypeEnum.Default;
+
+        protected TyerTypeEnum TyerType
+        {
+            get
+            {
+                if (_tyerType != TyerTypeEnum.Default) return _tyerType;
+
+                _tyerType = TyerTypeEnum.Three;
+                if (ConfigurationManager.AppSettings.AllKeys.Contains("Tier"))
+                {
+                    try
+                    {
+                        if (Convert.ToInt32(ConfigurationManager.AppSettings["Tier"]) == 2)
+                            _tyerType = TyerTypeEnum.Two;
+                    }
+                    catch
+                    {
+                        _tyerType = TyerTypeEnum.Three;
+                    }
+                }
+
+                return _tyerType;
+            }
+        }
+
+        public void SendLocal<TObject>() where TObject :StateEntity
+        {
+           var path= System.AppDomain.CurrentDomain.BaseDirectory   +"\\temp\\" +typeof(TObject).Name+".dat";
+           if (!File.Exists(path))
+           {
+               throw new FileNotFoundException();
+           }
+
+           var txt = File.ReadAllText(path);
+
+           System.Diagnostics.Process.Start("mailto:passport@company.example?subject=Электронный паспорт&body=" + Uri.EscapeDataString(txt));
+
+
+
+        }
+
+        public void SaveToLocalPath<TObject>(TObject value,string fileName)
+        {
+          
+            var file = new FileInfo(fileName);
+            if (!file.Directory.Exists)
+            {
+                file.Directory.Create();
+            }
+         
+            DataContractSerializer s = new DataContractSerializer(typeof(TObject));
+
+            using (var ws = new FileStream(fileName, FileMode.Create, FileAccess.Write))
+            {
+                s.WriteObject(ws, value);
+            }
+        }
+
+        protected TService ProvideSingleService<TService>() where TService : IAdapter, new()
+        {
+            return _presenter.ProvideSingleService<TService>();
+        }
+
+        protected T ExecuteBinaryStream<T>(Func<Stream> serviceFunction, Func<T> dalFunction)
+        {
+            if (TyerType == TyerTypeEnum.Three)
+                return (T)(object)SafeExecuteMethod(serviceFunction);
+            return Detach(SafeExecuteMethod(dalFunction));
+        }
+
+        protected T ExecuteWithFault<T>(Func<ServiceResult<T>> serviceFunction, Func<T> dalFunction)
+        {
+            return Detach(ExecuteMethod(serviceFunction, dalFunction));
+        }
+
+        protected T ExecuteWithParse<T>(Func<ServiceResult<T>> serviceFunction, Func<T> dalFunction)
+        {
+            return Detach(ExecuteMethod(serviceFunction, dalFunction));
+        }
+
+        protected T ExecuteMethodWithoutResult<T>(Func<T> serviceFunction, Func<T> dalFunction)
+        {
+            if (TyerType == TyerTypeEnum.Three)
+                return SafeExecuteMethod(serviceFunction);
+
+            return Detach(SafeExecuteMethod(dalFunction));
+        }
+
+        protected T ExecuteMethod<T>(Func<ServiceResult<T>> serviceFunction, Func<T> dalFunction)
+        {
+            if (TyerType == TyerTypeEnum.Three)
+                return SafeExecuteMethod(serviceFunction);
+
+            return Detach(SafeExecuteMethod(dalFunction));
+        }
+
+        protected TServiceClient GetClient<TServiceClient>() where TServiceClient : ICommunicationObject, new()
+        {
+            TServiceClient service;
+            var type = typeof(TServiceClient);
+            foreach (var serv in _serviceList)
+            {
+                if (serv.GetType() != type) continue;
+                return (TServiceClient)serv;
+            }
+
+            service = new TServiceClient();
+            _serviceList.Add(service);
+
+            return service;
+        }
+
+        private T Detach<T>(T result)
+        {
+            var detaching = typeof(T);
+            if (detaching.IsGenericType)
+            {
+                if (detaching.GetGenericTypeDefinition() == typeof(List<>))
+                {
+                    foreach (var detach in (result as IList).OfType<StateEntity>())
+                        detach.Detach();
+                }
+            }
+            else if (result is StateEntity)
+                (result as StateEntity).Detach();
+
+            return result;
+        }
+
+        private TMethodResult SafeExecuteMethod<TMethodResult>(Func<ServiceResult<TMethodResult>> method)
+        {
+            ServiceResult<TMethodResult> methodResult;
+            string message;
+            try
+            {
+                methodResult = method.Invoke();
+                if (!methodResult.IsSuccess)
+                {
+                    throw new ServiceException(methodResult.ErrorMessage);
+                }
+                return methodResult.Result;
+            }
+            catch (Exception ex)
+            {
+                message = ex.Message;
+                if (ex.InnerException != null)
+                {
+                    message = ex.InnerException.Message;
+                }
+                ProvidePresenter().ProvideSingleService<MessageHelper>().Warning(string.Format("Во время выполнения операции произошли ошибки. Свяжитесь с администратором. {0}", message));
+                throw new ServiceException(message);
+            }
+        }
+
+        private TMethodResult SafeExecuteMethod<TMethodResult>(Func<TMethodResult> method)
+        {
+            try
+            {
+                return method.Invoke();
+            }
+            catch (Exception ex)
+            {
+                ProvidePresenter().ProvideSingleService<MessageHelper>().Warning(
+                    string.Format("Во время выполнения операции произошли ошибки. Свяжитесь с администратором. {0}",
+                    ex.Message));
+                throw new ServiceException(ex.Message);
+            }
+        }
+
+        // Implement IDisposable.
+        // Do not make this method virtual.
+        // A derived class should not be able to override this method.
+        public void Dispose()
+        {
+            Dispose(true);
+            // Take yourself off the Finalization queue 
+            // to prevent finalization code for this object
+            // from executing a second time.
+            GC.SuppressFinalize(this);
+        }
+
+        // Dispose(bool disposing) executes in two distinct scenarios.
+        // If disposing equals true, the method has been called directly
+        // or indirectly by a user's code. Managed and unmanaged resources
+        // can be disposed.
+        // If disposing equals false, the method has been called by the 
+        // runtime from inside the finalizer and you should not reference 
+        // other objects. Only unmanaged resources can be disposed.
+        protected virtual void Dispose(bool disposing)
+        {
+            // Check to see if Dispose has already been called.
+            if (!_disposed)
+            {
+                // If disposing equals true, dispose all managed 
+                // and unmanaged resources.
+                if (disposing)
+                {
+                    foreach (var service in _serviceList)
+                    {
+                        service.Close();
+                    }
+                }
+                _serviceList.Clear();
+
+                // Note disposing has been done.
+                _disposed = true;
+            }
+        }
+
+        #region IAdapter Members
+        public void SetPresenter(IMainPresenter presenter)
+        {
+            _presenter = presenter;
+        }
+
+        public bool IsSingle { get { return false; } }
+
+        public IMainPresenter ProvidePresenter()
+        {
+            return _presenter;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,22 @@
+using System.Windows.Forms;
+using TelreDor.Common.Core.Entities;
+using TelreDor.UI.Core.Repositories;
+
+namespace TelreDor.UI.Core.ControlPaint
+{
+	public class TabPagePainter : ControlPainter
+	{
+		public TabPagePainter()
+		{
+			this.ControlType = typeof(TabPage);
+		}
+
+		public override void Init(Control sender)
+		{
+		}
+
+		public override void Paint(object sender, PaintEventArgs e)
+		{
+		}
+	}
+}

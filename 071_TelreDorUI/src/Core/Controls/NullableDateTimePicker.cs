@@ -1,0 +1,52 @@
+using System.Windows.Forms;
+using System.ComponentModel;
+using TelreDor.UI.Core.Controls.Base;
+using TelreDor.Common.Core.Attributes;
+using System;
+
+namespace TelreDor.UI.Core.Controls
+{
+    [BindingControl("ndtp")]
+    [BindingControlSelectedValue("NullableValue")]
+    public class NullableDateTimePicker : VKDateTimePicker
+    {        
+        [DefaultValue(true)]
+        public bool UseCurrentDate 
+        { 
+            get { return _useCurrentDate; }
+            set {
+                _useCurrentDate = value;
+                if (_useCurrentDate)
+                    NullableValue = DateTime.Now;
+            }
+        }
+        
+        bool _useCurrentDate = true;
+
+        public DateTime? NullableValue
+        {
+            get
+            {
+                return this.Checked ? (DateTime?)this.Value : null;
+            }
+            set
+            {
+                if (!value.HasValue)
+                {
+                    this.Checked = false;
+                    return;
+                }
+
+                this.Value = value.Value == DateTime.MinValue ? DateTime.Now : value.Value;
+                
+                if (this.ShowCheckBox)
+                    this.Checked = true;
+            }
+        }
+
+        public NullableDateTimePicker() : base() 
+        {
+            ShowCheckBox = true;
+        }
+    }
+}

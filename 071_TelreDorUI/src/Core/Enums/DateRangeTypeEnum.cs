@@ -1,0 +1,9 @@
+namespace TelreDor.UI.Core.Enums
+{
+    public enum DateRangeTypeEnum
+    {
+        PurchaseRequestDate,
+
+        DeliveryDate
+    }
+}

@@ -1,0 +1,17 @@
+using System.ComponentModel;
+
+namespace TelreDor.UI.Core.Enums
+{
+    [Description("Перечисление \"Тип пустого значения\"")]
+    public enum NullableValueTypeEnum
+    {
+        [Description("Нет")]
+        None,
+
+        [Description("Целочисленный (int)")]
+        Int,
+
+        [Description("Уникальный идентификатор (GUID)")]
+        Guid
+    }
+}

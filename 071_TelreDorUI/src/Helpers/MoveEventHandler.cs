@@ -1,0 +1,4 @@
+namespace TelreDor.UI.Helpers
+{
+    public delegate void MoveEventHandler(object sender, MoveEventArgs e);
+}

@@ -1,0 +1,50 @@
+/*
+ * Detects whether the upload tool is running by opening a named system mutex. Stops the tool by
+ * killing every process with its name, then asks TrayNotificationAreaHelper to refresh the taskbar
+ * notification area.
+ */
+using System;
+using System.Diagnostics;
+using System.Threading;
+using LorroLin.Helpers.Utils;
+
+
+namespace TelreDor.UI.Helpers
+{
+    public static class UploadManagerHelper
+    {
+        #region Methods
+
+        public static bool UploadManagerRunningCheck()
+        {
+            bool createNew;
+            // Asks for initial ownership of the named mutex. createNew is false when another
+            // process already created it, and that is read as the tool running.
+            var mutex = new Mutex(true, "UploadManager.FileManager", out createNew);
+
+            if (!createNew)
+                GC.KeepAlive(mutex);
+            
+            return !createNew;
+        }
+
+        public static void UploadManagerKill()
+        {
+            var process = Process.GetProcessesByName("UploadManager");
+
+            if (process != null && process.Length > 0)
+            {
+                foreach (var p in process)
+                {
+                    // Kill throws if a process cannot be ended, and that exception leaves the loop
+                    // before the refresh runs.
+                    p.Kill();
+                }
+            }
+
+            TrayNotificationAreaHelper.RefreshTaskbarNotificationArea();
+        }
+
+        #endregion
+    }
+}

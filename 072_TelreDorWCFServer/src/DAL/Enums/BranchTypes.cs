@@ -1,0 +1,8 @@
+namespace TelreDor.WCFServer.DAL.Enums
+{
+    public enum BranchTypes
+    {
+        Native = 1,
+        Foreign = 2
+    }
+}

@@ -1,0 +1,13 @@
+namespace TelreDor.WCFServer.DAL.Enums
+{
+    /// <summary>
+    ///     Направления перемещения кода в дереве кодов
+    /// </summary>
+    public enum ECodeMoveDirection
+    {
+        Up = 1,
+        Down = 2,
+        LevelInside = 3,
+        LevelOutside = 4
+    }
+}

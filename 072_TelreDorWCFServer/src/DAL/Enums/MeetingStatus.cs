@@ -1,0 +1,12 @@
+namespace TelreDor.WCFServer.DAL.Enums
+{
+    /// <summary>
+    ///     Комитет по закупкам. Перечисление значений статусов 
+    /// </summary>
+    public enum MeetingStatus
+    {
+        Planing = 1,
+        Complited = 2,
+        Undo = 3
+    }
+}

@@ -1,0 +1,11 @@
+namespace TelreDor.WCFServer.DAL.Enums
+{
+    public enum TypeViolationResultEnum
+    {
+        None = 0,
+        PositiveResultOnly = 1,
+        ViolationOnly = 2,
+        ViolationAndPositiveResult = 3
+    }
+
+}

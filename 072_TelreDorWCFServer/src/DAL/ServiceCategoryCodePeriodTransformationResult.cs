@@ -1,0 +1,76 @@
+namespace TelreDor.WCFServer.DAL
+{
+    using System.Runtime.Serialization;
+    using System;
+    using System.Data.Linq;
+    using System.Data.Linq.Mapping;
+    using System.Data;
+    using System.Linq.Expressions;
+    
+    
+    [DataContract()]
+    public class ServiceCategoryCodePeriodTransformationResult
+    {
+        
+        private System.Nullable<int> _CategoryId;
+        
+        private System.Nullable<int> _ServiceId;
+        
+        private string _Code;
+        
+        public ServiceCategoryCodePeriodTransformationResult()
+        {
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CategoryId", DbType="Int")]
+        [DataMember(Order = 1)]
+        public System.Nullable<int> CategoryId
+        {
+            get
+            {
+                return this._CategoryId;
+            }
+            set
+            {
+                if ((this._CategoryId != value))
+                {
+                    this._CategoryId = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ServiceId", DbType="Int")]
+        [DataMember(Order = 2)]
+        public System.Nullable<int> ServiceId
+        {
+            get
+            {
+                return this._ServiceId;
+            }
+            set
+            {
+                if ((this._ServiceId != value))
+                {
+                    this._ServiceId = value;
+                }
+            }
+        }
+        
+        [DataMember(Order = 3)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="NVarChar(20)")]
+        public string Code
+        {
+            get
+            {
+                return this._Code;
+            }
+            set
+            {
+                if ((this._Code != value))
+                {
+                    this._Code = value;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,1179 @@
+/*
+ * Maps four database tables to records that the data context loads, tracks and saves, and that the
+ * service can also send to clients as data contracts. Every column setter does nothing when the
+ * value is unchanged. Otherwise it calls SendPropertyChanging before the write and
+ * SendPropertyChanged with the property name after it. Child lists are EntitySets whose attach and
+ * detach callbacks keep each child's back-reference pointing at its parent. The three lookup
+ * classes share a serializing flag that hides lists that were never loaded, so sending a record
+ * does not trigger a lazy database query. The stock record's parent links are EntityRefs that keep
+ * the foreign-key integers and the parent objects' child lists in step.
+ */
+namespace TelreDor.WCFServer.DAL
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Collections.Generic;
+	using System.Linq.Expressions;
+	using System.ComponentModel;
+	using System;
+	using System.Runtime.Serialization;
+	using TelreDor.WCFServer.DataContracts.Base;
+	using TelreDor.WCFServer.DataContracts.Common;
+
+	/// <summary>
+	/// Maps the dbo.T_SYS_ActivityCategory table. Id and Timestamp are filled in by the database on
+	/// insert, and each record owns a set of T_SROMemberLawActivityCategory children joined through
+	/// their CategoryId column.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.T_SYS_ActivityCategory")]
+	[global::System.Runtime.Serialization.DataContractAttribute()]
+	public class T_SYS_ActivityCategory : StateEntity
+	{
+		/// <summary>
+		/// These constants hold the property names as strings, so callers can refer to members by
+		/// name without literal text; each must stay equal to the property it names.
+		/// </summary>
+		public const string IdField = "Id";
+		public const string ValueField = "Value";
+		public const string TimestampField = "Timestamp";		
+		public const string GidField = "Gid";
+		public const string T_SROMemberLawActivityCategoryField = "T_SROMemberLawActivityCategory";
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _Id;
+		
+		private string _Value;
+		
+		private System.Data.Linq.Binary _Timestamp;
+		
+		private System.Guid _Gid;
+		
+		/// <summary>
+		/// Created in Initialize rather than in a field initializer so that the deserialization
+		/// path can rebuild it; code that reads it assumes it is never null.
+		/// </summary>
+		private EntitySet<T_SROMemberLawActivityCategory> _T_SROMemberLawActivityCategory;
+		
+		/// <summary>
+		/// True only between OnSerializing and OnSerialized. While it is set, the list getter
+		/// returns null for a list that was never loaded or assigned.
+		/// </summary>
+		private bool serializing;
+		
+		public T_SYS_ActivityCategory()
+		{
+			// Initialize must run before any list property is used, because the setters call
+			// Assign on the EntitySet field.
+			this.Initialize();
+		}
+		
+		/// <summary>
+		/// The database generates the identity value, and AutoSync.OnInsert copies it back into
+		/// this property after an insert. UpdateCheck.Never keeps it out of the concurrency WHERE
+		/// clause.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=1)]
+		public int Id
+		{
+			get
+			{
+				return this._Id;
+			}
+			set
+			{
+				if ((this._Id != value))
+				{
+					this.SendPropertyChanging();
+					this._Id = value;
+					this.SendPropertyChanged("Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Value", DbType="NVarChar(255) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=2)]
+		public string Value
+		{
+			get
+			{
+				return this._Value;
+			}
+			set
+			{
+				if ((this._Value != value))
+				{
+					this.SendPropertyChanging();
+					this._Value = value;
+					this.SendPropertyChanged("Value");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This rowversion column is the only concurrency check for the record, because every other
+		/// column is marked UpdateCheck.Never. An update fails when the stored version no longer
+		/// matches this value.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Timestamp", AutoSync=AutoSync.OnInsert, DbType="rowversion NOT NULL", CanBeNull=false, IsDbGenerated=true, IsVersion=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=3)]
+		public System.Data.Linq.Binary Timestamp
+		{
+			get
+			{
+				return this._Timestamp;
+			}
+			set
+			{
+				if ((this._Timestamp != value))
+				{
+					this.SendPropertyChanging();
+					this._Timestamp = value;
+					this.SendPropertyChanged("Timestamp");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This value is not generated by the database and the column is NOT NULL, so the caller
+		/// must set it before the record is inserted.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Gid", DbType="UniqueIdentifier NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=4)]
+		public System.Guid Gid
+		{
+			get
+			{
+				return this._Gid;
+			}
+			set
+			{
+				if ((this._Gid != value))
+				{
+					this.SendPropertyChanging();
+					this._Gid = value;
+					this.SendPropertyChanged("Gid");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// One-to-many link to the child rows whose CategoryId equals this Id.
+		/// EmitDefaultValue=false means a null from the getter leaves the element out of the
+		/// serialized output.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK_T_SROMemberLawActivityCategory_T_SYS_ActivityCategory", Storage="_T_SROMemberLawActivityCategory", OtherKey="CategoryId", DeleteRule="NO ACTION")]
+		[DataMember(Order=5, EmitDefaultValue=false)]
+		public EntitySet<T_SROMemberLawActivityCategory> T_SROMemberLawActivityCategory
+		{
+			get
+			{
+				// Reading an EntitySet that has not been loaded can make the data context query
+				// the database. During serialization the getter returns null instead, so the
+				// client receives only children that were already loaded or assigned.
+				if (serializing && !this._T_SROMemberLawActivityCategory.HasLoadedOrAssignedValues)
+					return null;
+
+				return this._T_SROMemberLawActivityCategory;
+			}
+			set
+			{
+				// Assign replaces the whole contents of the set. The attach and detach callbacks
+				// run for each entity added or removed, so the back-references are updated along
+				// with the list.
+				this._T_SROMemberLawActivityCategory.Assign(value);
+			}
+		}
+		
+		/// <summary>
+		/// The set calls this when a child is added. It raises the changing notification on the
+		/// parent and then points the child's T_SYS_ActivityCategory at this record, so both ends
+		/// of the link agree.
+		/// </summary>
+		private void attach_T_SROMemberLawActivityCategory(T_SROMemberLawActivityCategory entity)
+		{
+			this.SendPropertyChanging();
+			entity.T_SYS_ActivityCategory = this;
+		}
+		
+		/// <summary>
+		/// The set calls this when a child is removed. It clears the child's back-reference after
+		/// raising the changing notification on the parent.
+		/// </summary>
+		private void detach_T_SROMemberLawActivityCategory(T_SROMemberLawActivityCategory entity)
+		{
+			this.SendPropertyChanging();
+			entity.T_SYS_ActivityCategory = null;
+		}
+		
+		/// <summary>
+		/// Wires the attach and detach callbacks into a new, empty set. Calling it again replaces
+		/// any existing set and drops its contents.
+		/// </summary>
+		private void Initialize()
+		{
+			this._T_SROMemberLawActivityCategory = new EntitySet<T_SROMemberLawActivityCategory>(new Action<T_SROMemberLawActivityCategory>(this.attach_T_SROMemberLawActivityCategory), new Action<T_SROMemberLawActivityCategory>(this.detach_T_SROMemberLawActivityCategory));
+		}
+		
+		/// <summary>
+		/// The data contract serializer builds objects without running constructors, so the set
+		/// would be null after deserialization. This hook creates it before member values are read,
+		/// which lets the list setter's Assign work.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[global::System.Runtime.Serialization.OnDeserializing]
+		public void OnDeserializing(StreamingContext context)
+		{
+			Initialize();
+		}
+		
+		/// <summary>
+		/// Raises the flag before any member is read, so the list getter can tell that a serializer
+		/// is calling it.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[global::System.Runtime.Serialization.OnSerializing]
+		public void OnSerializing(StreamingContext context)
+		{
+			serializing = true;
+		}
+		
+		/// <summary>
+		/// Lowers the flag after writing, so normal code reading the list can trigger deferred
+		/// loading again.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[global::System.Runtime.Serialization.OnSerialized]
+		public void OnSerialized(StreamingContext context)
+		{
+			serializing = false;
+		}
+	}
+
+	/// <summary>
+	/// Maps dbo.T_SYS_ActivityStatus. This table has no rowversion column and its columns do not
+	/// set UpdateCheck, so LINQ to SQL compares the original column values when it updates a
+	/// record.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.T_SYS_ActivityStatus")]
+	[global::System.Runtime.Serialization.DataContractAttribute()]
+	public class T_SYS_ActivityStatus : StateEntity
+	{
+		public const string IdField = "Id";
+		public const string NameField = "Name";
+		public const string GidField = "Gid";
+		public const string T_SROMemberFormActivityField = "T_SROMemberFormActivity";
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _Id;
+		
+		private string _Name;
+		
+		private System.Guid _Gid;
+		
+		private EntitySet<T_SROMemberFormActivity> _T_SROMemberFormActivity;
+		
+		private bool serializing;
+		
+		public T_SYS_ActivityStatus()
+		{
+			this.Initialize();
+		}
+		
+		/// <summary>
+		/// This Id is not generated by the database, so the caller must assign a unique value
+		/// before insert.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		[global::System.Runtime.Serialization.DataMember(Order=1)]
+		public int Id
+		{
+			get
+			{
+				return this._Id;
+			}
+			set
+			{
+				if ((this._Id != value))
+				{
+					this.SendPropertyChanging();
+					this._Id = value;
+					this.SendPropertyChanged("Id");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The NVarChar(250) column limits the name to 250 characters, and NOT NULL means it must
+		/// be set before the record is saved.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Name", DbType="NVarChar(250) NOT NULL", CanBeNull=false)]
+		[global::System.Runtime.Serialization.DataMember(Order=2)]
+		public string Name
+		{
+			get
+			{
+				return this._Name;
+			}
+			set
+			{
+				if ((this._Name != value))
+				{
+					this.SendPropertyChanging();
+					this._Name = value;
+					this.SendPropertyChanged("Name");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Gid", DbType="UniqueIdentifier NOT NULL")]
+		[global::System.Runtime.Serialization.DataMember(Order=3)]
+		public System.Guid Gid
+		{
+			get
+			{
+				return this._Gid;
+			}
+			set
+			{
+				if ((this._Gid != value))
+				{
+					this.SendPropertyChanging();
+					this._Gid = value;
+					this.SendPropertyChanged("Gid");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Child T_SROMemberFormActivity rows are joined through their ActivityStatusId column. The
+		/// getter below hides a list that was never loaded while the record is being serialized.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK_T_SROMemberFormActivity_T_SYS_ActivityStatus", Storage="_T_SROMemberFormActivity", OtherKey="ActivityStatusId", DeleteRule="NO ACTION")]
+		[DataMember(Order=4, EmitDefaultValue=false)]
+		public EntitySet<T_SROMemberFormActivity> T_SROMemberFormActivity
+		{
+			get
+			{
+				// Same guard as the category list: the null return means the list is omitted,
+				// because EmitDefaultValue is false.
+				if (serializing && !this._T_SROMemberFormActivity.HasLoadedOrAssignedValues)
+					return null;
+
+				return this._T_SROMemberFormActivity;
+			}
+			set
+			{
+				this._T_SROMemberFormActivity.Assign(value);
+			}
+		}
+		
+		private void attach_T_SROMemberFormActivity(T_SROMemberFormActivity entity)
+		{
+			this.SendPropertyChanging();
+			entity.T_SYS_ActivityStatus = this;
+		}
+		
+		private void detach_T_SROMemberFormActivity(T_SROMemberFormActivity entity)
+		{
+			this.SendPropertyChanging();
+			entity.T_SYS_ActivityStatus = null;
+		}
+		
+		private void Initialize()
+		{
+			this._T_SROMemberFormActivity = new EntitySet<T_SROMemberFormActivity>(new Action<T_SROMemberFormActivity>(this.attach_T_SROMemberFormActivity), new Action<T_SROMemberFormActivity>(this.detach_T_SROMemberFormActivity));
+		}
+		
+		[global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[global::System.Runtime.Serialization.OnDeserializing]
+		public void OnDeserializing(StreamingContext context)
+		{
+			Initialize();
+		}
+		
+		[global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[global::System.Runtime.Serialization.OnSerializing]
+		public void OnSerializing(StreamingContext context)
+		{
+			serializing = true;
+		}
+		
+		[global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[global::System.Runtime.Serialization.OnSerialized]
+		public void OnSerialized(StreamingContext context)
+		{
+			serializing = false;
+		}
+	}
+
+	/// <summary>
+	/// Maps dbo.T_SYS_AdressObjectType. One record can be referenced by cities, districts, regions,
+	/// settlements and streets, and each of these has its own EntitySet and its own attach and
+	/// detach pair.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.T_SYS_AdressObjectType")]
+	[global::System.Runtime.Serialization.DataContractAttribute()]
+	public class T_SYS_AdressObjectType : StateEntity
+	{
+		public const string IdField = "Id";
+		public const string TimestampField = "Timestamp";
+		public const string LevelField = "Level";
+		public const string ShortNameField = "ShortName";
+		public const string FullNameField = "FullName";
+		public const string GidField = "Gid";
+		public const string T_SYS_CityField = "T_SYS_City";
+		public const string T_SYS_DistrictField = "T_SYS_District";
+		public const string T_SYS_RegionField = "T_SYS_Region";
+		public const string T_SYS_SettlementField = "T_SYS_Settlement";
+		public const string T_SYS_StreetField = "T_SYS_Street";
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _Id;
+		
+		private System.Data.Linq.Binary _Timestamp;
+		
+		private int _Level;
+		
+		private string _ShortName;
+		
+		private string _FullName;
+		
+		private System.Guid _Gid;
+		
+		private EntitySet<T_SYS_City> _T_SYS_City;
+		
+		private EntitySet<T_SYS_District> _T_SYS_District;
+		
+		private EntitySet<T_SYS_Region> _T_SYS_Region;
+		
+		private EntitySet<T_SYS_Settlement> _T_SYS_Settlement;
+		
+		private EntitySet<T_SYS_Street> _T_SYS_Street;
+		
+		private bool serializing;
+		
+		public T_SYS_AdressObjectType()
+		{
+			this.Initialize();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=1)]
+		public int Id
+		{
+			get
+			{
+				return this._Id;
+			}
+			set
+			{
+				if ((this._Id != value))
+				{
+					this.SendPropertyChanging();
+					this._Id = value;
+					this.SendPropertyChanged("Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Timestamp", AutoSync=AutoSync.OnInsert, DbType="rowversion NOT NULL", CanBeNull=false, IsDbGenerated=true, IsVersion=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=2)]
+		public System.Data.Linq.Binary Timestamp
+		{
+			get
+			{
+				return this._Timestamp;
+			}
+			set
+			{
+				if ((this._Timestamp != value))
+				{
+					this.SendPropertyChanging();
+					this._Timestamp = value;
+					this.SendPropertyChanged("Timestamp");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=3)]
+		public int Level
+		{
+			get
+			{
+				return this._Level;
+			}
+			set
+			{
+				if ((this._Level != value))
+				{
+					this.SendPropertyChanging();
+					this._Level = value;
+					this.SendPropertyChanged("Level");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The column is NVarChar(10), so a longer value is rejected by the database only when the
+		/// record is saved. The setter itself does not check the length.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ShortName", DbType="NVarChar(10) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=4)]
+		public string ShortName
+		{
+			get
+			{
+				return this._ShortName;
+			}
+			set
+			{
+				if ((this._ShortName != value))
+				{
+					this.SendPropertyChanging();
+					this._ShortName = value;
+					this.SendPropertyChanged("ShortName");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Limited to 30 characters by the NVarChar(30) column, and must be set before the record
+		/// is saved because the column is NOT NULL.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FullName", DbType="NVarChar(30) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=5)]
+		public string FullName
+		{
+			get
+			{
+				return this._FullName;
+			}
+			set
+			{
+				if ((this._FullName != value))
+				{
+					this.SendPropertyChanging();
+					this._FullName = value;
+					this.SendPropertyChanged("FullName");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Gid", DbType="UniqueIdentifier NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=6)]
+		public System.Guid Gid
+		{
+			get
+			{
+				return this._Gid;
+			}
+			set
+			{
+				if ((this._Gid != value))
+				{
+					this.SendPropertyChanging();
+					this._Gid = value;
+					this.SendPropertyChanged("Gid");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Cities, settlements and streets all join on their AddressTypeId column. Districts and
+		/// regions use differently named keys in the associations below.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK_T_SYS_City_T_SYS_AdressObjectType", Storage="_T_SYS_City", OtherKey="AddressTypeId", DeleteRule="NO ACTION")]
+		[DataMember(Order=7, EmitDefaultValue=false)]
+		public EntitySet<T_SYS_City> T_SYS_City
+		{
+			get
+			{
+				if (serializing && !this._T_SYS_City.HasLoadedOrAssignedValues)
+					return null;
+
+				return this._T_SYS_City;
+			}
+			set
+			{
+				this._T_SYS_City.Assign(value);
+			}
+		}
+		
+		/// <summary>
+		/// Districts link through DistrictTypeId rather than AddressTypeId.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK_T_SYS_District_T_SYS_AdressObjectType", Storage="_T_SYS_District", OtherKey="DistrictTypeId", DeleteRule="NO ACTION")]
+		[DataMember(Order=8, EmitDefaultValue=false)]
+		public EntitySet<T_SYS_District> T_SYS_District
+		{
+			get
+			{
+				if (serializing && !this._T_SYS_District.HasLoadedOrAssignedValues)
+					return null;
+
+				return this._T_SYS_District;
+			}
+			set
+			{
+				this._T_SYS_District.Assign(value);
+			}
+		}
+		
+		/// <summary>
+		/// Regions link through RegionTypeId, and the constraint name refers to a region type
+		/// table. The getter, setter and callbacks follow the same pattern as the other lists.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK_T_SYS_Region_T_SYS_RegionType", Storage="_T_SYS_Region", OtherKey="RegionTypeId", DeleteRule="NO ACTION")]
+		[DataMember(Order=9, EmitDefaultValue=false)]
+		public EntitySet<T_SYS_Region> T_SYS_Region
+		{
+			get
+			{
+				if (serializing && !this._T_SYS_Region.HasLoadedOrAssignedValues)
+					return null;
+
+				return this._T_SYS_Region;
+			}
+			set
+			{
+				this._T_SYS_Region.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK_T_SYS_Settlement_T_SYS_AdressObjectType", Storage="_T_SYS_Settlement", OtherKey="AddressTypeId", DeleteRule="NO ACTION")]
+		[DataMember(Order=10, EmitDefaultValue=false)]
+		public EntitySet<T_SYS_Settlement> T_SYS_Settlement
+		{
+			get
+			{
+				if (serializing && !this._T_SYS_Settlement.HasLoadedOrAssignedValues)
+					return null;
+
+				return this._T_SYS_Settlement;
+			}
+			set
+			{
+				this._T_SYS_Settlement.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK_T_SYS_Street_T_SYS_AdressObjectType", Storage="_T_SYS_Street", OtherKey="AddressTypeId", DeleteRule="NO ACTION")]
+		[DataMember(Order=11, EmitDefaultValue=false)]
+		public EntitySet<T_SYS_Street> T_SYS_Street
+		{
+			get
+			{
+				if (serializing && !this._T_SYS_Street.HasLoadedOrAssignedValues)
+					return null;
+
+				return this._T_SYS_Street;
+			}
+			set
+			{
+				this._T_SYS_Street.Assign(value);
+			}
+		}
+		
+		/// <summary>
+		/// Each attach and detach pair below sets or clears the child's T_SYS_AdressObjectType
+		/// back-reference after raising the changing notification on this record.
+		/// </summary>
+		private void attach_T_SYS_City(T_SYS_City entity)
+		{
+			this.SendPropertyChanging();
+			entity.T_SYS_AdressObjectType = this;
+		}
+		
+		private void detach_T_SYS_City(T_SYS_City entity)
+		{
+			this.SendPropertyChanging();
+			entity.T_SYS_AdressObjectType = null;
+		}
+		
+		private void attach_T_SYS_District(T_SYS_District entity)
+		{
+			this.SendPropertyChanging();
+			entity.T_SYS_AdressObjectType = this;
+		}
+		
+		private void detach_T_SYS_District(T_SYS_District entity)
+		{
+			this.SendPropertyChanging();
+			entity.T_SYS_AdressObjectType = null;
+		}
+		
+		private void attach_T_SYS_Region(T_SYS_Region entity)
+		{
+			this.SendPropertyChanging();
+			entity.T_SYS_AdressObjectType = this;
+		}
+		
+		private void detach_T_SYS_Region(T_SYS_Region entity)
+		{
+			this.SendPropertyChanging();
+			entity.T_SYS_AdressObjectType = null;
+		}
+		
+		private void attach_T_SYS_Settlement(T_SYS_Settlement entity)
+		{
+			this.SendPropertyChanging();
+			entity.T_SYS_AdressObjectType = this;
+		}
+		
+		private void detach_T_SYS_Settlement(T_SYS_Settlement entity)
+		{
+			this.SendPropertyChanging();
+			entity.T_SYS_AdressObjectType = null;
+		}
+		
+		private void attach_T_SYS_Street(T_SYS_Street entity)
+		{
+			this.SendPropertyChanging();
+			entity.T_SYS_AdressObjectType = this;
+		}
+		
+		private void detach_T_SYS_Street(T_SYS_Street entity)
+		{
+			this.SendPropertyChanging();
+			entity.T_SYS_AdressObjectType = null;
+		}
+		
+		/// <summary>
+		/// Creates all five sets with their matching callbacks. A set missing from this list would
+		/// be null after construction or deserialization.
+		/// </summary>
+		private void Initialize()
+		{
+			this._T_SYS_City = new EntitySet<T_SYS_City>(new Action<T_SYS_City>(this.attach_T_SYS_City), new Action<T_SYS_City>(this.detach_T_SYS_City));
+			this._T_SYS_District = new EntitySet<T_SYS_District>(new Action<T_SYS_District>(this.attach_T_SYS_District), new Action<T_SYS_District>(this.detach_T_SYS_District));
+			this._T_SYS_Region = new EntitySet<T_SYS_Region>(new Action<T_SYS_Region>(this.attach_T_SYS_Region), new Action<T_SYS_Region>(this.detach_T_SYS_Region));
+			this._T_SYS_Settlement = new EntitySet<T_SYS_Settlement>(new Action<T_SYS_Settlement>(this.attach_T_SYS_Settlement), new Action<T_SYS_Settlement>(this.detach_T_SYS_Settlement));
+			this._T_SYS_Street = new EntitySet<T_SYS_Street>(new Action<T_SYS_Street>(this.attach_T_SYS_Street), new Action<T_SYS_Street>(this.detach_T_SYS_Street));
+		}
+		
+		/// <summary>
+		/// Rebuilds all five sets before the serializer assigns member values, for the same reason
+		/// as in the category class.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[global::System.Runtime.Serialization.OnDeserializing]
+		public void OnDeserializing(StreamingContext context)
+		{
+			Initialize();
+		}
+		
+		[global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[global::System.Runtime.Serialization.OnSerializing]
+		public void OnSerializing(StreamingContext context)
+		{
+			serializing = true;
+		}
+		
+		[global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[global::System.Runtime.Serialization.OnSerialized]
+		public void OnSerialized(StreamingContext context)
+		{
+			serializing = false;
+		}
+	}
+
+	/// <summary>
+	/// Maps dbo.T_StockOnWarehouse: a quantity of one stock item held in one warehouse, plus the
+	/// user who last changed it. It has no serializing flag because its parent links carry no
+	/// DataMember attribute and are never serialized.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.T_StockOnWarehouse")]
+	[global::System.Runtime.Serialization.DataContractAttribute()]
+	public class T_StockOnWarehouse : StateEntity
+	{
+
+		public const string IdField = "Id";
+		public const string TimestampField = "Timestamp";
+		public const string ChangeUserIdField = "ChangeUserId";
+		public const string ChangeDateField = "ChangeDate";
+		public const string WarehouseIdField = "WarehouseId";
+		public const string StockItemIdField = "StockItemId";
+		public const string QtyField = "Qty";
+		public const string GidField = "Gid";
+		public const string T_WarehouseField = "T_Warehouse";
+		public const string T_StockItemField = "T_StockItem";
+		public const string T_UserField = "T_User";
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _Id;
+		
+		private System.Data.Linq.Binary _Timestamp;
+		
+		private int _ChangeUserId;
+		
+		private System.DateTime _ChangeDate;
+		
+		private int _WarehouseId;
+		
+		private int _StockItemId;
+		
+		private System.Nullable<decimal> _Qty;
+		
+		private System.Guid _Gid;
+		
+		/// <summary>
+		/// These EntityRefs hold the parent objects. Each one is paired with a foreign-key integer
+		/// (WarehouseId, StockItemId, ChangeUserId) that the association setters keep in step with
+		/// it.
+		/// </summary>
+		private EntityRef<T_Warehouse> _T_Warehouse;
+		
+		private EntityRef<T_StockItem> _T_StockItem;
+		
+		private EntityRef<T_User> _T_User;
+
+		public T_StockOnWarehouse()
+		{
+			this.Initialize();
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=1)]
+		public int Id
+		{
+			get
+			{
+				return this._Id;
+			}
+			set
+			{
+				if ((this._Id != value))
+				{
+					this.SendPropertyChanging();
+					this._Id = value;
+					this.SendPropertyChanged("Id");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Timestamp", AutoSync=AutoSync.OnInsert, DbType="rowversion NOT NULL", CanBeNull=false, IsDbGenerated=true, IsVersion=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=2)]
+		public System.Data.Linq.Binary Timestamp
+		{
+			get
+			{
+				return this._Timestamp;
+			}
+			set
+			{
+				if ((this._Timestamp != value))
+				{
+					this.SendPropertyChanging();
+					this._Timestamp = value;
+					this.SendPropertyChanged("Timestamp");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Holds the foreign key for T_User. Once the T_User reference has been loaded or assigned,
+		/// the key can only change through the T_User property.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ChangeUserId", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=3)]
+		public int ChangeUserId
+		{
+			get
+			{
+				return this._ChangeUserId;
+			}
+			set
+			{
+				if ((this._ChangeUserId != value))
+				{
+					// Changing the raw key while a parent object is held would make the key and
+					// the object disagree, so LINQ to SQL's standard exception is thrown. Set
+					// T_User instead.
+					if (this._T_User.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._ChangeUserId = value;
+					this.SendPropertyChanged("ChangeUserId");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The NOT NULL DateTime column means an unset value, DateTime.MinValue, is still sent to
+		/// the database on insert. The SQL datetime type cannot hold that date.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ChangeDate", DbType="DateTime NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=4)]
+		public System.DateTime ChangeDate
+		{
+			get
+			{
+				return this._ChangeDate;
+			}
+			set
+			{
+				if ((this._ChangeDate != value))
+				{
+					this.SendPropertyChanging();
+					this._ChangeDate = value;
+					this.SendPropertyChanged("ChangeDate");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_WarehouseId", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=5)]
+		public int WarehouseId
+		{
+			get
+			{
+				return this._WarehouseId;
+			}
+			set
+			{
+				if ((this._WarehouseId != value))
+				{
+					// The same rule as for ChangeUserId: once T_Warehouse is loaded or assigned,
+					// the warehouse must be changed through that property.
+					if (this._T_Warehouse.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._WarehouseId = value;
+					this.SendPropertyChanged("WarehouseId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StockItemId", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=6)]
+		public int StockItemId
+		{
+			get
+			{
+				return this._StockItemId;
+			}
+			set
+			{
+				if ((this._StockItemId != value))
+				{
+					if (this._T_StockItem.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._StockItemId = value;
+					this.SendPropertyChanged("StockItemId");
+				}
+			}
+		}
+
+		/// <summary>
+		/// Nullable, so null is stored as a NULL in the Money column and means no quantity is
+		/// recorded.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Qty", DbType="Money", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=7)]
+		public System.Nullable<decimal> Qty
+		{
+			get
+			{
+				return this._Qty;
+			}
+			set
+			{
+				if ((this._Qty != value))
+				{
+					this.SendPropertyChanging();
+					this._Qty = value;
+					this.SendPropertyChanged("Qty");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The caller must supply this value, because the NOT NULL column is not generated by the
+		/// database.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Gid", DbType="UniqueIdentifier NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Runtime.Serialization.DataMember(Order=8)]
+		public System.Guid Gid
+		{
+			get
+			{
+				return this._Gid;
+			}
+			set
+			{
+				if ((this._Gid != value))
+				{
+					this.SendPropertyChanging();
+					this._Gid = value;
+					this.SendPropertyChanged("Gid");
+				}
+			}
+		}
+
+		/// <summary>
+		/// The setter updates three things: this EntityRef, the T_StockOnWarehouse lists of the old
+		/// and new warehouse, and WarehouseId. For example, assigning a warehouse whose Id is 7
+		/// sets WarehouseId to 7.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK_T_STOCKO_53_T_WAREHO", Storage="_T_Warehouse", ThisKey="WarehouseId", IsForeignKey=true)]
+		public T_Warehouse T_Warehouse
+		{
+			get
+			{
+				return this._T_Warehouse.Entity;
+			}
+			set
+			{
+				T_Warehouse previousValue = this._T_Warehouse.Entity;
+				// The update runs when the parent changes. It also runs when the reference was
+				// never loaded or assigned, so assigning null to an unloaded reference still
+				// records the assignment.
+				if (((previousValue != value) 
+							|| (this._T_Warehouse.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						// The entity is cleared before removing this record from the old list. If
+						// the removal calls back into this setter, previousValue then equals the
+						// incoming null and the reference counts as assigned, so the nested call
+						// does nothing.
+						this._T_Warehouse.Entity = null;
+						previousValue.T_StockOnWarehouse.Remove(this);
+					}
+					// The new parent is stored before it is added to the list. If the list's
+					// attach calls this setter with the same parent, the call finds no change and
+					// returns.
+					this._T_Warehouse.Entity = value;
+					if ((value != null))
+					{
+						value.T_StockOnWarehouse.Add(this);
+						this._WarehouseId = value.Id;
+					}
+					else
+					{
+						// Clearing the parent sets the key to 0, not NULL, because the column is
+						// an int NOT NULL. Saving in this state stores 0 unless another parent is
+						// assigned first.
+						this._WarehouseId = default(int);
+					}
+					this.SendPropertyChanged("T_Warehouse");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Works like T_Warehouse: it moves this record between the stock items' T_StockOnWarehouse
+		/// lists and keeps StockItemId equal to the new item's Id, or 0 when cleared.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK_T_STOCKO_54_T_STOCKI", Storage="_T_StockItem", ThisKey="StockItemId", IsForeignKey=true)]
+		public T_StockItem T_StockItem
+		{
+			get
+			{
+				return this._T_StockItem.Entity;
+			}
+			set
+			{
+				T_StockItem previousValue = this._T_StockItem.Entity;
+				if (((previousValue != value) 
+							|| (this._T_StockItem.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._T_StockItem.Entity = null;
+						previousValue.T_StockOnWarehouse.Remove(this);
+					}
+					this._T_StockItem.Entity = value;
+					if ((value != null))
+					{
+						value.T_StockOnWarehouse.Add(this);
+						this._StockItemId = value.Id;
+					}
+					else
+					{
+						this._StockItemId = default(int);
+					}
+					this.SendPropertyChanged("T_StockItem");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Links the record to the user who last changed it through ChangeUserId. Assigning a user
+		/// adds this record to that user's T_StockOnWarehouse list and copies the user's Id into
+		/// the key.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK_T_STOCKO_56_T_USER", Storage="_T_User", ThisKey="ChangeUserId", IsForeignKey=true)]
+		public T_User T_User
+		{
+			get
+			{
+				return this._T_User.Entity;
+			}
+			set
+			{
+				T_User previousValue = this._T_User.Entity;
+				if (((previousValue != value) 
+							|| (this._T_User.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._T_User.Entity = null;
+						previousValue.T_StockOnWarehouse.Remove(this);
+					}
+					this._T_User.Entity = value;
+					if ((value != null))
+					{
+						value.T_StockOnWarehouse.Add(this);
+						this._ChangeUserId = value.Id;
+					}
+					else
+					{
+						this._ChangeUserId = default(int);
+					}
+					this.SendPropertyChanged("T_User");
+				}
+			}
+		}
+
+		/// <summary>
+		/// Resets all three references to empty, not loaded and not assigned. After construction or
+		/// deserialization, the first assignment through an association setter therefore always
+		/// goes through.
+		/// </summary>
+		private void Initialize()
+		{
+			this._T_Warehouse = default(EntityRef<T_Warehouse>);
+			this._T_StockItem = default(EntityRef<T_StockItem>);
+			this._T_User = default(EntityRef<T_User>);
+		}
+		
+		/// <summary>
+		/// Deserialization skips the constructor, so this resets the parent references. The scalar
+		/// members, including the foreign-key integers, are then filled in from the message.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[global::System.Runtime.Serialization.OnDeserializing]
+		public void OnDeserializing(StreamingContext context)
+		{
+			Initialize();
+		}
+	}
+}

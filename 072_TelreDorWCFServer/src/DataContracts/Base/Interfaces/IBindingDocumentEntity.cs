@@ -1,0 +1,9 @@
+using System;
+
+namespace TelreDor.WCFServer.DataContracts.Base.Interfaces
+{
+    public interface IBindingDocumentEntity
+    {
+        Int32 RowId { get; }
+    }
+}

@@ -1,0 +1,108 @@
+namespace WCFInstance.ServiceReference.MemberDimensionGainMissingInfoService {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference.MemberDimensionGainMissingInfoService.IMemberDimensionGainMissingInfoSe" +
+        "rvice")]
+    public interface IMemberDimensionGainMissingInfoService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMemberDimensionGainMissingInfoService/LoadMemberDimensionGainMissingInfoByFilter" +
+            "", ReplyAction="http://tempuri.org/IMemberDimensionGainMissingInfoService/LoadMemberDimensionGainMissingInfoByFilterResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<object>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.Common.Core.Parameters.Parameter>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.ServiceResult<TelreDor.Common.PagingResult<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.Core.Parameters.Parameter))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.Base.StateEntity))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.WCFServer.DataContracts.Base.Info.ItemInfo>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.Base.Info.ItemInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.S_ListModifications<TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.S_ListModifications<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Data.Linq.Binary))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.UserContext))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.ServiceResult<bool>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.PagingResult<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.PropertyChangeDetail))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.Common.PropertyChangeDetailItem>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.PropertyChangeDetailItem))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo))]
+        TelreDor.Common.ServiceResult<System.Collections.Generic.List<TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo>> LoadMemberDimensionGainMissingInfoByFilter(TelreDor.Common.UserContext _userContext, int sROId, string organization, string iNN, System.Nullable<int> yearPeriodFrom, System.Nullable<int> yearPeriodTo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMemberDimensionGainMissingInfoService/SaveMemberDimensionGainMissingInfoL" +
+            "ists", ReplyAction="http://tempuri.org/IMemberDimensionGainMissingInfoService/SaveMemberDimensionGainMissingInfoL" +
+            "istsResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.S_ListModifications<TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.ServiceResult<bool>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.ServiceResult<System.Collections.Generic.List<TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo>>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<object>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.Common.Core.Parameters.Parameter>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.ServiceResult<TelreDor.Common.PagingResult<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.Core.Parameters.Parameter))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.Base.StateEntity))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.WCFServer.DataContracts.Base.Info.ItemInfo>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.Base.Info.ItemInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.PagingResult<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.PropertyChangeDetail))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.Common.PropertyChangeDetailItem>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.PropertyChangeDetailItem))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.S_ListModifications<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Data.Linq.Binary))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.UserContext))]
+        TelreDor.Common.ServiceResult<bool> SaveMemberDimensionGainMissingInfoLists(TelreDor.Common.UserContext _userContext, TelreDor.WCFServer.DataContracts.S_ListModifications<TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo> memberDimensionGainMissingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMemberDimensionGainMissingInfoService/LoadSROMemberFormDimensionGai" +
+            "nByFilter", ReplyAction="http://tempuri.org/IMemberDimensionGainMissingInfoService/LoadSROMemberFormDimensionGai" +
+            "nByFilterResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.Common.PropertyChangeDetailItem>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.PropertyChangeDetailItem))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.ServiceResult<System.Collections.Generic.List<TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo>>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.S_ListModifications<TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.S_ListModifications<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.PropertyChangeDetail))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.PagingResult<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.Common.Core.Parameters.Parameter>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.Core.Parameters.Parameter))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.Base.StateEntity))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.WCFServer.DataContracts.Base.Info.ItemInfo>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.Base.Info.ItemInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<object>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Data.Linq.Binary))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.UserContext))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.ServiceResult<bool>))]
+        TelreDor.Common.ServiceResult<TelreDor.Common.PagingResult<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>> LoadSROMemberFormDimensionGainByFilter(TelreDor.Common.UserContext _userContext, System.Collections.Generic.List<TelreDor.Common.Core.Parameters.Parameter> parameters);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMemberDimensionGainMissingInfoService/SaveSROMemberFormDimensionGai" +
+            "nLists", ReplyAction="http://tempuri.org/IMemberDimensionGainMissingInfoService/SaveSROMemberFormDimensionGai" +
+            "nListsResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.S_ListModifications<TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Data.Linq.Binary))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<object>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.Common.Core.Parameters.Parameter>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.Core.Parameters.Parameter))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.Base.StateEntity))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.WCFServer.DataContracts.Base.Info.ItemInfo>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.Base.Info.ItemInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.S_ListModifications<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.UserContext))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.ServiceResult<System.Collections.Generic.List<TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo>>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.ServiceResult<bool>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.ServiceResult<TelreDor.Common.PagingResult<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.PagingResult<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.PropertyChangeDetail))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.Common.PropertyChangeDetailItem>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.Common.PropertyChangeDetailItem))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TelreDor.WCFServer.DataContracts.V_MemberDimensionGainMissingInfo))]
+        TelreDor.Common.ServiceResult<bool> SaveSROMemberFormDimensionGainLists(TelreDor.Common.UserContext _userContext, TelreDor.WCFServer.DataContracts.S_ListModifications<TelreDor.WCFServer.DAL.T_SROMemberFormDimensionGain> sROMemberFormDimensionGain);
+    }
+}
