@@ -8,7 +8,6 @@ using TelreDor.Common.Consts;
 using System.Reflection;
 using TelreDor.Common;
 using TelreDor.WCFServer.DAL;
-using TelreDor.WCFServer.BLL;
 
 
 namespace TelreDor.WCFServer

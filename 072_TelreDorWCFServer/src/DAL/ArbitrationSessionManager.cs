@@ -4,8 +4,6 @@ using System.Linq;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.Common;
-using TelreDor.Common.Exceptions;
-using TelreDor.Common.LINQHelpers;
 using System.Data.Linq;
 using TelreDor.WCFServer.Constants;
 

@@ -13,10 +13,7 @@ namespace TelreDor.WCFServer.DAL
     using System.Runtime.Serialization;
     using TelreDor.WCFServer.DataContracts;
     using TelreDor.WCFServer.DataContracts.Base;
-    using TelreDor.WCFServer.QueryObjects;
     using TelreDor.WCFServer.DAL;
-    using TelreDor.WCFServer.Service.FaultExceptions;
-    using TelreDor.WCFServer.Service.AuxFunctionsClasses;
     using TelreDor.Common.Consts;
 
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.T_CaseTableItem")]

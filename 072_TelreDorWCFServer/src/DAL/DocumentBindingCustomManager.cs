@@ -9,7 +9,6 @@ namespace TelreDor.WCFServer.DAL
 
     using TelreDor.Common;
     using TelreDor.Common.Consts;
-    using TelreDor.Common.Core.Linq;
     using TelreDor.Common.Core.Parameters;
     using TelreDor.WCFServer.DAL.Base;
     using TelreDor.WCFServer.DataContracts;

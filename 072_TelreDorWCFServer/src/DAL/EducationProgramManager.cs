@@ -6,11 +6,9 @@ using System.Transactions;
 using TelreDor.Common;
 using TelreDor.Common.Core;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.DataContracts;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DAL.Enums;
-using TelreDor.Common.Enums;
 
 namespace TelreDor.WCFServer.DAL
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using TelreDor.Common;
-using TelreDor.Common.Core.Model;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;

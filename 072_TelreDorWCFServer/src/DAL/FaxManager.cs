@@ -1,7 +1,6 @@
 using TelreDor.Common;
 using System.Data.Linq.SqlClient;
 using System.Dynamic;
-using System.Linq.Dynamic;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts.Base;
 

@@ -2,17 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.WCFServer.DataContracts.Contexts;
-using TelreDor.WCFServer.DataContracts.Enums;
 using TelreDor.WCFServer.DAL.Enums;
-using TelreDor.WCFServer.BL;
-using TelreDor.WCFServer.BL.Exceptions;
 using TelreDor.Common;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Core.Exceptions;
 using TelreDor.WCFServer.DAL.Base;
-using TelreDor.WCFServer.Common;
-using TelreDor.WCFServer.BL.Base;
 
 namespace TelreDor.WCFServer.DAL
 {

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.WCFServer.Utils;
-using TelreDor.WCFServer.DataContracts.TransferHelpers;
-using TelreDor.WCFServer.DataContracts.TransferrableObjects;
 using TelreDor.WCFServer.DataContracts.Base;
 
 

@@ -5,22 +5,9 @@ using System.Linq.Expressions;
 using TelreDor.WCFServer.DataContracts;
 using System.Data.SqlClient;
 using TelreDor.Common;
-using TelreDor.Common.Filters;
 using TelreDor.WCFServer.DAL.Base;
 using System.Transactions;
 using System.Web;
-using TelreDor.Common.NotifySystemEvents;
-using TelreDor.WCFServer.DataContracts.ScanningArchiveView;
-using TelreDor.WCFServer.DataContracts.FKTP;
-using TelreDor.WCFServer.DataContracts.SRS;
-using TelreDor.WCFServer.DataContracts.VK;
-using TelreDor.WCFServer.DataContracts.Views;
-using Microsoft.SqlServer.Dts.Runtime;
-using TelreDor.WCFServer.DataContracts.WorkFlow;
-using TelreDor.WCFServer.DataContracts.ContractorManagement;
-using TelreDor.WCFServer.DataContracts.TrainingParameters;
-using TelreDor.WCFServer.DataContracts.ClientConfig;
-using System.Data.Entity;
 
 
 namespace TelreDor.WCFServer.DAL

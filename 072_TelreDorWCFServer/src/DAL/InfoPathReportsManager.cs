@@ -3,23 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using TelreDor.Common;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Core.Pdf;
-using TelreDor.Common.Core.Pdf.ReportPreprocessor;
-using TelreDor.Common.Core.Pdf.ReportPreprocessor.Tag;
 using System.Data.Linq;
 using TelreDor.Common.Helpers;
-using TelreDor.Common.Parameters;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DAL.Helpers;
 using TelreDor.Common.Properties;
-using TelreDor.WCFServer.DAL.TO;
 using System.Globalization;
 using System.Xml.Linq;
-using TelreDor.Common.Parameters.FilterOperators;
 using System.Transactions;
-using TelreDor.WCFServer.DAL.Services;
-using TelreDor.WCFServer.DAL.Common;
 
 namespace TelreDor.WCFServer.DAL
 {

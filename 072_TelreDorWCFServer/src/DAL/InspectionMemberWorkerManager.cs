@@ -5,7 +5,6 @@ using System.Text;
 using System.Data;
 using TelreDor.Common;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.WCFServer.Core;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DAL.Interfaces;
 using System.IO;

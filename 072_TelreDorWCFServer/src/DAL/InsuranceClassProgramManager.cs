@@ -5,7 +5,6 @@ using TelreDor.Common;
 using System.Data.SqlClient;
 using TelreDor.Common.Helpers;
 using System.Data;
-using TelreDor.Common.DALInterfaces;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DAL.Enums;
 

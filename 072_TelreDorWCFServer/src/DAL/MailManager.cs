@@ -9,7 +9,6 @@ using TelreDor.Common.Consts;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Helpers;
 using TelreDor.WCFServer.DAL.Base;
-using TelreDor.WCFServer.DAL.DocumentManager;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.Helpers;

@@ -20,7 +20,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Xml.Linq;
 using System.ComponentModel;
-using TelreDor.WCFServer.Contracts;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.Common.Consts;

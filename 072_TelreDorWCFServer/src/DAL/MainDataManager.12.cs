@@ -6,18 +6,11 @@ using System.Data.Linq;
 using System.Transactions;
 using System.Xml.Linq;
 using TelreDor.WCFServer.DAL.Base;
-using TelreDor.WCFServer.ViewProxy;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.Common.Core.Attributes;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Core.Protected;
-using TelreDor.Common.Data;
-using TelreDor.Common.Localization;
-using TelreDor.WCFServer.Common;
-using TelreDor.WCFServer.Services;
 using TelreDor.Common.Core;
-using TelreDor.WCFServer.Security;
 
 namespace TelreDor.WCFServer.DAL
 {

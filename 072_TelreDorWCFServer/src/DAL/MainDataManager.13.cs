@@ -12,13 +12,7 @@ namespace TelreDor.WCFServer.DAL
 
     using TelreDor.Common.Core;
     using TelreDor.Common.Core.Attributes;
-    using TelreDor.Common.Core.Configuration;
-    using TelreDor.Common.Core.DataContracts.Core;
-    using TelreDor.Common.Core.Entities.ClassifierExtensions;
-    using TelreDor.Common.Core.Exceptions;
-    using TelreDor.Common.Core.Helpers;
     using TelreDor.Common.Core.Parameters;
-    using TelreDor.Common.Core.Types;
     using TelreDor.WCFServer.DAL.Base;
     using TelreDor.WCFServer.DataContracts;
     using TelreDor.WCFServer.DataContracts.Base;

@@ -5,7 +5,6 @@ using System.Xml.Linq;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.Common.ADAP;
 using TelreDor.Common.Core.Attributes;
 using TelreDor.Common.Core.Parameters;
 

@@ -10,25 +10,14 @@ namespace TelreDor.WCFServer.DAL
     using System.Transactions;
     using System.Xml.Linq;
     using Common;
-    using Common.Contracts;
     using Common.Core.Attributes;
-    using Common.Core.Hash;
     using Common.Core.Interfaces;
     using Common.Core.Parameters;
-    using Common.Core.Serialization;
-    using Common.Core.Tree;
-    using Common.Enums;
 
     using TelreDor.WCFServer.DAL.Base;
     using TelreDor.WCFServer.DAL.Enums;
     using TelreDor.WCFServer.DataContracts;
     using TelreDor.WCFServer.DataContracts.Base;
-    using TelreDor.WCFServer.DataContracts.Hydra;
-    using TelreDor.WCFServer.DataContracts.Task;
-    using TelreDor.WCFServer.DataContracts.Tree;
-    using TelreDor.WCFServer.Log;
-    using TelreDor.WCFServer.ProjectContracts;
-    using TelreDor.WCFServer.ProjectContracts.Base;
 
     public partial class MainDataManager : BaseDataManager<StateEntity, StateEntity>
     {

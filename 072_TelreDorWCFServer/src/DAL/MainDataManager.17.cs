@@ -14,14 +14,11 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel;
 using System.Transactions;
-using TelreDor.Common.Constants;
 using TelreDor.Common.Core.Attributes;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DAL.Interfaces;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.FaultContracts;
 using TelreDor.WCFServer.Helpers;
-using TelreDor.WCFServer.LinqHelpers;
 
 namespace TelreDor.WCFServer.DAL
 {

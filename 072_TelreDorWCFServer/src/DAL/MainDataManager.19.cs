@@ -11,7 +11,6 @@ using TelreDor.Common.Core.Attributes;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Filters;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
 
 namespace TelreDor.WCFServer.DAL

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using TelreDor.Common.Core.Attributes;
 using TelreDor.WCFServer.DAL.Base;
-using TelreDor.WCFServer.DAL.Linq;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 

@@ -15,33 +15,17 @@ using System.Web.UI;
 using System.Xml.XPath;
 using TelreDor.Common.Consts;
 using TelreDor.Common.Core.Attributes;
-using TelreDor.Common.Core.Base;
 using TelreDor.Common.Core.Enums;
-using TelreDor.Common.Core.Exceptions;
-using TelreDor.Common.Core.Interfaces.DBServices;
-using TelreDor.Common.Core.Interfaces.Security;
-using TelreDor.Common.Core.Utils;
-using TelreDor.Common.DataAccess;
-using TelreDor.Common.DataContract.Base;
-using TelreDor.Common.DataContract.Base.Constants;
-using TelreDor.Common.DataContract.Extended;
-using TelreDor.Common.MainEntity;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Extended;
 using TelreDor.WCFServer.DataContracts.LightLookUpView;
-using TelreDor.WCFServer.DataContracts.LogicalEntity;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
-using TelreDor.WCFServer.ServiceSecurity;
 using TelreDor.Common;
-using TelreDor.Common.Security;
 using System.Data.Linq;
-using TelreDor.WCFServer.Managers;
 using System.Net.Mail;
 using log4net;
 using System.Web.Security;
-using TelreDor.WCFServer.DataContracts.KeyValueView;
 
 /*
 	Класс-сущность: 	Файлы

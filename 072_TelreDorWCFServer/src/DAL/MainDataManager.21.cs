@@ -2,16 +2,13 @@ using System;
 using System.Web;
 using System.Xml.Linq;
 using TelreDor.Common.Core.Attributes;
-using TelreDor.Common.Core.Logic;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Resources;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 using System.Transactions;
 using System.Data.Linq.SqlClient;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
-using TelreDor.WCFServer.Logic;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
 
 

@@ -5,19 +5,13 @@ using TelreDor.Common;
 using TelreDor.Common.Core;
 using TelreDor.Common.Core.Attributes;
 using TelreDor.Common.Core.Enums;
-using TelreDor.Common.Core.Metadata;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Core.Search;
-using TelreDor.Common.Core.UserContext;
-using TelreDor.Common.Utils;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Data;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
-using TelreDor.WCFServer.DataContracts.Reports;
 
 namespace TelreDor.WCFServer.DAL
 {

@@ -4,17 +4,11 @@ using System.Linq;
 using TelreDor.Common.Core.Attributes;
 using System.Transactions;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.Common.Core.Logic;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DAL.Base;
 using System.Linq.Expressions;
-using TelreDor.WCFServer.Core.Mappers;
-using TelreDor.WCFServer.DataContracts.PartialClasses;
 using System.Data.Sql;
 using System.Data;
-using TelreDor.WCFServer.DataContracts.Entities;
-using TelreDor.Common.Models.Core;
-using TelreDor.WCFServer.Core.LINQExpressions;
 
 namespace TelreDor.WCFServer.DAL
 {

@@ -2,16 +2,13 @@ using System.Collections.Generic;
 using System.Data.Linq;
 using System.Data.Linq.SqlClient;
 using System.Linq;
-using TelreDor.Common.Utils;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DAL.Enums;
-using TelreDor.WCFServer.DAL.LinqContext;
 using TelreDor.WCFServer.DataContracts.Base;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Data.Linq.SqlClient;
 using System.Linq;
-using TelreDor.WCFServer.DataContracts.Programm;
 
 namespace TelreDor.WCFServer.DAL
 {

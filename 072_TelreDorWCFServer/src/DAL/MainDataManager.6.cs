@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Entry;
 
 namespace TelreDor.WCFServer.DAL
 {

@@ -5,22 +5,15 @@ using TelreDor.Common.Core.Attributes;
 using TelreDor.WCFServer.DataContracts.LightView;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
-using TelreDor.WCFServer.DataContracts.Designer.View;
 using System.Transactions;
-using TelreDor.WCFServer.DataContracts.Designer;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
 using System.Data.Linq;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.WCFServer.DataContracts.LightLookupView.Designer;
 using TelreDor.WCFServer.DataContracts.LightLookUpView;
 using System.Data.SqlTypes;
-using TelreDor.WCFServer.DataContracts.IOImport;
 using Logger = log4net.ILog;
 using System.Reflection;
-using TelreDor.WCFServer.DataContracts.Bank;
-using TelreDor.WCFServer.DataContracts.Simple;
-using TelreDor.WCFServer.DataContracts.Enums;
 
 namespace TelreDor.WCFServer.DAL
 {

@@ -8,15 +8,10 @@ namespace TelreDor.WCFServer.DAL
     using System.Xml.Linq;
     using Base;
     using Common.Core.Attributes;
-    using Common.Core.Data;
-    using Common.Core.Exceptions;
-    using Common.Core.MessageParser;
     using Common.Core.Parameters;
-    using Common.Data.Descriptor;
     using log4net;
 
     using TelreDor.WCFServer.DataContracts;
-    using TelreDor.WCFServer.Reports.DataContracts;
     using DataContracts.Base;
     using Enums;
     using Exceptions;

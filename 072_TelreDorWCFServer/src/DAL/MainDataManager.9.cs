@@ -5,23 +5,9 @@ using System.ServiceModel;
 using System.Transactions;
 using TelreDor.Common.Core;
 using TelreDor.Common.Core.Attributes;
-using TelreDor.Common.Core.DataContainers;
-using TelreDor.Common.Core.Lib;
-using TelreDor.Common.Core.Lib.Enums;
-using TelreDor.WCFServer.CommonActions;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Commercial;
-using TelreDor.WCFServer.DataContracts.My.Files;
-using TelreDor.WCFServer.DataContracts.My.Organizations;
-using TelreDor.WCFServer.DataContracts.My.Organizations.HumanResources;
-using TelreDor.WCFServer.DataContracts.My.Personifications;
-using TelreDor.WCFServer.DataContracts.PersonnelVetting;
-using TelreDor.WCFServer.DataContracts.Reports;
-using TelreDor.WCFServer.DataContracts.Types;
-using TelreDor.WCFServer.DataContracts.Utilities;
-using TelreDor.WCFServer.DomainLogic;
 
 namespace TelreDor.WCFServer.DAL
 {

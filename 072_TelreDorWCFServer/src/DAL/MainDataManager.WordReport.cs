@@ -4,13 +4,10 @@ using System.Data.Linq;
 using System.Linq;
 using System.Xml.Linq;
 using TelreDor.Common.Core.Enums;
-using TelreDor.Common.Core.Extensions;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Core.Serialization;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.Extensions;
 
 namespace TelreDor.WCFServer.DAL
 {

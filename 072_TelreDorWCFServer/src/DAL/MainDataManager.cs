@@ -4,29 +4,12 @@ using System.Security.Cryptography;
 using System.ServiceModel;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.DataContractTypes;
-using TelreDor.WCFServer.DataContracts.FilterContracts;
-using TelreDor.WCFServer.DataContracts.FilterContracts.Temp;
-using TelreDor.WCFServer.DataContracts.FilterContracts.SRO;
-using TelreDor.WCFServer.DataContracts.FilterContracts.SROMF;
-using TelreDor.WCFServer.DataContracts.FilterContracts.Members;
 using TelreDor.WCFServer.DataContracts.LightLookUpView;
-using TelreDor.WCFServer.DataContracts.LightReferences;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
-using TelreDor.WCFServer.DataContracts.Reference_Masters;
-using TelreDor.WCFServer.DAL.Env;
-using TelreDor.WCFServer.DAL.LinqToEntity;
 using TelreDor.Common;
 using TelreDor.Common.Core.Attributes;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DAL.Interfaces;
-using TelreDor.WCFServer.DAL.LinqToEntity.SROMF;
-using TelreDor.Common.Core.Helpers;
-using TelreDor.WCFServer.DAL.LinqToEntity.SRO;
-using TelreDor.WCFServer.DataContracts.DTOQueryFilters.SROMF;
-using TelreDor.WCFServer.DataContracts.SROMF;
-using TelreDor.WCFServer.DataContracts.DataContractTypes.SROMF;
-using TelreDor.WCFServer.DataContracts.FilterContracts.SROMF_PPResh;
 
 namespace TelreDor.WCFServer.DAL
 {

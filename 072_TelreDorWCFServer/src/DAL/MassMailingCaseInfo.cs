@@ -2,14 +2,9 @@ using System.Data.Linq;
 using System.Transactions;
 using TelreDor.Common;
 using TelreDor.Common.Core;
-using TelreDor.Common.DataContracts;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.Common.Core.Extensions;
-using TelreDor.Common.DbExportUtils;
 using TelreDor.WCFServer.DAL.Enums;
-using TelreDor.WCFServer.DAL.Extensions;
-using TelreDor.WCFServer.DAL.Utils;
 using System.Runtime.Serialization;
 
 namespace TelreDor.WCFServer.DAL

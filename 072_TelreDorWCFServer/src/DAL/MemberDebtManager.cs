@@ -7,7 +7,6 @@ using System;
 using System.Data.Odbc;
 using System.Linq;
 using TelreDor.WCFServer.DataContracts.Base.Interfaces;
-using TelreDor.WCFServer.DataContracts.Wcf;
 
 namespace TelreDor.WCFServer.DAL
 {

@@ -10,10 +10,7 @@ namespace TelreDor.WCFServer.DAL
     using TelreDor.WCFServer.DataContracts;
     using TelreDor.Common;
     using TelreDor.Common.Consts;
-    using TelreDor.Common.Core.Exceptions;
     using TelreDor.Common.Core.Parameters;
-    using TelreDor.Common.Core.UI.Primitives;
-    using TelreDor.WCFServer.Journals;
     using TelreDor.WCFServer.DAL.Helpers;
 
     /// <summary>

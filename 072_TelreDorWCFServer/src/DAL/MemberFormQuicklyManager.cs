@@ -6,12 +6,10 @@ namespace TelreDor.WCFServer.DAL
     using System.Runtime.Serialization.Json;
     using System.Transactions;
     using System.Data.Linq;
-    using TelreDor.Common.Extensions;
     using global::TelreDor.Common;
     using global::TelreDor.WCFServer.DAL.Base;
     using global::TelreDor.WCFServer.BusinessLogic;
     using global::TelreDor.WCFServer.DataContracts;
-    using TelreDor.Common.Utils;
 
     public class MemberFormQuicklyManager : BaseDataManager<T_SROMemberFormQuickly, T_SROMemberFormQuickly>
     {

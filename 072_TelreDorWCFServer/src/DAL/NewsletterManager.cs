@@ -7,7 +7,6 @@ using TelreDor.WCFServer.DAL.Helpers;
 using System.ServiceModel;
 
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.WCFServer.DataContracts.Validators;
 using TelreDor.WCFServer.DataContracts.LightLookUpView;
 using System.Data.SqlClient;
 using TelreDor.WCFServer.DAL.Base;

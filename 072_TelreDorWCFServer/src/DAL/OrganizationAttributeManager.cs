@@ -10,7 +10,6 @@ using TelreDor.Common.Core.Attributes;
 using TelreDor.Common.Core;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.WCFServer.DataContracts.Data;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
 
 namespace TelreDor.WCFServer.DAL

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.Linq.SqlClient;
 using System.Linq;
 using TelreDor.Common;
-using TelreDor.Core.DBUtils;
 using TelreDor.WCFServer.DAL.Base;
 using T_TypeElementContractModification = TelreDor.WCFServer.DataContracts.S_ListModifications<TelreDor.WCFServer.DAL.T_OrganizationForm>;
 

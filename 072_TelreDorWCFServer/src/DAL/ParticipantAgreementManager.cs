@@ -6,10 +6,8 @@ namespace TelreDor.WCFServer.DAL
     using System.Collections.Generic;
     using System.Linq;
     using TelreDor.Common;
-    using TelreDor.Common.Logging;
     using TelreDor.WCFServer.DAL.Base;
     using TelreDor.WCFServer.DAL.Enums;
-    using TelreDor.WCFServer.DAL.Enums.Helpers;
 
     /// <summary>
     /// Менеджер таблицы "Сведения об участии в обществах с ограниченной ответственностью".

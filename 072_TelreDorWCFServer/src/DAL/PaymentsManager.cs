@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
 using TelreDor.Common;
-using TelreDor.Common.Contracts;
-using TelreDor.Common.Enums;
 using System.Data;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;

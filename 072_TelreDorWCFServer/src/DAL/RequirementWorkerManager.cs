@@ -3,9 +3,6 @@ using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
 using System.Linq;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.TransferHelpers;
-using TelreDor.WCFServer.DataContracts.TransferrableObjects;
-using TelreDor.WCFServer.Utils;
 using TelreDor.WCFServer.DAL;
 
 namespace TelreDor.WCFServer.DAL

@@ -5,11 +5,9 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Transactions;
 using TelreDor.Common.Consts;
-using TelreDor.Common.Service;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.WCFServer.DataContracts.Composites;
 using DocLinkTypes = TelreDor.WCFServer.DataContracts.Enums.DocLinkTypes;
 
 namespace TelreDor.WCFServer.DAL

@@ -4,7 +4,6 @@ using System.Linq;
 using TelreDor.WCFServer.DAL.Base;
 using System.Data.Linq;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.WCFServer.DAL.Projections;
 using TelreDor.WCFServer.DAL.Enums;
 using System.Transactions;
 

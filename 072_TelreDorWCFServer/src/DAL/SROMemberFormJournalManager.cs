@@ -8,11 +8,9 @@ namespace TelreDor.WCFServer.DAL
     using TelreDor.Common.Core;
     using TelreDor.Common.Core.Parameters;
     using TelreDor.WCFServer.DAL.Base;
-    using TelreDor.WCFServer.DAL.BaseEntities;
 
     using TelreDor.WCFServer.DataContracts;
     using TelreDor.WCFServer.DAL.Helpers;
-    using TelreDor.WCFServer.DataContracts.BaseEntities;
 
     /// <summary>
     /// Менеджер журнала анкет членов СРО

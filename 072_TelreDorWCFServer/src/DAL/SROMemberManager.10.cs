@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TelreDor.WCFServer.DAL.Base;
-using TelreDor.WCFServer.CommonLogic;
 using TelreDor.WCFServer.Exceptions;
 using TelreDor.WCFServer.DataContracts;
 using System.Data.Linq;

@@ -7,10 +7,7 @@ using TelreDor.Common.Consts;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.Composition.Error.Common;
 using TelreDor.Common.Helpers;
-using TelreDor.WCFServer.ClientFaultContracts;
-using TelreDor.WCFServer.OLAP;
 using System.Data.Linq;
 
 

@@ -9,10 +9,7 @@ using System.Data.Linq.SqlClient;
 
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.Passport.DataContracts;
 using TelreDor.Common;
-using System.West.Common.Utilities;
-using System.West.Common.Exceptions;
 
 namespace TelreDor.WCFServer.DAL
 {

@@ -4,9 +4,7 @@ using System.Linq;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.Common;
-using TelreDor.WCFServer.BusLog;
 using System.Xml.Linq;
-using TelreDor.WCFServer.Web;
 
 namespace TelreDor.WCFServer.DAL
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TelreDor.Common.Extenders;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Transfer;
 using TelreDor.WCFServer.DAL.Base;

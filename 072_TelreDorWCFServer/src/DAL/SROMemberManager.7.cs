@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using TelreDor.WCFServer.DAL.Base;
 using System.Data.Linq;
-using TelreDor.Common.Library;
 namespace TelreDor.WCFServer.DAL
 {
     public class SROMemberManager : BaseDataManager<T_SROMemberForm, T_SROMemberForm>

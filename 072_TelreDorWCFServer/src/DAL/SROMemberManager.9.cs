@@ -2,24 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using TelreDor.WCFServer.Core;
-using TelreDor.WCFServer.Core.Attributes;
 using TelreDor.WCFServer.DAL.Base;
-using TelreDor.WCFServer.DataContracts.Base.Enum;
-using TelreDor.WCFServer.DataContracts.Base.Exceptions;
 using TelreDor.WCFServer.DataContracts.Base.Info;
-using TelreDor.WCFServer.DataContracts.SROMember;
-using TelreDor.WCFServer.DataContracts.SROMember.Info;
-using TelreDor.WCFServer.BPO;
 using System.ServiceModel;
-using TelreDor.Common.Helpers.Classes;
 using TelreDor.Common;
 using System.Transactions;
 using log4net;
-using TelreDor.Common.Reporting;
 using System.Data;
 using System.Data.Linq;
-using TelreDor.WCFServer.DataContracts.EntryApplication.Info;
 using TelreDor.Common.Helpers;
 
 namespace TelreDor.WCFServer.DAL

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using TelreDor.Common;
-using TelreDor.Common.Enums;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base.Info;
-using TelreDor.WCFServer.Extensions;
-using TelreDor.WCFServer.DataContracts.Enums;
 
 namespace TelreDor.WCFServer.DAL
 {

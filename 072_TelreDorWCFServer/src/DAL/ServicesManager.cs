@@ -3,7 +3,6 @@ using System.Data.Linq.SqlClient;
 using System.Linq;
 using System.Transactions;
 using TelreDor.Common;
-using TelreDor.Core.DBUtils;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DAL.Interfaces;
 using TelreDor.WCFServer.DataContracts;

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using TelreDor.Common;
-using TelreDor.Common.Core.Exceptions;
-using TelreDor.WCFServer.DataContracts.Exceptions;
 using TelreDor.WCFServer.DAL.Base;
-using TelreDor.WCFServer.DAL.Exceptions;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DataContracts;
 

@@ -10,9 +10,7 @@ namespace TelreDor.WCFServer.DAL
 	using System.ComponentModel;
 	using System;
 	using System.Runtime.Serialization;
-	using TelreDor.Common.DataContracts.Base;
 	using TelreDor.WCFServer.DataContracts;
-	using TelreDor.WCFServer.Common;
 	using TelreDor.WCFServer.DataContracts.Base;
 
 	/// <summary>

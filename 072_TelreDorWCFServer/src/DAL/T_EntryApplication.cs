@@ -19,7 +19,6 @@ using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.Base.Info;
 using TelreDor.WCFServer.DataContracts.Base.Attributes;
 using TelreDor.WCFServer.DataContracts.Base.Enums;
-using TelreDor.WCFServer.DataContracts.Enums;
 using TelreDor.WCFServer.DataContracts.Interfaces;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.Common.Consts;

@@ -4,11 +4,8 @@ using System.Runtime.Serialization;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Linq.Expressions;
-using TelreDor.WCFServer.DataContracts.Parametrs;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Return;
 using TelreDor.WCFServer.DAL.Enums;
-using TelreDor.WCFServer.DataContracts.Base.Criterions;
 using TelreDor.WCFServer.DataContracts.Base.Info;
 
 namespace TelreDor.WCFServer.DAL

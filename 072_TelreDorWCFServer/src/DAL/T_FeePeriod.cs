@@ -8,7 +8,6 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Linq;
 using System.Runtime.Serialization;
-using TelreDor.WCFServer.Utility;
 
 namespace TelreDor.WCFServer.DAL
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Runtime.Serialization;
-using TelreDor.Common.Infrastructure.Attributes;
 using TelreDor.WCFServer.DataContracts;
 
 namespace TelreDor.WCFServer.DAL

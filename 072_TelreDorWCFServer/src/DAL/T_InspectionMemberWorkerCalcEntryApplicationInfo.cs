@@ -6,9 +6,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.Common;
-using TelreDor.Common.TagSets.ElementaryTagSets;
-using TelreDor.Common.TagSets.CompositeTagSets;
-using TelreDor.Common.TagSets.TagSetCollections;
 
 namespace TelreDor.WCFServer.DAL
 {

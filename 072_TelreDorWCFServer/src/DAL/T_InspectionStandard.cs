@@ -15,12 +15,8 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Runtime.Serialization;
 using TelreDor.WCFServer.DAL.Interfaces;
-using TelreDor.CommonClassLibrary;
 using ErrorMessages = TelreDor.WCFServer.DataContracts.Exceptions.ErrorMessages;
 using objectsDataContracts = TelreDor.WCFServer.DataContracts.Objects;
-using TelreDor.WCFServer.DataContracts.Settings;
-using TelreDor.WCFServer.DataContracts.Objects;
-using TelreDor.WCFServer.DataContracts.Enums;
 using System.Collections.Generic;
 
 namespace TelreDor.WCFServer.DAL

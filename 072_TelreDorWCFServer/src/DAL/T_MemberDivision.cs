@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data.Linq;
 using System.Data.SqlClient;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.WCFServer.DataContracts.Navigations;
-using TelreDor.WCFServer.DataContracts.Filters;
 
 namespace TelreDor.WCFServer.DAL
 {

@@ -17,7 +17,6 @@ using TelreDor.WCFServer.DataContracts;
 using System.Xml.Linq;
 using System.Web;
 using TelreDor.Common;
-using TelreDor.WCFServer.Common;
 using System.Data.Linq;
 using log4net;
 

@@ -18,10 +18,8 @@ namespace TelreDor.WCFServer.DAL
 	using System.Linq;
 	using System.Linq.Expressions;
 	using TelreDor.WCFServer.DataContracts;
-	using TelreDor.Common.SystemServices;
 	using System.Runtime.Serialization;
 	using TelreDor.WCFServer.DataContracts.Base;
-	using TelreDor.WCFServer.DataContracts.ListContracts;
 	
 
 	[Table(Name="dbo.T_PresidiumMeeting")]

@@ -20,7 +20,6 @@ namespace TelreDor.WCFServer.DAL
 	using System;
     using TelreDor.WCFServer.DataContracts.Base;
     using System.Runtime.Serialization;
-    using TelreDor.Common.Utils;
 
 	/// <summary>
 	/// Тип                   : Класс

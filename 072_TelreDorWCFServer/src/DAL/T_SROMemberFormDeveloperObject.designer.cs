@@ -1,6 +1,5 @@
 namespace TelreDor.WCFServer.DAL
 {
-	using TelreDor.WCFServer.Common.Exceptions;
 	using System.ComponentModel;
 	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
@@ -11,8 +10,6 @@ namespace TelreDor.WCFServer.DAL
 	using TelreDor.WCFServer.DAL.Enums;
 	using TelreDor.WCFServer.DataContracts.Base.Enums;
 	using TelreDor.WCFServer.DataContracts.Base.Info;
-	using TelreDor.WCFServer.DAL.Auth.Attributes;
-	using TelreDor.WCFServer.DataContracts.BusinessProcess.SROMemberFormDeveloperObject;
 	using TelreDor.Common.Consts;
 	using TelreDor.Common;
 	using System.Linq;

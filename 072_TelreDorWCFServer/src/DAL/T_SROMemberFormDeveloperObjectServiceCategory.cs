@@ -11,7 +11,6 @@ namespace TelreDor.WCFServer.DAL
     using TelreDor.WCFServer.DataContracts.Base;
     using TelreDor.WCFServer.DataContracts.Base.Info;
     using TelreDor.WCFServer.DAL.Enums;
-    using TelreDor.WCFServer.DataContracts.Base.Filters;
 	
 	
     [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.T_SROMemberFormDeveloperObjectServiceCategory")]

@@ -7,8 +7,6 @@ using System.ComponentModel;
 using TelreDor.Common;
 using TelreDor.Common.Consts;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Calc;
-using TelreDor.WCFServer.DataContracts.Nsi;
 using System.Runtime.Serialization;
 
 namespace TelreDor.WCFServer.DAL

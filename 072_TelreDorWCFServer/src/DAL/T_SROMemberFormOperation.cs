@@ -6,7 +6,6 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Runtime.Serialization;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.Common.DataContracts;
 using TelreDor.Common.Consts;
 
 namespace TelreDor.WCFServer.DAL

@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using TelreDor.Common.DataContracts.Base;
 using TelreDor.WCFServer;
 using TelreDor.WCFServer.DataContracts.Base;
 using log4net;

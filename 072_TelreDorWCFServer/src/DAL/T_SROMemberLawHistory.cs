@@ -4,11 +4,8 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Linq.Expressions;
 using System.ComponentModel;
-using TelreDor.Common.Utils;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.Base.Info;
-using TelreDor.WCFServer.DAL.Criterias;
-using TelreDor.WCFServer.DataContracts.Help;
 using TelreDor.WCFServer.DAL.Enums;
 namespace TelreDor.WCFServer.DAL
 {

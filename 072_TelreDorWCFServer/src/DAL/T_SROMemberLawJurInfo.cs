@@ -11,7 +11,6 @@ namespace TelreDor.WCFServer.DAL
     using TelreDor.WCFServer.DataContracts;
     using TelreDor.WCFServer.DataContracts.Base;
     using TelreDor.WCFServer.DAL.Enums;
-    using TelreDor.WCFServer.Utility;
 #endif
     
     

@@ -10,7 +10,6 @@ using TelreDor.Common.Consts;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.Base.Info;
 using TelreDor.WCFServer.DataContracts.Interfaces;
-using TelreDor.WCFServer.DataContracts.Interfaces.Validation;
 using TelreDor.WCFServer.DAL.Enums;
 
 namespace TelreDor.WCFServer.DAL

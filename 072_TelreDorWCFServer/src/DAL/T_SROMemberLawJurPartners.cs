@@ -8,7 +8,6 @@ using TelreDor.Common.Consts;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.Base.Info;
 using TelreDor.WCFServer.DataContracts.Interfaces;
-using TelreDor.WCFServer.DataContracts.Interfaces.Validation;
 
 
 namespace TelreDor.WCFServer.DAL

@@ -9,9 +9,7 @@ using TelreDor.WCFServer.DataContracts.Base.Info;
 using TelreDor.WCFServer.DAL.Enums;
 using System.Transactions;
 using System.ServiceModel;
-using TelreDor.WCFServer.BLL.ChangeLogs;
 using TelreDor.Common.Consts;
-using TelreDor.Common.Utils;
 namespace TelreDor.WCFServer.DAL
 {
   [Table(Name = "dbo.T_SROMemberOrderInfoType")]

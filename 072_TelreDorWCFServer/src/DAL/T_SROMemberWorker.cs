@@ -11,14 +11,10 @@ using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.Base.Enums;
 using TelreDor.WCFServer.DataContracts.Base.Attributes;
-using TelreDor.WCFServer.Common;
-using TelreDor.WCFServer.DataContracts.Base.Diagnostics;
 using TelreDor.WCFServer.DataContracts.Base.Info;
-using TelreDor.Common.Enums;
 using TelreDor.Common.Helpers;
 using TelreDor.Common.Consts;
 using TelreDor.WCFServer.DataContracts.Interfaces;
-using TelreDor.WCFServer.DataContracts.Base.Attributes.Validation;
 using TelreDor.WCFServer.DAL;
 
 namespace TelreDor.WCFServer.DAL

@@ -4,7 +4,6 @@ using System.Data.Linq.Mapping;
 using System.Collections.Generic;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.Common;
-using TelreDor.Common.Log;
 
 namespace TelreDor.WCFServer.DAL
 {

@@ -19,7 +19,6 @@ namespace TelreDor.WCFServer.DAL
 	using System;
 	using System.Runtime.Serialization;
 	using TelreDor.WCFServer.DataContracts.Base;
-	using TelreDor.WCFServer.DataContracts.Common;
 
 	/// <summary>
 	/// Maps the dbo.T_SYS_ActivityCategory table. Id and Timestamp are filled in by the database on

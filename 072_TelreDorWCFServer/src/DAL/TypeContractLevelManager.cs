@@ -6,7 +6,6 @@ using TelreDor.WCFServer.DataContracts;
 using System.Data.Linq;
 using TelreDor.Common.Core.Parameters;
 using System.Linq.Expressions;
-using TelreDor.Common.ExpressionBuilder;
 
 namespace TelreDor.WCFServer.DAL
 {

@@ -4,9 +4,6 @@ using System.Linq;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.TransferHelpers;
-using TelreDor.WCFServer.DataContracts.TransferrableObjects;
-using TelreDor.WCFServer.Utils;
 
 namespace TelreDor.WCFServer.DAL
 {

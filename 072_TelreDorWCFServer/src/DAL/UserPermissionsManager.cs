@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TelreDor.Common.DALInterfaces;
 using System.Data.SqlClient;
 using TelreDor.Common.Helpers;
 using System.Data.Linq;

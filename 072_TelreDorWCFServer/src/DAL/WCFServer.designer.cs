@@ -7,7 +7,6 @@ namespace TelreDor.WCFServer.DAL
 	using System.Data;
 	using System.Linq.Expressions;
 	using System;
-	using TelreDor.Common.DAL.WCFCommon;
 
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	public partial class Sp_ExcludedByMonthResult

@@ -7,7 +7,6 @@ using TelreDor.Common;
 using TelreDor.WCFServer.DataContracts.Web;
 using TelreDor.WCFServer.Exceptions;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.WcfServer.Utils;
 using TelreDor.WCFServer.DAL.Enums;
 using System.Data.Linq;
 

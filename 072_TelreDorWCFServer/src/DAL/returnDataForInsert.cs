@@ -6,7 +6,6 @@ using TelreDor.WCFServer.DataContracts;
 using TelreDor.Common;
 using TelreDor.WCFServer.DAL.Base;
 using System.Data.SqlClient;
-using TelreDor.Common.ExceptionHandling;
 
 namespace TelreDor.WCFServer.DAL
 {

@@ -7,18 +7,10 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Linq.Expressions;
 using TelreDor.Common;
-using TelreDor.Common.Filters;
 using TelreDor.WCFServer.DataContracts.Base;
 using System.Xml.Serialization;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
 using TelreDor.WCFServer.DataContracts.LightLookUpView;
-using TelreDor.WCFServer.DataContracts.ScanningArchiveView;
-using TelreDor.WCFServer.DataContracts.FKTP;
-using TelreDor.WCFServer.DataContracts.Views;
-using TelreDor.WCFServer.DataContracts.SRS;
-using TelreDor.WCFServer.DataContracts.VK;
-using TelreDor.WCFServer.DataContracts.TrainingParameters;
-using TelreDor.WCFServer.DataContracts.ClientConfig;
 
 
 namespace TelreDor.WCFServer.DataContracts

@@ -1,5 +1,4 @@
 using System.Linq;
-using TelreDor.WCFServer.ServiceContracts;
 
 namespace TelreDor.WCFServer.DataContracts
 {

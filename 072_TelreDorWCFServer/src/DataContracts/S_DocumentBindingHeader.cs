@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.Common.Core.Model.Interface;
 
 namespace TelreDor.WCFServer.DataContracts
 {

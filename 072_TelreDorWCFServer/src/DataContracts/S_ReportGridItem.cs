@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.LockUp;
 
 namespace TelreDor.WCFServer.DataContracts
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.LockUp;
 
 namespace TelreDor.WCFServer.DataContracts
 {

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Data.Linq;
 using System.Linq.Expressions;
 
-using TelreDor.Common.Core.Model.Interface;
 
 namespace TelreDor.WCFServer.DataContracts
 {

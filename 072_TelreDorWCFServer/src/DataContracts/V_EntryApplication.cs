@@ -5,8 +5,6 @@ using TelreDor.Common;
 using TelreDor.WCFServer.DataContracts.Interfaces;
 using TelreDor.WCFServer.DAL;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.WCFServer.Services;
-using TelreDor.Common.ConfigurationSection;
 
 namespace TelreDor.WCFServer.DataContracts
 {

@@ -1,6 +1,4 @@
 using System.Runtime.Serialization;
-using TelreDor.Common.Attributes.Metadata;
-using TelreDor.Common.Enums;
 using TelreDor.WCFServer.DataContracts.Base;
 
 namespace TelreDor.WCFServer.DataContracts

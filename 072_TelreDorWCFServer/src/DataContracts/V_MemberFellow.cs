@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using TelreDor.WCFServer.DataContracts.Interfaces;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Lockups;
 
 namespace TelreDor.WCFServer.DataContracts
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using TelreDor.WCFServer.Services;
 using TelreDor.WCFServer.DataContracts.Base;
 
 namespace TelreDor.WCFServer.DataContracts

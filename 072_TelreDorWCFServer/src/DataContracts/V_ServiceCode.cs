@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.OptionHelper;
 using TelreDor.WCFServer.DAL;
 using TelreDor.Common;
 

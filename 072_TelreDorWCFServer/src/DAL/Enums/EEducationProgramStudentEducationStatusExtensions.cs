@@ -1,6 +1,4 @@
 using System.ComponentModel;
-using TelreDor.Common.DataChanges;
-using TelreDor.Common.Core.Helpers;
 using TelreDor.Common;
 
 namespace TelreDor.WCFServer.DAL.Enums

@@ -3,7 +3,6 @@ using System.Linq;
 using TelreDor.Common;
 using TelreDor.WCFServer.DataContracts.Base.Interfaces;
 using System.Xml.Linq;
-using TelreDor.WCFServer.DataContracts.Wcf;
 
 namespace TelreDor.WCFServer.DAL.Helpers
 {

@@ -3,8 +3,6 @@ using System.Linq.Expressions;
 using System.ComponentModel;
 using TelreDor.WCFServer.DAL;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.WCFServer.Services;
-using TelreDor.Common.ExpressionBuilder;
 
 namespace TelreDor.WCFServer.DataContracts.LightLookUpView
 {

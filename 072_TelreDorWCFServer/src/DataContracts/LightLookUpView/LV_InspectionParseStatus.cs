@@ -1,7 +1,6 @@
 using System;
 using TelreDor.Common;
 using TelreDor.WCFServer.DAL;
-using TelreDor.WCFServer.Services;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DataContracts.Base;
 using System.ComponentModel;

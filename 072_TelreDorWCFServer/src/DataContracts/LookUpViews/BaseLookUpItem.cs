@@ -4,7 +4,6 @@ namespace TelreDor.WCFServer.DataContracts.LookUpViews
     using System.Collections.Generic;
     using System.Linq;
     using System.Web;
-    using TelreDor.Common.Core.Helpers;
     using TelreDor.Common.Core.Parameters;
     using TelreDor.WCFServer.DAL;
     using System.Linq.Expressions;

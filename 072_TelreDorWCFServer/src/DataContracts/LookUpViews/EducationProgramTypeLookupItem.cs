@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using TelreDor.WCFServer.DAL;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.WCFServer.Services;
-using TelreDor.Common.ExpressionBuilder;
 
 namespace TelreDor.WCFServer.DataContracts.LookUpViews
 {

@@ -3,11 +3,8 @@ using System.ComponentModel;
 using TelreDor.WCFServer.DAL;
 using System.Linq;
 using System.Data.Linq;
-using TelreDor.WCFServer.DataContracts.LookUps;
-using TelreDor.Common.Attributes.MetaDataAttributes;
 using TelreDor.Common.Core.Attributes;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.WCFServer.Core.Helpers.Base;
 
 namespace TelreDor.WCFServer.DataContracts.LookUpViews
 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DAL;
-using TelreDor.Common.Core.LookUpViews;
 	
 namespace TelreDor.WCFServer.DataContracts.LookUpViews
 {	

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DAL;
-using TelreDor.Common.Core.LookUpViews;
 
 namespace TelreDor.WCFServer.DataContracts.LookUpViews
 {

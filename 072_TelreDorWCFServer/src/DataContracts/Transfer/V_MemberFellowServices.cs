@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.Common.Core.Model.Interface;
 
 namespace TelreDor.WCFServer.DataContracts.Transfer
 {

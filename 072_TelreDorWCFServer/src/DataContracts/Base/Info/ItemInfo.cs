@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using TelreDor.WCFServer.DataContracts.ViewModels.Base;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.Base;
 

@@ -1,0 +1,17 @@
+#!/usr/bin/env bash
+# Builds the solution and the tests, runs them under Mono; the last line is "N passed, N failed".
+set -eu
+cd "$(dirname "$0")/.."
+dotnet build BackEnd.sln -v q -nologo
+dotnet build tests/Tests.csproj -v q -nologo
+runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472)
+set +e
+MONO_IOMAP=all mono "$runner/xunit.console.exe" bin/Tests.dll -noshadow -xml bin/TestResults.xml
+status=$?
+set -e
+python3 - bin/TestResults.xml <<'PY'
+import sys, xml.etree.ElementTree as ET
+a = ET.parse(sys.argv[1]).getroot().find('assembly')
+print('%s passed, %s failed' % (a.get('passed'), int(a.get('failed')) + int(a.get('errors'))))
+PY
+exit $status
