@@ -29,7 +29,7 @@ namespace TelreDor.WCFServer.DAL {
       using (MainDataClassesDataContext dataContext = this.CreateDataContext()) {
         List<T_AttachedWordTemplate> wordTemplates = dataContext.T_AttachedWordTemplate.ToList();
 
-        var attachedWordTemplateIds = wordTemplates.Join(dataContext.T_LinkedDocumentHeader.Where(p => p.LinkStereoTypeId == (int)Consts.DocumentStereotypes.WordDocument && !p.IsDeleted),
+        var attachedWordTemplateIds = wordTemplates.Join(dataContext.T_LinkedDocumentHeader.Where(p => p.LinkStereoTypeId == (int)Common.Consts.DocumentStereotypes.AttachedWordTemplateDocuments && !p.IsDeleted),
                                                          r => r.Id,
                                                          ld => ld.RowId,
                                                          (r, ld) => new { r.Id }).ToList();
@@ -61,7 +61,7 @@ namespace TelreDor.WCFServer.DAL {
     /// <param name="wordTemplateId">Идентификатор шаблона</param>
     public bool HasAttachedDocuments(int wordTemplateId) {
       using (MainDataClassesDataContext dataContext = this.CreateDataContext()) {
-        IList<int> details = MessageHelper.GetDocumentDetailIds(dataContext, Consts.DocumentStereotypes.WordDocument, wordTemplateId);
+        IList<int> details = MessageHelper.GetDocumentDetailIds(dataContext, Common.Consts.DocumentStereotypes.AttachedWordTemplateDocuments, wordTemplateId);
 
         return details.Count > 0;
       }

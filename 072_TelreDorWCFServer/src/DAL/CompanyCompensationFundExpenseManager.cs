@@ -4,6 +4,7 @@ using System.Linq;
 using TelreDor.Common;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DAL.Base;
+using TelreDor.WCFServer.DAL.Enums;
 
 namespace TelreDor.WCFServer.DAL
 {
@@ -90,7 +91,7 @@ namespace TelreDor.WCFServer.DAL
                 var listReturn = query.ToList<T_CompanyCompensationFundExpense>();
                 listReturn.ForEach(i =>
                 {
-                    i.DocumentCount = dc.T_LinkedDocumentHeader.Count(w => w.LinkStereoTypeId == (int)StereoTypeId.CompanyCompensationFundExpense && w.RowId == i.Id && !w.IsDeleted);
+                    i.DocumentCount = dc.T_LinkedDocumentHeader.Count(w => w.LinkStereoTypeId == (int)Common.Consts.DocumentStereotypes.CompensationFundExpense && w.RowId == i.Id && !w.IsDeleted);
                 });
 
                 return listReturn;
@@ -108,9 +109,9 @@ namespace TelreDor.WCFServer.DAL
             {
                 var query = dc.Sp_selectoperationcharge(companyId, 2, null, null, null, true, null).ToList();
                 var result = new V_CompensationFund();
-                result.CalculatedAmount = dc.CalculateFeeAmount(null, (int)CalculateFeeAmountType.CompensationFund, companyId, null) ?? 0;
+                result.CalculatedAmount = dc.CalculateFeeAmount(null, (int)FeeType.CompensationFee, companyId, null) ?? 0;
                 result.PaidAmount = query.Sum(s => s.PaydAmound) ?? 0;
-                result.ExpenseAmount = dc.T_CompanyCompensationFundExpense.Where(w => w.CompanyId == companyId).Sum(s => s.Amount) ?? 0;
+                result.ExpenseAmount = dc.T_CompanyCompensationFundExpense.Where(w => w.CompanyId == companyId).Sum(s => (decimal?)s.Amount) ?? 0;
 
                 return result;
             }

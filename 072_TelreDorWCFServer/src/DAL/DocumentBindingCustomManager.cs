@@ -237,7 +237,7 @@ namespace TelreDor.WCFServer.DAL
         }
         public List<T_Main_FileHeader> GetDocuments(DocumentStereotypes stereotype, Guid? objId, int? filterBlockerUserId, int? filterChangeUserId)
         {
-            int? stereotypeId = stereotype == DocumentStereotypes.All ? null : (int?)stereotype;
+            int? stereotypeId = stereotype == DocumentStereotypes.Invalid ? null : (int?)stereotype;
 
             using (MainDataClassesDataContext dc = CreateDataContext())
             {

@@ -8,8 +8,8 @@ using TelreDor.WCFServer.DataContracts;
 
 #region TSelectQuery, TItem
 
-using TSelectQuery = T_EducationalOrganization;
-using TItem = T_EducationalOrganization;
+using TSelectQuery = TelreDor.WCFServer.DAL.T_EducationalOrganization;
+using TItem = TelreDor.WCFServer.DAL.T_EducationalOrganization;
 #endregion
 
 

@@ -17,6 +17,15 @@ namespace TelreDor.WCFServer.DAL
         public EducationProgramFormNumberTwoTotalJournalManager(UserContext userContext) : base(userContext) { }
 
         /// <summary>
+        /// Имя свойства из лямбда-выражения
+        /// </summary>
+        private static string L2N<T>(System.Linq.Expressions.Expression<Func<T, object>> property)
+        {
+            var body = property.Body as System.Linq.Expressions.UnaryExpression;
+            return ((System.Linq.Expressions.MemberExpression)(body != null ? body.Operand : property.Body)).Member.Name;
+        }
+
+        /// <summary>
         /// Получить записи формы 2 по общей основной образовательной программе по условию
         /// </summary>
         /// <param name="parameters"></param>

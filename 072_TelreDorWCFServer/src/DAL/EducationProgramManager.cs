@@ -44,7 +44,7 @@ namespace TelreDor.WCFServer.DAL
                     program.WasPublished = true;
                 }
 
-                if (program.StatusId == (int)EEducationProgramStatus.P)
+                if (program.StatusId == (int)EEducationProgramStatus.Planned)
                 {
                     program.PrintGroupNumber = null;
                 }
@@ -109,7 +109,7 @@ namespace TelreDor.WCFServer.DAL
                     {
                         ep.SROMemberFormShortName = ep.T_SROMemberForm.ShortName;
                         ep.SROMemberFormINN = ep.T_SROMemberForm.INN;
-                        ep.EducationProgramStudentEducationStatusCompleted = ep.EducationProgramStudentEducationStatusId == (int)EEducationProgramFactEducationsPassStatus.Completed ? true : false;
+                        ep.EducationProgramStudentEducationStatusCompleted = ep.EducationProgramStudentEducationStatusId == (int)EEducationProgramStudentEducationStatus.Succeed ? true : false;
                     }
                 }
 
@@ -160,7 +160,7 @@ namespace TelreDor.WCFServer.DAL
                 educationProgram.WasPublished = true;
             }
 
-            if (educationProgram.StatusId == (int)EEducationProgramStatus.P)
+            if (educationProgram.StatusId == (int)EEducationProgramStatus.Planned)
             {
                 educationProgram.PrintGroupNumber = null;
             }
@@ -272,7 +272,7 @@ namespace TelreDor.WCFServer.DAL
                 }
                 else
                 {
-                    return new V_EducationProgramFormNumberTwoTotalCheck { Status = (int)EEducationProgramFormNumberTwoTotalStatus.Absent, Year = currentYear };
+                    return new V_EducationProgramFormNumberTwoTotalCheck { Status = (int)EEducationProgramFormNumberTwoCheckStatuses.FormTwoTotalMissed, Year = currentYear };
                 }
 
                 var result = dataContext.EducationProgramFormNumberTwoTotalCheck(sroMemberFormINN, currentYear).FirstOrDefault();
@@ -287,7 +287,7 @@ namespace TelreDor.WCFServer.DAL
                     SROMemberFormId = result.SROMemberFormId,
                     SROMemberFormFullName = result.SROMemberFormFullName,
                     SROMemberFormINN = result.INN,
-                    Status = result.Status ?? (int)EEducationProgramFormNumberTwoTotalStatus.Absent,
+                    Status = result.Status ?? (int)EEducationProgramFormNumberTwoCheckStatuses.FormTwoTotalMissed,
                     Year = result.Year ?? currentYear,
                     SROIdList = sroIdList
                 };
@@ -342,7 +342,7 @@ namespace TelreDor.WCFServer.DAL
 
                 int? result = educationProgram.PrintGroupNumber;
 
-                if (result == null && educationProgram.StatusId != (int)EEducationProgramStatus.P)
+                if (result == null && educationProgram.StatusId != (int)EEducationProgramStatus.Planned)
                 {
                     result = dataContext.T_EducationProgram.Where(
                         p => p.EducationalOrganizationId == educationProgram.EducationalOrganizationId

@@ -3,6 +3,7 @@ using System.Linq;
 using TelreDor.Common;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DAL.Base;
+using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts;
 
 namespace TelreDor.WCFServer.DAL

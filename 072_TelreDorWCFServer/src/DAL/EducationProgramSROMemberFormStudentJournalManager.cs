@@ -34,6 +34,7 @@ namespace TelreDor.WCFServer.DAL
         public List<V_EducationProgramSROMemberFormStudent> LoadEducationProgramSROMemberFormStudentByFilter(FormParameterList parameters)
         {
             List<V_EducationProgramSROMemberFormStudent> items = null;
+            int EducationGroupTypeId = 1;
             using (MainDataClassesDataContext dc = CreateDataContext())
             {
                 #region Filters
@@ -48,7 +49,6 @@ namespace TelreDor.WCFServer.DAL
                 DateTime? educationProgramDateEnd = null;
                 int isInLocal = 0;
                 int isInFact = 0;
-                int EducationGroupTypeId = 1;
 
                 if (parameters["SROId"].HasValue)
                     sroId = parameters["SROId"].Parse<int>();

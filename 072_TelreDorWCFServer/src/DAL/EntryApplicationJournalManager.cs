@@ -7,8 +7,8 @@ using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
 
 #region DataContracts Using
-using TItem = T_EntryApplication;
-using TSelectQuery = T_EntryApplication;
+using TItem = TelreDor.WCFServer.DAL.T_EntryApplication;
+using TSelectQuery = TelreDor.WCFServer.DAL.T_EntryApplication;
 
 #endregion
 

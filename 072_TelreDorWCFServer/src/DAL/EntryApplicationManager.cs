@@ -536,6 +536,18 @@ namespace TelreDor.WCFServer.DAL
 
         }
 
+        private string GenerateNextCertificateNumber(MainDataClassesDataContext dc, T_EntryApplication application, DateTime certificateDate)
+        {
+            if (application == null) throw new NullReferenceException();
+
+            T_Company sro = dc.T_Company.FirstOrDefault(p => p.Id == application.SROId);
+            if (sro == null) throw new NullReferenceException();
+
+            ////формат номера: порядковый номер / месяц - год + ключ М
+            return String.Format("{0}/{1}-{2}{3}", GetNextIdentity(dc, sro, "CertificateNumberIdentity"),
+                String.Format("{0:00}", certificateDate.Month), certificateDate.ToString("yy"), sro.CompanyPrefix.ToLower());
+        }
+
         private int GetNextIdentity(MainDataClassesDataContext dc, T_Company company, string key)
         {
             switch (key)

@@ -29,7 +29,7 @@ namespace TelreDor.WCFServer.DAL
 
         public List<T_InfoPathReport> LoadInfoPathReportByFilter()
         {
-            return LoadEntityList();
+            return LoadEntityList(null);
         }
 
         public bool SaveInfoPathReportLists(S_ListModifications<T_InfoPathReport> infoPathReport)
@@ -132,7 +132,7 @@ namespace TelreDor.WCFServer.DAL
         #region Help methods
         public static string ReplaceQuotes(string input)
         {
-            return input.ReplaceQuotes();
+            return StringExtension.ReplaceQuotes(input);
         }
         private XDocument GetInfoPathTemplate(T_InfoPathReport reportInfo, XNamespace myNamespace)
         {

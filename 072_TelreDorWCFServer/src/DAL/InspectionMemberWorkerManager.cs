@@ -7,6 +7,7 @@ using TelreDor.Common;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DAL.Interfaces;
+using TelreDor.WCFServer.DAL.Enums;
 using System.IO;
 using System.Transactions;
 using System.Runtime.Serialization;
@@ -400,7 +401,7 @@ namespace TelreDor.WCFServer.DAL
 
                 switch (inspection.SROId)
                 {
-                    case (int)ESRO.GeodesyCartographer:
+                    case (int)SROEnum.GEO:
                         {
                             List<Sp_calculategeneralpersonelonly21Result> generalOnly21Test = manager.CalculatePersonelOnly21(entry);
                             List<Sp_calculategeneralpersonelwithout21Result> generalWithout21Test = manager.CalculatePersonelWithout21(entry);
@@ -459,8 +460,8 @@ namespace TelreDor.WCFServer.DAL
 
                             break;
                         }
-                    case (int)ESRO.SRK:
-                    case (int)ESRO.SRD:
+                    case (int)SROEnum.DEV:
+                    case (int)SROEnum.PRJ:
                         {
                             List<Sp_calculatefactpersonelResult> factCountTest = factCount.Count > 0 ? manager.CalculateFactPersonel(new List<T_EntryApplication>() { entry }, factCount, inspection.SROMemberFormId, inspection.SROId) : null;
 
@@ -549,7 +550,7 @@ namespace TelreDor.WCFServer.DAL
 
             switch (sroId)
             {
-                case (int)ESRO.GeodesyCartographer:
+                case (int)SROEnum.GEO:
                     result.AddRange(categories.Where(p => p.IsGeneral == true).Select(s => new V_CalculatePersonelResult()
                     {
                         Id = 0,
@@ -576,8 +577,8 @@ namespace TelreDor.WCFServer.DAL
                         Fact = 0
                     }).ToList());
                     break;
-                case (int)ESRO.SRK:
-                case (int)ESRO.SRD:
+                case (int)SROEnum.DEV:
+                case (int)SROEnum.PRJ:
                     result.AddRange(categories.Where(p => p.IsGeneral == true).Select(s => new V_CalculatePersonelResult()
                     {
                         Id = 0,

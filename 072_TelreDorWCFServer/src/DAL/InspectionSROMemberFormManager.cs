@@ -301,9 +301,9 @@ namespace TelreDor.WCFServer.DAL
                         {
                             if (item.T_SROMFIAViolationRule != null)
                             {
-                                item.DeleteEntity(
+                                item.DeleteEntity<T_SROMFIAViolationRule>(
                                     context,
-                                    item.T_SROMFIAViolationRule.Select(s => (object)s.Id).ToList());
+                                    item.T_SROMFIAViolationRule.Select(s => (object)s.Id).ToList(), false);
                             }
                         }
                     }

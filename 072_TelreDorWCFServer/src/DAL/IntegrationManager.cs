@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Data.Linq;
 using TelreDor.WCFServer.DAL.Enums;
+using TelreDor.WCFServer.DataContracts;
 
 namespace TelreDor.WCFServer.DAL
 {
@@ -201,7 +202,7 @@ namespace TelreDor.WCFServer.DAL
                                 Amount = payment2.Amount,
                                 Date = payment2.Date,
                                 FeeTypeId = payment2.PaymentFeeTypeId.GetValueOrDefault(),
-                                OperationTypeId = (int)(OperationType.Credit),
+                                OperationTypeId = (int)(OperationType.Payd),
                                 SROId = senderCompany.Id,
                                 SROMemberFormId = sroMemberForm.Id,
                                 PaymentId = payment2.Id
@@ -225,7 +226,7 @@ namespace TelreDor.WCFServer.DAL
                                     Amount = leftAmount,
                                     Date = payment2.Date,
                                     FeeTypeId = payment2.PaymentFeeTypeId.GetValueOrDefault(),
-                                    OperationTypeId = (int)(OperationType.Credit),
+                                    OperationTypeId = (int)(OperationType.Payd),
                                     SROId = senderCompany.Id,
                                     SROMemberFormId = sroMemberForm.Id,
                                     PeriodId = feePeriodOperation.Id,
@@ -262,7 +263,7 @@ namespace TelreDor.WCFServer.DAL
                                     Amount = amount,
                                     Date = payment2.Date,
                                     FeeTypeId = payment2.PaymentFeeTypeId.GetValueOrDefault(),
-                                    OperationTypeId = (int)(OperationType.Credit),
+                                    OperationTypeId = (int)(OperationType.Payd),
                                     SROId = senderCompany.Id,
                                     SROMemberFormId = sroMemberForm.Id,
                                     PaymentId = payment2.Id,

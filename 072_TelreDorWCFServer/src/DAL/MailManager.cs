@@ -120,7 +120,7 @@ namespace TelreDor.WCFServer.DAL
                                                                      Subject = messageRow.Value.Subject
                         };
 
-                        var documentDetailIds = MessageHelper.GetDocumentDetailIds(dc, DocumentStereotypes.MessageAttachment, messageRow.Key.Value);
+                        var documentDetailIds = MessageHelper.GetDocumentDetailIds(dc, DocumentStereotypes.MassMailingDocuments, messageRow.Key.Value);
 
                         foreach (var documentDetailId in documentDetailIds)
                         {

@@ -152,28 +152,28 @@ namespace TelreDor.WCFServer.DAL
                 // для члена
                 var member1 = dc.T_CasePropertyItem.FirstOrDefault(
                     p => p.CaseId == memberCase.Id &&
-                        p.CaseTypeId == (int)CaseEnum.SROMemberForming &&
+                        p.CaseTypeId == (int)CaseTypes.Nominative &&
                         p.PropertyName == "FullName");
                 if (member1 != null) organizationNameIme = string.Format("{0}", member1.Value);
 
                 // Наименование в родительном падеже
                 var member2 = dc.T_CasePropertyItem.FirstOrDefault(
                     p => p.CaseId == memberCase.Id &&
-                        p.CaseTypeId == (int)CaseEnum.SROCandidatePayment &&
+                        p.CaseTypeId == (int)CaseTypes.Genitive &&
                         p.PropertyName == "FullName");
                 if (member2 != null) organizationNameRod = string.Format("{0}", member2.Value);
 
                 // Для члена должность ИМ
                 var member3 = dc.T_CasePropertyItem.FirstOrDefault(
                     p => p.CaseId == memberCase.Id &&
-                        p.CaseTypeId == (int)CaseEnum.SROMemberForming &&
+                        p.CaseTypeId == (int)CaseTypes.Nominative &&
                         p.PropertyName == "DirectorPost");
                 if (member3 != null) postDirIme = string.Format("{0}", member3.Value);
 
                 // Должность ДТ
                 var member4 = dc.T_CasePropertyItem.FirstOrDefault(
                     p => p.CaseId == memberCase.Id &&
-                        p.CaseTypeId == (int)CaseEnum.SROCandidateApproved &&
+                        p.CaseTypeId == (int)CaseTypes.Dative &&
                         p.PropertyName == "DirectorPost");
                 if (member4 != null) postDirDat = string.Format("{0}", member4.Value);
 
@@ -185,7 +185,7 @@ namespace TelreDor.WCFServer.DAL
 
                 var specProp0 = dc.T_CasePropertyItem.FirstOrDefault(
                     p => p.CaseId == memberCase.Id &&
-                        p.CaseTypeId == (int)CaseEnum.SROCandidateApproved &&
+                        p.CaseTypeId == (int)CaseTypes.Dative &&
                         p.PropertyName == "DirectorSurname");
 
                 if (specProp0 != null)
@@ -193,7 +193,7 @@ namespace TelreDor.WCFServer.DAL
 
                 var specProp1 = dc.T_CasePropertyItem.FirstOrDefault(
                     p => p.CaseId == memberCase.Id &&
-                        p.CaseTypeId == (int)CaseEnum.SROCandidateApproved &&
+                        p.CaseTypeId == (int)CaseTypes.Dative &&
                         p.PropertyName == "DirectorName");
 
                 if (specProp1 != null)
@@ -201,7 +201,7 @@ namespace TelreDor.WCFServer.DAL
 
                 var specProp2 = dc.T_CasePropertyItem.FirstOrDefault(
                     p => p.CaseId == memberCase.Id &&
-                        p.CaseTypeId == (int)CaseEnum.SROCandidateApproved &&
+                        p.CaseTypeId == (int)CaseTypes.Dative &&
                         p.PropertyName == "DirectorMiddleName");
 
                 if (specProp2 != null)
@@ -221,7 +221,7 @@ namespace TelreDor.WCFServer.DAL
 
                 var _specProp0 = dc.T_CasePropertyItem.FirstOrDefault(
                     p => p.CaseId == memberCase.Id &&
-                        p.CaseTypeId == (int)CaseEnum.SROMemberForming &&
+                        p.CaseTypeId == (int)CaseTypes.Nominative &&
                         p.PropertyName == "DirectorSurname");
 
                 if (_specProp0 != null)
@@ -229,7 +229,7 @@ namespace TelreDor.WCFServer.DAL
 
                 var _specProp1 = dc.T_CasePropertyItem.FirstOrDefault(
                     p => p.CaseId == memberCase.Id &&
-                        p.CaseTypeId == (int)CaseEnum.SROMemberForming &&
+                        p.CaseTypeId == (int)CaseTypes.Nominative &&
                         p.PropertyName == "DirectorName");
 
                 if (_specProp1 != null)
@@ -237,7 +237,7 @@ namespace TelreDor.WCFServer.DAL
 
                 var _specProp2 = dc.T_CasePropertyItem.FirstOrDefault(
                     p => p.CaseId == memberCase.Id &&
-                        p.CaseTypeId == (int)CaseEnum.SROMemberForming &&
+                        p.CaseTypeId == (int)CaseTypes.Nominative &&
                         p.PropertyName == "DirectorMiddleName");
 
                 if (_specProp2 != null)

@@ -99,19 +99,19 @@ namespace TelreDor.WCFServer.DAL
             var caseInfo = dc.T_Case.Where(p => p.SROMemberFormId == FormMember.Id).FirstOrDefault();
             if (caseInfo != null)
             {
-                var cp = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypeEnum.CASE1 && p.PropertyName == "FullName").FirstOrDefault();
+                var cp = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypes.Nominative && p.PropertyName == "FullName").FirstOrDefault();
                 if (cp != null)
                     orgFullNameIme = string.Format("{0}", cp.Value);
 
-                var cp1 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypeEnum.CASE2 && p.PropertyName == "FullName").FirstOrDefault();
+                var cp1 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypes.Genitive && p.PropertyName == "FullName").FirstOrDefault();
                 if (cp1 != null)
                     orgFullNameRod = string.Format("{0}", cp1.Value);
 
-                var cp2 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypeEnum.CASE1 && p.PropertyName == "DirectorPost").FirstOrDefault();
+                var cp2 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypes.Nominative && p.PropertyName == "DirectorPost").FirstOrDefault();
                 if (cp2 != null)
                     postDir = string.Format("{0}", cp2.Value);
 
-                var cp3 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypeEnum.CASE3 && p.PropertyName == "DirectorPost").FirstOrDefault();
+                var cp3 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypes.Dative && p.PropertyName == "DirectorPost").FirstOrDefault();
                 if (cp3 != null)
                     postDirDat = string.Format("{0}", cp3.Value);
 
@@ -120,13 +120,13 @@ namespace TelreDor.WCFServer.DAL
                 string directorName = string.Empty;
                 string directorMiddleName = string.Empty;
 
-                var cp4 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypeEnum.CASE3 && p.PropertyName == "DirectorSurname").FirstOrDefault();
+                var cp4 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypes.Dative && p.PropertyName == "DirectorSurname").FirstOrDefault();
                 if (cp4 != null)
                     directorSurname = string.Format("{0}", cp4.Value);
-                var cp5 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypeEnum.CASE3 && p.PropertyName == "DirectorName").FirstOrDefault();
+                var cp5 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypes.Dative && p.PropertyName == "DirectorName").FirstOrDefault();
                 if (cp5 != null)
                     directorName = string.Format("{0}", cp5.Value);
-                var cp6 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypeEnum.CASE3 && p.PropertyName == "DirectorMiddleName").FirstOrDefault();
+                var cp6 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypes.Dative && p.PropertyName == "DirectorMiddleName").FirstOrDefault();
                 if (cp6 != null)
                     directorMiddleName = string.Format("{0}", cp6.Value);
                 if (!string.IsNullOrEmpty(directorSurname) && !string.IsNullOrEmpty(directorName) && !string.IsNullOrEmpty(directorMiddleName))
@@ -136,13 +136,13 @@ namespace TelreDor.WCFServer.DAL
                 string directorName1 = string.Empty;
                 string directorMiddleName1 = string.Empty;
 
-                var cp7 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypeEnum.CASE1 && p.PropertyName == "DirectorSurname").FirstOrDefault();
+                var cp7 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypes.Nominative && p.PropertyName == "DirectorSurname").FirstOrDefault();
                 if (cp7 != null)
                     directorSurname1 = string.Format("{0}", cp7.Value);
-                var cp8 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypeEnum.CASE1 && p.PropertyName == "DirectorName").FirstOrDefault();
+                var cp8 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypes.Nominative && p.PropertyName == "DirectorName").FirstOrDefault();
                 if (cp8 != null)
                     directorName1 = string.Format("{0}", cp8.Value);
-                var cp9 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypeEnum.CASE1 && p.PropertyName == "DirectorMiddleName").FirstOrDefault();
+                var cp9 = dc.T_CasePropertyItem.Where(p => p.CaseId == caseInfo.Id && p.CaseTypeId == (int)CaseTypes.Nominative && p.PropertyName == "DirectorMiddleName").FirstOrDefault();
                 if (cp9 != null)
                     directorMiddleName1 = string.Format("{0}", cp9.Value);
 

@@ -14,7 +14,6 @@ using TelreDor.Common.Core;
 
 namespace TelreDor.WCFServer.DAL
 {
-    [DataManagerAttribute]
     public partial class MainDataManager : BaseDataManager<StateEntity, StateEntity>
     {
         String VerbalDate(MainDataClassesDataContext dc, DateTime? date)

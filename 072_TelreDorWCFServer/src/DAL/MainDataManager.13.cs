@@ -22,7 +22,6 @@ namespace TelreDor.WCFServer.DAL
     /// <summary>
     ///   Класс, предназначенный для дополнительных дейтвий с базой данных.
     /// </summary>
-    [DataManager]
     public partial class MainDataManager : BaseDataManager<StateEntity, StateEntity>
     {
         /// <summary>

@@ -16,6 +16,7 @@ using System.ServiceModel;
 using System.Transactions;
 using TelreDor.Common.Core.Attributes;
 using TelreDor.WCFServer.DAL.Base;
+using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DAL.Interfaces;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.Helpers;

@@ -63,7 +63,7 @@ namespace TelreDor.WCFServer.DAL
 							   FileTransferType = transferType,
 							   Offset = default(long?),
 							   RowId = rowId,
-							   State = TransferStateEnum.Waiting,
+							   State = TransferStateEnum.None,
 							   UploadPercent = String.Empty,
 							   Version = version,
 							   UserId = UserContext.UserId,

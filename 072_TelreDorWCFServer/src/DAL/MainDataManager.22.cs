@@ -15,6 +15,5 @@ using TelreDor.WCFServer.DataContracts.LookUpViews;
 
 namespace TelreDor.WCFServer.DAL
 {
-    [TelreDor.Common.Core.Attributes.DataManagerAttribute()]
     public partial class MainDataManager : BaseDataManager<StateEntity, StateEntity> { }
 }

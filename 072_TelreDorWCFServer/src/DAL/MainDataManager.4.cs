@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
-using Common;
-using Data.Helpers;
 using System.Data.Linq.SqlClient;
 using TelreDor.Common.Core.Attributes;
 using TelreDor.WCFServer.DAL.Base;

@@ -69,8 +69,8 @@ namespace TelreDor.WCFServer.DAL
 
                     template.Add(new XElement("template",
                     new XAttribute("name", templateName),
-                        new XElement("DDirectorPost", dc.GetCaseValue("DirectorPost", form.Id, (int)GrammaticalCaseEnum.Genitive)),
-                        new XElement("DDirectorFIO", String.Concat(dc.GetCaseValue("DirectorSurname", form.Id, (int)GrammaticalCaseEnum.Genitive), " ", dc.GetCaseValue("DirectorName", form.Id, (int)GrammaticalCaseEnum.Genitive), " ", dc.GetCaseValue("DirectorMiddleName", form.Id, (int)GrammaticalCaseEnum.Genitive))),
+                        new XElement("DDirectorPost", dc.GetCaseValue("DirectorPost", form.Id, (int)CaseTypes.Genitive)),
+                        new XElement("DDirectorFIO", String.Concat(dc.GetCaseValue("DirectorSurname", form.Id, (int)CaseTypes.Genitive), " ", dc.GetCaseValue("DirectorName", form.Id, (int)CaseTypes.Genitive), " ", dc.GetCaseValue("DirectorMiddleName", form.Id, (int)CaseTypes.Genitive))),
                         new XElement("OrganizationAddress", form.FactAddress),
                         new XElement("DirectorEmail", form.DirectorEmai),
                         new XElement("SROName", dc.T_Company.First(q => q.Id == 15).Code),
@@ -94,7 +94,7 @@ namespace TelreDor.WCFServer.DAL
         {
             int sroMemberFormId = parameters["SROMemberFormId"].Parse<int>();
 
-            int? entryId = parameters.GetValue<int?>("EntryApplicationId");
+            int? entryId = parameters.GetValue<int?>("EntryApplicationId", null);
             var entryApplication = (entryId == null)
                     ? null
                     : dc.T_EntryApplication.FirstOrDefault(p => p.Id == entryId.Value);
@@ -137,7 +137,7 @@ namespace TelreDor.WCFServer.DAL
 
             string directorName = form.DirectorName[0] + ". " +
                                   form.DirectorMiddleName[0] + ". " +
-                                  dc.GetCaseValue("DirectorSurname", sroMemberFormId, (int)GrammaticalCaseEnum.Genitive);
+                                  dc.GetCaseValue("DirectorSurname", sroMemberFormId, (int)CaseTypes.Genitive);
 
             string templateName = string.Empty;
             if (dc.UserContext.NPCase == (int)NPCaseEnum.Aliance)
@@ -155,7 +155,7 @@ namespace TelreDor.WCFServer.DAL
                 EntryStatusInfo1 = ", а также оригинал ранее выданного свидетельства.";
             }
 
-            var directorPost = dc.GetCaseValue("DirectorPost", sroMemberFormId, (int)GrammaticalCaseEnum.Genitive);
+            var directorPost = dc.GetCaseValue("DirectorPost", sroMemberFormId, (int)CaseTypes.Genitive);
             var template = new XElement("template",
                     new XAttribute("name", templateName),
                     new XElement("DirectorFIO", form.DirectorSurname + " " + form.DirectorName + " " + form.DirectorMiddleName),
@@ -203,9 +203,9 @@ namespace TelreDor.WCFServer.DAL
             }
 
             var user = dc.T_User.FirstOrDefault(p => p.Id == dc.UserContext.UserId);
-            var RDirectorFIO = dc.GetCaseValue("DirectorSurname", sroMemberFormId, (int)GrammaticalCaseEnum.Genitive)
-                               + " " + dc.GetCaseValue("DirectorName", sroMemberFormId, (int)GrammaticalCaseEnum.Genitive)
-                               + " " + dc.GetCaseValue("DirectorMiddleName", sroMemberFormId, (int)GrammaticalCaseEnum.Genitive);
+            var RDirectorFIO = dc.GetCaseValue("DirectorSurname", sroMemberFormId, (int)CaseTypes.Genitive)
+                               + " " + dc.GetCaseValue("DirectorName", sroMemberFormId, (int)CaseTypes.Genitive)
+                               + " " + dc.GetCaseValue("DirectorMiddleName", sroMemberFormId, (int)CaseTypes.Genitive);
 
             string templateName = string.Empty;
             if (dc.UserContext.NPCase == (int)NPCaseEnum.Aliance)

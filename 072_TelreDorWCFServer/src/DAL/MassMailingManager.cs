@@ -151,7 +151,7 @@ namespace TelreDor.WCFServer.DAL
                                                      : "Кандидат"
                             }).ToList();
                     case FillRecipientType.AllSROMembersCandidats:
-                        var query2 = dc.T_SROMemberForm.Where(p => !p.IsDeleted && (p.T_EntryApplication.Count == 0 || p.T_EntryApplication.Count(q => (sroId == null || q.SROId == sroId) && q.MemberFellowId == null && q.StatusId != (int)EntryApplicationStatus.Expelled && q.TypeId == 1) > 0)).Distinct().ToList();
+                        var query2 = dc.T_SROMemberForm.Where(p => !p.IsDeleted && (p.T_EntryApplication.Count == 0 || p.T_EntryApplication.Count(q => (sroId == null || q.SROId == sroId) && q.MemberFellowId == null && q.StatusId != (int)EntryApplicationStatus.NotConfirmed && q.TypeId == 1) > 0)).Distinct().ToList();
                         return query2.Select(p => new T_MassMailingRecipient
                             {
                                 Email = p.DeliveryMail,
@@ -170,7 +170,7 @@ namespace TelreDor.WCFServer.DAL
                                                      : "Кандидат"
                             }).ToList();
                     case FillRecipientType.AllSROMemberForExclude:
-                        var query3 = dc.T_SROMemberForm.Where(p => !p.IsDeleted && p.T_EntryApplication.Count(q => (sroId == null || q.SROId == sroId) && (q.StatusId != (int)EntryApplicationStatus.Active && q.StatusId != (int)EntryApplicationStatus.Expelled && q.TypeId == (int)EntryApplicationType.MemberFellow)) > 0).Distinct().ToList();
+                        var query3 = dc.T_SROMemberForm.Where(p => !p.IsDeleted && p.T_EntryApplication.Count(q => (sroId == null || q.SROId == sroId) && (q.StatusId != (int)EntryApplicationStatus.Confirmed && q.StatusId != (int)EntryApplicationStatus.NotConfirmed && q.TypeId == (int)EntryApplicationTypes.Entry)) > 0).Distinct().ToList();
                         return query3.Select(p => new T_MassMailingRecipient
                             {
                                 Email = p.DeliveryMail,

@@ -8,7 +8,6 @@ namespace TelreDor.WCFServer.DAL
     using System.Data.Linq;
     using global::TelreDor.Common;
     using global::TelreDor.WCFServer.DAL.Base;
-    using global::TelreDor.WCFServer.BusinessLogic;
     using global::TelreDor.WCFServer.DataContracts;
 
     public class MemberFormQuicklyManager : BaseDataManager<T_SROMemberFormQuickly, T_SROMemberFormQuickly>

@@ -97,8 +97,8 @@ namespace TelreDor.WCFServer.DAL
                         T_SROMemberForm smForm = flowContext.T_SROMemberForm.FirstOrDefault(p => p.Id == fellow.SROMemberFormId);
                         if (smForm != null)
                         {
-                            parameters.AddByName("@INN", smForm.INN);
-                            parameters.AddByName("@FELLOW_ID", fellow.Id);
+                            parameters.AddOrUpdateValue("@INN", smForm.INN);
+                            parameters.AddOrUpdateValue("@FELLOW_ID", fellow.Id);
 
                             if (flowContext.ExecuteCommand(@"UPDATE T_MemberFellow SET Identification=dbo.T_Const_FakeIdentification() 
 							WHERE Id <> @FELLOW_ID AND (Identification = @INN OR PassportSeries + PassportNumber + PassportIssuedString = @INN)", parameters.ToArray()) > 0)

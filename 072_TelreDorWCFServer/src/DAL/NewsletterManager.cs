@@ -47,7 +47,7 @@ namespace TelreDor.WCFServer.DAL
 
 
                 foreach (var p in query)
-                    p.ElectronicDocumentCount = db.T_LinkedDocumentHeader.Where(w => w.RowId == p.Id && w.LinkStereoTypeId == (int)eLinkStereoType.ListProp).Count();
+                    p.ElectronicDocumentCount = db.T_LinkedDocumentHeader.Where(w => w.RowId == p.Id && w.LinkStereoTypeId == (int)Common.Consts.DocumentStereotypes.ElectronicDocuments).Count();
 
                 return query.ToList();                
             }

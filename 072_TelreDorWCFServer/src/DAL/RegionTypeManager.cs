@@ -6,8 +6,8 @@ using TelreDor.WCFServer.DataContracts;
 
 #region TSelectQuery, TItem
 
-using TSelectQuery = T_RegionType;
-using TItem = T_RegionType;
+using TSelectQuery = TelreDor.WCFServer.DAL.T_RegionType;
+using TItem = TelreDor.WCFServer.DAL.T_RegionType;
 #endregion
 
 

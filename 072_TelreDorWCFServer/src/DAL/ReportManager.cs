@@ -6,8 +6,8 @@ using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
 
 #region DataContracts Using
-using TItem = T_SYS_Report;
-using TSelectQuery = T_SYS_Report;
+using TItem = TelreDor.WCFServer.DAL.T_SYS_Report;
+using TSelectQuery = TelreDor.WCFServer.DAL.T_SYS_Report;
 
 #endregion
 

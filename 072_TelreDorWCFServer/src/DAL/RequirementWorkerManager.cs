@@ -122,7 +122,7 @@ namespace TelreDor.WCFServer.DAL
 
         public T_RequirementWorker SaveRequirementWorkerSoursable(T_RequirementWorker requirementWorker)
         {
-            return SaveEntity(requirementWorker, false, getReturnId: true);
+            return SaveEntity(requirementWorker, false, true);
         }
         #endregion
     }

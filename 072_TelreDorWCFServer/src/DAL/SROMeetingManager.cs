@@ -8,7 +8,6 @@ using TelreDor.Common.Consts;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts;
-using DocLinkTypes = TelreDor.WCFServer.DataContracts.Enums.DocLinkTypes;
 
 namespace TelreDor.WCFServer.DAL
 {
@@ -82,7 +81,7 @@ namespace TelreDor.WCFServer.DAL
 
 				foreach (var item in q) 
 				{
-					item.PresidiumMeetingDocCount = dc.T_LinkedDocumentHeader.Where(p => p.RowId == item.Id && p.LinkStereoTypeId == (int)LinkStereoTypes.PresidiumMeeting).Count();
+					item.PresidiumMeetingDocCount = dc.T_LinkedDocumentHeader.Where(p => p.RowId == item.Id && p.LinkStereoTypeId == (int)Common.Consts.DocumentStereotypes.PresidiumMeetingDocuments).Count();
 				}
 
 
@@ -206,11 +205,11 @@ namespace TelreDor.WCFServer.DAL
 				throw new ArgumentOutOfRangeException("Член ещё не был принят");
 			}
 
-			memberFellow.DecisionTypeId = (int)DecisionTypes.Exclude;
+			memberFellow.DecisionTypeId = (int)DecisionType.Excluded;
 			memberFellow.ExcludeDate = current.T_PresidiumMeeting.MeetingDate.Date;
 			memberFellow.ExcludeUserId = UserContext.UserId;
 			current.T_EntryApplication.MemberFellowId = memberFellow.Id;
-			current.T_EntryApplication.StatusId = (int)EntryApplicationStatusEnum.Executed;
+			current.T_EntryApplication.StatusId = (int)EntryApplicationStatus.Confirmed;
 		}
 
 		private void PermitChangeFellowServices(MainDataClassesDataContext dc, T_PresidiumMeetingMember current)
@@ -238,7 +237,7 @@ namespace TelreDor.WCFServer.DAL
 			}
 
 			NPCaseEnum npcase = (NPCaseEnum)Convert.ToInt32(dc.T_SYS_Parameters.First(p => p.SysName == "NPCase").Value);
-			int count = dc.T_EntryApplication.Count(p => p.MemberFellowId == memberFellow.Id && p.SROId == memberFellow.SROId && p.IsDeleted == false && p.StatusId == (int)EntryApplicationStatusEnum.Executed);
+			int count = dc.T_EntryApplication.Count(p => p.MemberFellowId == memberFellow.Id && p.SROId == memberFellow.SROId && p.IsDeleted == false && p.StatusId == (int)EntryApplicationStatus.Confirmed);
 			string number = memberFellow.Number;
 			if (npcase == NPCaseEnum.ATOM)
 			{
@@ -269,7 +268,7 @@ namespace TelreDor.WCFServer.DAL
 			fellow.GeneralValueId = entryApplication.GeneralValueId;
 			fellow.OrderNumber = decisionNumber;
 			fellow.T_EntryApplication.Add(entryApplication);
-			entryApplication.StatusId = (int)EntryApplicationStatusEnum.Executed;
+			entryApplication.StatusId = (int)EntryApplicationStatus.Confirmed;
 
 			var lastHistory = fellow.IsNew() ? null : dc.T_MemberFellowDocumentHistory.Where(p => p.MemberFellowId == fellow.Id).OrderByDescending(p => p.Id).FirstOrDefault();
 			T_MemberFellowDocumentHistory history = new T_MemberFellowDocumentHistory()
@@ -279,7 +278,7 @@ namespace TelreDor.WCFServer.DAL
 				DecisionDate = decisionDate,
 				IssueDate = issueDate,
 				Number = fellow.CertificateNumber,
-				TypeId = (int)MemberFellowHistoryTypesEnum.SamePermission,
+				TypeId = (int)MemberFellowDocumentType.Certificate,
 				GeneralValueId = entryApplication.GeneralValueId,
 				T_MemberFellow = fellow,
 				InsteadDate = lastHistory == null ? null : lastHistory.InsteadDate,
@@ -315,7 +314,7 @@ namespace TelreDor.WCFServer.DAL
 
 					foreach (T_EntryApplication item in dc.T_EntryApplication.Where(p => p.Id != entryApplication.Id && p.SROMemberId == entryApplication.SROMemberId && p.SROId == entryApplication.SROId && p.TypeId == (int)EntryApplicationTypes.Entry))
 					{
-						item.StatusId = (int)EntryApplicationStatusEnum.Rejected;
+						item.StatusId = (int)EntryApplicationStatus.NotConfirmed;
 					}
 					break;
 				case EntryApplicationTypes.PermitIncrease:
@@ -409,7 +408,7 @@ namespace TelreDor.WCFServer.DAL
 				fellow.ExcludeNumber = null;
 				fellow.ExcludeDesc = null;
 				fellow.ExcludeDate = null;
-				fellow.DecisionTypeId = (int)DecisionTypes.Permit;
+				fellow.DecisionTypeId = (int)DecisionType.Assign;
 			}
 		}
 
@@ -485,7 +484,7 @@ namespace TelreDor.WCFServer.DAL
 				CertificateIssueDate = pCertificateIssueDate,
 				CertificateNumber = GetCertificateNumber(company.CompanyPrefix, company.RusEngineeringCode, number, lastNumber, entryApplication.T_SROMemberForm.INN, pCertificateIssueDate.Value, npcase),
 				DecisionDate = pDecisionDate.Date,
-				DecisionTypeId = (int)DecisionTypes.Permit,
+				DecisionTypeId = (int)DecisionType.Assign,
 				DecisionUserId = UserContext.UserId,
 				Number = number,
 				RegistrationDate = pDecisionDate.Date,
@@ -497,16 +496,16 @@ namespace TelreDor.WCFServer.DAL
 
 			//BillActions
 			T_SROMemberForm companyMember = dc.T_SROMemberForm.First(p => p.Id == entryApplication.SROMemberId);
-			decimal amount = (dc.CalculateFeeAmount(companyMember.Id, (int)FeeTypesEnum.Other, company.Id) ?? 0) * -1;
-			decimal amount1 = (dc.CalculateFeeAmount(companyMember.Id, (int)FeeTypesEnum.EntryFee, company.Id) ?? 0) * -1;
+			decimal amount = (dc.CalculateFeeAmount(companyMember.Id, (int)FeeType.CompensationFee, company.Id) ?? 0) * -1;
+			decimal amount1 = (dc.CalculateFeeAmount(companyMember.Id, (int)FeeType.EnterFee, company.Id) ?? 0) * -1;
 			if (amount != 0)
 			{
 				companyMember.T_SROMemberFormOperation.Add(new T_SROMemberFormOperation
 				{
 					Amount = amount,
 					Date = DateTime.Now.Date,
-					FeeTypeId = (int)FeeTypesEnum.Other,
-					OperationTypeId = (int)FinancialOperationTypes.CalculationFee,
+					FeeTypeId = (int)FeeType.CompensationFee,
+					OperationTypeId = (int)OperationType.Carge,
 					SROId = company.Id,
 					SROMemberFormId = companyMember.Id,
 				});
@@ -517,8 +516,8 @@ namespace TelreDor.WCFServer.DAL
 				{
 					Amount = amount1,
 					Date = DateTime.Now.Date,
-					FeeTypeId = (int)FeeTypesEnum.EntryFee,
-					OperationTypeId = (int)FinancialOperationTypes.CalculationFee,
+					FeeTypeId = (int)FeeType.EnterFee,
+					OperationTypeId = (int)OperationType.Carge,
 					SROId = company.Id,
 					SROMemberFormId = companyMember.Id,
 				});
@@ -563,7 +562,7 @@ namespace TelreDor.WCFServer.DAL
 						}
 						else
 						{
-							item.T_EntryApplication.StatusId = (int)EntryApplicationStatusEnum.Rejected;
+							item.T_EntryApplication.StatusId = (int)EntryApplicationStatus.NotConfirmed;
 						}
 					}
 

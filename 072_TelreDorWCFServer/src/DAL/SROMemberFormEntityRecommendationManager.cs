@@ -38,7 +38,7 @@ namespace TelreDor.WCFServer.DAL
       using (var linqContext = CreateDataContext())
       {
         MailManager mailManager = new MailManager(UserContext);
-        var mailInfo = mailManager.SendMessages(linqContext, SendMessageType.AssemblyRecommendedNew, rowIds, recipients, additionalParameters);
+        var mailInfo = mailManager.SendMessages(linqContext, SendMessageType.SROMemberFormEntityRecommendation, rowIds, recipients, additionalParameters);
         linqContext.T_SROMemberFormEntityRecommendation.Where(p => rowIds.Contains(p.Id)).ToList().ForEach(ent => ent.IsSent = true);
         MainDataClassestHelper.SubmitChangesAndProcessConflicts(linqContext);
         return mailInfo;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TelreDor.WCFServer.DAL.Base;
+using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.Exceptions;
 using TelreDor.WCFServer.DataContracts;
 using System.Data.Linq;
@@ -38,7 +39,7 @@ namespace TelreDor.WCFServer.DAL
             var result = dc.T_EntryApplicationParameterAgreement
                 .Where(w => w.EntryApplicationId == entryApplicationId).ToList();
             //если статус заявки "на проверке" то тянем новые типы договороностей которых еще не добавили в заявку
-            if (item.StatusId < (int)EntryApplicationStatus.WaitingProcessing)
+            if (item.StatusId < (int)EntryApplicationStatus.ToConfirm)
                 result.AddRange(dc.T_ParameterAgreementType.ToList().Where(p => result.Count(q => q.ParameterAggreementId == p.Id) == 0)
                 .Select(p => new T_EntryApplicationParameterAgreement
                 {
@@ -98,8 +99,8 @@ namespace TelreDor.WCFServer.DAL
                 var items = GetParameterAgreements(dc, entryApplicationId);
                 foreach (var item in items)
                 {
-                    var docInparam = dc.T_LinkedDocumentHeader.Count(p => p.RowId == item.Id && p.LinkStereoTypeId == (int)LinkStereoType.ParameterAgreement && p.IsDeleted == false);
-                    var docInagr = dc.T_Main_FileHeader.Count(p => p.RowId == item.Gid && p.StereoTypeId == (int)LinkStereoType.ParameterAgreement && p.IsDeleted == false);
+                    var docInparam = dc.T_LinkedDocumentHeader.Count(p => p.RowId == item.Id && p.LinkStereoTypeId == (int)Common.Consts.DocumentStereotypes.ParameterAgreement && p.IsDeleted == false);
+                    var docInagr = dc.T_Main_FileHeader.Count(p => p.RowId == item.Gid && p.StereoTypeId == (int)Common.Consts.DocumentStereotypes.ParameterAgreement && p.IsDeleted == false);
                     item.DocumentCount = docInagr;
                 }
                 return items;
@@ -340,8 +341,8 @@ namespace TelreDor.WCFServer.DAL
 
                 foreach (var item in opertaion.GuaranteeList)
                 {
-                    var docInGuarantee = dc.T_LinkedDocumentHeader.Count(p => p.RowId == item.Id && p.LinkStereoTypeId == (int)LinkStereoType.Guarantee && p.IsDeleted == false);
-                    var docInguaranteeFile = dc.T_Main_FileHeader.Count(p => p.RowId == item.Gid && p.StereoTypeId == (int)LinkStereoType.Guarantee && p.IsDeleted == false);
+                    var docInGuarantee = dc.T_LinkedDocumentHeader.Count(p => p.RowId == item.Id && p.LinkStereoTypeId == (int)Common.Consts.DocumentStereotypes.OperationGuarantee && p.IsDeleted == false);
+                    var docInguaranteeFile = dc.T_Main_FileHeader.Count(p => p.RowId == item.Gid && p.StereoTypeId == (int)Common.Consts.DocumentStereotypes.OperationGuarantee && p.IsDeleted == false);
                     item.DocumentCount = docInguaranteeFile;
                 }
                 

@@ -6,6 +6,7 @@ using System.ServiceModel;
 using TelreDor.Common.Consts;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DAL.Base;
+using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.Common.Helpers;
 using System.Data.Linq;
@@ -114,7 +115,7 @@ namespace TelreDor.WCFServer.DAL
             try
             {
                 var manager = new MailManager(UserContext);
-                var result = manager.SendMessages(dataContext, SendMessageType.Recomendation, rowIds, recipients);
+                var result = manager.SendMessages(dataContext, SendMessageType.EntryApplicationRecomendation, rowIds, recipients);
                 
                 foreach (var item in dataContext.T_EntryApplicationRecomendation.Where(w => rowIds.Contains(w.Id)))
                 {
@@ -249,8 +250,8 @@ namespace TelreDor.WCFServer.DAL
                     {
                         foreach (var item in entryApplicationVerificationDocs.T_EntryApplicationVerificationDocsHistory)
                         {
-                            dataContext.T_LinkedDocumentHeader.Count(p => p.RowId == item.Id && p.LinkStereoTypeId == (int)Stereotype.Association_SROMemberFormVerificationDocs && p.IsDeleted == false);
-                            var documentCount = dataContext.T_Main_FileHeader.Count(p => p.RowId == item.Gid && p.StereoTypeId == (int)Stereotype.Association_SROMemberFormVerificationDocs && p.IsDeleted == false);
+                            dataContext.T_LinkedDocumentHeader.Count(p => p.RowId == item.Id && p.LinkStereoTypeId == (int)Common.Consts.DocumentStereotypes.EntryApplicationVerificationDocsHistory && p.IsDeleted == false);
+                            var documentCount = dataContext.T_Main_FileHeader.Count(p => p.RowId == item.Gid && p.StereoTypeId == (int)Common.Consts.DocumentStereotypes.EntryApplicationVerificationDocsHistory && p.IsDeleted == false);
                         
                             item.DocumentCount = documentCount;
                         }
@@ -330,7 +331,7 @@ namespace TelreDor.WCFServer.DAL
 
                 var lastDate = new DateTime(1,1,1);
                 T_EntryApplication app = null;
-                foreach (var entryApplication in dataContext.T_EntryApplication.Where(p => p.SROMemberId == id && p.SROId == (sroId ?? p.SROId) && p.StatusId != (int)EntryApplicationStatus.Refused))
+                foreach (var entryApplication in dataContext.T_EntryApplication.Where(p => p.SROMemberId == id && p.SROId == (sroId ?? p.SROId) && p.StatusId != (int)EntryApplicationStatus.NotConfirmed))
                 {
                     if (entryApplication.EntryApplicationDate > lastDate)
                     {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Transactions;
 using TelreDor.WCFServer.DAL.Base;
+using TelreDor.WCFServer.DAL.Enums;
 
 namespace TelreDor.WCFServer.DAL
 {
@@ -13,11 +14,11 @@ namespace TelreDor.WCFServer.DAL
         {
             using (MainDataClassesDataContext context = CreateDataContext())
             {
-                Int32? stroyEntryApplicationId = context.GetLastActiveEntryApplication((int)EApplicationForm.ApplicationForm1,
+                Int32? stroyEntryApplicationId = context.GetLastActiveEntryApplication((int)SROEnum.DEV,
                                                                                       sroMemberId, false);
-                Int32? projectEntryApplicationId = context.GetLastActiveEntryApplication((int)EApplicationForm.ApplicationForm4,
+                Int32? projectEntryApplicationId = context.GetLastActiveEntryApplication((int)SROEnum.PRJ,
                                                                                        sroMemberId, false);
-                Int32? geoEntryApplicationId = context.GetLastActiveEntryApplication((int)EApplicationForm.ApplicationForm3,
+                Int32? geoEntryApplicationId = context.GetLastActiveEntryApplication((int)SROEnum.GEO,
                                                                                        sroMemberId, false);
 
                 List<T_SROMemberWorkerCalc> result = new List<T_SROMemberWorkerCalc>();

@@ -4,6 +4,7 @@ using System.Linq;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Transfer;
 using TelreDor.WCFServer.DAL.Base;
+using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.Common;
 using System.ServiceModel;
 
@@ -34,7 +35,7 @@ namespace TelreDor.WCFServer.DAL
         List<T_MemberFellowDocumentHistory> result = new List<T_MemberFellowDocumentHistory>();
 
         //Для совместительства
-        foreach (T_EntryApplication entryApplication in dc.T_EntryApplication.Where(p => p.SROMemberId == memberFormId && p.TypeId != (int)Cydavia_TypeEntryApplication.Exclude))
+        foreach (T_EntryApplication entryApplication in dc.T_EntryApplication.Where(p => p.SROMemberId == memberFormId && p.TypeId != (int)EntryApplicationTypes.Exclude))
         {
           foreach (T_MemberFellowDocumentHistory item in entryApplication.T_MemberFellowDocumentHistory)
           {
@@ -62,7 +63,7 @@ namespace TelreDor.WCFServer.DAL
       using (MainDataClassesDataContext dc = CreateDataContext())
       {
         List<T_MemberFellowService> memberFellowServiceList =
-          dc.Sp_selectentryapplicationservices(null, null, null, memberFormId, false).GetResult<Sp_selectentryapplicationservicesResult>().Select((Func<Sp_selectentryapplicationservicesResult, T_MemberFellowService>)(p =>
+          dc.Sp_selectentryapplicationservices(null, null, null, memberFormId, false).Select((Func<Sp_selectentryapplicationservicesResult, T_MemberFellowService>)(p =>
           {
             return T_MemberFellowService.ConvertFromView(p, true);
           })).ToList();
@@ -110,7 +111,7 @@ namespace TelreDor.WCFServer.DAL
 
         foreach (T_SROMemberFormOperationGuarantee item in result)
         {
-          int count = dc.T_Main_FileHeader.Count(p => p.RowId == item.Gid && p.StereoTypeId == (int)Cydavia_DocumentTypes.GuaranteeInFenlatix && p.IsDeleted == false);
+          int count = dc.T_Main_FileHeader.Count(p => p.RowId == item.Gid && p.StereoTypeId == (int)Common.Consts.DocumentStereotypes.OperationGuarantee && p.IsDeleted == false);
 
           item.DocumentCount = count;
         }
@@ -142,14 +143,17 @@ namespace TelreDor.WCFServer.DAL
         return dc.Sp_selectoperationcharge(sroId, feeTypeId, operationId, periodFrom, periodTo, withoutPeriod, sroMemberId).Select(p => new V_OperationGroup()
         {
           Id = p.Id ?? 0,
-          OperationName = p.OperationName,
-          PeriodName = p.PeriodName,
-          FeeTypeID = p.FeeTypeId ?? 0,
+          SROMemberFormId = p.SROMemberFormId ?? 0,
+          SROId = p.SROId ?? 0,
+          Date = p.Date.GetValueOrDefault(),
+          FeeTypeId = p.FeeTypeId ?? 0,
+          OperationTypeId = p.OperationTypeId ?? 0,
           Amount = p.Amount ?? 0,
-          Count = p.Count ?? 0,
-          PeriodId = p.PeriodId ?? 0,
-          OperationId = p.OperationId ?? 0,
-          OrderNumber = p.OrderNumber
+          PeriodId = p.PeriodId,
+          GuaranteeLetterCount = p.GuaranteeLetterCount ?? 0,
+          PaydAmound = p.PaydAmound,
+          MaturityDate = p.MaturityDate,
+          Debt = p.Debt
         }).ToList();
       }
     }

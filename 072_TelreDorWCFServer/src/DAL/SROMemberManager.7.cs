@@ -5,7 +5,7 @@ using TelreDor.WCFServer.DAL.Base;
 using System.Data.Linq;
 namespace TelreDor.WCFServer.DAL
 {
-    public class SROMemberManager : BaseDataManager<T_SROMemberForm, T_SROMemberForm>
+    public partial class SROMemberManager : BaseDataManager<T_SROMemberForm, T_SROMemberForm>
     {
 
         /// <summary>

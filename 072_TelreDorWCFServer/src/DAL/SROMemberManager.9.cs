@@ -126,11 +126,11 @@ namespace TelreDor.WCFServer.DAL
                 foreach (var licence in item.T_SROMemberLicence)
                 {
                     var linkCount =  dataContext.T_LinkedDocumentHeader.Count(p => p.RowId == licence.Id
-                        && p.LinkStereoTypeId == (int)DocumentLinkSType.LicenseLink
+                        && p.LinkStereoTypeId == (int)Common.Consts.DocumentStereotypes.SROMemberFormLicense
                         && p.IsDeleted == false);
 
                     var gidCount = dataContext.T_Main_FileHeader.Count(p => p.RowId == licence.Gid
-                        && p.StereoTypeId == (int)DocumentLinkSType.LicenseLink
+                        && p.StereoTypeId == (int)Common.Consts.DocumentStereotypes.SROMemberFormLicense
                         && p.IsDeleted == false);
 
                     licence.DocumentCount = gidCount;
@@ -208,7 +208,7 @@ namespace TelreDor.WCFServer.DAL
                 {
                     foreach (var worker in sROMemberForm.T_SROMemberWorker.Where(p=> p.Id > 0))
                     {
-                        foreach (var division in worker.T_SROMemberWorkerDivision.Where(p => p.PersonelCommissionId == 0 && p.Id > 0))
+                        foreach (var division in worker.T_SROMemberWorkerDivision.Where(p => p.MemberDivisionId == 0 && p.Id > 0))
                         {
                             division.MemberDivisionId = null;
                         }
@@ -218,8 +218,8 @@ namespace TelreDor.WCFServer.DAL
                 if (sROMemberForm.DeletedItemList != null && sROMemberForm.DeletedItemList.Count > 0)
                 {
                     var workerItems =
-                        sROMemberForm.DeletedItemList.Where(p => p.EntityName == "T_SROMemberWorker");
-                    var workerIds = workerItems.Select(p => (int)p.ItemId).ToList();
+                        sROMemberForm.DeletedItemList.Where(p => p.EntitySetName == "T_SROMemberWorker");
+                    var workerIds = workerItems.Select(p => (int)p.Id).ToList();
 
                     if(workerIds != null && workerIds.Count >0)
                     {
@@ -239,8 +239,8 @@ namespace TelreDor.WCFServer.DAL
                 if (sROMemberForm.DeletedItemList != null && sROMemberForm.DeletedItemList.Count > 0)
                 {
                     var mtbItems =
-                        sROMemberForm.DeletedItemList.Where(p => p.EntityName == "T_SROMemberFormMTB");
-                    var mtbIds = mtbItems.Select(p => (int)p.ItemId).ToList();
+                        sROMemberForm.DeletedItemList.Where(p => p.EntitySetName == "T_SROMemberFormMTB");
+                    var mtbIds = mtbItems.Select(p => (int)p.Id).ToList();
 
                     if (mtbIds != null && mtbIds.Count > 0)
                     {
@@ -267,8 +267,8 @@ namespace TelreDor.WCFServer.DAL
                 if (sROMemberForm.DeletedItemList != null && sROMemberForm.DeletedItemList.Count > 0)
                 {
                     var devObjItems =
-                        sROMemberForm.DeletedItemList.Where(p => p.EntityName == "T_SROMemberFormDeveloperObject");
-                    var devObjIds = devObjItems.Select(p => (int)p.ItemId).ToList();
+                        sROMemberForm.DeletedItemList.Where(p => p.EntitySetName == "T_SROMemberFormDeveloperObject");
+                    var devObjIds = devObjItems.Select(p => (int)p.Id).ToList();
 
                     if (devObjIds != null && devObjIds.Count > 0)
                     {

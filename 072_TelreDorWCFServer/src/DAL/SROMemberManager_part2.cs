@@ -26,21 +26,21 @@ namespace TelreDor.WCFServer.DAL
                 p.DocumentName = p.T_IncomingDocumentsType.Name;
                 p.Order = p.T_IncomingDocumentsType.Order;
                 dc.T_LinkedDocumentHeader.Count(
-                    d => d.RowId == p.Id && d.LinkStereoTypeId == (int)DocumentLinkRowStereotype.EntryApplicationIncomingDocumentDocument &&
+                    d => d.RowId == p.Id && d.LinkStereoTypeId == (int)Common.Consts.DocumentStereotypes.EntryApplicationIncomingDocuments &&
                         d.IsDeleted == false);
                 int docCount =
                     dc.T_Main_FileHeader.Count(
                         d =>
-                        d.RowId == p.Gid && d.StereoTypeId == (int)DocumentLinkRowStereotype.EntryApplicationIncomingDocumentMain && 
+                        d.RowId == p.Gid && d.StereoTypeId == (int)Common.Consts.DocumentStereotypes.IncomingDocuments && 
                             d.IsDeleted == false);
                 p.DocumentCount = docCount;
                 dc.T_LinkedDocumentHeader.Count(
                     d =>
-                    d.RowId == p.Id && d.LinkStereoTypeId == (int)DocumentLinkRowStereotype.EntryApplicationIncomingDocumentCommitmentDocument && d.IsDeleted == false);
+                    d.RowId == p.Id && d.LinkStereoTypeId == (int)Common.Consts.DocumentStereotypes.EntryApplicationIncomingCommitmentDocuments && d.IsDeleted == false);
                 int docCommitmentCount =
                     dc.T_Main_FileHeader.Count(
                         d =>
-                        d.RowId == p.Gid && d.StereoTypeId == (int)DocumentLinkRowStereotype.EntryApplicationIncomingCommitmentMain &&
+                        d.RowId == p.Gid && d.StereoTypeId == (int)Common.Consts.DocumentStereotypes.IncomingCommitmentDocuments &&
                         d.IsDeleted == false);
                 p.CommitmentDocumentCount = docCommitmentCount;
             }

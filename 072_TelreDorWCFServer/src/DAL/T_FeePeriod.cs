@@ -15,6 +15,36 @@ namespace TelreDor.WCFServer.DAL
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.T_FeePeriod")]
 	public partial class T_FeePeriod : TelreDor.WCFServer.DataContracts.Base.StateEntity
 	{
+		#region Extensibility Method Definitions
+		partial void OnCreated();
+		partial void OnAmountChanging(decimal value);
+		partial void OnAmountChanged();
+		partial void OnChangeDateChanging(System.DateTime value);
+		partial void OnChangeDateChanged();
+		partial void OnChangeUserIdChanging(int value);
+		partial void OnChangeUserIdChanged();
+		partial void OnCompanyIdChanging(int value);
+		partial void OnCompanyIdChanged();
+		partial void OnDateEndChanging(System.DateTime value);
+		partial void OnDateEndChanged();
+		partial void OnDateStartChanging(System.DateTime value);
+		partial void OnDateStartChanged();
+		partial void OnFeeTypeIdChanging(int value);
+		partial void OnFeeTypeIdChanged();
+		partial void OnGidChanging(System.Guid value);
+		partial void OnGidChanged();
+		partial void OnIdChanging(int value);
+		partial void OnIdChanged();
+		partial void OnInsuranceTypeIdChanging(System.Nullable<int> value);
+		partial void OnInsuranceTypeIdChanged();
+		partial void OnIsApplicatedServiceCalcChanging(Nullable<bool> value);
+		partial void OnIsApplicatedServiceCalcChanged();
+		partial void OnIsOneTimeChanging(System.Nullable<bool> value);
+		partial void OnIsOneTimeChanged();
+		partial void OnTimestampChanging(System.Data.Linq.Binary value);
+		partial void OnTimestampChanged();
+		#endregion
+
 		
 		public const string IdField = "Id";
 		

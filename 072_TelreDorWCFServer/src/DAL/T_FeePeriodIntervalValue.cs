@@ -14,6 +14,32 @@ namespace TelreDor.WCFServer.DAL
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.T_FeePeriodIntervalValue")]
 	public partial class T_FeePeriodIntervalValue : TelreDor.WCFServer.DataContracts.Base.StateEntity
 	{
+		#region Extensibility Method Definitions
+		partial void OnCreated();
+		partial void OnChangeDateChanging(System.DateTime value);
+		partial void OnChangeDateChanged();
+		partial void OnChangeUserIdChanging(int value);
+		partial void OnChangeUserIdChanged();
+		partial void OnGidChanging(System.Guid value);
+		partial void OnGidChanged();
+		partial void OnIdChanging(int value);
+		partial void OnIdChanged();
+		partial void OnIsFromIncludeChanging(bool value);
+		partial void OnIsFromIncludeChanged();
+		partial void OnIsToIncludeChanging(bool value);
+		partial void OnIsToIncludeChanged();
+		partial void OnPeriodSizeIdChanging(int value);
+		partial void OnPeriodSizeIdChanged();
+		partial void OnSizeFromChanging(int value);
+		partial void OnSizeFromChanged();
+		partial void OnSizeToChanging(int value);
+		partial void OnSizeToChanged();
+		partial void OnTimestampChanging(System.Data.Linq.Binary value);
+		partial void OnTimestampChanged();
+		partial void OnValueChanging(decimal value);
+		partial void OnValueChanged();
+		#endregion
+
 		public string AdditionalPropertyKey
 		{
 			get

@@ -12,6 +12,23 @@ namespace TelreDor.WCFServer.DAL
     [DataContract()]
     public partial class T_ForwardedMailAttachment : TelreDor.WCFServer.DataContracts.Base.StateEntity
     {
+        #region Extensibility Method Definitions
+        partial void OnChangeDateChanging(DateTime value);
+        partial void OnChangeDateChanged();
+        partial void OnChangeUserIdChanging(int value);
+        partial void OnChangeUserIdChanged();
+        partial void OnForwardedMailIdChanging(int value);
+        partial void OnForwardedMailIdChanged();
+        partial void OnGidChanging(System.Guid value);
+        partial void OnGidChanged();
+        partial void OnIdChanging(int value);
+        partial void OnIdChanged();
+        partial void OnLinkedDocumentDetailIdChanging(int value);
+        partial void OnLinkedDocumentDetailIdChanged();
+        partial void OnTimestampChanging(Binary value);
+        partial void OnTimestampChanged();
+        #endregion
+
 
         #region Private Fields
 

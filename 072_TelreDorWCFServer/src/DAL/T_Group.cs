@@ -11,6 +11,23 @@ namespace TelreDor.WCFServer.DAL
     [DataContract]
     public partial class T_Group : TelreDor.WCFServer.DataContracts.Base.StateEntity
     {
+        #region Extensibility Method Definitions
+        partial void OnChangeDateChanging(DateTime value);
+        partial void OnChangeDateChanged();
+        partial void OnChangeUserIdChanging(int value);
+        partial void OnChangeUserIdChanged();
+        partial void OnGidChanging(System.Guid value);
+        partial void OnGidChanged();
+        partial void OnGroupNameChanging(string value);
+        partial void OnGroupNameChanged();
+        partial void OnIdChanging(int value);
+        partial void OnIdChanged();
+        partial void OnIsBlockedChanging(bool value);
+        partial void OnIsBlockedChanged();
+        partial void OnTimestampChanging(Binary value);
+        partial void OnTimestampChanged();
+        #endregion
+
         #region Private Fields
 
         private int _Id;

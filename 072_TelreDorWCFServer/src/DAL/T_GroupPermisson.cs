@@ -11,6 +11,25 @@ namespace TelreDor.WCFServer.DAL
     [DataContract]
     public partial class T_GroupPermisson : TelreDor.WCFServer.DataContracts.Base.StateEntity
     {
+        #region Extensibility Method Definitions
+        partial void OnChangeDateChanging(DateTime value);
+        partial void OnChangeDateChanged();
+        partial void OnChangeUserIdChanging(int value);
+        partial void OnChangeUserIdChanged();
+        partial void OnGidChanging(System.Guid value);
+        partial void OnGidChanged();
+        partial void OnGroupIdChanging(int value);
+        partial void OnGroupIdChanged();
+        partial void OnIdChanging(int value);
+        partial void OnIdChanged();
+        partial void OnPermissionIdChanging(int value);
+        partial void OnPermissionIdChanged();
+        partial void OnPermissionValueIdChanging(int? value);
+        partial void OnPermissionValueIdChanged();
+        partial void OnTimestampChanging(Binary value);
+        partial void OnTimestampChanged();
+        #endregion
+
         #region Private Fields
 
         private int _Id;

@@ -15,8 +15,6 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Runtime.Serialization;
 using TelreDor.WCFServer.DAL.Interfaces;
-using ErrorMessages = TelreDor.WCFServer.DataContracts.Exceptions.ErrorMessages;
-using objectsDataContracts = TelreDor.WCFServer.DataContracts.Objects;
 using System.Collections.Generic;
 
 namespace TelreDor.WCFServer.DAL

@@ -27,6 +27,24 @@ namespace TelreDor.WCFServer.DAL
 	[DataContract]
     public partial class T_TypeBuildingObjectsToProjects : StateEntity
 	{
+		#region Extensibility Method Definitions
+		partial void OnCreated();
+		partial void OnChangeDateChanging(System.DateTime value);
+		partial void OnChangeDateChanged();
+		partial void OnChangeUserIdChanging(int value);
+		partial void OnChangeUserIdChanged();
+		partial void OnGidChanging(System.Guid value);
+		partial void OnGidChanged();
+		partial void OnIdChanging(int value);
+		partial void OnIdChanged();
+		partial void OnObjectIdChanging(int value);
+		partial void OnObjectIdChanged();
+		partial void OnProjectIdChanging(int value);
+		partial void OnProjectIdChanged();
+		partial void OnTimestampChanging(System.Data.Linq.Binary value);
+		partial void OnTimestampChanged();
+		#endregion
+
 		
 		/// <summary>
 		/// Each constant equals the name of a property or association on this class, so a member

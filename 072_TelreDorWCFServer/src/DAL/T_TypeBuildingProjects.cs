@@ -26,6 +26,22 @@ namespace TelreDor.WCFServer.DAL
 	[DataContract]
     public partial class T_TypeBuildingProjects : StateEntity
     { 		
+        #region Extensibility Method Definitions
+        partial void OnCreated();
+        partial void OnChangeDateChanging(System.DateTime value);
+        partial void OnChangeDateChanged();
+        partial void OnChangeUserIdChanging(int value);
+        partial void OnChangeUserIdChanged();
+        partial void OnGidChanging(System.Guid value);
+        partial void OnGidChanged();
+        partial void OnIdChanging(int value);
+        partial void OnIdChanged();
+        partial void OnNameChanging(string value);
+        partial void OnNameChanged();
+        partial void OnTimestampChanging(System.Data.Linq.Binary value);
+        partial void OnTimestampChanged();
+        #endregion
+
 		/// <summary>
 		/// ObjectIdField names the unmapped ObjectId property, not a column.
 		/// </summary>

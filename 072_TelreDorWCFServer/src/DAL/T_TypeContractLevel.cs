@@ -24,6 +24,18 @@ namespace TelreDor.WCFServer.DAL
 	[DataContract]
     public partial class T_TypeContractLevel : StateEntity
 	{
+        #region Extensibility Method Definitions
+        partial void OnCreated();
+        partial void OnGidChanging(System.Guid value);
+        partial void OnGidChanged();
+        partial void OnIdChanging(int value);
+        partial void OnIdChanged();
+        partial void OnNameChanging(string value);
+        partial void OnNameChanged();
+        partial void OnTimestampChanging(System.Data.Linq.Binary value);
+        partial void OnTimestampChanged();
+        #endregion
+
         public const string IdField = "Id";
         public const string TimestampField = "Timestamp";
         public const string NameField = "Name";

@@ -78,7 +78,7 @@ namespace TelreDor.WCFServer.DAL
         /// <param name="tablesHistory">объект, который необходимо сохранить</param>
         public bool SaveTablesHistoryLists(S_ListModifications<T_TablesHistory> tablesHistory)
         {
-            return SaveEntityList(tablesHistory, useSubmit: false);
+            return SaveEntityList(tablesHistory, false);
         }
         #endregion
 

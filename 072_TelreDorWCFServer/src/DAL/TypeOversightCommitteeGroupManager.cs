@@ -65,7 +65,7 @@ namespace TelreDor.WCFServer.DAL
 
 		public T_TypeOversightCommitteeGroup SaveTypeOversightCommitteeGroupSoursable(T_TypeOversightCommitteeGroup typeOversightCommitteeGroup)
 		{
-			return SaveEntity(typeOversightCommitteeGroup, false, getReturnId: true);
+			return SaveEntity(typeOversightCommitteeGroup, false, true);
 		}
 		#endregion
 	}

@@ -37,7 +37,7 @@ namespace TelreDor.WCFServer.DAL
         /// <param name="typePosition">объект, который необходимо сохранить</param>
         public bool SaveTypePositionLists(S_ListModifications<T_TypePosition> typePosition)
         {
-            return SaveEntityList(typePosition, useSubmit: true);
+            return SaveEntityList(typePosition, true);
         }
         #endregion
 

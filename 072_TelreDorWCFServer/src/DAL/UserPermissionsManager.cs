@@ -58,7 +58,7 @@ namespace TelreDor.WCFServer.DAL
                         && p.PermissionId == permission.Id).FirstOrDefault();
                 }                    
                 if (userPermission == null && groupPermission == null)
-                    return TelreDor.Common.Core.Enums.PermissionValue.AllowDenyView;
+                    return TelreDor.Common.Core.Enums.PermissionValue.None;
                 if (userPermission == null)
                     return (TelreDor.Common.Core.Enums.PermissionValue)groupPermission.PermissionValueId.Value;
                     

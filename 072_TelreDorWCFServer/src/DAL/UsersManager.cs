@@ -215,6 +215,16 @@ namespace TelreDor.WCFServer.DAL
         }
 
         /// <summary>
+        /// Сохранить измененные записи отношений по регистрации и на сайте
+        /// </summary>
+        public bool SaveUserSyncLists(S_ListModifications<V_UserSync> userSync)
+        {
+            foreach (V_UserSync user in userSync.ModifiedList)
+                SaveUserSyncEditCard(user);
+            return true;
+        }
+
+        /// <summary>
         /// Заблокировать пользователей
         /// </summary>
         /// <param name="users">Список пользователей</param>

@@ -5,9 +5,10 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
+using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 
-namespace TelreDor.WCFServer.DataContracts
+namespace TelreDor.WCFServer.DAL
 {
     /// <summary>
     /// таблица T_PaymentsError

@@ -65,6 +65,9 @@ namespace TelreDor.WCFServer.DataContracts
         [DataMember(Name = StudentCountField)]
         public int StudentCount { get; set; }
 
+        [DataMember(Name = ProgramCountTypeIdField)]
+        public int? ProgramCountTypeId { get; set; }
+
         [DataMember(Name = EducationProgramFormNumberTwoTotalJournalDetailField)]
         public System.Collections.Generic.List<V_EducationProgramFormNumberTwoTotalJournalDetail>
             EducationProgramFormNumberTwoTotalJournalDetail { get; set; }

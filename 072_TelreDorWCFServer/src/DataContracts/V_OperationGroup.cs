@@ -49,7 +49,7 @@ namespace TelreDor.WCFServer.DataContracts
         {
             get
             {
-                return OperationList.Where(p => p.OperationTypeId == (int?)OperationTypes.Charge).Sum(p => (decimal?)p.AmountView) ?? 0;
+                return OperationList.Where(p => p.OperationTypeId == (int?)DAL.Enums.OperationType.Carge).Sum(p => (decimal?)p.AmountView) ?? 0;
             }
 
             set
@@ -63,7 +63,7 @@ namespace TelreDor.WCFServer.DataContracts
         {
             get
             {
-                return OperationList.Where(p => p.OperationTypeId == (int?)OperationTypes.PaydAmound).Sum(p => (decimal?)p.AmountView) ?? 0;
+                return OperationList.Where(p => p.OperationTypeId == (int?)DAL.Enums.OperationType.Payd).Sum(p => (decimal?)p.AmountView) ?? 0;
             }
 
             set

@@ -253,7 +253,7 @@ namespace TelreDor.WCFServer.DAL.Base
         /// <param name="submitAfterDelete">Отправить на сервер после удаления(Важно для объекта в которых нарушается порядок сохранения)(для nullable FK)</param>
         /// <param name="withResult">Включение результата в ответ</param>
         /// <returns>Сохраненный объект</returns>
-        public virtual TDBEntity SaveEntity(TDBEntity entity, bool submitAfterDelete, bool withResult)
+        public virtual TDBEntity SaveEntity(TDBEntity entity, bool submitAfterDelete = false, bool withResult = true)
         {
             using (MainDataClassesDataContext dc = CreateDataContext())
             {
@@ -261,7 +261,7 @@ namespace TelreDor.WCFServer.DAL.Base
             }
         }
 
-        protected virtual TEntity SaveEntity<TEntity>(TEntity entity, bool submitAfterDelete, bool withResult)
+        protected virtual TEntity SaveEntity<TEntity>(TEntity entity, bool submitAfterDelete = false, bool withResult = true)
             where TEntity : TelreDor.WCFServer.DataContracts.Base.StateEntity
         {
             using (MainDataClassesDataContext dc = CreateDataContext())
@@ -292,7 +292,7 @@ namespace TelreDor.WCFServer.DAL.Base
         /// <param name="listModifications">Список изменений</param>
         /// <param name="submitAfterDelete">Отправить на сервер после удаления(Важно для объекта в которых нарушается порядок сохранения)(для nullable FK)</param>
         /// <returns>Успешное завершение сохранения</returns>
-        public virtual bool SaveEntityList(S_ListModifications<TDBEntity> listModifications, bool submitAfterDelete)
+        public virtual bool SaveEntityList(S_ListModifications<TDBEntity> listModifications, bool submitAfterDelete = false)
         {
             //Сохраняем в транзакции
             using (System.Transactions.TransactionScope transactionScope = new System.Transactions.TransactionScope())
@@ -310,7 +310,7 @@ namespace TelreDor.WCFServer.DAL.Base
             }
         }
 
-        protected virtual bool SaveEntityList<TEntity>(MainDataClassesDataContext dc, S_ListModifications<TEntity> listModifications, bool submitAfterDelete)
+        protected virtual bool SaveEntityList<TEntity>(MainDataClassesDataContext dc, S_ListModifications<TEntity> listModifications, bool submitAfterDelete = false)
            where TEntity : TelreDor.WCFServer.DataContracts.Base.StateEntity, new()
         {
             //Удаляем объекты

@@ -26,7 +26,7 @@ namespace TelreDor.WCFServer.DAL.Enums
         ///     Бухгалтерия. Успешно отправлено
         /// </summary>
         [Description("Успешно отправлено")]
-        Success = 4,
+        SuccessBillSignMail = 4,
         /// <summary>
         ///     Бухгалтерия. Ошибка при генерации счета
         /// </summary>
@@ -36,16 +36,16 @@ namespace TelreDor.WCFServer.DAL.Enums
         ///     Бухгалтерия. Ошибка при формировании ЭЦП
         /// </summary>
         [Description("Ошибка при создании ЭЦП")]
-        ErrorSign = 6,
+        ErrorBillSign = 6,
         /// <summary>
         ///     Ошибка при рассылке по e-mail
         /// </summary>
         [Description("Ошибка при отправке по e-mail")]
-        ErrorMail = 7,
+        BillSignMailError = 7,
         /// <summary>
         ///     Бухгалтерия. Сумма начисления равна нулю
         /// </summary>
         [Description("Ошибка при формировании начисления. Сумма начисления равна нулю")]
-        ErrorFee = 8
+        ErrorSumDislocation = 8
     }
 }

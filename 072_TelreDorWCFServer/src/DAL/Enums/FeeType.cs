@@ -6,6 +6,10 @@ namespace TelreDor.WCFServer.DAL.Enums
     public enum FeeType
     {
         /// <summary>
+        ///     Не определен
+        /// </summary>
+        Unknown = 0,
+        /// <summary>
         ///     Встулительный взнос
         /// </summary>
         EnterFee = 1,

@@ -437,7 +437,7 @@ namespace TelreDor.WCFServer.DataContracts.Base
             }
         }
 
-        public virtual void CommitChanges(DataContext dc, bool submitAfterDelete)
+        public virtual void CommitChanges(DataContext dc, bool submitAfterDelete = false)
         {
             if (_attachInProgress || _attached)
             {

@@ -29,6 +29,11 @@ namespace TelreDor.WCFServer.DataContracts.LookUpViews
             get;
             set;
         }
+        private static IQueryable<T_Cluster> GetClusterQuery(MainDataClassesDataContext dataContext, FormParameterList formParameterList)
+        {
+            return dataContext.T_Cluster;
+        }
+
         public override List<object> GetLookupItems(MainDataClassesDataContext dataContext, FormParameterList formParameterList)
         {
             var query = GetClusterQuery(dataContext, formParameterList);

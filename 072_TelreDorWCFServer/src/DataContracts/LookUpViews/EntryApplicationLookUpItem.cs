@@ -86,5 +86,46 @@ namespace TelreDor.WCFServer.DataContracts.LookUpViews
 		{
 			return GetQuery(dataContext, formParameterList).FirstOrDefault(p => id == null || p.Id == id);
 		}
+
+		/// <summary>
+		/// Заявки с отбором по СРО, организации, виду заявки и включению в заседание
+		/// </summary>
+		private static IQueryable<EntryApplicationLookUpItem> GetQuery(MainDataClassesDataContext dataContext, FormParameterList formParameterList)
+		{
+			IQueryable<T_EntryApplication> query = dataContext.T_EntryApplication.Where(p => !p.IsDeleted);
+
+			if (formParameterList.HasValue("SROId"))
+			{
+				int sroId = formParameterList["SROId"].Parse<int>();
+				query = query.Where(p => p.SROId == sroId);
+			}
+			if (formParameterList.HasValue("SROMemberFromId"))
+			{
+				int sroMemberFormId = formParameterList["SROMemberFromId"].Parse<int>();
+				query = query.Where(p => p.SROMemberId == sroMemberFormId);
+			}
+			if (formParameterList.HasValue("TypeId"))
+			{
+				int typeId = formParameterList["TypeId"].Parse<int>();
+				query = query.Where(p => p.TypeId == typeId);
+			}
+			if (formParameterList.HasValue("IsPresidiumMeetingMember"))
+			{
+				bool isPresidiumMeetingMember = formParameterList["IsPresidiumMeetingMember"].Parse<bool>();
+				query = query.Where(p => p.T_PresidiumMeetingMember.Any() == isPresidiumMeetingMember);
+			}
+
+			return query.Select(p => new EntryApplicationLookUpItem
+			{
+				Id = p.Id,
+				ShortSROName = p.T_Company.ShortName,
+				ShortSROMemberName = p.T_SROMemberForm.ShortName,
+				EntryApplicationNumber = p.Number,
+				EntryApplicationRegistrationDate = p.RegistrationDate,
+				RecommendedServicesCount = p.T_EntryApplicationService.Count(q => q.Recommended == true),
+				ApplicatedServicesCount = p.T_EntryApplicationService.Count(q => q.Applicated == true),
+				ApplicationName = p.T_SYS_EntryApplicationType.Value
+			});
+		}
 	}
 }
