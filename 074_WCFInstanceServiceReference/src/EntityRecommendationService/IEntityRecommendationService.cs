@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Xml.Serialization;
 using TelreDor.Common;
-using TelreDor.Common.Base.Types;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Helpers;
 using TelreDor.WCFServer.DAL;

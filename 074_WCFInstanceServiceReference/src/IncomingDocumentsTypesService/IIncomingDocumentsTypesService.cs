@@ -1,4 +1,5 @@
 namespace WCFInstance.ServiceReference.IncomingDocumentsTypesService {
+    using System.Data.Linq;
     using System;
     
     

@@ -1,4 +1,5 @@
 namespace WCFInstance.ServiceReference.SROMemberEducationJournalService {
+    using System.Data.Linq;
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference.SROMemberEducationJournalService.ISROMemberEducationJournalSe" +
         "rvice")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

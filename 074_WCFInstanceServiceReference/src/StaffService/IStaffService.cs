@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace WCFInstance.ServiceReference.StaffService {
+    using System.Data.Linq;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference.StaffService.IStaffService")]
     public interface IStaffService {
