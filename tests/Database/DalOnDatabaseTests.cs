@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using System.Linq;
+using TelreDor.Common;
+using TelreDor.Common.Helpers;
+using TelreDor.WCFServer.DAL;
+using Xunit;
+
+namespace Tests.Database
+{
+    /// <summary>
+    /// The data layer on the database that db/create.sh makes, through SQL Server's replacement (stubs/SqlServer).
+    /// </summary>
+    public class DalOnDatabaseTests
+    {
+        private static UserContext LogInAdmin()
+        {
+            return new AuthorizationManager(new UserContext()).LogIn("admin", HashHelper.ComputeHash("admin"));
+        }
+
+        [Fact]
+        public void AdministratorLogsInWithTheRightPasswordOnly()
+        {
+            AuthorizationManager manager = new AuthorizationManager(new UserContext());
+
+            UserContext admin = manager.LogIn("admin", HashHelper.ComputeHash("admin"));
+            Assert.True(admin.AuthSuccess);
+            Assert.Equal(1, admin.UserId);
+
+            Assert.False(manager.LogIn("admin", HashHelper.ComputeHash("wrong")).AuthSuccess);
+        }
+
+        [Fact]
+        public void BankIsSavedChangedReadBackAndDeleted()
+        {
+            BanksManager manager = new BanksManager(LogInAdmin());
+            string bik = (System.DateTime.Now.Ticks % 1000000000).ToString("D9");
+            T_Bank bank = new T_Bank { Code = "T1", FullName = "Тестовый банк " + bik, BIK = bik, CorrAccount = "30101810000000000001" };
+
+            manager.SaveBankLists(new List<T_Bank> { bank }, new List<T_Bank>(), new List<T_Bank>());
+            T_Bank saved = Assert.Single(manager.LoadBankByFilter(bik, null));
+            Assert.True(saved.Id > 0);
+            Assert.NotNull(saved.Timestamp);
+            saved.Detach(); // as the client's BaseDataAccess does with every result
+
+            saved.FullName = "Банк переименован " + bik;
+            manager.SaveBankLists(new List<T_Bank>(), new List<T_Bank> { saved }, new List<T_Bank>());
+            Assert.Equal("Банк переименован " + bik, Assert.Single(manager.LoadBankByFilter(null, "переименован " + bik)).FullName);
+
+            manager.SaveBankLists(new List<T_Bank>(), new List<T_Bank>(), new List<T_Bank> { saved });
+            Assert.Empty(manager.LoadBankByFilter(bik, null));
+        }
+
+        [Fact]
+        public void PermissionsComeFromTheMappedFunction()
+        {
+            UserContext admin = LogInAdmin();
+
+            Dictionary<string, TelreDor.Common.Core.Enums.PermissionValue> permissions = new AuthorizationManager(admin).GetPermissions(admin);
+
+            Assert.Equal(TelreDor.Common.Core.Enums.PermissionValue.FullAccess, permissions["Справочник банков"]);
+            Assert.Empty(new AuthorizationManager(admin).GetPermissions(new UserContext { Login = "admin", Password = "x" }));
+        }
+    }
+}
