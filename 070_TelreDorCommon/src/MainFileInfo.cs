@@ -71,7 +71,7 @@ namespace TelreDor.Common
 
         public static MainFileInfo NewInfo(FileTransferType fileTransferType, Guid? headerId, Guid rowId,
             DocumentStereotypes fileStereoType, Int32 version, String fileCaption, String fileExt, String localFileName,
-                                       Object userId, Int32 pageCount)
+                                       Int32? userId, Int32 pageCount)
         {
             return new MainFileInfo(fileTransferType, headerId, rowId, fileStereoType, version, fileCaption, fileExt, localFileName, userId, pageCount);
         }
@@ -82,7 +82,7 @@ namespace TelreDor.Common
         }
 
         public MainFileInfo(FileTransferType fileTransferType, Guid? headerId, Guid rowId, DocumentStereotypes fileStereoType, 
-            Int32 version, String fileCaption, String fileExt, String localFileName, Object userId, Int32 pageCount)
+            Int32 version, String fileCaption, String fileExt, String localFileName, Int32? userId, Int32 pageCount)
         {
             FileTransferType = fileTransferType;
             HeaderId = headerId;
@@ -99,7 +99,7 @@ namespace TelreDor.Common
         [DataMember]
         public Guid? HeaderId { get; set; }
         [DataMember]
-        public Object UserId { get; set; }
+        public Int32? UserId { get; set; }
         [DataMember]
         public FileTransferType FileTransferType { get; set; }
         [DataMember]

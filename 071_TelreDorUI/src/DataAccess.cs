@@ -148,6 +148,11 @@ namespace TelreDor.UI
             return result;
         }
 
+        internal List<T_Main_FileHeader> LoadLinkedDocumentHeaders(DocumentStereotypes stereotype, Guid? objId, int? filterBlockerUserId, int? filterChangeUserId) {
+            return ExecuteMethod(() => GetClient<WCFInstance.ServiceReference.DocumentBindingCustomService.DocumentBindingCustomServiceClient>().GetDocuments(UserContext, stereotype, objId, filterBlockerUserId, filterChangeUserId),
+                () => new DocumentBindingCustomManager(UserContext).GetDocuments(stereotype, objId, filterBlockerUserId, filterChangeUserId));
+        }
+
         #region GetLookupItem
 
         public object GetLookupItemById(int? id, FormParameterList formParameterList, Type lookUpItemType) {

@@ -5,6 +5,7 @@ using System.Web.UI;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DAL;
 using TelreDor.Common;
+using TelreDor.Common.Core.Parameters;
 using System.Data.Linq;
 using System.ServiceModel;
 using TelreDor.WCFServer.DataContracts;
@@ -23,6 +24,22 @@ namespace TelreDor.WCFServer {
         /// </summary>
         /// <param name="userContext">Контекст текущего пользователя</param>
         public InspectionPlanLoadEntryManager(UserContext userContext) : base(userContext) { }
+
+        /// <summary>
+        /// Загрузка записей загрузчика плана проверок по году и признаку "только с ошибками"
+        /// </summary>
+        public List<T_InspectionPlanLoadEntry> LoadInspectionPlanLoadEntryByFilter(FormParameterList formParams) {
+            using (var dc = CreateDataContext()) {
+                IQueryable<T_InspectionPlanLoadEntry> query = dc.T_InspectionPlanLoadEntry;
+                if (formParams.HasValue("Year")) {
+                    int year = formParams["Year"].Parse<int>();
+                    query = query.Where(p => p.Year == year);
+                }
+                if (formParams.HasValue("ShowOnlyError") && formParams["ShowOnlyError"].Parse<bool>())
+                    query = query.Where(p => p.InspectionParseStatusId != (int)EInspectionPlanLoadStatus.NotParsed && p.InspectionParseStatusId != (int)EInspectionPlanLoadStatus.Parsed);
+                return query.OrderBy(p => p.Id).ToList();
+            }
+        }
 
         /// <summary>
         /// Сохранение 

@@ -37,7 +37,7 @@ namespace TelreDor.Common.Helpers
         /// </summary>
         /// <param name="fileName">Имя файла в котором требуется убрать недопустимые символы</param>
         /// <returns>Имя файла без недопустимых для него символов</returns>
-        public static string ReplaceFileNameIllegalCharacters(string fileName)
+        public static string ReplaceFileNameIllegalCharacters(this string fileName)
         {
             string value = fileName;
 
@@ -58,7 +58,7 @@ namespace TelreDor.Common.Helpers
         /// кавычка отрывающая заменяется на открывающую кавычку-ёлочку
         /// кавычка закрывающая заменяется на закрывающую кавычку-ёлочку
         /// </remarks>
-        public static string ReplaceQuotes(string input)
+        public static string ReplaceQuotes(this string input)
         {
             if (String.IsNullOrEmpty(input))
                 return input;

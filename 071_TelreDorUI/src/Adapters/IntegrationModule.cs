@@ -39,7 +39,7 @@ namespace TelreDor.UI.Adapters
         {
             switch ((NPCaseEnum) (ClientSettings.NPCase))
             {
-                case NPCaseEnum.Atom:
+                case NPCaseEnum.ATOM:
                     return ImportAtomPayments(fileName);
                 case NPCaseEnum.Syneria:
                     ImportSyneriaPayments(fileName);
@@ -55,7 +55,7 @@ namespace TelreDor.UI.Adapters
 
             switch (npCase)
             {
-                case NPCaseEnum.Atom:
+                case NPCaseEnum.ATOM:
                 switch (key)
                     {
                         case "Номер":

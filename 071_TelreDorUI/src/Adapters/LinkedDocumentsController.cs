@@ -14,7 +14,6 @@ using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Forms;
 using TelreDor.WCFServer.DataContracts.Base;
-using LinkedDocumentsContext = System.Int32;
 
 namespace TelreDor.UI.Adapters
 {
@@ -69,7 +68,7 @@ namespace TelreDor.UI.Adapters
                                      new Parameter
                                          {
                                              Name = "Action",
-                                             Value = entity.IsNew() ? ParameterActionEnum.AddNew : ParameterActionEnum.Update,
+                                             Value = entity.IsNew() ? ParameterActionEnum.New : ParameterActionEnum.Edit,
                                          },
                                      new Parameter
                                          {
@@ -92,11 +91,10 @@ namespace TelreDor.UI.Adapters
         }
 
         /// <summary>
-        /// LinkedDocumentsContext is an alias for Int32, so this returns the document count as a
-        /// plain integer. The dialog's result must contain DocumentsCount, and that value is parsed
-        /// as Int32.
+        /// Returns the document count. The dialog's result must contain DocumentsCount, and that
+        /// value is parsed as Int32.
         /// </summary>
-        public LinkedDocumentsContext OpenMultipleAttachDocuments(DocumentStereotypes stereotype, StateEntity entity)
+        public Int32 OpenMultipleAttachDocuments(DocumentStereotypes stereotype, StateEntity entity)
         {
             SetEntityContextId(stereotype, entity);
 
@@ -126,7 +124,7 @@ namespace TelreDor.UI.Adapters
 
             var result = _presenter.ShowDialog(parameters);
 
-            return result["DocumentsCount"].Parse<LinkedDocumentsContext>();
+            return result["DocumentsCount"].Parse<Int32>();
         }
 
         private void SetEntityContextId(DocumentStereotypes stereotype, StateEntity entity)

@@ -63,7 +63,7 @@ namespace TelreDor.UI.Adapters
         /// <param name="withSave">Использовать ли при добавлении файлов новый класс</param>
         public void ShowLinkedDocuments(DocumentStereotypes stereotype, Int32 rowId, Boolean withSave, Action<int> setDocumentCountMethod, System.Guid rowGid)
         {
-            if (stereotype == DocumentStereotypes.NotSet)
+            if (stereotype == DocumentStereotypes.None)
             {
                 return;
             }
@@ -141,7 +141,7 @@ namespace TelreDor.UI.Adapters
         public void SaveLinkedDocuments(BaseContentAdapter contentAdapter, Int32 rowId)
         {
             var stereotype = GetStereotype(contentAdapter);
-            if (stereotype == DocumentStereotypes.NotSet)
+            if (stereotype == DocumentStereotypes.None)
             {
                 return;
             }
@@ -174,7 +174,7 @@ namespace TelreDor.UI.Adapters
 
         public void RemoveLinkedDocuments(DocumentStereotypes stereotype, Int32 rowId)
         {
-            if (stereotype == DocumentStereotypes.NotSet)
+            if (stereotype == DocumentStereotypes.None)
             {
                 throw new ApplicationException("Не задан стереотип прикрипленного документа");
             }
@@ -192,7 +192,7 @@ namespace TelreDor.UI.Adapters
             var attr = Attribute.GetCustomAttribute(contentAdapter.GetContent().GetType(), typeof(DocumentStereotypeAttribute)) as DocumentStereotypeAttribute;
             if (attr == null)
             {
-                return DocumentStereotypes.NotSet;
+                return DocumentStereotypes.None;
             }
             return attr.Key;
         }

@@ -12,15 +12,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TelreDor.Common.Core.Interfaces;
-using TelreDor.Helpers;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Technics;
-using TelreDor.WCFServer.DataContracts.Logistics;
-using TelreDor.WCFServer.DataContracts.Accounting;
-using TelreDor.WCFServer.DataContracts.Reference;
-using TelreDor.WCFServer.DataContracts.Enums;
 using TelreDor.WCFServer.DataContracts;
-using TabControlEx;
 
 namespace TelreDor.UI.Config
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using TelreDor.Common.Core.Config;
 using TelreDor.UI.Core.Controls.Interfaces;
 
 namespace TelreDor.UI.Config

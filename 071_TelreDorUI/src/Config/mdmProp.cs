@@ -7,7 +7,7 @@ namespace TelreDor.UI.Config
     {
         public static bool SetColumnGrid(Core.Controls.CoreDataGridView grid)
         {
-            using (ColumnSetFrm colsetfrm = new ColumnSetFrm(grid))
+            using (Core.Dialogs.FrmSetColumnVisible colsetfrm = new Core.Dialogs.FrmSetColumnVisible(grid.Columns))
             {
                 colsetfrm.FormBorderStyle = FormBorderStyle.SizableToolWindow;
                 colsetfrm.MaximizeBox = false;

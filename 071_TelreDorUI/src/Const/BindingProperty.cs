@@ -4,7 +4,6 @@
  * combo box bind to separate nullable properties.
  */
 using TelreDor.UI.Config;
-using TelreDor.UI.Core.Controls.CalendarPeriodPicker;
 
 namespace TelreDor.UI.Const
 {

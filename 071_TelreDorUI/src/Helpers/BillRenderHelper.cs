@@ -53,10 +53,10 @@ namespace TelreDor.UI.Helpers
                 // that throw.
                 switch (sendMessageType)
                 {
-                    case SendMessageType.Compensation:
+                    case SendMessageType.SendSROCompensation:
                         _currentCompensationId = rowId;
                         break;
-                    case SendMessageType.Tax:
+                    case SendMessageType.SendSROTax:
                         _currentTaxId = rowId;
                         break;
                     default:

@@ -1764,7 +1764,7 @@ namespace TelreDor.UI.Helpers
                 UserContext userContext = ((IProvider)adapter.ProvidePresenter()).ProvideSingleService<UserContextService>().UserContext;
                 if (userContext != null)
                 {
-                    if (((BaseContentAdapter)adapter).GetDataAccess<DataAccess>().GetPermission(userContext.UserId, "Право на экспорт данных в Excel") == PermissionValue.Edit)
+                    if (((BaseContentAdapter)adapter).GetDataAccess<DataAccess>().GetPermission(userContext.UserId, "Право на экспорт данных в Excel") == PermissionValue.FullAccess)
                     {
                         return true;
                     }

@@ -204,8 +204,8 @@ namespace TelreDor.UI.Helpers
 
             if (current != null)
             {
-                if (direction == ECodeMoveDirection.Ascending ||
-                    direction == ECodeMoveDirection.Descending)
+                if (direction == ECodeMoveDirection.Right ||
+                    direction == ECodeMoveDirection.Left)
                 {
                     if (ContainsNew())
                     {
@@ -213,7 +213,7 @@ namespace TelreDor.UI.Helpers
                         return false;
                     }
                     List<T> items = Items;
-                    if (direction == ECodeMoveDirection.Ascending)
+                    if (direction == ECodeMoveDirection.Right)
                     {
                         T upItem = items.FirstOrDefault(p => p.Id == current.ParentId);
                         int fieldNumber = current.Code.GetCodePartNumberByLevel(current.LevelId) ?? 0;
@@ -254,9 +254,9 @@ namespace TelreDor.UI.Helpers
                             }
                         }
                     }
-                    else if (direction == ECodeMoveDirection.Descending)
+                    else if (direction == ECodeMoveDirection.Left)
                     {
-                        if (current.LevelId == 1 && direction == ECodeMoveDirection.Descending)
+                        if (current.LevelId == 1 && direction == ECodeMoveDirection.Left)
                         {
                             _errorLog = string.Format("Текущий элемент самого верхнего уровня. Повысить его уровень нельзя!");
                             return false;
@@ -430,8 +430,8 @@ namespace TelreDor.UI.Helpers
                 case ECodeMoveDirection.Up:
                 case ECodeMoveDirection.Down:
                     return this.VerticalMove(direction);
-                case ECodeMoveDirection.Ascending:
-                case ECodeMoveDirection.Descending:
+                case ECodeMoveDirection.Right:
+                case ECodeMoveDirection.Left:
                     return this.HorizontalMove(direction);
                 default:
                     return false;

@@ -1,7 +1,6 @@
 using System;
 using TelreDor.Common.Core.Interfaces;
 using Microsoft.Office.Interop.Word;
-using TelreDor.Common.Core.Utilities;
 using TelreDor.Common.Core.Parameters;
 
 namespace TelreDor.UI.Helpers
@@ -37,7 +36,7 @@ namespace TelreDor.UI.Helpers
         #region public methods
         public WordInteropHelper()
         {
-            this._app = Activator.CreateInstance(Type.GetTypeFromProgID("Word.Application")) as ApplicationClass;
+            this._app = new ApplicationClass();
             ((_Application)this._app).Options.MeasurementUnit = WdMeasurementUnits.wdPoints;
             ((_Application)this._app).DisplayAlerts = WdAlertLevel.wdAlertsNone;
             try

@@ -4,7 +4,6 @@
  * other the service group name with isShortName and isOS passed through. A null id leaves the
  * object untouched.
  */
-using TelreDor.WCFServer.DataContracts.Reference;
 using System.Reflection;
 using TelreDor.WCFServer.Helpers;
 

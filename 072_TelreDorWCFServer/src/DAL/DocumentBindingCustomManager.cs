@@ -235,6 +235,19 @@ namespace TelreDor.WCFServer.DAL
                 return userDocument;
             }
         }
+
+        public UserDocumentCustom GetDocumentForWrite(Guid docHistoryId, int? userId)
+        {
+            UserDocumentCustom userDocument = GetDocumentForRead(docHistoryId);
+
+            using (MainDataClassesDataContext dc = CreateDataContext())
+            {
+                LockDocument(dc.T_Main_FileDetail.Where(docDetails => docDetails.Id == docHistoryId).Select(docDetails => docDetails.FileHeaderId).First(), userId);
+            }
+
+            return userDocument;
+        }
+
         public List<T_Main_FileHeader> GetDocuments(DocumentStereotypes stereotype, Guid? objId, int? filterBlockerUserId, int? filterChangeUserId)
         {
             int? stereotypeId = stereotype == DocumentStereotypes.Invalid ? null : (int?)stereotype;

@@ -287,6 +287,22 @@ namespace TelreDor.WCFServer.DAL
             }
         }
 
+        public UserDocument GetDocumentForWrite(int docHistoryId, int userId)
+        {
+            UserDocument document = GetDocumentForRead(docHistoryId);
+            LockDocument(document.DocumentHeaderId, userId);
+            return document;
+        }
+
+        public int GetDocumentsCount(UserDocument document)
+        {
+            using (var dc = CreateDataContext())
+            {
+                T_LinkedDocumentHeader linkedDocumentHeader = dc.T_LinkedDocumentHeader.Where(documentHeader => documentHeader.Id == document.DocumentHeaderId).First();
+                return dc.T_LinkedDocumentHeader.Count(p => p.RowId == linkedDocumentHeader.RowId && p.LinkStereoTypeId == linkedDocumentHeader.LinkStereoTypeId && !p.IsDeleted);
+            }
+        }
+
         public List<V_DocumentBindingView> GetDocumentHistory(int docId)
         {
             using (var dc = CreateDataContext())

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
 using TelreDor.Common;
@@ -14,6 +15,67 @@ namespace TelreDor.WCFServer.DAL
         public EducationProgramFormNumberTwoLocalShortJournalManager(UserContext userContext)
             : base(userContext)
         {
+        }
+
+        public List<T_EducationProgramFormNumberTwoLocal> LoadEducationProgramFormNumberTwoLocalShortJournalByFilter(FormParameterList parameters)
+        {
+            using (MainDataClassesDataContext mainContext = CreateDataContext())
+            {
+                DataLoadOptions dataOptions = new DataLoadOptions();
+                dataOptions.LoadWith<T_EducationProgramFormNumberTwoLocal>(p => p.T_SROMemberForm);
+                dataOptions.LoadWith<T_EducationProgramFormNumberTwoLocal>(p => p.T_EducationProgramFormNumberTwoLocalDetail);
+                mainContext.LoadOptions = dataOptions;
+
+                var isOutsideProgramIds = mainContext.T_EducationProgram.Where(p => (p.IsOutsideProgram ?? false)).Select(s => s.Id).ToList();
+
+                IQueryable<T_EducationProgramFormNumberTwoLocal> query = mainContext.T_EducationProgramFormNumberTwoLocal;
+
+                if (parameters.HasValue("OrganizationName"))
+                {
+                    string organizationName = parameters["OrganizationName"].Parse<string>();
+                    query = query.Where(p => p.T_SROMemberForm.ShortName.Contains(organizationName));
+                }
+
+                if (parameters.HasValue("INN"))
+                {
+                    string inn = parameters["INN"].Parse<string>();
+                    query = query.Where(p => p.INN.Contains(inn));
+                }
+
+                if (parameters.HasValue("SubmitDateFrom"))
+                {
+                    DateTime submitDateFrom = parameters["SubmitDateFrom"].Parse<DateTime>().Date;
+                    query = query.Where(p => p.SubmitDate >= submitDateFrom);
+                }
+
+                if (parameters.HasValue("SubmitDateTo"))
+                {
+                    DateTime submitDateTo = parameters["SubmitDateTo"].Parse<DateTime>().Date.AddDays(1);
+                    query = query.Where(p => p.SubmitDate < submitDateTo);
+                }
+
+                if (parameters.HasValue("Status"))
+                {
+                    bool isDeleted = parameters["Status"].Parse<int>() == 2;
+                    query = query.Where(p => (p.IsDeleted ?? false) == isDeleted);
+                }
+
+                if (parameters.HasValue("IsOutsideProgram"))
+                {
+                    bool isOutsideProgram = parameters["IsOutsideProgram"].Parse<bool>();
+                    query = query.Where(p => p.T_EducationProgramFormNumberTwoLocalDetail.Any(d => isOutsideProgramIds.Contains(d.EducationProgramId)) == isOutsideProgram);
+                }
+
+                var result = query.OrderByDescending(p => p.SubmitDate).ToList();
+                foreach (var item in result)
+                {
+                    item.OrganizationName = item.T_SROMemberForm.ShortName;
+                    item.StudentCount = item.T_EducationProgramFormNumberTwoLocalDetail.Where(a => !(a.IsDeleted ?? false)).Count();
+                    item.IsOutsideProgram = item.T_EducationProgramFormNumberTwoLocalDetail.Any(d => isOutsideProgramIds.Contains(d.EducationProgramId));
+                }
+
+                return result;
+            }
         }
 
         public bool SaveEducationProgramFormNumberTwoLocalShortJournalLists(S_ListModifications<T_EducationProgramFormNumberTwoLocal> educationProgramFormNumberTwoLocal)

@@ -1,8 +1,11 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using TelreDor.Common;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
+using TelreDor.Common.Core.Parameters;
 
 namespace TelreDor.WCFServer.DAL
 {
@@ -11,6 +14,58 @@ namespace TelreDor.WCFServer.DAL
         public EducationProgramFormNumberTwoTotalShortJournalManager(UserContext userContext)
             : base(userContext)
         {
+        }
+
+        public List<T_EducationProgramFormNumberTwoTotal> LoadEducationProgramFormNumberTwoTotalShortJournalByFilter(FormParameterList parameters)
+        {
+            using (var db = CreateDataContext())
+            {
+                var dbLoadOptions = new System.Data.Linq.DataLoadOptions();
+                dbLoadOptions.LoadWith<T_EducationProgramFormNumberTwoTotal>(p => p.T_SROMemberForm);
+                dbLoadOptions.LoadWith<T_EducationProgramFormNumberTwoTotal>(p => p.T_EducationProgramFormNumberTwoTotalDetail);
+                db.LoadOptions = dbLoadOptions;
+
+                IQueryable<T_EducationProgramFormNumberTwoTotal> query = db.T_EducationProgramFormNumberTwoTotal;
+
+                if (parameters.HasValue("OrganizationName"))
+                {
+                    string organizationName = parameters["OrganizationName"].Parse<string>();
+                    query = query.Where(p => p.T_SROMemberForm.ShortName.Contains(organizationName));
+                }
+
+                if (parameters.HasValue("INN"))
+                {
+                    string inn = parameters["INN"].Parse<string>();
+                    query = query.Where(p => p.INN.Contains(inn));
+                }
+
+                if (parameters.HasValue("SubmitDateFrom"))
+                {
+                    DateTime submitDateFrom = parameters["SubmitDateFrom"].Parse<DateTime>().Date;
+                    query = query.Where(p => p.SubmitDate >= submitDateFrom);
+                }
+
+                if (parameters.HasValue("SubmitDateTo"))
+                {
+                    DateTime submitDateTo = parameters["SubmitDateTo"].Parse<DateTime>().Date.AddDays(1);
+                    query = query.Where(p => p.SubmitDate < submitDateTo);
+                }
+
+                if (parameters.HasValue("Status"))
+                {
+                    bool isDeleted = parameters["Status"].Parse<int>() == 2;
+                    query = query.Where(p => (p.IsDeleted ?? false) == isDeleted);
+                }
+
+                var result = query.OrderByDescending(p => p.SubmitDate).ToList();
+                foreach (var entity in result)
+                {
+                    entity.OrganizationName = entity.T_SROMemberForm.ShortName;
+                    entity.StudentCount = entity.T_EducationProgramFormNumberTwoTotalDetail.Where(p => !(p.IsDeleted ?? false)).Sum(s => s.StudentCount) ?? 0;
+                }
+
+                return result;
+            }
         }
 
         public bool SaveEducationProgramFormNumberTwoTotalShortJournalLists(S_ListModifications<T_EducationProgramFormNumberTwoTotal> educationProgramFormNumberTwoTotal)

@@ -8,6 +8,7 @@ using TelreDor.Common.Core;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
+using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DAL.Enums;
 
 namespace TelreDor.WCFServer.DAL
@@ -249,6 +250,116 @@ namespace TelreDor.WCFServer.DAL
             }
 
             return result;
+        }
+
+        /// <summary>
+        /// Gets education programs by filter.
+        /// </summary>
+        /// <param name="parameters">Parameters.</param>
+        /// <returns>Education programs.</returns>
+        public List<T_EducationProgram> LoadEducationProgramByFilter(FormParameterList parameters)
+        {
+            using (var dataContext = CreateDataContext())
+            {
+                DataLoadOptions loadOptions = new DataLoadOptions();
+                loadOptions.LoadWith<T_EducationProgram>(p => p.T_EducationalOrganization);
+                loadOptions.LoadWith<T_EducationProgram>(p => p.T_EducationProgramType);
+                loadOptions.LoadWith<T_EducationProgram>(p => p.T_Company);
+                dataContext.LoadOptions = loadOptions;
+
+                IQueryable<T_EducationProgram> query = dataContext.T_EducationProgram;
+
+                if (parameters.HasValue("SROId"))
+                {
+                    int sroId = parameters["SROId"].Parse<int>();
+                    query = query.Where(p => p.SROId == sroId);
+                }
+
+                if (parameters.HasValue("EducationalOrganizationId"))
+                {
+                    int educationalOrganizationId = parameters["EducationalOrganizationId"].Parse<int>();
+                    query = query.Where(p => p.EducationalOrganizationId == educationalOrganizationId);
+                }
+
+                List<int> educationalProgramTypeIds = parameters.HasValue("EducationalProgramTypeId") ? parameters["EducationalProgramTypeId"].Parse<List<int>>() : null;
+                if (educationalProgramTypeIds != null && educationalProgramTypeIds.Count > 0)
+                {
+                    query = query.Where(p => educationalProgramTypeIds.Contains(p.EducationalProgramTypeId));
+                }
+
+                if (parameters.HasValue("DateBegin"))
+                {
+                    DateTime dateBegin = parameters["DateBegin"].Parse<DateTime>().Date;
+                    query = query.Where(p => p.DateBegin >= dateBegin);
+                }
+
+                if (parameters.HasValue("DateEnd"))
+                {
+                    DateTime dateEnd = parameters["DateEnd"].Parse<DateTime>().Date;
+                    query = query.Where(p => p.DateEnd <= dateEnd);
+                }
+
+                if (parameters.HasValue("IsPublic"))
+                {
+                    bool isPublic = parameters["IsPublic"].Parse<bool>();
+                    query = query.Where(p => p.IsPublic == isPublic);
+                }
+
+                if (parameters.HasValue("IsOutsideProgram"))
+                {
+                    bool isOutsideProgram = parameters["IsOutsideProgram"].Parse<bool>();
+                    query = query.Where(p => (p.IsOutsideProgram ?? false) == isOutsideProgram);
+                }
+
+                if (parameters.HasValue("StatusId"))
+                {
+                    int statusId = parameters["StatusId"].Parse<int>();
+                    query = query.Where(p => p.StatusId == statusId);
+                }
+
+                bool isSumLoad = parameters.HasValue("IsSumLoad") && parameters["IsSumLoad"].Parse<bool>();
+
+                List<T_EducationProgram> programs = query.OrderBy(p => p.DateBegin).ToList();
+                foreach (var program in programs)
+                {
+                    SetAdditionalProperties(dataContext, program);
+                    if (isSumLoad)
+                    {
+                        SetSums(dataContext, program);
+                    }
+                }
+
+                return programs;
+            }
+        }
+
+        /// <summary>
+        /// Gets the date periods of education programs.
+        /// </summary>
+        /// <param name="parameters">Parameters.</param>
+        /// <returns>Periods "DateBegin – DateEnd".</returns>
+        public List<DictionaryProperty> EducationProgramDatePeriods(FormParameterList parameters)
+        {
+            using (var dataContext = CreateDataContext())
+            {
+                IQueryable<T_EducationProgram> query = dataContext.T_EducationProgram;
+
+                if (parameters.HasValue("SROId"))
+                {
+                    int sroId = parameters["SROId"].Parse<int>();
+                    query = query.Where(p => p.SROId == sroId);
+                }
+
+                var periods = query.Select(p => new { p.DateBegin, p.DateEnd }).Distinct().ToList()
+                    .OrderBy(p => p.DateBegin).ThenBy(p => p.DateEnd).ToList();
+
+                return periods.Select((p, i) => new DictionaryProperty
+                {
+                    Id = i + 1,
+                    NullableId = i + 1,
+                    Value = string.Format("{0:dd.MM.yyyy} – {1:dd.MM.yyyy}", p.DateBegin, p.DateEnd)
+                }).ToList();
+            }
         }
 
         #region Form 2

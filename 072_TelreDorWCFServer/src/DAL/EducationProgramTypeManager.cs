@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using TelreDor.Common;
+using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.Helpers;
 using System.Data.Linq;
@@ -47,6 +48,28 @@ namespace TelreDor.WCFServer.DAL
 				}
 
 				return serviceCategoryList;
+			}
+		}
+
+		public List<T_EducationProgramType> LoadEducationProgramTypeByFilter(FormParameterList parameters)
+		{
+			using (var dataContext = CreateDataContext())
+			{
+				IQueryable<T_EducationProgramType> query = dataContext.T_EducationProgramType;
+
+				if (parameters.HasValue("SROId"))
+				{
+					int sroId = parameters["SROId"].Parse<int>();
+					query = query.Where(p => p.SROId == sroId);
+				}
+
+				if (parameters.HasValue("IsActive"))
+				{
+					bool isActive = parameters["IsActive"].Parse<bool>();
+					query = query.Where(p => p.IsActive == isActive);
+				}
+
+				return query.OrderBy(p => p.Code).ToList();
 			}
 		}
 

@@ -14,6 +14,7 @@ using System.Linq;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.Common.Core.Attributes;
 using TelreDor.Common;
+using TelreDor.Common.Core.Parameters;
 using System.Data.Linq.Mapping;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
@@ -535,6 +536,32 @@ namespace TelreDor.WCFServer.DAL
                     .ToList();
 
                 return q;
+            }
+        }
+
+        /// <summary>
+        /// Children of a stereotype node ("EntityStereotypeId") or of an entity type node
+        /// ("EntityTypeId"), ordered as GetEntityRecommendationsByEntityTypeIds orders them.
+        /// </summary>
+        public List<T_EntityRecommendation> LoadEntityRecommendationByFilter(FormParameterList parameters)
+        {
+            using (var dc = CreateDataContext())
+            {
+                IQueryable<T_EntityRecommendation> query = dc.T_EntityRecommendation;
+
+                if (parameters.HasValue("EntityStereotypeId"))
+                {
+                    int stereotypeId = parameters["EntityStereotypeId"].Parse<int>();
+                    query = query.Where(p => p.ParentId == stereotypeId);
+                }
+
+                if (parameters.HasValue("EntityTypeId"))
+                {
+                    int entityTypeId = parameters["EntityTypeId"].Parse<int>();
+                    query = query.Where(p => p.ParentId == entityTypeId);
+                }
+
+                return query.OrderBy(q => q.Range ?? int.MaxValue).ThenBy(q => q.Id).ToList();
             }
         }
 

@@ -176,6 +176,17 @@ namespace TelreDor.WCFServer.DAL
 		}
 
 		// -----------------------------------------------------------
+		//	Специальности (из образования сотрудников)
+		// -----------------------------------------------------------
+		public List<String> GetProfessionStrings()
+		{
+			using (MainDataClassesDataContext context = CreateDataContext())
+			{
+				return context.T_SROMemberWorkerEducation.Where(p => p.ProfessionName != null && p.ProfessionName != "").Select(p => p.ProfessionName).Distinct().OrderBy(p => p).ToList();
+			}
+		}
+
+		// -----------------------------------------------------------
 		//	Номера группы
 		// -----------------------------------------------------------
 		public List<DictionaryProperty> GetGroupNumberDictionary()

@@ -151,7 +151,13 @@ namespace TelreDor.WCFServer.DAL
 
         private List<object> LV_GetEntityRecommendation(MainDataClassesDataContext dc, FormParameterList parameterList)
         {
-            return LV_Select(dc.T_EntityRecommendation, parameterList, p => new LV_EntityRecommendation
+            IQueryable<T_EntityRecommendation> query = dc.T_EntityRecommendation;
+            if (parameterList.HasValue("LevelId"))
+            {
+                int levelId = parameterList["LevelId"].Parse<int>();
+                query = query.Where(p => p.LevelId == levelId);
+            }
+            return LV_Select(query, parameterList, p => new LV_EntityRecommendation
             {
                 Id = p.Id, ParentId = p.ParentId, LevelId = p.LevelId, Value = p.Value, EntityRecommendationType = (EntityRecommendationTypeEnum)p.LevelId,
                 IsGeneral = p.IsGeneral, IsManual = p.IsManual, Range = p.Range

@@ -22,6 +22,52 @@ namespace TelreDor.WCFServer.DAL
         {
         }
 
+        public List<T_MemberFellow> LoadMemberFellowRegistrationDateByFilter(FormParameterList parameters)
+        {
+            using (MainDataClassesDataContext flowContext = CreateDataContext())
+            {
+                var query = from fellow in flowContext.T_MemberFellow
+                            join form in flowContext.T_SROMemberForm on fellow.SROMemberFormId equals (int?)form.Id
+                            where !fellow.IsDeleted
+                            select new { Fellow = fellow, form.ShortName, form.INN };
+
+                if (parameters.HasValue("SROId"))
+                {
+                    int sroId = parameters["SROId"].Parse<int>();
+                    query = query.Where(p => p.Fellow.SROId == sroId);
+                }
+
+                string organizationName = parameters.GetValue<string>("OrganizationName", null);
+                if (!string.IsNullOrEmpty(organizationName))
+                    query = query.Where(p => p.ShortName.Contains(organizationName));
+
+                string inn = parameters.GetValue<string>("INN", null);
+                if (!string.IsNullOrEmpty(inn))
+                    query = query.Where(p => p.INN.Contains(inn));
+
+                if (parameters.HasValue("IsRegistrationDateAutomaticRecovery"))
+                {
+                    bool isAutomaticRecovery = parameters["IsRegistrationDateAutomaticRecovery"].Parse<bool>();
+                    query = query.Where(p => p.Fellow.IsRegistrationDateAutomaticRecovery == isAutomaticRecovery);
+                }
+
+                if (parameters.HasValue("IsRegistrationDateApproved"))
+                {
+                    bool isApproved = parameters["IsRegistrationDateApproved"].Parse<bool>();
+                    query = query.Where(p => p.Fellow.IsRegistrationDateApproved == isApproved);
+                }
+
+                var rows = query.OrderBy(p => p.ShortName).ToList();
+                foreach (var row in rows)
+                {
+                    row.Fellow.OrganizationName = row.ShortName;
+                    row.Fellow.INN = row.INN;
+                }
+
+                return rows.Select(p => p.Fellow).ToList();
+            }
+        }
+
         public bool SaveMemberFellowRegistrationDateLists(S_ListModifications<T_MemberFellow> memberFellow)
         {
             return SaveEntityList(memberFellow, false);

@@ -24,6 +24,19 @@ namespace TelreDor.WCFServer.DAL
         #endregion
 
         #region For other entities
+        /// <summary>
+        /// Нет ли другого требования с той же категорией работника и той же (примененной) категорией услуг
+        /// </summary>
+        public bool IsUniqueMemberCategoryInServiceCategory(int requirementWorkerId, int sroMemberCategoryId, int serviceCategoryId)
+        {
+            using (MainDataClassesDataContext dc = CreateDataContext())
+            {
+                return !dc.T_RequirementWorker.Any(p => p.Id != requirementWorkerId
+                    && p.T_RequirementWorkerMemberCategory.Any(c => c.SROMemberCategoryId == sroMemberCategoryId)
+                    && p.T_RequirementWorkerService.Any(s => s.CategoryId == serviceCategoryId && s.Applicated));
+            }
+        }
+
         public List<T_RequirementWorkerMemberCategory> GetRequirementWorkerMemberCategories(int? requirementWorkerId, int sroId)
         {
             using (MainDataClassesDataContext dc = CreateDataContext())

@@ -136,6 +136,199 @@ namespace TelreDor.WCFServer.DAL
         }
 
         /// <summary>
+        /// Загрузить журнал анкет по фильтру
+        /// </summary>
+        public List<V_SROMemberFormView> LoadSROMemberFormViewByFilter(FormParameterList parameters)
+        {
+            using (var dc = CreateDataContext())
+            {
+                IQueryable<T_SROMemberForm> forms = dc.T_SROMemberForm.Where(p => !p.IsDeleted);
+                IQueryable<T_MemberFellow> fellows = dc.T_MemberFellow.Where(p => !p.IsDeleted);
+                bool isFellowFilter = false;
+
+                int? sroId = parameters.HasValue("SROId") ? parameters["SROId"].Parse<int>() : (int?)null;
+                if (sroId != null)
+                {
+                    fellows = fellows.Where(p => p.SROId == sroId);
+                    isFellowFilter = true;
+                }
+
+                if (parameters.HasValue("DecisionTypeId"))
+                {
+                    int decisionTypeId = parameters["DecisionTypeId"].Parse<int>();
+                    fellows = fellows.Where(p => p.DecisionTypeId == decisionTypeId);
+                    isFellowFilter = true;
+                }
+
+                bool isAllService = parameters.HasValue("IsAllService") && parameters["IsAllService"].Parse<bool>();
+                List<int> categoryIds = parameters.GetValue<List<int>>("CategoryId", null);
+                if (categoryIds != null && categoryIds.Count > 0)
+                {
+                    fellows = isAllService
+                        ? fellows.Where(f => f.T_MemberFellowService.Where(s => categoryIds.Contains(s.CategoryId)).Select(s => s.CategoryId).Distinct().Count() == categoryIds.Count)
+                        : fellows.Where(f => f.T_MemberFellowService.Any(s => categoryIds.Contains(s.CategoryId)));
+                    isFellowFilter = true;
+                }
+
+                List<int> serviceIds = parameters.GetValue<List<int>>("ServiceId", null);
+                if (serviceIds != null && serviceIds.Count > 0)
+                {
+                    fellows = isAllService
+                        ? fellows.Where(f => f.T_MemberFellowService.Where(s => s.ServiceId != null && serviceIds.Contains(s.ServiceId.Value)).Select(s => s.ServiceId).Distinct().Count() == serviceIds.Count)
+                        : fellows.Where(f => f.T_MemberFellowService.Any(s => s.ServiceId != null && serviceIds.Contains(s.ServiceId.Value)));
+                    isFellowFilter = true;
+                }
+
+                if (parameters.HasValue("PeriodId"))
+                {
+                    int periodId = parameters["PeriodId"].Parse<int>();
+                    fellows = fellows.Where(f => f.T_MemberFellowService.Any(s => dc.T_ServiceCategory.Any(c => c.Id == s.CategoryId && c.PeriodId == periodId)));
+                    isFellowFilter = true;
+                }
+
+                if (isFellowFilter)
+                    forms = forms.Where(p => fellows.Any(f => f.SROMemberFormId == p.Id));
+
+                string inn = parameters.GetValue<string>("INN", null);
+                if (!string.IsNullOrEmpty(inn))
+                    forms = forms.Where(p => p.INN.Contains(inn));
+
+                string name = parameters.GetValue<string>("Name", null);
+                if (!string.IsNullOrEmpty(name))
+                    forms = forms.Where(p => p.ShortName.Contains(name) || p.FullName.Contains(name));
+
+                if (parameters.HasValue("BeginDate"))
+                {
+                    System.DateTime beginDate = parameters["BeginDate"].Parse<System.DateTime>().Date;
+                    forms = forms.Where(p => p.CreationDate >= beginDate);
+                }
+
+                if (parameters.HasValue("EndDate"))
+                {
+                    System.DateTime endDate = parameters["EndDate"].Parse<System.DateTime>().Date.AddDays(1);
+                    forms = forms.Where(p => p.CreationDate < endDate);
+                }
+
+                string archieveFileNumber = parameters.GetValue<string>("ArchieveFileNumber", null);
+                if (!string.IsNullOrEmpty(archieveFileNumber))
+                    forms = forms.Where(p => p.ArchieveFileNumber.Contains(archieveFileNumber));
+
+                string directorSurname = parameters.GetValue<string>("DirectorSurname", null);
+                if (!string.IsNullOrEmpty(directorSurname))
+                    forms = forms.Where(p => p.DirectorSurname.Contains(directorSurname));
+
+                string regionName = parameters.GetValue<string>("RegionName", null);
+                if (!string.IsNullOrEmpty(regionName))
+                    forms = forms.Where(p => p.RegionName.Contains(regionName));
+
+                if (parameters.HasValue("ResponsibleDirectorId"))
+                {
+                    int responsibleDirectorId = parameters["ResponsibleDirectorId"].Parse<int>();
+                    forms = forms.Where(p => p.ResponsibleDirectorId == responsibleDirectorId);
+                }
+
+                if (parameters.HasValue("ResponsibleUserId"))
+                {
+                    int responsibleUserId = parameters["ResponsibleUserId"].Parse<int>();
+                    forms = forms.Where(p => p.ResponsibleUserId == responsibleUserId);
+                }
+
+                if (parameters.HasValue("DZO"))
+                {
+                    bool dzo = parameters["DZO"].Parse<bool>();
+                    forms = forms.Where(p => p.DZO == dzo);
+                }
+
+                if (parameters.HasValue("GainYear"))
+                {
+                    int gainYear = parameters["GainYear"].Parse<int>();
+                    IQueryable<T_SROMemberFormDimensionGain> gains = dc.T_SROMemberFormDimensionGain.Where(g => g.Year == gainYear);
+
+                    ReportingFormHistoryGain gainType = parameters.HasValue("GainTypeId") ? (ReportingFormHistoryGain)parameters["GainTypeId"].Parse<int>() : ReportingFormHistoryGain.All;
+                    if (gainType == ReportingFormHistoryGain.Construction)
+                        gains = gains.Where(g => g.SROId == (int)Enums.SROEnum.DEV);
+                    else if (gainType == ReportingFormHistoryGain.Design)
+                        gains = gains.Where(g => g.SROId == (int)Enums.SROEnum.PRJ);
+
+                    if (parameters.HasValue("GainFrom"))
+                    {
+                        decimal gainFrom = parameters["GainFrom"].Parse<decimal>();
+                        gains = gains.Where(g => g.DimensionAll >= gainFrom);
+                    }
+
+                    if (parameters.HasValue("GainTo"))
+                    {
+                        decimal gainTo = parameters["GainTo"].Parse<decimal>();
+                        gains = gains.Where(g => g.DimensionAll <= gainTo);
+                    }
+
+                    forms = forms.Where(p => gains.Any(g => g.SROMemberFormId == p.Id));
+                }
+
+                List<T_SROMemberForm> formList = forms.OrderBy(p => p.ShortName).ToList();
+
+                var fellowList = (from f in dc.T_MemberFellow
+                                  where !f.IsDeleted && (sroId == null || f.SROId == sroId) && forms.Any(p => p.Id == f.SROMemberFormId)
+                                  orderby f.RegistrationDate descending
+                                  select new { f.Id, f.SROMemberFormId, f.SROId, f.IsExclude, f.DecisionTypeId, DecisionName = f.T_SYS_DecisionType.Name }).ToList();
+
+                var serviceList = (from s in dc.T_MemberFellowService
+                                   join c in dc.T_ServiceCategory on s.CategoryId equals c.Id
+                                   where !s.T_MemberFellow.IsDeleted && !s.T_MemberFellow.IsExclude && forms.Any(p => p.Id == s.T_MemberFellow.SROMemberFormId)
+                                   select new { s.T_MemberFellow.SROMemberFormId, s.T_MemberFellow.SROId, s.CategoryId, s.ServiceId, CategoryCode = c.Code, ServiceCode = s.T_Service.Code }).Distinct().ToList();
+
+                return formList.Select(p =>
+                {
+                    var fellow = fellowList.FirstOrDefault(f => f.SROMemberFormId == p.Id);
+                    System.Func<Enums.SROEnum, List<T_EntryApplicationService>> services = sro => serviceList.Where(c => c.SROMemberFormId == p.Id && c.SROId == (int)sro)
+                        .Select(c => new T_EntryApplicationService { CategoryId = c.CategoryId, ServiceId = c.ServiceId, CategoryCode = c.CategoryCode, ServiceCode = c.ServiceCode }).ToList();
+                    return new V_SROMemberFormView
+                    {
+                        Id = p.Id,
+                        ChangeUserId = p.ChangeUserId,
+                        ChangeDate = p.ChangeDate,
+                        Name = p.Name,
+                        ShortName = p.ShortName,
+                        FullName = p.FullName,
+                        JurAddress = p.JurAddress,
+                        FactAddress = p.FactAddress,
+                        INN = p.INN,
+                        KPP = p.KPP,
+                        OGRN = p.OGRN,
+                        BIK = p.BIK,
+                        BankName = p.BankName,
+                        CashDesk = p.CashDesk,
+                        BankAccount = p.BankAccount,
+                        RegionId = p.RegionId,
+                        RegionName = p.RegionName,
+                        Number = p.Number,
+                        Abbreviation = p.Abbreviation,
+                        Description = p.Description,
+                        CreationDate = p.CreationDate,
+                        Representative = p.Representative,
+                        RepresentativePhone = p.RepresentativePhone,
+                        RepresentativeEmail = p.RepresentativeEmail,
+                        DeliveryEmail = p.DeliveryMail,
+                        BussinessOrganizationId = p.BussinessOrganizationId ?? 0,
+                        Director = p.Director,
+                        DirectorPost = p.DirectorPost,
+                        DirectorPhone = p.DirectorPhone,
+                        DirectorEmai = p.DirectorEmai,
+                        DirectorWebSite = p.DirectorWebSite,
+                        ArchieveFileNumber = p.ArchieveFileNumber,
+                        LastCertificateNumber = p.LastCertificateNumber,
+                        DZO = p.DZO,
+                        StatusName = fellow == null ? "Кандидат" : fellow.DecisionName,
+                        DecisionTypeId = fellow == null ? 0 : fellow.DecisionTypeId,
+                        DEVServiceList = services(Enums.SROEnum.DEV),
+                        PRJServiceList = services(Enums.SROEnum.PRJ),
+                        GEOServiceList = services(Enums.SROEnum.GEO)
+                    };
+                }).ToList();
+            }
+        }
+
+        /// <summary>
         /// Loads the SRO member form RTN history by filter.
         /// </summary>
         /// <param name="changeUserId">The change user id.</param>

@@ -66,6 +66,101 @@ namespace TelreDor.WCFServer.DAL
             return documentList;
         }
 
+        /// <summary>
+        /// Принимаемые документы анкеты: сохраненные и новые (по активным типам документов СРО, в которых состоит член)
+        /// </summary>
+        public List<T_SROMemberIncomingDocument> GetOrCreateNewIncomingDocuments(int memberId)
+        {
+            using (var dc = CreateDataContext())
+            {
+                T_SROMemberForm form = dc.T_SROMemberForm.First(p => p.Id == memberId);
+                List<T_SROMemberIncomingDocument> documentList = dc.GetTable<T_SROMemberIncomingDocument>().Where(p => p.SROMemberFormId == memberId).ToList();
+                foreach (T_SROMemberIncomingDocument p in documentList)
+                {
+                    p.IsRequired = p.T_IncomingDocumentsType.IsRequired;
+                    p.DocumentName = p.T_IncomingDocumentsType.Name;
+                    p.Order = p.T_IncomingDocumentsType.Order;
+                    p.DocumentCount = dc.T_Main_FileHeader.Count(d => d.RowId == p.Gid && d.StereoTypeId == (int)Common.Consts.DocumentStereotypes.IncomingDocuments && d.IsDeleted == false);
+                }
+
+                List<int> sroIdList = dc.T_MemberFellow.Where(p => p.SROMemberFormId == memberId && !p.IsDeleted).Select(p => p.SROId).Distinct().ToList();
+                documentList.AddRange(dc.T_IncomingDocumentsType.Where(p => p.IsActive && sroIdList.Contains(p.SROId)).ToList()
+                    .Where(p => !documentList.Any(d => d.IncomingDocumentId == p.Id && d.SROId == p.SROId)
+                        && ((!form.IsNotResident && p.IsForResident) || (form.IsNotResident && p.IsForNotResident)))
+                    .Select(p => new T_SROMemberIncomingDocument
+                    {
+                        SROMemberFormId = memberId,
+                        IncomingDocumentId = p.Id,
+                        SROId = p.SROId,
+                        IsRequired = p.IsRequired,
+                        DocumentName = p.Name,
+                        Order = p.Order,
+                        DocumentCount = 0
+                    }));
+
+                return documentList.OrderBy(p => p.SROId).ThenBy(p => p.Order).ToList();
+            }
+        }
+
+        /// <summary>
+        /// История документов (договоров, свидетельств) по заявлениям члена
+        /// </summary>
+        public List<V_MemberInfoHistory> GetSROMemberInfoHistory(int memberId, Enums.OrderInfoType infoType)
+        {
+            using (var dc = CreateDataContext())
+            {
+                int stereotypeId = (int)(infoType == Enums.OrderInfoType.Agreement ? Common.Consts.DocumentStereotypes.Agreement
+                    : infoType == Enums.OrderInfoType.Certificate ? Common.Consts.DocumentStereotypes.Certificate
+                    : Common.Consts.DocumentStereotypes.CertificatePartner);
+
+                return (from h in dc.T_MemberFellowDocumentHistory
+                        join e in dc.T_EntryApplication on h.EntryApplicationId equals e.Id
+                        where e.SROMemberId == memberId && h.TypeId == (int)infoType
+                        orderby h.Date descending
+                        select new V_MemberInfoHistory
+                        {
+                            Id = h.Id,
+                            EntryApplicationId = h.EntryApplicationId,
+                            EntryApplicationNumber = e.Number,
+                            TypeId = h.TypeId,
+                            Number = h.Number,
+                            Date = h.Date,
+                            DecisionDate = h.DecisionDate,
+                            InsteadNumber = h.InsteadNumber,
+                            InsteadDate = h.InsteadDate,
+                            DocumentId = dc.T_LinkedDocumentHeader.Where(d => d.RowId == h.Id && d.LinkStereoTypeId == stereotypeId && !d.IsDeleted).Select(d => (int?)d.Id).FirstOrDefault()
+                        }).ToList();
+            }
+        }
+
+        /// <summary>
+        /// Виды работ по заявлениям члена
+        /// </summary>
+        public List<V_MemberService> GetSROMemberServices(int memberId)
+        {
+            using (var dc = CreateDataContext())
+            {
+                return (from s in dc.T_EntryApplicationService
+                        join e in dc.T_EntryApplication on s.EntryApplicationId equals e.Id
+                        join c in dc.T_ServiceCategory on s.CategoryId equals c.Id
+                        where e.SROMemberId == memberId && !e.IsDeleted
+                        orderby e.RegistrationDate, c.Code
+                        select new V_MemberService
+                        {
+                            Id = s.Id,
+                            ServiceId = s.ServiceId ?? 0,
+                            ServiceCategoryId = s.CategoryId,
+                            EntryApplicationId = e.Id,
+                            EntryApplicationNumber = e.Number,
+                            ServiceCode = s.ServiceId != null ? s.T_Service.Code : c.Code,
+                            ServiceName = s.ServiceId != null ? s.T_Service.FullName : c.FullName,
+                            Applicated = s.Applicated ?? false,
+                            Approved = s.Approved ?? false,
+                            Recommended = s.Recommended ?? false
+                        }).ToList();
+            }
+        }
+
         public List<T_EntryApplicationIncomingDocument> GetEntryApplicationIncomingDocument(int entryApplicationId, int sroId, int entryApplicationTypeId,
             bool isNotResident)
         {

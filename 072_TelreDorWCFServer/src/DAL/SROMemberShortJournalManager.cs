@@ -3,6 +3,7 @@ using System.Data.SqlTypes;
 using System.Linq;
 using TelreDor.Common;
 using TelreDor.Common.Consts;
+using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DAL.Base;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
@@ -68,6 +69,89 @@ namespace TelreDor.WCFServer.DAL
                 m.ContactPhone = contact.Phone;
             }
 
+        }
+
+        public List<T_SROMemberForm> LoadSROMemberFormByFilter(FormParameterList parameters)
+        {
+            using (MainDataClassesDataContext dataContext = CreateDataContext())
+            {
+                DataLoadOptions options = new DataLoadOptions();
+                options.LoadWith<T_SROMemberForm>(p => p.T_SROMemberFormActivity);
+                options.LoadWith<T_SROMemberForm>(p => p.T_SROMemberFormContact);
+                options.LoadWith<T_SROMemberForm>(p => p.T_EntryApplication);
+                dataContext.LoadOptions = options;
+
+                IQueryable<T_SROMemberForm> query = dataContext.T_SROMemberForm.Where(p => !p.IsDeleted);
+
+                string company = parameters.GetValue<string>("T_Company", null);
+                if (!string.IsNullOrEmpty(company))
+                    query = query.Where(p => p.ShortName.Contains(company));
+
+                int? sroId = parameters.HasValue("SROId") ? parameters["SROId"].Parse<int>() : (int?)null;
+                if (sroId != null)
+                    query = query.Where(p => p.T_EntryApplication.Any(e => e.SROId == sroId && !e.IsDeleted));
+
+                if (parameters.HasValue("StatusId"))
+                {
+                    int statusId = parameters["StatusId"].Parse<int>();
+                    query = query.Where(p => p.T_EntryApplication.Any(e => e.StatusId == statusId && (sroId == null || e.SROId == sroId) && !e.IsDeleted));
+                }
+
+                string inn = parameters.GetValue<string>("INN", null);
+                if (!string.IsNullOrEmpty(inn))
+                    query = query.Where(p => p.INN.Contains(inn));
+
+                string director = parameters.GetValue<string>("Director", null);
+                if (!string.IsNullOrEmpty(director))
+                    query = query.Where(p => p.Director.Contains(director) || p.DirectorSurname.Contains(director) || p.DirectorName.Contains(director) || p.DirectorMiddleName.Contains(director));
+
+                string directorContacts = parameters.GetValue<string>("DirectorContacts", null);
+                if (!string.IsNullOrEmpty(directorContacts))
+                    query = query.Where(p => p.DirectorEmai.Contains(directorContacts) || p.DirectorMobilePhone.Contains(directorContacts) || p.DirectorWebSite.Contains(directorContacts));
+
+                string representative = parameters.GetValue<string>("Representative", null);
+                if (!string.IsNullOrEmpty(representative))
+                    query = query.Where(p => p.Representative.Contains(representative));
+
+                string representerContacts = parameters.GetValue<string>("RepresenterContacts", null);
+                if (!string.IsNullOrEmpty(representerContacts))
+                    query = query.Where(p => p.RepresentativeEmail.Contains(representerContacts) || p.RepresentativePhone.Contains(representerContacts));
+
+                if (parameters.HasValue("Initiator"))
+                {
+                    int initiator = parameters["Initiator"].Parse<int>();
+                    query = query.Where(p => p.T_SROMemberFormActivity.Any(a => a.Initiator == initiator));
+                }
+
+                if (parameters.HasValue("Executor"))
+                {
+                    int executor = parameters["Executor"].Parse<int>();
+                    query = query.Where(p => p.T_SROMemberFormActivity.Any(a => a.Executor == executor));
+                }
+
+                foreach (string prefix in new[] { "ActivityDate", "MessageDate" })
+                {
+                    if (parameters.HasValue(prefix + "From"))
+                    {
+                        System.DateTime dateFrom = parameters[prefix + "From"].Parse<System.DateTime>().Date;
+                        query = query.Where(p => p.T_SROMemberFormActivity.Any(a => a.DateAction >= dateFrom));
+                    }
+
+                    if (parameters.HasValue(prefix + "To"))
+                    {
+                        System.DateTime dateTo = parameters[prefix + "To"].Parse<System.DateTime>().Date.AddDays(1);
+                        query = query.Where(p => p.T_SROMemberFormActivity.Any(a => a.DateAction < dateTo));
+                    }
+                }
+
+                List<T_SROMemberForm> result = query.OrderBy(p => p.ShortName).ToList();
+                foreach (T_SROMemberForm form in result)
+                {
+                    MemberFormat(form, sroId);
+                }
+
+                return result;
+            }
         }
 
         public bool SaveSROMemberFormLists(S_ListModifications<T_SROMemberForm> sROMemberForm)

@@ -64,6 +64,23 @@ namespace TelreDor.WCFServer.Helpers
         }
 
         /// <summary>
+        /// Уровень кода: число его частей
+        /// </summary>
+        public static int CodeLevel(this string code)
+        {
+            return SplitCode(code).Length;
+        }
+
+        /// <summary>
+        /// Номер части кода на уровне level (с 1), null - если такого уровня нет
+        /// </summary>
+        public static int? GetCodePartNumberByLevel(this string code, int level)
+        {
+            string[] parts = SplitCode(code);
+            return level >= 1 && level <= parts.Length ? int.Parse(parts[level - 1]) : (int?)null;
+        }
+
+        /// <summary>
         /// Наибольший код списка
         /// </summary>
         public static string GetLastCode<T>(IEnumerable<T> items) where T : class, ICodeComparsion<T>

@@ -19,7 +19,7 @@ namespace TelreDor.WCFServer.Helpers
 		/// Возвращает список элементов линкованной документации используемых в сущности.
 		/// </summary>
 		/// <param name="value">Объект для которого необходимо получить список.</param>
-		public static List<LinkedDocumentMigrationContextDataItem> GetLinkedDocumentItems(object value)
+		public static List<LinkedDocumentMigrationContextDataItem> GetLinkedDocumentItems(this object value)
 		{
 			var checkedList = new List<Guid>();
 			return GetLinkedDocumentItems(value, checkedList);

@@ -66,5 +66,7 @@ namespace TelreDor.Common.Core.Enums
         MemberCategoryPost,
         /// <summary>Тип нарушений</summary>
         TypeViolation,
+        /// <summary>Газоснабжающие организации</summary>
+        GasSupplyingOrganization,
     }
 }

@@ -5,6 +5,8 @@ namespace TelreDor.Common.Core.Enums
         None,
         Add,
         Copy,
-        Edit
+        Edit,
+        New = Add,
+        Unknown = None
     }
 }

@@ -4,6 +4,10 @@ namespace TelreDor.Common.Core.Enums
     {
         Success = 1,
         Warnings = 2,
-        NotSuccess = 3
+        NotSuccess = 3,
+        Warning = Warnings,
+        Error = NotSuccess,
+        MaybeCorrect = Warnings,
+        MustBeCorrected = NotSuccess
     }
 }

@@ -134,6 +134,11 @@ namespace TelreDor.Common.Core.Parameters
             }
         }
 
+        public void AddRange(params Parameter[] parameters)
+        {
+            base.AddRange(parameters);
+        }
+
         public bool HasValue(string name)
         {
             foreach (Parameter p in this)
@@ -152,6 +157,10 @@ namespace TelreDor.Common.Core.Parameters
         public FormParameterList(IEnumerable<Parameter> parametrs)
         {
             AddRange(parametrs);
+        }
+        public FormParameterList(params Parameter[] parametrs)
+            : this((IEnumerable<Parameter>)parametrs)
+        {
         }
         public FormParameterList(string formName)
         {

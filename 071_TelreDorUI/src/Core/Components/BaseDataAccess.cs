@@ -11,7 +11,6 @@ using TelreDor.Common.Core.Interfaces;
 using TelreDor.UI.Exceptions;
 using TelreDor.UI.Helpers;
 using TelreDor.UI.Properties;
-using TelreDor.WCFServer.Contracts;
 using TelreDor.WCFServer.DataContracts.Base;
 
 namespace TelreDor.UI.Core.Components
@@ -27,13 +26,13 @@ namespace TelreDor.UI.Core.Components
         }
 
         private IMainPresenter _presenter;
-        private TyerTypeEnum _tyerType = TyerTypeEnum.Default;
+        private TyerTypeEnum _tyerType = TyerTypeEnum.None;
 
         protected TyerTypeEnum TyerType
         {
             get
             {
-                if (_tyerType != TyerTypeEnum.Default) return _tyerType;
+                if (_tyerType != TyerTypeEnum.None) return _tyerType;
 
                 _tyerType = TyerTypeEnum.Three;
                 if (ConfigurationManager.AppSettings.AllKeys.Contains("Tier"))

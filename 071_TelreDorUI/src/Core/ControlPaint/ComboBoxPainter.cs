@@ -46,7 +46,7 @@ namespace TelreDor.UI.Core.ControlPaint
 			}
 			else
 			{
-				if (ConfUtl.NPCase == NPCaseEnum.NPCase_1)
+				if (ConfUtl.NPCase == NPCaseEnum.ATOM)
 				{
 					this.DisabledBackColor = ColorSchema.DefaultDisabledBackColorAtom;
 				}

@@ -51,7 +51,7 @@ namespace TelreDor.UI.Core.ControlPaint
                 var npCase = ConfUtl.NPCase;
                 switch (npCase)
                 {
-                    case NPCaseEnum.Atom:
+                    case NPCaseEnum.ATOM:
                         DisabledBackColor = ColorSchema.DefaultDisabledBackColorAtom;
                         break;
                     case NPCaseEnum.Syneria:

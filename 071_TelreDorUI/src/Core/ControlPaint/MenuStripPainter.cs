@@ -12,7 +12,7 @@ namespace TelreDor.UI.Core.ControlPaint
 		public override void Init(Control sender)
 		{
 			var box = (MenuStrip)sender;
-			box.BackColor = ControlPainter.FormBackColor;
+			box.BackColor = FormBackColor;
 
 		}
 	    public override void Paint(object sender, PaintEventArgs e)

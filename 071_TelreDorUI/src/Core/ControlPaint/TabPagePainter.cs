@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using TelreDor.Common.Core.Entities;
-using TelreDor.UI.Core.Repositories;
 
 namespace TelreDor.UI.Core.ControlPaint
 {

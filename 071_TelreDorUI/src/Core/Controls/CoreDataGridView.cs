@@ -321,7 +321,7 @@ namespace TelreDor.UI.Core.Controls
         private void cmiSaveConfig_Click(object sender, EventArgs e)
         {
             if (_configCustomizationEnabled)
-                GridStateHelper.SaveLayOut(this, Name);
+                GridStateHelper.SaveLayOut((IGridView)this, Name);
         }
 
         private void cmiRestoreDefaultConfig_Click(object sender, EventArgs e)

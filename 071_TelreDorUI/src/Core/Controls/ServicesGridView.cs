@@ -42,7 +42,7 @@ namespace TelreDor.UI.Core.Controls
 		/// <summary>
 		/// Вид проверки
 		/// </summary>
-		[DefaultValue(EServicesCheckState.None)]
+		[DefaultValue(EServicesCheckState.Applicated)]
 		public EServicesCheckState ServicesCheckState
 		{
 			get => _servicesCheckState;

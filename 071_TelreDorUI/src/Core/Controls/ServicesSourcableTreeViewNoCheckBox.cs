@@ -9,14 +9,9 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using TelreDor.Common.Consts;
 using TelreDor.Common.Core.Interfaces;
-using TelreDor.Common.Exceptions;
 using TelreDor.Common.Helpers;
 using TelreDor.UI.Core.Controls.Base;
-using TelreDor.UI.Core.Controls.Commands;
-using TelreDor.UI.Core.Controls.Commands.Base;
 using TelreDor.UI.Core.Forms.ContentAdapters;
-using TelreDor.UI.Core.Helpers;
-using TelreDor.UI.Forms;
 using TelreDor.WCFServer.DataContracts.Base;
 
 namespace TelreDor.UI.Core.Controls

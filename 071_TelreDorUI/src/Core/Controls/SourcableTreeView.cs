@@ -716,6 +716,28 @@ namespace TelreDor.UI.Core.Controls
         {
             IsExportToExcelProgress = false;
         }
+
+        public string Caption { get; set; }
+
+        public void SaveSelectedForExportToExcelColumns(List<KeyValuePair<string, string>> columns)
+        {
+        }
+
+        public void SetSelectedItem(object item, bool selected)
+        {
+            var node = FindNode(item, Nodes);
+            if (selected)
+            {
+                if (node != null)
+                {
+                    SelectedNode = node;
+                }
+            }
+            else if (node != null && SelectedNode == node)
+            {
+                SelectedNode = null;
+            }
+        }
         #endregion
     }
 }

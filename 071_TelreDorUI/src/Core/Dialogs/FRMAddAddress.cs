@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using System.ComponentModel;
 using System.Linq;
 using TelreDor.Common.Core.Enums;

@@ -74,7 +74,7 @@ namespace TelreDor.UI.Core.Dialogs
             this.lluMemberId.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lluMemberId.BackColor = System.Drawing.SystemColors.Control;
             this.lluMemberId.Location = new System.Drawing.Point(87, 47);
-            this.lluMemberId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Member;
+            this.lluMemberId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberForm;
             this.lluMemberId.Margin = new System.Windows.Forms.Padding(4);
             this.lluMemberId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluMemberId.MaxLenght = 32767;
@@ -137,7 +137,7 @@ namespace TelreDor.UI.Core.Dialogs
             this.lluSROId.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(87, 19);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.Margin = new System.Windows.Forms.Padding(4);
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;

@@ -6,6 +6,7 @@ using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Components.Events;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.WCFServer.DataContracts;
+using LightLookUpView = TelreDor.WCFServer.DataContracts.LightLookUpView;
 
 namespace TelreDor.UI.Core.Dialogs
 {

@@ -12,6 +12,12 @@ namespace TelreDor.UI.Core.Enums
         Int,
 
         [Description("Уникальный идентификатор (GUID)")]
-        Guid
+        Guid,
+
+        // Имена тех же значений, под которыми их записывает код форм
+        Null = None,
+        Value = Int,
+        Zero = Int,
+        SetToZero = Int
     }
 }

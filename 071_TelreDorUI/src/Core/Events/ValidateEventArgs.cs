@@ -87,6 +87,14 @@ namespace TelreDor.UI.Core.Events
 			this.Result.AddResult(result);
 		}
 
+		/// <summary>
+		/// проверяемый объект, приведённый к типу TEntity (null для другого типа)
+		/// </summary>
+		public TEntity ParseEntity<TEntity>() where TEntity : StateEntity
+		{
+			return this.StateEntity as TEntity;
+		}
+
 		public ValidateEventArgs(){
 		}
 

@@ -6,7 +6,6 @@ using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Forms.ContentAdapters;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.Core.Repositories;
 using TelreDor.UI.Helpers;
 
 namespace TelreDor.UI.Core.Forms

@@ -746,7 +746,8 @@ namespace TelreDor.UI.Reports.Word
             {
                 foreach (object comObject in _comObjectList)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(comObject);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(comObject))
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(comObject);
                 }
 
                 _comObjectList.Clear();

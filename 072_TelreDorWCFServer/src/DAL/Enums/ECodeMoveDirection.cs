@@ -7,7 +7,7 @@ namespace TelreDor.WCFServer.DAL.Enums
     {
         Up = 1,
         Down = 2,
-        LevelInside = 3,
-        LevelOutside = 4
+        Right = 3,
+        Left = 4
     }
 }

@@ -8,6 +8,7 @@ namespace TelreDor.WCFServer.DAL.Enums
         None = 0,
         ATOM = 1,
         Syneria = 2,
-        Aliance = 3
+        Aliance = 3,
+        NPCaseAccounting = 4
     }
 }

@@ -124,7 +124,7 @@ namespace TelreDor.WCFServer.DataContracts.Base{
         /// <param name="list">список без NULL </param>
         /// <param name="token">Значение NULL</param>
         /// <returns>Список с NULL</returns>
-        public static List<DictionaryProperty> AddNullable( this List<DictionaryProperty> list, String token ){
+        public static List<DictionaryProperty> AddNullable( this List<DictionaryProperty> list, String token = "-" ){
             List<DictionaryProperty> tempList = new List<DictionaryProperty>(); 
             tempList.AddRange( list );
             

@@ -47,6 +47,11 @@ namespace TelreDor.WCFServer.DataContracts.Base
         [DataMember]
         public Guid LinkedDocumentContextId { get; set; }
 
+        /// <summary>
+        /// Строка, документы которой показывает ссылка на эту сущность (Guid.Empty - сама сущность)
+        /// </summary>
+        public Guid WrappedRowGuid { get; set; }
+
         [DataMember]
         public List<ItemInfo> DeletedItemList
         {

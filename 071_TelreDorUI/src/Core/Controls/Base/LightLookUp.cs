@@ -68,7 +68,7 @@ namespace TelreDor.UI.Core.Controls.Base
             set { btnClear.Visible=value;}
         }
 
-        [DefaultValue(LookUpEnum.NONE)]
+        [DefaultValue(LookUpEnum.None)]
         [Category("Behavior")]
         public LookUpEnum LookUpType { get; set; }
 

@@ -4,7 +4,7 @@ using System.Linq;
 using TelreDor.Common.Core.Enums;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
-using TelreDor.UI.Core.Controls.TreeLookup.TreeLookup;
+using static TelreDor.UI.Core.Controls.TreeLookup.TreeLookup;
 
 namespace TelreDor.UI.Core.Controls.Base
 {
@@ -129,36 +129,36 @@ namespace TelreDor.UI.Core.Controls.Base
         {
             switch (_lookUpType)
             {
-                case LightLookUpType.UserLookUp: _strategy = new LightLookUpOld.UserLookUpStrategy(); break;
-                case LightLookUpType.RegionLookUp: _strategy = new LightLookUpOld.RegionLookUpStrategy(); break;
-                case LightLookUpType.DistrictLookUp: _strategy = new LightLookUpOld.DistrictLookUpStrategy(); break;
-                case LightLookUpType.CityLookUp: _strategy = new LightLookUpOld.CityLookUpStrategy(); break;
-                case LightLookUpType.TownLookUp: _strategy = new LightLookUpOld.TownLookUpStrategy(); break;
-                case LightLookUpType.SROMemberFormLookUp: _strategy = new LightLookUpOld.SROMemberFormLookUpStrategy(); break;
-                case LightLookUpType.SROMemberMailingLookUp: _strategy = new LightLookUpOld.SROMemberMailingLookUpStrategy(); break;
-                case LightLookUpType.ParticipantMemberLookUp: _strategy = new LightLookUpOld.ParticipantMemberLookUpStrategy(); break;
-                case LightLookUpType.ServiceLookUp: _strategy = new LightLookUpOld.ServiceLookUpStrategy(); break;
-                case LightLookUpType.ServiceCategoryLookUp: _strategy = new LightLookUpOld.ServiceCategoryLookUpStrategy(); break;
-                case LightLookUpType.MemberCategoryLookUp: _strategy = new LightLookUpOld.MemberCategoryLookUpStrategy(); break;
-                case LightLookUpType.SettlementLookUp: _strategy = new LightLookUpOld.SettlementLookUpStrategy(); break;
-                case LightLookUpType.StreetLookUp: _strategy = new LightLookUpOld.StreetLookUpStrategy(); break;
-                case LightLookUpType.EducationalOrganizationLookUp: _strategy = new LightLookUpOld.EducationalOrganizationLookUpStrategy(); break;
-                case LightLookUpType.EduProgramTypeLookUp: _strategy = new LightLookUpOld.EducationProgramTypeLookUpStrategy(); break;
-                case LightLookUpType.InsuranceCompanyLookUp: _strategy = new LightLookUpOld.InsuranceCompanyLookUpStrategy(); break;
-                case LightLookUpType.BankBIKLookUp: _strategy = new LightLookUpOld.BankBIKLookUpStrategy(); break;
-                case LightLookUpType.BussinessOrganizationLookUp: _strategy = new LightLookUpOld.BussinessOrganizationLookUpStrategy(); break;
-                case LightLookUpType.CompanyLookUp: _strategy = new LightLookUpOld.CompanyLookUpStrategy(); break;
-                case LightLookUpType.RegioTypeLookUp: _strategy = new LightLookUpOld.RegioTypeLookUpStrategy(); break;
-                case LightLookUpType.ProfessionLookUp: _strategy = new LightLookUpOld.ProfessionLookUpStrategy(); break;
-                case LightLookUpType.ServiceTreeLookUp: _strategy = new TreeServiceLookUpStrategy(); break;
-                case LightLookUpType.AffilateOrganizationLookUp: _strategy = new LightLookUpOld.AffilateOrganizationLookUpStrategy(); break;
-                case LightLookUpType.DeveloperObjectLookUp: _strategy = new LightLookUpOld.DeveloperObjectLookUpStrategy(); break;
-                case LightLookUpType.MailTemplateLookUp: _strategy = new LightLookUpOld.MailTemplateLookUpStrategy(); break;
-                case LightLookUpType.EntryApplicationLookUp: _strategy = new LightLookUpOld.EntryApplicationLookUpStrategy(); break;
-                case LightLookUpType.ClusterLookUp: _strategy = new LightLookUpOld.ClusterLookUpStrategy(); break;
-                case LightLookUpType.MailRecipientLookUp: _strategy = new LightLookUpOld.MailRecipientLookUpStrategy(); break;
-                case LightLookUpType.MemberCategoryPostLookUp: _strategy = new LightLookUpOld.MemberCategoryPostLookUpStrategy(); break;
-                case LightLookUpType.TypeViolationLookUp: _strategy = new LightLookUpOld.TypeViolationLookUpStrategy(); break;
+                case LightLookUpType.User: _strategy = new LightLookUpOld.UserLookUpStrategy(); break;
+                case LightLookUpType.Region: _strategy = new LightLookUpOld.RegionLookUpStrategy(); break;
+                case LightLookUpType.District: _strategy = new LightLookUpOld.DistrictLookUpStrategy(); break;
+                case LightLookUpType.City: _strategy = new LightLookUpOld.CityLookUpStrategy(); break;
+                case LightLookUpType.Town: _strategy = new LightLookUpOld.TownLookUpStrategy(); break;
+                case LightLookUpType.SROMemberForm: _strategy = new LightLookUpOld.SROMemberFormLookUpStrategy(); break;
+                case LightLookUpType.SROMemberFormMailing: _strategy = new LightLookUpOld.SROMemberMailingLookUpStrategy(); break;
+                case LightLookUpType.ParticipantMember: _strategy = new LightLookUpOld.ParticipantMemberLookUpStrategy(); break;
+                case LightLookUpType.Service: _strategy = new LightLookUpOld.ServiceLookUpStrategy(); break;
+                case LightLookUpType.ServiceCategory: _strategy = new LightLookUpOld.ServiceCategoryLookUpStrategy(); break;
+                case LightLookUpType.MemberCategory: _strategy = new LightLookUpOld.MemberCategoryLookUpStrategy(); break;
+                case LightLookUpType.Settlement: _strategy = new LightLookUpOld.SettlementLookUpStrategy(); break;
+                case LightLookUpType.Street: _strategy = new LightLookUpOld.StreetLookUpStrategy(); break;
+                case LightLookUpType.EducationalOrganization: _strategy = new LightLookUpOld.EducationalOrganizationLookUpStrategy(); break;
+                case LightLookUpType.EducationProgramType: _strategy = new LightLookUpOld.EducationProgramTypeLookUpStrategy(); break;
+                case LightLookUpType.InsuranceCompany: _strategy = new LightLookUpOld.InsuranceCompanyLookUpStrategy(); break;
+                case LightLookUpType.BankBIK: _strategy = new LightLookUpOld.BankBIKLookUpStrategy(); break;
+                case LightLookUpType.BussinessOrganization: _strategy = new LightLookUpOld.BussinessOrganizationLookUpStrategy(); break;
+                case LightLookUpType.Company: _strategy = new LightLookUpOld.CompanyLookUpStrategy(); break;
+                case LightLookUpType.RegionType: _strategy = new LightLookUpOld.RegioTypeLookUpStrategy(); break;
+                case LightLookUpType.Professsion: _strategy = new LightLookUpOld.ProfessionLookUpStrategy(); break;
+                case LightLookUpType.TreeService: _strategy = new TreeServiceLookUpStrategy(); break;
+                case LightLookUpType.AffilateOrganization: _strategy = new LightLookUpOld.AffilateOrganizationLookUpStrategy(); break;
+                case LightLookUpType.DeveloperObject: _strategy = new LightLookUpOld.DeveloperObjectLookUpStrategy(); break;
+                case LightLookUpType.MailTemplate: _strategy = new LightLookUpOld.MailTemplateLookUpStrategy(); break;
+                case LightLookUpType.EntryApplication: _strategy = new LightLookUpOld.EntryApplicationLookUpStrategy(); break;
+                case LightLookUpType.Cluster: _strategy = new LightLookUpOld.ClusterLookUpStrategy(); break;
+                case LightLookUpType.MailRecipient: _strategy = new LightLookUpOld.MailRecipientLookUpStrategy(); break;
+                case LightLookUpType.MemberCategoryPost: _strategy = new LightLookUpOld.MemberCategoryPostLookUpStrategy(); break;
+                case LightLookUpType.TypeViolation: _strategy = new LightLookUpOld.TypeViolationLookUpStrategy(); break;
 
                 default: return;
             }

@@ -19,7 +19,6 @@ namespace TelreDor.UI.Core.Controls.Base
 
     using TelreDor.Common;
     using TelreDor.Common.Core.Interfaces;
-    using TelreDor.Common.Core.Interfaces.Presenter;
     using TelreDor.UI.Properties;
 
     public partial class QuickPanel : UserControl, IAdapted

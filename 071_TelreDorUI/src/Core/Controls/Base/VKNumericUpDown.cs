@@ -7,11 +7,8 @@ using System.Windows.Forms;
 using TelreDor.Common.Core.Attributes;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Forms.ContentAdapters;
-using TelreDor.UI.Core.Services.FilterService;
-using TelreDor.UI.Core.Services.LookupService;
 using TelreDor.UI.Helpers;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.WCFServer.DataContracts.Sys;
 using System.ComponentModel;
 
 namespace TelreDor.UI.Core.Controls.Base

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.ComponentModel.Design;
 using TelreDor.Common.Core.Interfaces;
 using TelreDor.UI.Adapters;
-using TelreDor.Common.Core.Helpers;
 using TelreDor.Common.Consts;
 using TelreDor.WCFServer.DataContracts.Base;
 
@@ -107,7 +106,7 @@ namespace TelreDor.UI.Core.Controls.Columns
 
 		#region Код
 
-		[DefaultValue(DocumentStereotypes.ServiceRequest)]
+		[DefaultValue(DocumentStereotypes.None)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		public DocumentStereotypes DocumentStereotype
 		{

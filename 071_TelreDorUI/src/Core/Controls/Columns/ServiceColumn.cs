@@ -13,8 +13,8 @@ namespace TelreDor.UI.Core.Controls.Columns
 
         public ServiceColumn(ServiceColumnCell cell) : base(cell)
         {
-            CategoryManager = new LightLookupDataManager { LookUpType = LightLookUpType.VKVeryHeavyServiceCategoryLookUp };
-            ServiceManager = new LightLookupDataManager { LookUpType = LightLookUpType.VKVeryHeavyServiceLookUp };
+            CategoryManager = new LightLookupDataManager { LookUpType = LightLookUpType.ServiceCategory };
+            ServiceManager = new LightLookupDataManager { LookUpType = LightLookUpType.Service };
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
 using TelreDor.UI.Core.Controls.Base;
-using TelreDor.Common.Core.BusinessLogic;
 using TelreDor.Common.Core.Enums;
 
 namespace TelreDor.UI.Core.Controls.Columns

@@ -7,22 +7,16 @@ using TelreDor.UI.Core.Controls;
 using DA = System.Windows.Forms.DialogResult;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Components;
-using TelreDor.UI.Core.Components.Contexts;
 using TelreDor.WCFServer.DataContracts.LightLookUpView;
 using TelreDor.WCFServer.Attributes;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
-using TelreDor.WCFServer.ServiceInterface;
 using DE = TelreDor.UI.Core.Components.Events.DictionaryEventArgs;
 using TelreDor.UI.Core.Components.Events;
 using TelreDor.Common.Core.Interfaces;
-using TelreDor.UI.Summary;
-using TelreDor.UI.Core.Managers;
 using TelreDor.UI.Core.Interfaces;
 using TelreDor.UI.Core.Controls.Base;
 using System.Reflection;
 using System.Reflection.Emit;
-using TelreDor.Common.Core.Core;
-using TelreDor.WCFServer.Core.Core;
 using TelreDor.UI.Core.Enums;
 
 namespace TelreDor.UI.Core.Controls.LightLookupColumn

@@ -99,7 +99,7 @@ namespace TelreDor.UI.Core.Controls.LookUp
 
         #region _properties
 
-        [DefaultValue(LightLookUpType.Organizations)]
+        [DefaultValue(LightLookUpType.None)]
         [Category("Behavior")]
         public virtual LightLookUpType LookUpType
         {

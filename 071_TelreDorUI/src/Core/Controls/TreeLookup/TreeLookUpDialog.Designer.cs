@@ -22,7 +22,7 @@ namespace TelreDor.UI.Core.Controls.TreeLookup
             this.btnOK = new TelreDor.UI.Core.Controls.Base.BaseButton();
             this.vtbFilter = new TelreDor.UI.Core.Controls.Base.VKTextBox();
             this.lblFind = new System.Windows.Forms.Label();
-            this.tvItems = new TelreDor.UI.Core.Controls.TreeLookup.SourcableTreeView();
+            this.tvItems = new TelreDor.UI.Core.Controls.SourcableTreeView();
             this.SuspendLayout();
             // 
             // btnCancel
@@ -128,6 +128,6 @@ namespace TelreDor.UI.Core.Controls.TreeLookup
         private TelreDor.UI.Core.Controls.Base.BaseButton btnOK;
         private TelreDor.UI.Core.Controls.Base.VKTextBox vtbFilter;
         private System.Windows.Forms.Label lblFind;
-        private TelreDor.UI.Core.Controls.TreeLookup.SourcableTreeView tvItems;
+        private TelreDor.UI.Core.Controls.SourcableTreeView tvItems;
     }
 }

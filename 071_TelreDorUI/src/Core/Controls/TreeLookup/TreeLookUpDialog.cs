@@ -18,7 +18,6 @@ using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Filters;
 using TelreDor.UI.Core.Forms.ContentAdapters;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.Core.Services.ApplicationService;
 using TelreDor.UI.Helpers;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Core.WindowOpener;
 using TelreDor.UI.Core.Controls.Base;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
 

@@ -4,22 +4,14 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using TelreDor.UI.Core.Forms.ContentAdapters;
 using TelreDor.UI.Helpers;
-using TelreDor.UI.Objects.EntityParams;
-using TelreDor.WCFServer.Client;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.Base.Interfaces;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
-using TelreDor.WCFServer.DataContracts.MainEntities;
-using TelreDor.WCFServer.DataContracts.ModifEntities;
-using TelreDor.WCFServer.DAL.Adapters;
-using TelreDor.WCFServer.DAL.Context;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Core.Structs;
 using TelreDor.Common.Core.Enums;
-using TelreDor.WCFServer.DataContracts.Directories;
 
 namespace TelreDor.UI.Core.Controls.Wizards
 {
@@ -33,7 +25,7 @@ namespace TelreDor.UI.Core.Controls.Wizards
         /// <summary>
         /// Тип таблици для фильтра
         /// </summary>
-        [Category("Manual"), DefaultValue(LookUpEnum.NULL)]
+        [Category("Manual"), DefaultValue(LookUpEnum.None)]
         public LookUpEnum LookUpType
         {
             get;

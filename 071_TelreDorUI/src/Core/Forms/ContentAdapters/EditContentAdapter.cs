@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TelreDor.Common;
 using TelreDor.Common.Core;
 using TelreDor.Common.Core.Enums;
-using TelreDor.Common.Core.Messages;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Controls.Interfaces;

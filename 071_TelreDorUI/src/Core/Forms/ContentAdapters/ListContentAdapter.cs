@@ -93,6 +93,11 @@ namespace TelreDor.UI.Core.Forms.ContentAdapters
             return GetDataSource(dataSourceName).GetCurrentItem<T>();
         }
 
+        public List<T> GetCurrentItems<T>() where T : StateEntity
+        {
+            return GetCurrentItems<T>("");
+        }
+
         public List<T> GetCurrentItems<T>(string dataSourceName) where T : StateEntity
         {
             return GetDataSource(dataSourceName).GetSelectedRows().OfType<T>().ToList();
@@ -126,6 +131,11 @@ namespace TelreDor.UI.Core.Forms.ContentAdapters
         public List<TItem> GetUpdatedList<TItem>(string dataSourceName) where TItem : StateEntity
         {
             return GetDataSource(dataSourceName).GetUpdatedList<TItem>();
+        }
+
+        public List<TItem> GetCurrentList<TItem>() where TItem : StateEntity
+        {
+            return GetCurrentList<TItem>("");
         }
 
         public List<TItem> GetCurrentList<TItem>(string dataSourceName) where TItem : StateEntity

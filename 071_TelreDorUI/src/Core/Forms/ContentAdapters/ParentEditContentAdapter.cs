@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using TelreDor.Common;
-using TelreDor.Common.Core.Messages;
+using TelreDor.Common.Core.Enums;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Controls.Interfaces;
 using TelreDor.UI.Core.Forms.Interfaces;

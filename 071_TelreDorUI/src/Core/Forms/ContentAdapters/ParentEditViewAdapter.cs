@@ -5,6 +5,7 @@ using System.Web.UI.Design;
 using System.Windows.Forms;
 using TelreDor.Common;
 using TelreDor.Common.Core.Enums;
+using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Forms.ContentAdapters.ContentEnviroment;
 using TelreDor.UI.Core.Forms.Interfaces;
@@ -30,6 +31,11 @@ namespace TelreDor.UI.Core.Forms.ContentAdapters
         private IListContent ListContent
         {
             get { return _baseContent as IListContent; }
+        }
+
+        public IMainPresenter Presenter
+        {
+            get { return _presenter; }
         }
 
         #endregion

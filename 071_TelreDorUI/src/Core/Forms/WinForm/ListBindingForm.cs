@@ -674,7 +674,7 @@ namespace TelreDor.UI.Core.Forms.WinForm
       }
       else
       {
-        RefreshView(dataSourceName);
+        base.RefreshView(dataSourceName);
       }
     }
 

@@ -1,20 +1,10 @@
 using System;
 using System.Windows.Forms;
 
-using TelreDor.ExceptionHandling;
-using TelreDor.UI.Core.Controls.Commands;
-using TelreDor.UI.Core.ControlStateEngine;
 using TelreDor.UI.Core.Controls.Base;
-using TelreDor.UI.Core.Forms.Controls;
 using TelreDor.UI.Core.Events;
-using TelreDor.UI.Core.Executable;
-using TelreDor.UI.Core.FlowStateEngine;
-using TelreDor.UI.Core.Forms.RelationController;
-using TelreDor.UI.Core.Forms.WinForm.Forms;
-using TelreDor.UI.Core.Visual.Forms;
-using TelreDor.UI.Core.Visual.Forms.Overrides;
+using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.UI.Core.Forms.Internal;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.UI.Core.Forms.WinForm.Views;
 using TelreDor.UI.Core.Forms;
@@ -28,6 +18,11 @@ namespace TelreDor.UI.Core.Forms.WinForm
         private ParentEditViewAdapter EditViewController
         {
             get { return this.ProvideController<ParentEditViewAdapter>(); }
+        }
+
+        protected IMainPresenter Presenter
+        {
+            get { return ProvidePresenter(); }
         }
 
         protected override Type ContentAdapterType

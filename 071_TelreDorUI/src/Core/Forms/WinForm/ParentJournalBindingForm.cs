@@ -11,9 +11,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using TelreDor.UI.Core.Forms.Interfaces;
 using TelreDor.UI.Core.Controls;
-using TelreDor.Common.Core.Views.Filters;
 using TelreDor.UI.Core.Dialogs;
-using TelreDor.WCFClient.Objects;
 
 namespace TelreDor.UI.Core.Forms.WinForm
 {

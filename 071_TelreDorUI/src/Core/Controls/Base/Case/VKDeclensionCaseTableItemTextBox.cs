@@ -4,17 +4,16 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using TelreDor.Common.Core.Attributes;
-using TelreDor.Common.Core.Exeptions;
 using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Controls.Interfaces;
 using TelreDor.UI.Core.Enums;
 using TelreDor.UI.Core.Forms.ContentAdapters;
 using TelreDor.UI.Helpers;
-using TelreDor.WCFServer.BLL.Declension;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.Common.Core.Enums;
+using BLL.Declension;
 
 namespace TelreDor.UI.Core.Controls.Base.Case
 {
@@ -236,7 +235,7 @@ namespace TelreDor.UI.Core.Controls.Base.Case
                 new Parameter()
                 {
                     Name = "Action",
-                    Value = ParameterActionEnum.EditMode
+                    Value = ParameterActionEnum.Edit
                 }
             });
             parameters.AddRange(GetCaseTableItemParameters());
@@ -245,7 +244,7 @@ namespace TelreDor.UI.Core.Controls.Base.Case
             if (output["DialogResult"].HasValue && output["DialogResult"].Parse<DialogResult>() == DialogResult.Yes)
             {
                 DataAccess.SaveCaseTableItemLists(v_CaseTableItemGroup.CaseTableItemList.Where(p => p.Id == 0).ToList(),
-                    v_CaseTableItemGroup.CaseTableItemList.Where(p => p.Id > 0).ToList());
+                    v_CaseTableItemGroup.CaseTableItemList.Where(p => p.Id > 0).ToList(), new List<T_CaseTableItem>());
                 _caseTableItems = DataAccess.LoadCaseTableItemsByFilter(GetCaseTableItemParameters());
                 Text = v_CaseTableItemGroup.CaseTableItemList.Where(p => p.CaseTypeId == 1).First().Value;
             }

@@ -46,6 +46,14 @@ namespace TelreDor.UI.Core.Forms.ContentAdapters.ContentEnviroment
             return _parentEntity.GetIdObject<T>();
         }
 
+        /// <summary>
+        /// Объект редактирования, null если он не загружен или другого типа
+        /// </summary>
+        public TObject GetParentEntity<TObject>() where TObject : StateEntity
+        {
+            return _parentEntity as TObject;
+        }
+
         public virtual bool NeedBindingRefresh
         {
             get

@@ -491,6 +491,19 @@ namespace TelreDor.UI.Core.Forms.WinForm.Views {
 			this.Show();
 		}
 
+		public void ShowViewDialog() {
+			this.ShowView();
+		}
+
+		/// <summary>
+		/// Представление встроено в форму, поэтому закрытие только сообщает подписчикам FormClosed
+		/// </summary>
+		public void Close() {
+			if (this.FormClosed != null) {
+				this.FormClosed(this, new FormClosedEventArgs(CloseReason.UserClosing));
+			}
+		}
+
 		#endregion
 
 		#region IControlView Members

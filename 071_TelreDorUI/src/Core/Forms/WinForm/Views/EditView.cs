@@ -76,6 +76,21 @@ namespace TelreDor.UI.Core.Forms.WinForm.Views
 		{
 		}
 
+		public virtual StateEntity CreateNew()
+		{
+			throw new NotSupportedException();
+		}
+
+		public virtual StateEntity GetById(int id)
+		{
+			throw new NotSupportedException();
+		}
+
+		public virtual StateEntity GetById(Guid id)
+		{
+			throw new NotSupportedException();
+		}
+
 		/// <summary>
 		/// Returns a result with nothing added, so a view that does not override this reports no
 		/// errors or warnings.
@@ -329,7 +344,7 @@ namespace TelreDor.UI.Core.Forms.WinForm.Views
 		/// these types gets the property of the earliest check; a control matching none yields
 		/// null.
 		/// </summary>
-		private static string GetControlProperty(Control control)
+		internal static string GetControlProperty(Control control)
 		{
 			if (control is NullableDateTimePicker) return "NullableValue";
 			if (control is ReferenceLookUp) return "Value";
