@@ -5,6 +5,11 @@ cd "$(dirname "$0")/.."
 dotnet build BackEnd.sln -v q -nologo
 dotnet build tests/Tests.csproj -v q -nologo
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472)
+if [ -z "${DISPLAY:-}" ]; then   # the UI tests need an X server
+  Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 & xvfb=$!
+  trap 'kill $xvfb' EXIT
+  export DISPLAY=:97; sleep 1
+fi
 set +e
 MONO_IOMAP=all mono "$runner/xunit.console.exe" bin/Tests.dll -noshadow -xml bin/TestResults.xml
 status=$?

@@ -18,5 +18,11 @@ namespace TelreDor.Common.Core.Enums
         EndTransfer,
         MissingDownloadTransfer,
         MissingUploadTransfer,
+        /// <summary>Передача отменена</summary>
+        Cancel,
+        /// <summary>Передача приостановлена</summary>
+        Pause,
+        /// <summary>Ожидается подтверждение перезаписи файла</summary>
+        ConfirmOverwrite,
     }
 }

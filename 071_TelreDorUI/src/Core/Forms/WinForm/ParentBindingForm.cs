@@ -89,6 +89,11 @@ namespace TelreDor.UI.Core.Forms.WinForm
             InitDataSource<TStateEntity>(dataSourceName, gridView, null, string.Empty);
         }
 
+        protected void InitDataSource<TStateEntity>(string dataSourceName, IDataToolBar toolBar) where TStateEntity : StateEntity
+        {
+            InitDataSource<TStateEntity>(dataSourceName, null, toolBar, string.Empty);
+        }
+
         protected void InitDataSource<TStateEntity>(string dataSourceName, IGridView gridView, IDataToolBar toolBar) where TStateEntity : StateEntity
         {
             InitDataSource<TStateEntity>(dataSourceName, gridView, toolBar, string.Empty);

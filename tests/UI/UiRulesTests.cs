@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using BLL.Declension;
+using FSLib.Declension;
+using DeclensionCase = BLL.Declension.DeclensionCase;
+using TelreDor.UI.Core.Attributes.ValidationAttributes;
+using TelreDor.UI.Core.Controls.Base;
+using TelreDor.UI.Core.Events;
+using TelreDor.UI.Core.Filters;
+using Xunit;
+
+namespace Tests.UI
+{
+    public class UiRulesTests
+    {
+        [Fact]
+        public void FullNamesDeclineByGender()
+        {
+            Assert.Equal("Иванова Ивана Ивановича",
+                DeclensionBLL.GetSNPDeclension("Иванов", "Иван", "Иванович", Gender.MasculineGender, DeclensionCase.Rodit));
+            Assert.Equal("Петровой Анне Сергеевне",
+                DeclensionBLL.GetSNPDeclension("Петрова", "Анна", "Сергеевна", Gender.FeminineGender, DeclensionCase.Datel));
+            Assert.Equal("Иванов Иван", DeclensionBLL.GetSNPDeclension("Иванов", "Иван", null, Gender.MasculineGender, DeclensionCase.Imenit));
+        }
+
+        [Fact]
+        public void FieldLengthAcceptsOnlyTextWithinItsBounds()
+        {
+            var length = new FieldLengthAttribute { MinLenght = 2, MaxLenght = 4 };
+
+            Assert.True(length.IsValid("abc"));
+            Assert.False(length.IsValid("a"));
+            Assert.False(length.IsValid("abcde"));
+            Assert.False(length.IsValid(null));
+            Assert.Throws<Exception>(() => length.IsValid(5));
+            Assert.Equal("Требуется заполнение поля: ИНН", new FieldRequiredAttribute().FormatErrorMessage("ИНН"));
+        }
+
+        [Fact]
+        public void TextFilterReportsEditsAndUndoRestoresTheAcceptedText()
+        {
+            var box = new VKTextBox { Text = "ООО" };
+            var filters = new FilterList();
+            var changes = new List<string>();
+            filters.FilterChanged += (sender, e) => changes.Add(e.FilterName);
+            filters.Add<TextBoxFilter>("Name", box, false, true);
+
+            box.Text = "ООО Ромашка";
+            filters["Name"].Undo();
+
+            Assert.Equal(new[] { "Name" }, changes);
+            Assert.Equal("ООО", box.Text);
+        }
+    }
+}
