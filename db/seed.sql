@@ -266,7 +266,9 @@ INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) V
 (96, 1, 'Процентное отношение годовых объемов ЧВ к выручке организаций', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics.FRMDimensionGainPercentList', 'TelreDor.FormPlugins.ActivityControl.Statistics.dll'),
 (97, 1, 'История изменений', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.TablesHistory.FRMTablesHistoryList', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.TablesHistory.dll'),
 (98, 1, 'Журнал пользователей', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.FRMUsersList', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.dll'),
-(99, 1, 'Журнал синхронизации пользователей ЭП и Портала', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.FRMUserSyncList', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.dll');
+(99, 1, 'Журнал синхронизации пользователей ЭП и Портала', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.FRMUserSyncList', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.dll'),
+(100, 1, 'LORREVIA', 'TelreDor.LORREVIA.FormPlugins.Core.Authorization.FRMMain', 'Authorization.dll'),
+(101, 1, 'Вход пользователя', 'TelreDor.LORREVIA.FormPlugins.Core.Authorization.FRMLogon', 'Authorization.dll');
 
 -- The menu: sections (type 1) holding the forms that open on their own, the journals and lists (type 2).
 INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysobjectid) VALUES

@@ -216,7 +216,7 @@ namespace TelreDor.ZenraLin
                 string formKey = formKeyParam.Parse<string>();
 
                 if (_factoryProvide.ProvideSingleService<UserContextService>().GetPermissionForForm(formKey) ==
-                    PermissionValue.Forbidden)
+                    PermissionValue.Denied)
                     throw new SecurityException(string.Format("Доступ к форме '{0}' запрещён", formKey));
 
                 parameterList["Presenter"].Value = this;

@@ -6,6 +6,7 @@ namespace TelreDor.Common.Core.Enums
         Add,
         Copy,
         Edit,
+        ViewModel,
         New = Add,
         Unknown = None
     }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using TelreDor.UI.Core.Attributes;
-using TelreDor.UI.Core.Config.Forms.Ini;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.LORREVIA.FormPlugins.Core.References.Banks.Controllers;
