@@ -1,11 +1,7 @@
 using TelreDor.Common;
-using TelreDor.Common.Elements.Forms;
-using TelreDor.Common.Core.DataManager;
-using TelreDor.Common.Elements.DataConverters;
 
 using TelreDor.Common.Core.Reports;
 using System.Windows.Forms;
-using TelreDor.Common.Elements.Parameters;
 using TelreDor.Common.Core.Parameters;
 
 namespace SROMemberIncomingDocumentPlugin

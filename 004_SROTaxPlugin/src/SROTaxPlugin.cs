@@ -1,6 +1,5 @@
 using TelreDor.Common;
 using TelreDor.Common.Core;
-using TelreDor.Common.Plugins;
 using TelreDor.Common.Core.Reports;
 using TelreDor.Common.Core.Parameters;
 using System.Windows.Forms;
@@ -25,7 +24,7 @@ namespace SROTaxPlugin
             }
         }
 
-        public DialogResult ShowDialog(IReportPrint formReport)
+        public override DialogResult ShowDialog(IReportPrint formReport)
         {
             _reportParameters.Add(new CoreReportParameter("taxId", formReport.GetParameter("TaxId")));
             _reportParameters.Add(new CoreReportParameter("taxPrint", formReport.GetParameter("TaxPrint")));

@@ -13,9 +13,7 @@ using WCFInstance;
 using TelreDor.WCFServer;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.WCFServer.Types;
 using System.Linq;
-using TelreDor.WCFServer.Types.Criteria;
 using TelreDor.WCFServer.DataContracts.Base;
 using WCFInstance.ServiceReference.AffiliateTypeService;
 

@@ -10,9 +10,6 @@ using TelreDor.Common.Core.Enums;
 using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Helpers;
-using TelreDor.Common.Interfaces;
-using TelreDor.Common.Services;
-using TelreDor.UI.Core.Commands;
 using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Controls.Base;
 using TelreDor.UI.Core.Controls.Columns;
@@ -21,14 +18,11 @@ using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.BRATENIA.FormPlugins.Core.References.Companies.Controllers;
 using TelreDor.BRATENIA.FormPlugins.Core.References.Companies.Interfaces;
-using TelreDor.BRATENIA.FormPlugins.Core.References.Companies.Presenters;
-using TelreDor.Common.Core.Serializer.v1.WCF;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.LightView;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
-using TelreDor.WCFServer.DataContracts.BusinessContracts;
 using TelreDor.UI.Core.Forms.ContentAdapters;
 
 namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
@@ -139,7 +133,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
         {
             RefreshCompaniesTreeView();
 
-            parameterList["Action"].Value = ParameterActionEnum.Update;
+            parameterList["Action"].Value = ParameterActionEnum.Edit;
             parameterList["EditEntity"].Value = DataAccess.GetCompanyById(SelectedCompanyId);
             base.OnInitializeParams(parameterList);
         }
@@ -362,7 +356,6 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
                         {
                             case FeeType.CompensationFee:
                             case FeeType.MemberFee:
-                            case FeeType.TargetFee:
                             case FeeType.InsuranceFee:
                                 {
                                     dgvChildFeePeriodSize.Columns.AddRange(CreateFeePeriodSizeAdditionalPropertyColumns());

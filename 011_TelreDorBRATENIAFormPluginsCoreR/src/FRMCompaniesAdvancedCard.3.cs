@@ -18,7 +18,6 @@ using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.Base.Info;
 using TelreDor.WCFServer.Helpers;
-using TelreDor.WCFServer.Services.DTO;
 
 #endregion
 
@@ -34,7 +33,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
         {
             get
             {
-                return CurrentFeeType == FeeType.ProgramInsurance ?
+                return CurrentFeeType == FeeType.InsuranceFee ?
                         (int)vcbInsuranceTypeId.SelectedValue :
                                      (int?)null;
             }
@@ -59,13 +58,13 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
                 {
                     case -1:
                     case 0:
-                        return FeeType.Common;
+                        return FeeType.EnterFee;
                     case 1:
-                        return FeeType.Additional;
+                        return FeeType.CompensationFee;
                     case 2:
-                        return FeeType.Earning;
+                        return FeeType.MemberFee;
                     case 3:
-                        return FeeType.ProgramInsurance;
+                        return FeeType.InsuranceFee;
                     default:
                         throw new NotImplementedException();
                 }
@@ -89,9 +88,9 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
                 {
                     case -1:
                     case 0:
-                        return MemberFeeType.Common;
+                        return MemberFeeType.MemberFeeAmount;
                     case 1:
-                        return MemberFeeType.Additional;
+                        return MemberFeeType.MemberFeeServiceCategory;
                 }
 
                 throw new NotImplementedException();
@@ -108,7 +107,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
         {
             switch (CurrentFeeType)
             {
-                case FeeType.Common:
+                case FeeType.EnterFee:
                     splitContainer1.Panel2Collapsed = true;
 
                     colChildFeePeriodAmount.Visible = true;
@@ -117,7 +116,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
                     pnlInsuranceClassProgram.Visible = false;
 
                     break;
-                case FeeType.Additional:
+                case FeeType.CompensationFee:
                     splitContainer1.Panel2Collapsed = false;
 
                     colChildFeePeriodAmount.Visible = false;
@@ -126,7 +125,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
                     pnlInsuranceClassProgram.Visible = false;
 
                     break;
-                case FeeType.Earning:
+                case FeeType.MemberFee:
                     splitContainer1.Panel2Collapsed = false;
 
                     colChildFeePeriodAmount.Visible = false;
@@ -135,7 +134,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
                     pnlInsuranceClassProgram.Visible = false;
 
                     break;
-                case FeeType.ProgramInsurance:
+                case FeeType.InsuranceFee:
                     splitContainer1.Panel2Collapsed = false;
 
                     colChildFeePeriodAmount.Visible = false;
@@ -147,21 +146,21 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
                 default:
                     throw new NotImplementedException();
             }
-            pnlGeneralValue.Visible = CurrentFeeType == FeeType.Additional;
+            pnlGeneralValue.Visible = CurrentFeeType == FeeType.CompensationFee;
         }
 
         public void OnCurrentFeeMemberTypeChanged()
         {
             switch (CurrentMemberFeeType)
             {
-                case MemberFeeType.Common:
+                case MemberFeeType.MemberFeeAmount:
                     colChildFeePeriodSizeCountInclusive.Visible = true;
                     colChildFeePeriodSizeServiceCategoryId.Visible = false;
                     colChildFeePeriodSizeIsGeneral.Visible = false;
                     colChildFeePeriodSizeIsAdvanced.Visible = false;
 
                     break;
-                case MemberFeeType.Additional:
+                case MemberFeeType.MemberFeeServiceCategory:
                     colChildFeePeriodSizeCountInclusive.Visible = false;
                     colChildFeePeriodSizeServiceCategoryId.Visible = true;
                     colChildFeePeriodSizeIsGeneral.Visible = true;
@@ -243,7 +242,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
                                             //добавлена в базу
                                             !p.IsNew()
                                             //ещё не попала в список на удаление
-                                           && period.DeletedItemList.Where(w => w.EntitySetName == "T_FeePeriodInterval" && w.Id == p.Id).Count() == 0
+                                           && period.DeletedItemList.Where(w => w.EntitySetName == "T_FeePeriodInterval" && Equals(w.Id, p.Id)).Count() == 0
                                            && periodIntervals.Where(q => q.Id == p.Id).Count() == 0).ToList();
             var deletedIntervalsInfo = deletedIntervals.Select(p => new ItemInfo(p, "T_FeePeriodInterval")).ToList();
 
@@ -256,7 +255,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
                     var deletedPropertise = size.T_FeePeriodIntervalValue
                                             .Where(p =>
                                                         !p.IsNew()
-                                                        && size.DeletedItemList.Where(w => w.EntitySetName == "T_FeePeriodIntervalValue" && w.Id == p.Id).Count() == 0
+                                                        && size.DeletedItemList.Where(w => w.EntitySetName == "T_FeePeriodIntervalValue" && Equals(w.Id, p.Id)).Count() == 0
                                                         && deletedIntervals.Where(q => q.IsFromInclude == p.IsFromInclude
                                                                                        && q.IsToInclude == p.IsToInclude
                                                                                        && q.SizeFrom == p.SizeFrom
@@ -292,7 +291,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
 
             if (e.ColumnIndex == dgvChildFeePeriod.Columns["colChildFeePeriodAmount"].DisplayIndex)
             {
-                if (CurrentFeeType == FeeType.Common)
+                if (CurrentFeeType == FeeType.EnterFee)
                 {
                     var x = dgvChildFeePeriod.Rows[e.RowIndex].DataBoundItem as T_FeePeriod;
                     if (x != null)
@@ -314,7 +313,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
         {
             if (dgvChildFeePeriod.SelectedRows.Count > 0)
             {
-                if (CurrentFeeType == FeeType.Common)
+                if (CurrentFeeType == FeeType.EnterFee)
                 {
                     var x = dgvChildFeePeriod.SelectedRows[0].DataBoundItem as T_FeePeriod;
                     if (x != null)

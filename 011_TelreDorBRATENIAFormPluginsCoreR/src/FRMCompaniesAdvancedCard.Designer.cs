@@ -543,7 +543,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
             this.lluBIK.GetOnlyMode = true;
             this.lluBIK.IsClearable = false;
             this.lluBIK.Location = new System.Drawing.Point(417, 159);
-            this.lluBIK.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.CompanyBIK;
+            this.lluBIK.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.BankBIK;
             this.lluBIK.MaximumSize = new System.Drawing.Size(1000, 20);
             this.lluBIK.MaxLenght = 32767;
             this.lluBIK.MinimumSize = new System.Drawing.Size(20, 20);
@@ -2339,7 +2339,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
             this.commonToolbar1.Name = "commonToolbar1";
             this.commonToolbar1.Size = new System.Drawing.Size(84, 42);
             this.commonToolbar1.TabIndex = 42;
-            this.commonToolbar1.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.commonToolbar1.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             this.commonToolbar1.ExitClick += new System.EventHandler(this.commonToolbar1_ExitClick);
             // 
             // stvCompanies

@@ -12,14 +12,12 @@ using TelreDor.UI.Core.Filters;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.BRATENIA.FormPlugins.Core.References.Companies.Controllers;
 using TelreDor.BRATENIA.FormPlugins.Core.References.Companies.Interfaces;
-using TelreDor.WCFInstance;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.Base.Info;
 using TelreDor.WCFServer.DataContracts.LightView;
 using TelreDor.UI.Core.Forms.ContentAdapters;
-using TelreDor.UI.Core.Forms.WinForm.Presenters;
 using TelreDor.Common;
 
 namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
@@ -277,7 +275,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
         {
             get
             {
-                return ((IProvider)this.ProvideController<BaseContentAdapter>().ProvidePresenter()).ProvideSingleService<UserContextService>().GetBusinessPermission("Право на редактирование всех компаний") == PermissionValue.ReadWrite;
+                return ((IProvider)this.ProvideController<BaseContentAdapter>().ProvidePresenter()).ProvideSingleService<UserContextService>().GetBusinessPermission("Право на редактирование всех компаний") == PermissionValue.FullAccess;
             }
         }
 
@@ -469,7 +467,6 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
                         switch (CurrentFeeType)
                         {
                             case FeeType.InsuranceFee:
-                            case FeeType.RouteFee:
                                 feePeriodSize.T_FeePeriodIntervalValue.AddRange(Controller.GetNewFeePeriodIntervalValues());
                                 break;
                         }

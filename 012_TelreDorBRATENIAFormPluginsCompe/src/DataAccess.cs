@@ -4,7 +4,6 @@ using TelreDor.Common.Core.Attributes;
 using TelreDor.UI.Core.Components;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts;
-using TransParam=TelreDor.Common.Core.Attributes.TransportParameterAttribute;
 using WCFCFEService = WCFInstance.ServiceReference.CompanyCompensationFundExpenseService;
 
 namespace TelreDor.BRATENIA.FormPlugins.CompensationFund.CompanyCompensationFundExpense

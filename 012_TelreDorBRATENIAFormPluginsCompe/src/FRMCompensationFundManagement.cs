@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.Core.Data;
 using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Forms;
 using TelreDor.WCFServer.DataContracts;
@@ -581,7 +580,7 @@ namespace TelreDor.BRATENIA.FormPlugins.CompensationFund.CompanyCompensationFund
             this.commonToolbar1.PrintVisible = false;
             this.commonToolbar1.Size = new System.Drawing.Size(42, 42);
             this.commonToolbar1.TabIndex = 12;
-            this.commonToolbar1.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.commonToolbar1.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // tabPageEX2
             // 
@@ -699,7 +698,7 @@ namespace TelreDor.BRATENIA.FormPlugins.CompensationFund.CompanyCompensationFund
             this.commonToolbar2.PrintVisible = false;
             this.commonToolbar2.Size = new System.Drawing.Size(42, 42);
             this.commonToolbar2.TabIndex = 12;
-            this.commonToolbar2.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.commonToolbar2.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // panel2
             // 
@@ -740,7 +739,7 @@ namespace TelreDor.BRATENIA.FormPlugins.CompensationFund.CompanyCompensationFund
             // 
             this.colCompanyCompensationFundExpenseCompanyId.DataPropertyName = "SROMemberId";
             this.colCompanyCompensationFundExpenseCompanyId.HeaderText = "Член СРО";
-            this.colCompanyCompensationFundExpenseCompanyId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMember;
+            this.colCompanyCompensationFundExpenseCompanyId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberForm;
             this.colCompanyCompensationFundExpenseCompanyId.MustHaveNullableValue = true;
             this.colCompanyCompensationFundExpenseCompanyId.Name = "colCompanyCompensationFundExpenseCompanyId";
             this.colCompanyCompensationFundExpenseCompanyId.NullableValueInt = 0;
@@ -803,7 +802,7 @@ namespace TelreDor.BRATENIA.FormPlugins.CompensationFund.CompanyCompensationFund
             // compensationFoundExpenseDocumentsColumn
             // 
             this.compensationFoundExpenseDocumentsColumn.DataPropertyName = "DocumentCount";
-            this.compensationFoundExpenseDocumentsColumn.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.CompanyCompensationFundExpense;
+            this.compensationFoundExpenseDocumentsColumn.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.CompensationFundExpense;
             this.compensationFoundExpenseDocumentsColumn.HeaderText = "Документы";
             this.compensationFoundExpenseDocumentsColumn.ImageDisabled = ((System.Drawing.Image)(resources.GetObject("compensationFoundExpenseDocumentsColumn.ImageDisabled")));
             this.compensationFoundExpenseDocumentsColumn.ImageEnabled = ((System.Drawing.Image)(resources.GetObject("compensationFoundExpenseDocumentsColumn.ImageEnabled")));

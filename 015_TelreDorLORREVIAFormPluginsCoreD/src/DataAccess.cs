@@ -5,7 +5,6 @@ using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.Common.Consts;
-using TelreDor.UI.BaseDataAccess.Core;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using TelreDor.Common.Core.Attributes;

@@ -7,7 +7,6 @@ using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.Common.Consts;
-using TelreDor.UI.Localization;
 using TelreDor.Common.Core.Attributes;
 
 using WCFInstance.ServiceReference.DocumentBindingCustomService;

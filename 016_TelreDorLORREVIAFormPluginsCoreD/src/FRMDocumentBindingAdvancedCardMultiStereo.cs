@@ -406,7 +406,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
             this.lluChangeUserId.BackColor = SystemColors.Control;
             this.lluChangeUserId.Enabled = false;
             this.lluChangeUserId.Location = new Point(445, 93);
-            this.lluChangeUserId.LookUpType = LookUpEnum.Users;
+            this.lluChangeUserId.LookUpType = LookUpEnum.User;
             this.lluChangeUserId.Margin = new Padding(4);
             this.lluChangeUserId.MaximumSize = new Size(200000, 20);
             this.lluChangeUserId.MaxLenght = 32767;
@@ -597,7 +597,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
             this.lluStereotypeId.BackColor = SystemColors.Control;
             this.lluStereotypeId.Enabled = false;
             this.lluStereotypeId.Location = new Point(81, 119);
-            this.lluStereotypeId.LookUpType = LookUpEnum.DocumentStereotypes;
+            this.lluStereotypeId.LookUpType = LookUpEnum.FileStereotype;
             this.lluStereotypeId.Margin = new Padding(4);
             this.lluStereotypeId.MaximumSize = new Size(200000, 20);
             this.lluStereotypeId.MaxLenght = 32767;

@@ -214,7 +214,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
             // colLastVersion
             // 
             this.colLastVersion.DataPropertyName = "Version";
-            this.colLastVersion.FileStereotype = TelreDor.Common.Consts.DocumentStereotypes.Unset;
+            this.colLastVersion.FileStereotype = TelreDor.Common.Consts.DocumentStereotypes.None;
             this.colLastVersion.FillWeight = 71.95848F;
             this.colLastVersion.HeaderText = "Последняя версия";
             this.colLastVersion.Name = "colLastVersion";

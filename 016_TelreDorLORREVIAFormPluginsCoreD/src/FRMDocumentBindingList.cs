@@ -7,17 +7,11 @@ using System.Windows.Forms;
 using TelreDor.Common.Consts;
 using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Factories;
 using TelreDor.UI.Core.Attributes;
-using TelreDor.UI.Core.Data.Interfaces;
-using TelreDor.UI.Core.Data.Sources;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.UI.Helpers;
-using TelreDor.WCFServer.DataContracts.GetData;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
-using TelreDor.WCFServer.DataContracts.LinkedRowKeyWithCount;
 using TelreDor.WCFServer.DAL;
-using TelreDor.UI.Core.AMSPlusClientService;
 
 namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
 {
@@ -85,7 +79,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
         {
             get
             {
-                return lluDeletedUserId.NullableValue;
+                return (int?)lluDeletedUserId.SelectedValue;
             }
         }
         /// <summary>
@@ -95,7 +89,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
         {
             get
             {
-                return lluCreationUserId.NullableValue;
+                return (int?)lluCreationUserId.SelectedValue;
             }
         }
 

@@ -791,7 +791,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationOrganizations
             this.colEducationOrganizationAgreementSROId.DataPropertyName = "SROId";
             this.colEducationOrganizationAgreementSROId.GetOnlyMode = false;
             this.colEducationOrganizationAgreementSROId.HeaderText = "СРО";
-            this.colEducationOrganizationAgreementSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROList;
+            this.colEducationOrganizationAgreementSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colEducationOrganizationAgreementSROId.MinimumWidth = 150;
             this.colEducationOrganizationAgreementSROId.Name = "colEducationOrganizationAgreementSROId";
             this.colEducationOrganizationAgreementSROId.NullableValueString = "Не выбрано";

@@ -188,7 +188,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
 			this.lluEducationProgramSROMemberForm.BackColor = System.Drawing.SystemColors.Control;
 			this.lluEducationProgramSROMemberForm.IsMultiSelect = true;
 			this.lluEducationProgramSROMemberForm.Location = new System.Drawing.Point(616, 12);
-			this.lluEducationProgramSROMemberForm.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationProgramSROMemberForm;
+			this.lluEducationProgramSROMemberForm.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationProgramSROMember;
 			this.lluEducationProgramSROMemberForm.MaximumSize = new System.Drawing.Size(200000, 20);
 			this.lluEducationProgramSROMemberForm.MaxLenght = 32767;
 			this.lluEducationProgramSROMemberForm.MinimumSize = new System.Drawing.Size(20, 20);

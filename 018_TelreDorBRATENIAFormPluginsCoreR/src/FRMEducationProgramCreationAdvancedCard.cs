@@ -228,23 +228,23 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
 			{
 				new DictionaryProperty
 				{
-					Id = DBEnums.EEducationProgramStatus.Prepared.GetHashCode(),
-					NullableId = DBEnums.EEducationProgramStatus.Prepared.GetHashCode(),
-					Value = DBEnums.EEducationProgramStatus.Prepared.ToDescriptionString()
+					Id = DBEnums.EEducationProgramStatus.Planned.GetHashCode(),
+					NullableId = DBEnums.EEducationProgramStatus.Planned.GetHashCode(),
+					Value = DBEnums.EEducationProgramStatus.Planned.ToDescriptionString()
 				},
 
 				new DictionaryProperty
 				{
-					Id = DBEnums.EEducationProgramStatus.ActivePeriod.GetHashCode(),
-					NullableId = DBEnums.EEducationProgramStatus.ActivePeriod.GetHashCode(),
-					Value = DBEnums.EEducationProgramStatus.ActivePeriod.ToDescriptionString()
+					Id = DBEnums.EEducationProgramStatus.Succeed.GetHashCode(),
+					NullableId = DBEnums.EEducationProgramStatus.Succeed.GetHashCode(),
+					Value = DBEnums.EEducationProgramStatus.Succeed.ToDescriptionString()
 				},
 
 				new DictionaryProperty
 				{
-					Id = DBEnums.EEducationProgramStatus.Cancel.GetHashCode(),
-					NullableId = DBEnums.EEducationProgramStatus.Cancel.GetHashCode(),
-					Value = DBEnums.EEducationProgramStatus.Cancel.ToDescriptionString()
+					Id = DBEnums.EEducationProgramStatus.Canceled.GetHashCode(),
+					NullableId = DBEnums.EEducationProgramStatus.Canceled.GetHashCode(),
+					Value = DBEnums.EEducationProgramStatus.Canceled.ToDescriptionString()
 				}
 			};
 
@@ -630,7 +630,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
 		{
 			var entity = GetParentEntity<DAL.T_EducationProgram>();
 
-			if (entity.StatusId == (int)DBEnums.EEducationProgramStatus.Cancel)
+			if (entity.StatusId == (int)DBEnums.EEducationProgramStatus.Canceled)
 			{
 				ProvideMessageHelper().Warning("Невозможно сформировать приложение №3 для ВУЗА для отмененного потока");
 				return;

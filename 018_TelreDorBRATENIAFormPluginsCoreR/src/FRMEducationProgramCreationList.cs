@@ -8,19 +8,16 @@ using System.Collections.Generic;
 
 using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Consts;
-using TelreDor.Common.Core.Misc;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Components.Events;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.UI.Core.Controls;
-using TelreDor.UI.Core.Plugin;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.LightLookUpView;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
 
-using TelreDor.BRATENIA.UI.Core.Forms;
 
 #endregion
 
@@ -208,7 +205,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             // 
             this.lluEducationOrganizationId.BackColor = System.Drawing.SystemColors.Control;
             this.lluEducationOrganizationId.Location = new System.Drawing.Point(610, 29);
-            this.lluEducationOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationOrganization;
+            this.lluEducationOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationOrganizationInfo;
             this.lluEducationOrganizationId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluEducationOrganizationId.MaxLenght = 32767;
             this.lluEducationOrganizationId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -259,7 +256,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             // 
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(610, 3);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROOrganization;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -633,8 +630,8 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
                 new DictionaryProperty
                 {
                     Id = 1,
-                    NullableId = (int) EEducationProgramStatus.Formed,
-                    Value = EEducationProgramStatus.Formed.ToDescriptionString()
+                    NullableId = (int) EEducationProgramStatus.Planned,
+                    Value = EEducationProgramStatus.Planned.ToDescriptionString()
                 },
                 new DictionaryProperty
                 {

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using TelreDor.Common;
 using TelreDor.Common.Consts;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.UI.Core.AttributeHelpers;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Controls.Base;
@@ -817,7 +816,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             this.exportToolbar.PrintVisible = false;
             this.exportToolbar.Size = new System.Drawing.Size(42, 42);
             this.exportToolbar.TabIndex = 23;
-            this.exportToolbar.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.exportToolbar.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // dgvItems
             // 

@@ -288,7 +288,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             this.exportToolbar.PrintVisible = false;
             this.exportToolbar.Size = new System.Drawing.Size(42, 42);
             this.exportToolbar.TabIndex = 24;
-            this.exportToolbar.WordPageOrientation = UI.Helpers.WordHelper.Orientation.Portrait;
+            this.exportToolbar.WordPageOrientation = UI.Helpers.WordHelper.Orientation.OrientPortrait;
             //
             // dgvItems
             //

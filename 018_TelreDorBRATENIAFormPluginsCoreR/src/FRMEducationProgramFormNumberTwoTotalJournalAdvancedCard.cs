@@ -3,9 +3,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
     using System.Linq;
     using UI.Core.Attributes;
     using UI.Core.Events;
-    using UI.Helpers.ExcelHelper;
     using UI.Core.Forms.WinForm;
-    using Access;
     using WCFServer.DataContracts;
     using WCFServer.DataContracts.Base;
     using System.Windows.Forms;

@@ -127,7 +127,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             // 
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(475, 17);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.LightLookUpSRO;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -153,7 +153,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             this.lluEducationProgramTypeId.BackColor = System.Drawing.SystemColors.Control;
             this.lluEducationProgramTypeId.IsMultiSelect = true;
             this.lluEducationProgramTypeId.Location = new System.Drawing.Point(114, 55);
-            this.lluEducationProgramTypeId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.LightLookUpEducationProgramTypeForFormNumberTwoTotalJournal;
+            this.lluEducationProgramTypeId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationProgramTypeInfo;
             this.lluEducationProgramTypeId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluEducationProgramTypeId.MaxLenght = 32767;
             this.lluEducationProgramTypeId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -178,7 +178,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             // 
             this.lluEducationOrganizationId.BackColor = System.Drawing.SystemColors.Control;
             this.lluEducationOrganizationId.Location = new System.Drawing.Point(114, 81);
-            this.lluEducationOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.LightLookUpEducationOrganizationForFormNumberTwoTotalJournal;
+            this.lluEducationOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationOrganizationInfo;
             this.lluEducationOrganizationId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluEducationOrganizationId.MaxLenght = 32767;
             this.lluEducationOrganizationId.MinimumSize = new System.Drawing.Size(20, 20);

@@ -5,16 +5,11 @@ using System.Windows.Forms;
 using TelreDor.UI.Core.Filters;
 using TelreDor.WCFServer.DAL;
 using TelreDor.UI.Core.Attributes;
-using TelreDor.UI.Core.Filters.Base;
-using TelreDor.UI.Core.Filters.Types;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.Core.Commands;
 
 
 using TelreDor.WCFServer.DataContracts.Base;
-using DataContractBasePlugins = TelreDor.WCFServer.DataContracts.EducationProgram.Base;
 using Interfaces = TelreDor.UI.Core.Controls.Interfaces;
-using CommonEnum = TelreDor.WCFServer.Common.CommonEnum;
 using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Events;
 using TelreDor.Common;
@@ -728,7 +723,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             this.exportToolbar.PrintVisible = false;
             this.exportToolbar.Size = new System.Drawing.Size(42, 42);
             this.exportToolbar.TabIndex = 24;
-            this.exportToolbar.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.exportToolbar.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // dgvItems
             // 

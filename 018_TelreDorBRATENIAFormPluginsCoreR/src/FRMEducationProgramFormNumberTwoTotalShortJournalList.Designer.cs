@@ -5,13 +5,8 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
     using System.Linq;
     using System.Windows.Forms;
     using TelreDor.Common.Core.Parameters;
-    using TelreDor.UI.Core.Actions;
-    using TelreDor.UI.Core.Data;
     using TelreDor.UI.Core.Forms.WinForm;
     using System.Linq.Expressions;
-    using TelreDor.WCFInstance;
-    using TelreDor.Common.Core.Expressions;
-    using TelreDor.UI.Core.Web.AbstractClass;
     using System.ComponentModel;
     using TelreDor.UI.Core.Attributes;
     using TelreDor.UI.Core;

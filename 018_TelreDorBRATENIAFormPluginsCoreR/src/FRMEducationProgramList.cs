@@ -7,12 +7,10 @@ using TelreDor.Common.Consts;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Components.Events;
 using TelreDor.UI.Core.Events;
-using TelreDor.UI.Core.Constants.SROAtomKeys;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Controls.Base;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.Core.Managers.FormManagers.WinForm.FormManager.WinForm;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.LightLookUpView;
@@ -521,7 +519,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             // 
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(607, 4);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.DicSRO;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -556,7 +554,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             this.lluEducationProgramTypeId.BackColor = System.Drawing.SystemColors.Control;
             this.lluEducationProgramTypeId.IsMultiSelect = true;
             this.lluEducationProgramTypeId.Location = new System.Drawing.Point(96, 56);
-            this.lluEducationProgramTypeId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.DicEducationProgramType;
+            this.lluEducationProgramTypeId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationProgramTypeInfo;
             this.lluEducationProgramTypeId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluEducationProgramTypeId.MaxLenght = 32767;
             this.lluEducationProgramTypeId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -572,7 +570,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             // 
             this.lluEducationOrganizationId.BackColor = System.Drawing.SystemColors.Control;
             this.lluEducationOrganizationId.Location = new System.Drawing.Point(607, 30);
-            this.lluEducationOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.DicEducationalOrganization ;
+            this.lluEducationOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationOrganizationInfo ;
             this.lluEducationOrganizationId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluEducationOrganizationId.MaxLenght = 32767;
             this.lluEducationOrganizationId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -645,7 +643,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             this.colEducationProgramSROId.GetOnlyMode = false;
             this.colEducationProgramSROId.HeaderText = "СРО";
             this.colEducationProgramSROId.IsClearable = true;
-            this.colEducationProgramSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.DicSRO;
+            this.colEducationProgramSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colEducationProgramSROId.MinimumWidth = 120;
             this.colEducationProgramSROId.MustHaveNullableValue = true;
             this.colEducationProgramSROId.Name = "colEducationProgramSROId";
@@ -661,7 +659,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             this.colEducationProgramEducationalProgramTypeId.DefaultCellStyle = dataGridViewCellStyle1;
             this.colEducationProgramEducationalProgramTypeId.GetOnlyMode = false;
             this.colEducationProgramEducationalProgramTypeId.HeaderText = "Программа ПК";
-            this.colEducationProgramEducationalProgramTypeId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.DicEducationProgramType;
+            this.colEducationProgramEducationalProgramTypeId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationProgramTypeInfo;
             this.colEducationProgramEducationalProgramTypeId.MinimumWidth = 400;
             this.colEducationProgramEducationalProgramTypeId.Name = "colEducationProgramEducationalProgramTypeId";
             this.colEducationProgramEducationalProgramTypeId.NullableValueString = "Выберите программу ПК";
@@ -676,7 +674,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             this.colEducationProgramEducationalOrganizationId.DefaultCellStyle = dataGridViewCellStyle2;
             this.colEducationProgramEducationalOrganizationId.GetOnlyMode = false;
             this.colEducationProgramEducationalOrganizationId.HeaderText = "Образовательное учреждение";
-            this.colEducationProgramEducationalOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.DicEducationalOrganization;
+            this.colEducationProgramEducationalOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationOrganizationInfo;
             this.colEducationProgramEducationalOrganizationId.MinimumWidth = 200;
             this.colEducationProgramEducationalOrganizationId.Name = "colEducationProgramEducationalOrganizationId";
             this.colEducationProgramEducationalOrganizationId.NullableValueString = "Выберите образовательное учреждение";
@@ -731,7 +729,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             this.colEducationProgramEducationOrganizationContactId.GetOnlyMode = false;
             this.colEducationProgramEducationOrganizationContactId.HeaderText = "Контактное лицо";
             this.colEducationProgramEducationOrganizationContactId.IsClearable = true;
-            this.colEducationProgramEducationOrganizationContactId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.PKEducationalOrganizationContact;
+            this.colEducationProgramEducationOrganizationContactId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationOrganizationContactInfo;
             this.colEducationProgramEducationOrganizationContactId.MinimumWidth = 300;
             this.colEducationProgramEducationOrganizationContactId.MustHaveNullableValue = true;
             this.colEducationProgramEducationOrganizationContactId.Name = "colEducationProgramEducationOrganizationContactId";

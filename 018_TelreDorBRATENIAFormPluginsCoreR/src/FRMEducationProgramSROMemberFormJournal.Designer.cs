@@ -131,7 +131,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.IsClearable = false;
             this.lluSROId.Location = new System.Drawing.Point(123, 6);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.LV_SRO;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -192,7 +192,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             this.lluEducationProgramTypeId.BackColor = System.Drawing.SystemColors.Control;
             this.lluEducationProgramTypeId.IsMultiSelect = true;
             this.lluEducationProgramTypeId.Location = new System.Drawing.Point(123, 85);
-            this.lluEducationProgramTypeId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.LV_EducationProgramType;
+            this.lluEducationProgramTypeId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationProgramTypeInfo;
             this.lluEducationProgramTypeId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluEducationProgramTypeId.MaxLenght = 32767;
             this.lluEducationProgramTypeId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -217,7 +217,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             // 
             this.lluEducationOrganizationId.BackColor = System.Drawing.SystemColors.Control;
             this.lluEducationOrganizationId.Location = new System.Drawing.Point(123, 111);
-            this.lluEducationOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.LV_EducationOrganization;
+            this.lluEducationOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationOrganizationInfo;
             this.lluEducationOrganizationId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluEducationOrganizationId.MaxLenght = 32767;
             this.lluEducationOrganizationId.MinimumSize = new System.Drawing.Size(20, 20);

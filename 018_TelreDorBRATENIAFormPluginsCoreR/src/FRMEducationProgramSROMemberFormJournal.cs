@@ -337,7 +337,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
 
             FormParameterList parameters = new FormParameterList
             {
-                new Parameter { Name = "Action", Value = ParameterActionEnum.Show },
+                new Parameter { Name = "Action", Value = ParameterActionEnum.Edit },
                 new Parameter { Name = "FormKey", Value = "Журнал сотрудников, отправленных на обучение" },
                 new Parameter { Name = "SROId", Value = FilterSROId },
                 new Parameter { Name = "SROMemberFormId", Value = selectedEducationProgramSROMemberForm.SROMemberFormId },

@@ -131,7 +131,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.IsClearable = false;
             this.lluSROId.Location = new System.Drawing.Point(123, 6);
-            this.lluSROId.LookUpType = LookUpEnum.SRO;
+            this.lluSROId.LookUpType = LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -217,7 +217,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             // 
             this.lluEducationOrganizationId.BackColor = System.Drawing.SystemColors.Control;
             this.lluEducationOrganizationId.Location = new System.Drawing.Point(123, 111);
-            this.lluEducationOrganizationId.LookUpType = LookUpEnum.EducationOrganization;
+            this.lluEducationOrganizationId.LookUpType = LookUpEnum.EducationOrganizationInfo;
             this.lluEducationOrganizationId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluEducationOrganizationId.MaxLenght = 32767;
             this.lluEducationOrganizationId.MinimumSize = new System.Drawing.Size(20, 20);

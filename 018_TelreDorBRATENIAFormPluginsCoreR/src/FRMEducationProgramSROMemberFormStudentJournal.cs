@@ -12,7 +12,6 @@ using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.LightLookUpView;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
-using TelreDor.WCFServer.DataContracts.ViewEntity;
 using TelreDor.WCFServer.DAL.Enums;
 
 namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
@@ -345,14 +344,14 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
                             Value = EEducationProgramSROMemberFormStudentInLocal.All.ToDescriptionString() 
                         },
                     new DictionaryProperty 
-                        { Id = (int)EEducationProgramSROMemberFormStudentInLocal.Yes, 
-                            NullableId = (int)EEducationProgramSROMemberFormStudentInLocal.Yes, 
-                            Value = EEducationProgramSROMemberFormStudentInLocal.Yes.ToDescriptionString() 
+                        { Id = (int)EEducationProgramSROMemberFormStudentInLocal.InLocal, 
+                            NullableId = (int)EEducationProgramSROMemberFormStudentInLocal.InLocal, 
+                            Value = EEducationProgramSROMemberFormStudentInLocal.InLocal.ToDescriptionString() 
                         },
                     new DictionaryProperty 
-                        { Id = (int)EEducationProgramSROMemberFormStudentInLocal.No, 
-                            NullableId = (int)EEducationProgramSROMemberFormStudentInLocal.No, 
-                            Value = EEducationProgramSROMemberFormStudentInLocal.No.ToDescriptionString() 
+                        { Id = (int)EEducationProgramSROMemberFormStudentInLocal.NotInLocal, 
+                            NullableId = (int)EEducationProgramSROMemberFormStudentInLocal.NotInLocal, 
+                            Value = EEducationProgramSROMemberFormStudentInLocal.NotInLocal.ToDescriptionString() 
                         }
                 };
             
@@ -370,15 +369,15 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
                         },
                     new DictionaryProperty 
                         { 
-                            Id = (int)EEducationProgramSROMemberFormStudentInFact.Yes, 
-                            NullableId = (int)EEducationProgramSROMemberFormStudentInFact.Yes, 
-                            Value = EEducationProgramSROMemberFormStudentInFact.Yes.ToDescriptionString() 
+                            Id = (int)EEducationProgramSROMemberFormStudentInFact.InFact, 
+                            NullableId = (int)EEducationProgramSROMemberFormStudentInFact.InFact, 
+                            Value = EEducationProgramSROMemberFormStudentInFact.InFact.ToDescriptionString() 
                         },
                     new DictionaryProperty 
                         { 
-                            Id = (int)EEducationProgramSROMemberFormStudentInFact.No, 
-                            NullableId = (int)EEducationProgramSROMemberFormStudentInFact.No, 
-                            Value = EEducationProgramSROMemberFormStudentInFact.No.ToDescriptionString() 
+                            Id = (int)EEducationProgramSROMemberFormStudentInFact.NotInFact, 
+                            NullableId = (int)EEducationProgramSROMemberFormStudentInFact.NotInFact, 
+                            Value = EEducationProgramSROMemberFormStudentInFact.NotInFact.ToDescriptionString() 
                         }
                 };
 

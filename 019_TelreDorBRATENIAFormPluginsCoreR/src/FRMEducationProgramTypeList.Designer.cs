@@ -86,7 +86,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgramType
             // 
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(433, 14);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.lluOrganization;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -141,7 +141,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgramType
             this.colEducationProgramTypeSROId.DataPropertyName = "SROId";
             this.colEducationProgramTypeSROId.GetOnlyMode = false;
             this.colEducationProgramTypeSROId.HeaderText = "СРО";
-            this.colEducationProgramTypeSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.lluOrganization;
+            this.colEducationProgramTypeSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colEducationProgramTypeSROId.MinimumWidth = 150;
             this.colEducationProgramTypeSROId.MustHaveNullableValue = true;
             this.colEducationProgramTypeSROId.Name = "colEducationProgramTypeSROId";

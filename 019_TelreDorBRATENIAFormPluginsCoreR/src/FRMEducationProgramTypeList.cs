@@ -6,7 +6,7 @@ using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Controls.Base;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.Core.Helpers;
+using TelreDor.UI.Helpers;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TelreDor.WCFServer.DAL;
-using TelreDor.WCFServer.DataContracts.Common;
 using WCFInstance.ServiceReference.EducationTypeService;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.Common.Core.Attributes;

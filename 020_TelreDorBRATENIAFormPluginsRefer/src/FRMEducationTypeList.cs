@@ -9,7 +9,6 @@ using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.UI.Core.Events;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Common;
 using WCFInstance.ServiceReference.EducationTypeService;
 
 namespace TelreDor.BRATENIA.FormPlugins.Reference.DicEducationType.EducationType

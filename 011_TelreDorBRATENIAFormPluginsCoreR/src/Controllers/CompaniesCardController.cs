@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TelreDor.UI.Core.Forms.Common;
 using TelreDor.UI.Core.Forms.ContentAdapters;
 using TelreDor.BRATENIA.FormPlugins.Core.References.Companies.Interfaces;
 using TelreDor.WCFServer.DAL;
-using TelreDor.BRATENIA.FormPlugins.Auxiliary;
 using TelreDor.WCFServer.DAL.Enums;
 
 namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies.Controllers
@@ -151,7 +149,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies.Controllers
 
         private bool FilterPeriodSizes(T_FeePeriodSize periodSize)
         {
-            if (View.CurrentFeeType == FeeType.MEMBER_FEE)
+            if (View.CurrentFeeType == FeeType.MemberFee)
             {
                 return periodSize.FeePeriodSizeTypeId == (int)View.CurrentMemberFeeType &&
                        periodSize.GeneralValueId == View.GeneralValueId;
@@ -162,7 +160,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies.Controllers
 
         private bool FilterPeriods(T_FeePeriod period)
         {
-            if (View.CurrentFeeType == FeeType.ADDITIONAL_FEE)
+            if (View.CurrentFeeType == FeeType.InsuranceFee)
             {
                 return period.FeeTypeId == (int)View.CurrentFeeType &&
                        period.InsuranceTypeId == View.CurrentInsuranceTypeId;

@@ -23,7 +23,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies.Controllers
         protected override ValidateResult Validate(bool showResult, params string[] dataSourceNames)
         {
             ValidateResult result = new ValidateResult();
-            if (showResult && result.Result == TelreDor.Common.Core.Enums.ValidateType.ERROR)
+            if (showResult && result.Result == TelreDor.Common.Core.Enums.ValidateType.Error)
             {
                 Content.ShowValidateErrorWarning(result);
             }

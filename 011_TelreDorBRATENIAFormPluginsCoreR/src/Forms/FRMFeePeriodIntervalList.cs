@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using TelreDor.UI.Core.Events;
-using TelreDor.WCFClient.Servers;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.BRATENIA.FormPlugins.Core.References.Companies.Controllers;
@@ -488,7 +487,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies.Forms
                     return;
                 }
             }
-            else if (Controller.IsValidating().Result != ValidateType.Validate)
+            else if (Controller.IsValidating().Result != ValidateType.Success)
             {
                 return;
             }

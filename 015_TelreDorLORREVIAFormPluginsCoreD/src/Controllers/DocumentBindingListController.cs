@@ -37,7 +37,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBinding.Controllers
                 try
                 {
                     ProvidePresenter().ShowProgress("Получение документа");
-                    entity.DocumentBody = GetDataAccess<TelreDor.LORREVIA.DataAccess.DataAccess>().GetDocumentForRead(entity.Id).DocumentBody;
+                    entity.DocumentBody = GetDataAccess<DataAccess>().GetDocumentForRead(entity.Id).DocumentBody;
                 }
                 finally 
                 {

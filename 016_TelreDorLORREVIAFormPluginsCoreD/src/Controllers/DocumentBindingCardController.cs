@@ -1,23 +1,16 @@
-using TelreDor.Common.Core.Adapters;
 using TelreDor.UI.Core.Forms.Interfaces;
 using TelreDor.UI.Core.Forms.ContentAdapters;
 using TelreDor.UI.Adapters;
 using System.Windows.Forms;
-using TelreDor.Common.Core.Presenters;
 using TelreDor.Common.Core.Enums;
 using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Consts;
-using TelreDor.UI.Core.Forms.Helpers;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Forms.ContentAdapters.ContentEnviroment;
-using TelreDor.UI.Core.Forms.Providers;
 using TelreDor.WCFServer.DAL;
-using TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.Dialogs;
-using TelreDor.UI.Presenters;
 using System.ComponentModel;
-using TelreDor.UI.Core.Forms.Presenters;
 using System.Diagnostics;
 using TelreDor.UI.Helpers;
 

@@ -4,7 +4,6 @@ using TelreDor.UI.Core.Forms.ContentAdapters.ContentEnviroment;
 using TelreDor.UI.Core.Forms.Interfaces;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.Dialogs;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Consts;
 using TelreDor.WCFServer.DataContracts;
@@ -12,9 +11,7 @@ using System.IO;
 using TelreDor.UI.Adapters;
 using TelreDor.Common.Core.Enums;
 using System.Windows.Forms;
-using TelreDor.UI.Core.Forms.Presenters;
-using TelreDor.Common.Core.Adapters;
-using TelreDor.UI.Presenters;
+using TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.Dialogs;
 
 namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.Controllers
 {

@@ -13,11 +13,7 @@ using System.Linq;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Helpers;
 using TelreDor.UI.Core.Forms.ContentAdapters;
-using TelreDor.UI.Core.Messages;
-using TelreDor.UI.Core.Presentation;
-using TelreDor.UI.Core.Reporting.HTML;
 using TelreDor.UI.Reports.Word;
-using TelreDor.UI.Core.Components.Data.Providers.DataAccess;
 
 namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram.Controllers
 {
@@ -73,7 +69,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram.Controll
                                                                     }
                                                                 });
 
-            PrintWordReport(WCFServer.DAL.Enums.InfoPathTypes.T_EducationProgramEducationOrganizationNotification, parameters);
+            PrintWordReport(WCFServer.DAL.Enums.InfoPathTypes.EducationProgramEducationOrganizationNotification, parameters);
         }
 
         /// <summary>
@@ -114,7 +110,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram.Controll
                                                                 });
 
                     // Each record is saved as its own file inside the shared batch folder.
-                    SaveWordReport(WCFServer.DAL.Enums.InfoPathTypes.T_EducationProgramSROMemberFormNotification, parameters, printFolderPath, fileName);
+                    SaveWordReport(WCFServer.DAL.Enums.InfoPathTypes.EducationProgramSROMemberFormNotification, parameters, printFolderPath, fileName);
                 }
 
                 // Starting a folder path opens it in the Windows shell, so the user sees the saved

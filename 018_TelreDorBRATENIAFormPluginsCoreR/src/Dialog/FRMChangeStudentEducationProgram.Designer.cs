@@ -84,7 +84,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram.Dialog
             this.lluEducationProgram.BackColor = global::System.Drawing.SystemColors.Control;
             this.lluEducationProgram.IsClearable = false;
             this.lluEducationProgram.Location = new global::System.Drawing.Point(179, 56);
-            this.lluEducationProgram.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationProgramListByLookUpTypeParameted;
+            this.lluEducationProgram.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationProgramInfo;
             this.lluEducationProgram.MaximumSize = new global::System.Drawing.Size(200000, 20);
             this.lluEducationProgram.MaxLenght = 32767;
             this.lluEducationProgram.MinimumSize = new global::System.Drawing.Size(20, 20);

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.UI.Core.Components.Events;
-using TelreDor.WCFServer.DataContracts.Dictionaries;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
 
 namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram.Dialog

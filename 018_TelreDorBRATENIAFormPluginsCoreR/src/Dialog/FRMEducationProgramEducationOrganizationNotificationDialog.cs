@@ -152,7 +152,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram.Dialog
         {
             ValidateResult validateResult = this.IsValidating(string.Empty);
 
-            if (validateResult.Result == ValidateType.None)
+            if (validateResult.Result == ValidateType.Success)
             {
                 DialogResult = System.Windows.Forms.DialogResult.Yes;
                 Close();

@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using TelreDor.UI.Core.Attributes;
-using TelreDor.UI.Core.Contracts;
-using TelreDor.UI.Core.Contracts.Panels;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram.Controllers;
 

@@ -4,17 +4,13 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgramType.Cont
     using System.Collections.Generic;
     using System.Linq;
 
-    using TelreDor.Common.Core.Exceptions;
     using TelreDor.Common.Core.Parameters;
-    using TelreDor.Common.CSharp.Enums;
     using TelreDor.UI.Core.Enums;
     using TelreDor.UI.Core.Forms.ContentAdapters;
     using TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgramType.Interfaces;
-    using TelreDor.BRATENIA.FormPlugins.Resources.Dictionaries;
     using TelreDor.WCFServer.DAL;
     using TelreDor.WCFServer.DataContracts;
 
-    using WCFInstance.ServiceReference.CommonServiceReferences;
 
     public class EducationTypeAdvancedController : ParentEditContentAdapter
     {

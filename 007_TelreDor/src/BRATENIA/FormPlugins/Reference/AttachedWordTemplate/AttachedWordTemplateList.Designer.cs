@@ -87,7 +87,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Reference.AttachedWordTemplate
 			// colAttachedDocumentName
 			// 
 			this.colAttachedDocumentName.DataPropertyName = "DocumentCount";
-			this.colAttachedDocumentName.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.DocumentModule;
+			this.colAttachedDocumentName.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.AttachedWordTemplateDocuments;
 			this.colAttachedDocumentName.HeaderText = "Документ";
 			this.colAttachedDocumentName.ImageDisabled = ((System.Drawing.Image)(resources.GetObject("colAttachedDocumentName.ImageDisabled")));
 			this.colAttachedDocumentName.ImageEnabled = ((System.Drawing.Image)(resources.GetObject("colAttachedDocumentName.ImageEnabled")));

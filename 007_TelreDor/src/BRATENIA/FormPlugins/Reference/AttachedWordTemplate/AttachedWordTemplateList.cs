@@ -13,7 +13,7 @@ using TelreDor.Common;
 
 namespace TelreDor.BRATENIA.FormPlugins.Reference.AttachedWordTemplate
 {
-	[DocumentStereotype(DocumentStereotypes.DocumentModule)]
+	[DocumentStereotype(DocumentStereotypes.AttachedWordTemplateDocuments)]
 	[FormKey("Шаблоны документов")]
     public partial class AttachedWordTemplateList : ListBindingForm
 	{

@@ -1,9 +1,5 @@
 using TelreDor.UI.Core.Forms.ContentAdapters;
-using TelreDor.UI.Core.ExternalInterface;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.Core.Forms.WinForm.ContentAdapters;
-using TelreDor.UI.Core.Forms.WinForm.FormServices.Journal;
-using TelreDor.UI.Core.Forms.WinForm.Selector;
 using TelreDor.BRATENIA;
 using TelreDor.BRATENIA.FormPlugins.Reference.AttachedWordTemplate;
 using TelreDor.WCFServer;
