@@ -12,30 +12,19 @@ using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Components.Events;
 using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Controls.Base;
-using TelreDor.UI.Core.Controls.WinForms;
-using TelreDor.UI.Core.EntitySetup;
-using TelreDor.UI.Core.EntitySetup.Visitor;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.UI.Helpers;
 
 using TelreDor.Common.Core;
-using TelreDor.Common.Core.DTO;
 using TelreDor.Common.Core.Interfaces;
-using TelreDor.Common.Core.Handlers;
-using TelreDor.Common.Core.Helpers;
 using TelreDor.Common.Core.Parameters;
 
 using TelreDor.WCFServer;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Enums;
-using TelreDor.WCFServer.DataContracts.Helpers;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
-using TelreDor.WCFServer.DataContracts.Roster.Common;
-using TelreDor.WCFServer.DataContracts.PLT;
-using TelreDor.WCFServer.DataContracts.ATOM.TIG;
 
 namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EntityRecommendation
 {
@@ -818,7 +807,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EntityRecommendation
             this.lluStereotype.BackColor = System.Drawing.SystemColors.Control;
             this.lluStereotype.IsClearable = false;
             this.lluStereotype.Location = new System.Drawing.Point(204, 59);
-            this.lluStereotype.LookUpType = LookUpEnum.EntityStereotype;
+            this.lluStereotype.LookUpType = LookUpEnum.EntityRecommendation;
             this.lluStereotype.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluStereotype.MaxLenght = 32767;
             this.lluStereotype.MinimumSize = new System.Drawing.Size(20, 20);

@@ -14,7 +14,6 @@ using TelreDor.Common;
 using TelreDor.Common.Core.Enums;
 using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.WCFServer.DataContracts.ViewModel;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Components.Events;
 
@@ -226,7 +225,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.EntryApplicationJournal
 			  this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
 			  this.tableLayoutPanel1.SetColumnSpan(this.lluSROId, 3);
 			  this.lluSROId.Location = new System.Drawing.Point(419, 5);
-			  this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+			  this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
 			  this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
 			  this.lluSROId.MaxLenght = 32767;
 			  this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -305,7 +304,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.EntryApplicationJournal
 			  this.lluRegistratorUserId.BackColor = System.Drawing.SystemColors.Control;
 			  this.tableLayoutPanel1.SetColumnSpan(this.lluRegistratorUserId, 3);
 			  this.lluRegistratorUserId.Location = new System.Drawing.Point(419, 65);
-			  this.lluRegistratorUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.UserSRO;
+			  this.lluRegistratorUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
 			  this.lluRegistratorUserId.MaximumSize = new System.Drawing.Size(200000, 20);
 			  this.lluRegistratorUserId.MaxLenght = 32767;
 			  this.lluRegistratorUserId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -532,7 +531,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.EntryApplicationJournal
 			  this.colEntryApplicationSROId.DataPropertyName = "SROId";
 			  this.colEntryApplicationSROId.GetOnlyMode = false;
 			  this.colEntryApplicationSROId.HeaderText = "СРО";
-			  this.colEntryApplicationSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+			  this.colEntryApplicationSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
 			  this.colEntryApplicationSROId.MustHaveNullableValue = true;
 			  this.colEntryApplicationSROId.Name = "colEntryApplicationSROId";
 			  this.colEntryApplicationSROId.NullableValueString = "-";
@@ -600,7 +599,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.EntryApplicationJournal
 			  this.colEntryApplicationReceiveUserId.DataPropertyName = "ReceiveUserId";
 			  this.colEntryApplicationReceiveUserId.GetOnlyMode = false;
 			  this.colEntryApplicationReceiveUserId.HeaderText = "Регистратор";
-			  this.colEntryApplicationReceiveUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.UserSRO;
+			  this.colEntryApplicationReceiveUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
 			  this.colEntryApplicationReceiveUserId.MustHaveNullableValue = true;
 			  this.colEntryApplicationReceiveUserId.Name = "colEntryApplicationReceiveUserId";
 			  this.colEntryApplicationReceiveUserId.NullableValueString = "-";
@@ -612,7 +611,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.EntryApplicationJournal
 			  this.colEntryApplicationProcessUserId.DataPropertyName = "ProcessUserId";
 			  this.colEntryApplicationProcessUserId.GetOnlyMode = false;
 			  this.colEntryApplicationProcessUserId.HeaderText = "Обработавший заявку";
-			  this.colEntryApplicationProcessUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.UserSRO;
+			  this.colEntryApplicationProcessUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
 			  this.colEntryApplicationProcessUserId.MustHaveNullableValue = true;
 			  this.colEntryApplicationProcessUserId.Name = "colEntryApplicationProcessUserId";
 			  this.colEntryApplicationProcessUserId.NullableValueString = "-";
@@ -962,7 +961,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.EntryApplicationJournal
         {
             base.ApplyPermissions(keyValue);
 
-            dataToolbar.DeleteEnabled = ((IProvider)ProvidePresenter()).ProvideSingleService<TelreDor.Common.UserContextService>().GetBusinessPermission("Право на удаление заявок") == PermissionValue.Allowed;
+            dataToolbar.DeleteEnabled = ((IProvider)ProvidePresenter()).ProvideSingleService<TelreDor.Common.UserContextService>().GetBusinessPermission("Право на удаление заявок") == PermissionValue.FullAccess;
 
             dataToolbar.EndInit();        
         }
@@ -1027,7 +1026,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.EntryApplicationJournal
         #region public override bool DeletedAllow(string dataSourceName)
         public override bool DeletedAllow(string dataSourceName)
         {
-            return ((IProvider)ProvidePresenter()).ProvideSingleService<TelreDor.Common.UserContextService>().GetBusinessPermission("Право на удаление заявок") == PermissionValue.Allowed;
+            return ((IProvider)ProvidePresenter()).ProvideSingleService<TelreDor.Common.UserContextService>().GetBusinessPermission("Право на удаление заявок") == PermissionValue.FullAccess;
         }
         #endregion
 

@@ -300,7 +300,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.FinancialReport
 			this.pnlTop.Size = new System.Drawing.Size(938, 51);
 			this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
 			this.lluSROId.Location = new System.Drawing.Point(51, 7);
-			this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+			this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
 			this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
 			this.lluSROId.MaxLenght = 32767;
 			this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -422,7 +422,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.FinancialReport
 			this.colOperationBalanceSROId.FillWeight = 200f;
 			this.colOperationBalanceSROId.GetOnlyMode = false;
 			this.colOperationBalanceSROId.HeaderText = "СРО";
-			this.colOperationBalanceSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+			this.colOperationBalanceSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
 			this.colOperationBalanceSROId.Name = "colOperationBalanceSROId";
 			this.colOperationBalanceSROId.ReadOnly = true;
 			this.colOperationBalanceFeeTypeId.DataPropertyName = "FeeTypeId";

@@ -1,5 +1,4 @@
 using TelreDor.UI.Core.Components;
-using TelreDor.WCFServer.DataContracts.FilterData;
 using TelreDor.Common.Core.Attributes;
 using System.Collections.Generic;
 using WCFInstance.ServiceReference.GeographicalDistributionService;

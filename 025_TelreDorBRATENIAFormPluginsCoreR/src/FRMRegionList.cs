@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
 using TelreDor.UI.Core.Attributes;
-using TelreDor.UI.Core.States;
-using TelreDor.UI.Core.Utils;
 using TelreDor.WCFServer.DAL;
-using TelreDor.WCFServer.DataContracts.FilterData;
-using TelreDor.SimpleStyle.Win;
 using TelreDor.UI.Core.Forms.WinForm;
 
 namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.GeographicalDistribution

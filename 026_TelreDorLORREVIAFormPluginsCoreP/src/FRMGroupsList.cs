@@ -9,7 +9,6 @@ using TelreDor.UI.Core.Components;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.WCFServer.DAL;
-using TelreDor.UI.Core.Forms.WinForm.DockForms;
 using TelreDor.Common;
 
 

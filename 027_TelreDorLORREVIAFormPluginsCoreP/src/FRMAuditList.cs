@@ -8,7 +8,6 @@ using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.LORREVIA.FormPlugins.Core.Permissions.HistoryAudit;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.Base;
-using Property = TelreDor.UI.Core.Forms.WinForm.DataGridViewsReflector.Attributes.PropertyAttribute;
 
 namespace TelreDor.LORREVIA.FormPlugins.Core.Permissions.HistoryAudit
 {

@@ -125,7 +125,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Reference.DicIncomingDocumentsType.Incom
             this.llpFilterSRO.BackColor = System.Drawing.SystemColors.Control;
             this.llpFilterSRO.IsClearable = false;
             this.llpFilterSRO.Location = new System.Drawing.Point(57, 17);
-            this.llpFilterSRO.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.llpFilterSRO.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.llpFilterSRO.MaximumSize = new System.Drawing.Size(200000, 20);
             this.llpFilterSRO.MaxLenght = 32767;
             this.llpFilterSRO.MinimumSize = new System.Drawing.Size(20, 20);

@@ -4,12 +4,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using TelreDor.UI.Core.Attributes;
-using TelreDor.UI.Core.Common;
 using TelreDor.UI.Core.Components;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Filters;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.Core.PrintForms;
 using WCFInstance.ServiceReference.IncomingDocumentsTypesService;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts;
@@ -110,7 +108,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Reference.DicIncomingDocumentsType.Incom
 			ncbEntryApplicationTypeId.DisplayMember = "Value";
 			ncbEntryApplicationTypeId.ValueMember = "NullableId";
 			AddFilter<ComboBoxFilter>(ncbEntryApplicationTypeId.Name, ncbEntryApplicationTypeId, true, true);
-			AddFilter<LookUpFilter>(llpFilterSRO.Name, llpFilterSRO, true, true);
+			AddFilter<LightLookUpFilter>(llpFilterSRO.Name, llpFilterSRO, true, true);
 			InitDataSource<T_IncomingDocumentsType>();
         }    
 

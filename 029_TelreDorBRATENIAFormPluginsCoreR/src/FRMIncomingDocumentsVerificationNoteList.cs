@@ -14,7 +14,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.IncomingDocumentsVerifica
     /// <summary>
     /// Справочник типовых значений недостатков
     /// </summary>
-    [FormKey(title: "Справочник типовые значений недостатков")]
+    [FormKey(key: "Справочник типовые значений недостатков")]
     public partial class FRMIncomingDocumentsVerificationNoteList : ListBindingForm
     {
         /// <summary>

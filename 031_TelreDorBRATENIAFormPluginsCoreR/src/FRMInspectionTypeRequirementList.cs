@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using TelreDor.Common.Core.Extensions;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Forms.ContentAdapters;
@@ -477,7 +476,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
 
             foreach (TypeRequirementLoadEntry entry in loadedEntries)
             {
-                SROEnum curEntrySRO = SROEnum.NONE;
+                SROEnum curEntrySRO = SROEnum.None;
 
                 List<string> groupList = entry.Group.Split('/').ToList();
                 groupList = groupList.Select(p => p.Trim()).ToList();
@@ -487,14 +486,14 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
                 {
                     case "строй":
                     case "строительство":
-                        curEntrySRO = SROEnum.SRO_02;
+                        curEntrySRO = SROEnum.DEV;
                         break;
                     case "гео":
                     case "изыскания":
-                        curEntrySRO = SROEnum.SRO_03;
+                        curEntrySRO = SROEnum.GEO;
                         break;
                     case "проект":
-                        curEntrySRO = SROEnum.SRO_04;
+                        curEntrySRO = SROEnum.PRJ;
                         break;
                     default:
                         continue;
@@ -848,7 +847,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.IsClearable = false;
             this.lluSROId.Location = new System.Drawing.Point(50, 55);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.Margin = new System.Windows.Forms.Padding(4);
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;

@@ -96,7 +96,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
             lluSROId.BackColor = System.Drawing.SystemColors.Control;
             lluSROId.IsClearable = false;
             lluSROId.Location = new System.Drawing.Point(50, 55);
-            lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.CodeSRO;
+            lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             lluSROId.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             lluSROId.MaxLenght = 32767;

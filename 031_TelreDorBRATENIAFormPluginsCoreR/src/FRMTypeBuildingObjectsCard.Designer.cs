@@ -476,7 +476,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
             colSROMemberForm.DataPropertyName = "SROMemberFormId";
             colSROMemberForm.GetOnlyMode = false;
             colSROMemberForm.HeaderText = "Организация";
-            colSROMemberForm.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberForms;
+            colSROMemberForm.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberForm;
             colSROMemberForm.Name = "colSROMemberForm";
             colSROMemberForm.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             colSROMemberForm.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -487,7 +487,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
             colContractLevel.DataPropertyName = "ContractLevelId";
             colContractLevel.GetOnlyMode = false;
             colContractLevel.HeaderText = "Уровень подряда";
-            colContractLevel.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ContractLevels;
+            colContractLevel.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.TypeContractLevel;
             colContractLevel.Name = "colContractLevel";
             colContractLevel.ReadOnly = true;
             colContractLevel.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -689,7 +689,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
             colProject.DataPropertyName = "ProjectId";
             colProject.GetOnlyMode = false;
             colProject.HeaderText = "Наименование проекта";
-            colProject.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Projects;
+            colProject.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.TypeBuildingProject;
             colProject.Name = "colProject";
             colProject.Width = 250;
             // 

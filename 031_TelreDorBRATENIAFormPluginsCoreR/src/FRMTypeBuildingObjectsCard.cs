@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using TelreDor.Common;
 using TelreDor.Common.Core.Enums;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Extensions;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Controls.Base;
 using TelreDor.UI.Core.Controls.Interfaces;
@@ -16,7 +15,6 @@ using TelreDor.UI.Helpers;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.DataRules;
 
 #endregion
 
@@ -466,7 +464,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
             }
 
             var parameters = new FormParameterList {new Parameter { Name = "FormKey", Value = "Карточка проекта" }};
-            parameters.Add(new Parameter { Name = "Action", Value = ParameterActionEnum.OpenEdit });
+            parameters.Add(new Parameter { Name = "Action", Value = ParameterActionEnum.Edit });
             parameters.Add(new Parameter { Name = "Id", Value = link.ProjectId });
             ProvidePresenter().ShowDialog(parameters);
         }

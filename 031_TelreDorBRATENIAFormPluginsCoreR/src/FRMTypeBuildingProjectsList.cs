@@ -145,7 +145,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
             // colDocCount
             // 
             this.colDocCount.DataPropertyName = "DocumentCount";
-            this.colDocCount.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.OriginalTypeContracts;
+            this.colDocCount.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.ObjectProjectDocument;
             this.colDocCount.HeaderText = "Документы";
             this.colDocCount.Name = "colDocCount";
             // 

@@ -5,10 +5,8 @@ using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Events;
-using TelreDor.UI.Core.Toolbar;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DAL;
-using TelreDor.WCFServer.DataContracts.DocumentRoute;
 
 namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
 {

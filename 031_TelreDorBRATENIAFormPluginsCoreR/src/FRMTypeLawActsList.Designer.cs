@@ -77,7 +77,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
             // colAttachedDocuments
             // 
             this.colAttachedDocuments.DataPropertyName = "DocumentCount";
-            this.colAttachedDocuments.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.Stereotype_TypeLawActs_Doc;
+            this.colAttachedDocuments.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.LawActDocument;
             this.colAttachedDocuments.HeaderText = "Документы";
             this.colAttachedDocuments.Name = "colAttachedDocuments";
             // 

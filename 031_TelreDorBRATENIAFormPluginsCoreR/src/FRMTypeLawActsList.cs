@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using TelreDor.UI.Core.Controls.Elements.ToolbarMenu;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Events;
 using TelreDor.WCFServer.DAL;
-using TelreDor.UI.Core.Classes.Attribute.Notify.FormNotify;
-using TelreDor.UI.Core.Classes.Attribute.Notify;
 using TelreDor.Common.Core.Parameters;
 
 namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference

@@ -6,7 +6,6 @@ using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.Core.Toolbar;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.Base;
 

@@ -1,6 +1,5 @@
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.BRATENIA.FormPlugins.Reference.ReferenceLibrary;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using TelreDor.Common.Core.Enums;
@@ -12,7 +11,6 @@ using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.UI.Core.Forms.ContentAdapters;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.WCFServer.Helpers;
-using TelreDor.WCFServer.DAL.DataQuery;
 using TelreDor.UI.Helpers;
 
 namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
@@ -150,7 +148,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
 					if (this.codeListController.HasSubItems(selectedRecords))
 					{
 						DialogResult dr = ((IProvider)ProvidePresenter())
-						   .ProvideSingleService<MessageHelper>()
+						   .ProvideSingleService<TelreDor.UI.Helpers.MessageHelper>()
 						   .Question("Выделенные записи содержат подпункты, которые также будут удалены. Продолжить?");
 
 						if (dr != DialogResult.Yes)
@@ -223,7 +221,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
 
 			var formParameterList = new FormParameterList();
 			formParameterList["EditEntity"].Value = CurrentActivity;
-			formParameterList["Action"].Value = ParameterActionEnum.View;
+			formParameterList["Action"].Value = ParameterActionEnum.ViewModel;
 			var outList = ProvidePresenter().ShowDialog<FRMTypeReqirementCard>(formParameterList);
 			if ((DialogResult)outList["DialogResult"].Value == DialogResult.Yes)
 			{

@@ -574,16 +574,16 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
                 {
                     case "строительство":
                     case "строй":
-                        curEntrySRO = SROEnum.SRO_С;
+                        curEntrySRO = SROEnum.DEV;
                         break;
 
                     case "проект":
-                        curEntrySRO = SROEnum.SRO_П;
+                        curEntrySRO = SROEnum.PRJ;
                         break;
 
                     case "изыскания":
                     case "гео":
-                        curEntrySRO = SROEnum.SRO_И;
+                        curEntrySRO = SROEnum.GEO;
                         break;
 
                     default:

@@ -4,7 +4,6 @@ using TelreDor.UI.Core.Components;
 using TelreDor.UI.Core.Events;
 using WCFInstance.ServiceReference.InsuranceClassProgramService;
 using TelreDor.WCFServer.DAL;
-using TelreDor.WCFServer.DataContracts.Enums;
 
 namespace TelreDor.BRATENIA.FormPlugins.InsuranceClassProgram.InsuranceClassProgram
 {

@@ -2,10 +2,9 @@ using System;
 using System.Windows.Forms;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Events;
-using TelreDor.UI.Core.Exceptions;
+using TelreDor.UI.Exceptions;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.WCFServer.DAL;
-using TelreDor.WCFServer.DataContracts.Enums;
 using TelreDor.WCFServer.DataContracts.Base;
 
 namespace TelreDor.BRATENIA.FormPlugins.InsuranceClassProgram.InsuranceClassProgram

@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using TelreDor.UI.Core.Components;
-using TelreDor.BRATENIA.FormPlugins.ActivityControl.WCFInstance.ServiceReference.InsuranceJournalService;
+using WCFInstance.ServiceReference.InsuranceJournalService;
 using TelreDor.Common.Core.Attributes;
-using TelreDor.UI.Core.Security;
-using TelreDor.BRATENIA.FormPlugins.ActivityControl.WCFInstance;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Managers;
 
 namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.InsuranceJournal
 {

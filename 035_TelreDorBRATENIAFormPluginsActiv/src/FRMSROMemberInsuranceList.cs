@@ -20,14 +20,14 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.InsuranceJournal
             }
         }
 
-        private int? FilterInsuranceCompanyId { get { return lluInsuranceCompanyId.SelectedValue; } }
-        private int? FilterOrganizationId { get { return lluOrganizationId.SelectedValue; } }
+        private int? FilterInsuranceCompanyId { get { return (int?)lluInsuranceCompanyId.SelectedValue; } }
+        private int? FilterOrganizationId { get { return (int?)lluOrganizationId.SelectedValue; } }
         private string FilterDirectorName { get { return String.IsNullOrEmpty(vtbDirectorName.Text) ? null : vtbDirectorName.Text; } }
         private string FilterRepresentativeName { get { return String.IsNullOrEmpty(vtbRepresentativeName.Text) ? null : vtbRepresentativeName.Text; } }
         private string FilterINN { get { return String.IsNullOrEmpty(vtbINN.Text) ? null : vtbINN.Text; } }
         private string FilterInsuranceNumber { get { return String.IsNullOrEmpty(vtbInsuranceNumber.Text) ? null : vtbInsuranceNumber.Text; } }
-        private int? FilterSROId { get { return lluSROId.SelectedValue; } }
-        private int? FilterRegionId { get { return lluRegionId.SelectedValue; } }
+        private int? FilterSROId { get { return (int?)lluSROId.SelectedValue; } }
+        private int? FilterRegionId { get { return (int?)lluRegionId.SelectedValue; } }
         private int? FilterInsuranceTypeId { get { return vcbInsuranceTypeId.NullableSelectedValue; } }
         private bool FilterIsOnlyErrorInsuranceAmount { get { return vchkOnlyErrorInsuranceAmount.Checked; } }
         private bool? FilterDZO

@@ -155,7 +155,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.InsuranceJournal
             //
             this.lluInsuranceCompanyId.BackColor = System.Drawing.SystemColors.Control;
             this.lluInsuranceCompanyId.Location = new System.Drawing.Point(157, 58);
-            this.lluInsuranceCompanyId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Insurance;
+            this.lluInsuranceCompanyId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.InsuranceCompany;
             this.lluInsuranceCompanyId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluInsuranceCompanyId.MaxLenght = 32767;
             this.lluInsuranceCompanyId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -179,7 +179,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.InsuranceJournal
             //
             this.lluOrganizationId.BackColor = System.Drawing.SystemColors.Control;
             this.lluOrganizationId.Location = new System.Drawing.Point(157, 32);
-            this.lluOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.MemberLegal;
+            this.lluOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberForm;
             this.lluOrganizationId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluOrganizationId.MaxLenght = 32767;
             this.lluOrganizationId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -342,7 +342,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.InsuranceJournal
             //
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(536, 6);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -420,7 +420,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.InsuranceJournal
             //
             this.lluRegionId.BackColor = System.Drawing.SystemColors.Control;
             this.lluRegionId.Location = new System.Drawing.Point(536, 35);
-            this.lluRegionId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ProperLocality;
+            this.lluRegionId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Region;
             this.lluRegionId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluRegionId.MaxLenght = 32767;
             this.lluRegionId.MinimumSize = new System.Drawing.Size(20, 20);

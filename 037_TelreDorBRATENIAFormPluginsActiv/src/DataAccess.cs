@@ -9,6 +9,7 @@ using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts;
 using WCFInstance.ServiceReference;
+using MassFeeChargeService = WCFInstance.ServiceReference.MassFeeChargeService;
 
 #endregion
 

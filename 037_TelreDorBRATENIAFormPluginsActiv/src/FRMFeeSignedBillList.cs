@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using DevExpress.XtraSplashScreen;
 using TelreDor.Common.Consts;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Core.Utils;
 using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Controls.Base;
 using TelreDor.UI.Core.Events;

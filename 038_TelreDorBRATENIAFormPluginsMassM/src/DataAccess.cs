@@ -10,7 +10,6 @@ using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 using WCFInstance.ServiceReference.DocumentBindingService;
-using WCFInstance.ServiceReference.MainDataService;
 using WCFInstance.ServiceReference.MassMailingService;
 #endregion
 
@@ -123,13 +122,14 @@ namespace TelreDor.BRATENIA.FormPlugins.MassMailing
         {
             return ExecuteMethod(
                  () => GetClient<MassMailingServiceClient>().SendMessages(UserContext, massMailingId),
-                 () => new MailManager(UserContext).SendMessages(SendMessageType.MassMailing, massMailingId));
+                 () => new MailManager(UserContext).SendMessages(SendMessageType.SendMassMailing, massMailingId));
         }
 
         internal List<T_LinkedDocumentHeader> GetTeplateAttachmentHeaders(int templateId)
         {
             return ExecuteMethod(
-                  () => GetClient<MassMailingServiceClient>().GetTeplateAttachmentsHeaders(UserContext, templateId));
+                  () => GetClient<MassMailingServiceClient>().GetTeplateAttachmentsHeaders(UserContext, templateId),
+                  () => new DocumentBindingManager(UserContext).GetDocuments(null, DocumentStereotypes.AttachedWordTemplateDocuments, templateId, null, null, false));
         }
 
         internal List<UserDocument> GetLastVersionDocumentsForRead(Guid? contextId, int? rowId, DocumentStereotypes stereotype, bool withDeleted)

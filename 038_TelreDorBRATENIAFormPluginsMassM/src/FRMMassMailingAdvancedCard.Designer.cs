@@ -244,7 +244,7 @@ namespace TelreDor.BRATENIA.FormPlugins.MassMailing
             this.colMassMailingRecipientSROMemberId.DataPropertyName = "SROMemberId";
             this.colMassMailingRecipientSROMemberId.GetOnlyMode = false;
             this.colMassMailingRecipientSROMemberId.HeaderText = "Организация";
-            this.colMassMailingRecipientSROMemberId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMember;
+            this.colMassMailingRecipientSROMemberId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberForm;
             this.colMassMailingRecipientSROMemberId.MustHaveNullableValue = true;
             this.colMassMailingRecipientSROMemberId.Name = "colMassMailingRecipientSROMemberId";
             this.colMassMailingRecipientSROMemberId.NullableValueString = " -";
@@ -455,7 +455,7 @@ namespace TelreDor.BRATENIA.FormPlugins.MassMailing
             this.commonToolbar1.PrintVisible = false;
             this.commonToolbar1.Size = new System.Drawing.Size(42, 42);
             this.commonToolbar1.TabIndex = 1;
-            this.commonToolbar1.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.commonToolbar1.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // dataToolbar
             // 
@@ -509,7 +509,7 @@ namespace TelreDor.BRATENIA.FormPlugins.MassMailing
             this.attachButton1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("attachButton1.BackgroundImage")));
             this.attachButton1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.attachButton1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.attachButton1.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.MassMailingAdvanced;
+            this.attachButton1.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.MassMailingDocuments;
             this.attachButton1.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(0, 255, 255, 255);
             this.attachButton1.FlatAppearance.BorderSize = 0;
             this.attachButton1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;

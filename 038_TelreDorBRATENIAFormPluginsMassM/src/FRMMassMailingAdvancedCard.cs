@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using TelreDor.UI.Core.Events.ControlEvents;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts.Base;
@@ -19,7 +18,6 @@ namespace TelreDor.BRATENIA.FormPlugins.MassMailing
     using TelreDor.BRATENIA.FormPlugins.MassMailing.Classes;
     using TelreDor.BRATENIA.FormPlugins.MassMailing.Controllers;
     using TelreDor.BRATENIA.FormPlugins.MassMailing.Interfaces;
-    using TelreDor.WCFServer.DataContracts.LookUpViews.Enums;
     using TelreDor.UI.Core.Attributes;
     using TelreDor.Common;
     using TelreDor.Common.Consts;
@@ -32,7 +30,7 @@ namespace TelreDor.BRATENIA.FormPlugins.MassMailing
     /// <summary>
     /// Карточка рассылки
     /// </summary>
-    [DocumentStereotype(DocumentStereotypes.MassMailingAdvanced)]
+    [DocumentStereotype(DocumentStereotypes.MassMailingDocuments)]
     [FormKey("Карточка рассылки")]
     public partial class FRMMassMailingAdvancedCard : ParentBindingForm, IMassMailingCard
     {
@@ -181,15 +179,15 @@ namespace TelreDor.BRATENIA.FormPlugins.MassMailing
                 var mailingType = ParameterList["MailingType"].Parse<MailingTypes>();
                 switch (mailingType)
                 {
-                    case MailingTypes.Empty:
+                    case MailingTypes.None:
                         break;
-                    case MailingTypes.Letter:
+                    case MailingTypes.EMail:
                         vchkSendByMail.Checked = true;
                         break;
                     case MailingTypes.Fax:
                         vchkSendByFax.Checked = true;
                         break;
-                    case MailingTypes.LetterAndFax:
+                    case MailingTypes.Both:
                         vchkSendByMail.Checked = true;
                         vchkSendByFax.Checked = true;
                         break;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Core.Utils.Types;
 using TelreDor.UI.Core.Forms.WinForm;
 
 namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference.Dialogs
