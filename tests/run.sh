@@ -11,7 +11,7 @@ if [ -z "${DISPLAY:-}" ]; then   # the UI tests need an X server
   export DISPLAY=:97; sleep 1
 fi
 set +e
-MONO_IOMAP=all mono "$runner/xunit.console.exe" bin/Tests.dll -noshadow -xml bin/TestResults.xml
+timeout 1200 env MONO_IOMAP=all mono "$runner/xunit.console.exe" bin/Tests.dll -noshadow -xml bin/TestResults.xml
 status=$?
 set -e
 python3 - bin/TestResults.xml <<'PY'
