@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using TelreDor.Common;
@@ -156,6 +157,24 @@ namespace TelreDor.UI.Core.Components
             return result;
         }
 
+        /// <summary>
+        /// Entities handed to the data layer in-process were attached to its (now disposed) data context; detach them,
+        /// as a service call leaves the client's own entities untouched
+        /// </summary>
+        private static void DetachArguments(object closure)
+        {
+            if (closure == null) return;
+            foreach (FieldInfo field in closure.GetType().GetFields())
+            {
+                object value = field.GetValue(closure);
+                if (value is StateEntity)
+                    ((StateEntity)value).Detach();
+                else if (value is IList)
+                    foreach (StateEntity entity in ((IList)value).OfType<StateEntity>())
+                        entity.Detach();
+            }
+        }
+
         private TMethodResult SafeExecuteMethod<TMethodResult>(Func<ServiceResult<TMethodResult>> method)
         {
             ServiceResult<TMethodResult> methodResult;
@@ -185,7 +204,9 @@ namespace TelreDor.UI.Core.Components
         {
             try
             {
-                return method.Invoke();
+                TMethodResult result = method.Invoke();
+                DetachArguments(method.Target);
+                return result;
             }
             catch (Exception ex)
             {
