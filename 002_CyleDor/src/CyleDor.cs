@@ -9,6 +9,9 @@ namespace CyleDor
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ICertificate
     {
+        string SubjectName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        System.DateTime ValidFrom { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        System.DateTime ValidTo { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
         
         [DispId(1)]
         void Import([In()] [MarshalAs(UnmanagedType.BStr)] string bstrCert);
@@ -244,6 +247,8 @@ namespace CyleDor
     [ComSourceInterfaces("CyleDor._IEncryptedMessageEvents\0\0")]
     public class EncryptedMessageClass : IEncryptedMessage, EncryptedMessage, _IEncryptedMessageEvents_Event
     {
+        public virtual extern event _IEncryptedMessageEvents_OnSaveEventHandler OnSave;
+        public virtual extern event _IEncryptedMessageEvents_OnExportEventHandler OnExport;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]

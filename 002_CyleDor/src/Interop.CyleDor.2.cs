@@ -751,7 +751,7 @@ namespace CyleDor
 
         public void Dispose()
         {
-            Finalize();
+            typeof(_IPKCS7MessageEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

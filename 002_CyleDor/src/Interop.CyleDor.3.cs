@@ -126,6 +126,9 @@ namespace CyleDor
 	[ComImport]
 	public class CertificateClass : ICertificate, Certificate
 	{
+		public virtual extern string SubjectName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+		public virtual extern DateTime ValidFrom { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+		public virtual extern DateTime ValidTo { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 		[DispId(1)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void Import([In][MarshalAs(UnmanagedType.BStr)] string bstrCert);
@@ -260,6 +263,7 @@ namespace CyleDor
 	[ComImport]
 	public class CertificatesClass : ICertificates, Certificates
 	{
+		public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 		[DispId(3)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void Add([In][MarshalAs(UnmanagedType.Interface)] Certificate addVal);

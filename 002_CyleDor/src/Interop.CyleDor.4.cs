@@ -74,6 +74,7 @@ namespace CyleDor {
     [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
     [System.Runtime.InteropServices.Guid("50AFC3A5-8F1D-4FD3-8D38-8021187128E1")]
     public interface ICertificates {
+        int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(3)]

@@ -7,6 +7,9 @@ namespace CyleDor
 	[TypeLibType((short)4288), ComImport, Guid("0440DABC-BFFB-4AF6-9AF9-06FD52B0B5B8")]
 	public interface IPKCS7Message
 	{
+		Profile Profile { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+		ISignatures Signatures { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+		Certificates Signers { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
 		bool Load([In] DATA_TYPE dtType, [MarshalAs(UnmanagedType.BStr), In] string bstrSourceURI, [MarshalAs(UnmanagedType.BStr), In] string bstrDetachedSourceURI = "");
 
@@ -128,6 +131,10 @@ namespace CyleDor
 	[TypeLibType((short)4288), ComImport, Guid("E68CCDAE-8769-4344-9ED3-F13A0E1A84C5")]
 	public interface IProfile
 	{
+		string ID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+		string Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+		bool Detach { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+		SILENT_LEVEL SilentLevel { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
 		bool Display();
 
@@ -176,6 +183,7 @@ namespace CyleDor
 	[TypeLibType((short)4288), ComImport, Guid("A1D00952-CCD7-49F4-B2B8-A8F661686FAB")]
 	public interface IProfileStore
 	{
+		Profiles Store { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
 		void Display();
 
@@ -198,6 +206,9 @@ namespace CyleDor
 	[TypeLibType((short)4288), ComImport, Guid("4BD67068-C7BC-4658-B2FB-5095A993980C")]
 	public interface IProfiles
 	{
+		int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+		[return: MarshalAs(UnmanagedType.Struct)]
+		object DefaultProfile { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
 		void Remove([In] int lIndex);
 
@@ -207,9 +218,8 @@ namespace CyleDor
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
 		void Clear();
 
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(6), SpecialName]
-		[return: MarshalAs(UnmanagedType.Interface)]
-		Profile get_Item([In] int lIndex);
+		[DispId(6)]
+		Profile this[[In] int lIndex] { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 
 	[TypeLibType((short)4288), ComImport, Guid("5D065C32-3BD5-44A4-92CD-EC8222EDEB27")]
@@ -292,6 +302,7 @@ namespace CyleDor
 	[ComImport, TypeLibType((short)4288), Guid("1C5E0721-814B-456A-9208-35014DFD342D")]
 	public interface ISignature
 	{
+		Certificate Certificate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
 		VERIFYSTATUS Verify([In] VERIFYFLAG vfFlag, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string bstrDetachedSourceURI);
 

@@ -5,6 +5,8 @@ namespace CyleDor {
 	[Guid("43152407-E1D9-4245-BC2A-67D43C2785AE")]
 	[TypeLibType((System.Int16)(4288))]
 	public interface ISignatures {
+		int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+		Signature this[[In] int lIndex] { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
 		[DispId(3)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		System.String Export([In] FORMAT fFormat = FORMAT.XML_TYPE, [In] [MarshalAs(UnmanagedType.BStr)] System.String bstrSourceURI = "");

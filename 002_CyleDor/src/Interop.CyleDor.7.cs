@@ -136,6 +136,17 @@ namespace CyleDor
     [GuidAttribute("B263CF8C-16FD-4A2C-B843-4A916035FDDD")]
     public class PKCS7MessageClass : CyleDor.IPKCS7Message, CyleDor.PKCS7Message, CyleDor._IPKCS7MessageEvents_Event
     {
+        public virtual extern CyleDor.Profile Profile { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        public virtual extern CyleDor.ISignatures Signatures { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; }
+        public virtual extern CyleDor.Certificates Signers { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; }
+        public virtual extern event _IPKCS7MessageEvents_OnEncryptEventHandler OnEncrypt;
+        public virtual extern event _IPKCS7MessageEvents_OnDecryptEventHandler OnDecrypt;
+        public virtual extern event _IPKCS7MessageEvents_OnLoadEventHandler OnLoad;
+        public virtual extern event _IPKCS7MessageEvents_OnGetSignaturesEventHandler OnGetSignatures;
+        public virtual extern event _IPKCS7MessageEvents_OnSaveEventHandler OnSave;
+        public virtual extern event _IPKCS7MessageEvents_OnSignEventHandler OnSign;
+        public virtual extern event _IPKCS7MessageEvents_OnGetSignersEventHandler OnGetSigners;
+        public virtual extern event _IPKCS7MessageEvents_OnWipeSourceEventHandler OnWipeSource;
         
         [DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

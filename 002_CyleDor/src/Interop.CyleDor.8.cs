@@ -54,6 +54,10 @@ namespace CyleDor
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E98E7809-5E42-4285-9374-1CEF3C480B8E"), ClassInterface(ClassInterfaceType.None)]
     public class ProfileClass : IProfile, Profile
     {
+        public virtual extern string ID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        public virtual extern bool Detach { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+        public virtual extern SILENT_LEVEL SilentLevel { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
         public virtual extern bool Display();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(35)]
@@ -90,6 +94,7 @@ namespace CyleDor
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("06D08399-5028-49A0-BE01-4DEC92315173"), ClassInterface(ClassInterfaceType.None)]
     public class ProfileStoreClass : IProfileStore, ProfileStore
     {
+        public virtual extern Profiles Store { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
         public virtual extern void Display();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
@@ -107,15 +112,17 @@ namespace CyleDor
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("8C16AA22-BB3B-4ED3-A8B1-C47F16137929"), ClassInterface(ClassInterfaceType.None)]
     public class ProfilesClass : IProfiles, Profiles
     {
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object DefaultProfile { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
         public virtual extern void Remove([In] int lIndex);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
         public virtual extern void Add([In, MarshalAs(UnmanagedType.Interface)] Profile Profile);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
         public virtual extern void Clear();
-        [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
-        public virtual extern Profile get_Item([In] int lIndex);
+        [DispId(6)]
+        public virtual extern Profile this[[In] int lIndex] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [Guid("5D963576-E4FF-4D51-BB5B-C086221FE603")]
@@ -344,6 +351,8 @@ namespace CyleDor
     [ComImport, Guid("25C0E25B-B885-443B-A4CA-85F0275034D4"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CyleDor._ISignatureEvents\0\0")]
     public class SignatureClass : ISignature, Signature, _ISignatureEvents_Event
     {
+        public virtual extern Certificate Certificate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        public virtual extern event _ISignatureEvents_OnVerifyEventHandler OnVerify;
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
         public virtual extern VERIFYSTATUS Verify([In] VERIFYFLAG vfFlag, [In, MarshalAs(UnmanagedType.BStr)] string bstrDetachedSourceURI = "");
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]

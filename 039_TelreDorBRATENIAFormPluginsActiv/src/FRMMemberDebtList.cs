@@ -7,10 +7,8 @@ using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Events;
-using TelreDor.BRATENIA.DAL.Modules.Journal;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.Common.Core.Extends;
 using TelreDor.Common.Core.Enums;
 using TelreDor.WCFServer.DAL.Enums;
 
@@ -259,7 +257,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDebt
                                             new Parameter
                                                 {
                                                     Name = "Action",
-                                                    Value = ParameterActionEnum.Read
+                                                    Value = ParameterActionEnum.ViewModel
                                                 },
                                             new Parameter
                                                 {
@@ -289,7 +287,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDebt
                                                   new Parameter
                                                       {
                                                           Name = "Action",
-                                                          Value = ParameterActionEnum.Write
+                                                          Value = ParameterActionEnum.New
                                                       },
                                                   new Parameter
                                                       {
@@ -298,7 +296,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDebt
                                                       },
                                                   new Parameter("SROId", selectedMemberDebts[0].SROId),
                                                   new Parameter("MailingHeader", "Рассылка по организациям, имеющим задолженности"),
-                                                  new Parameter("MailingType", MailingTypes.OneMail),
+                                                  new Parameter("MailingType", MailingTypes.EMail),
                                                   new Parameter("MemberDebtIds", SROMemberFormIds(selectedMemberDebts)) });
 
             ProvidePresenter().ShowDialog(paramList); 

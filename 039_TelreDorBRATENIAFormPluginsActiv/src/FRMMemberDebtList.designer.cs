@@ -184,7 +184,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDebt
             // 
             this.lluSRO.BackColor = System.Drawing.SystemColors.Control;
             this.lluSRO.Location = new System.Drawing.Point(38, 11);
-            this.lluSRO.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.MemberDebtSRO;
+            this.lluSRO.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSRO.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSRO.MaxLenght = 32767;
             this.lluSRO.MinimumSize = new System.Drawing.Size(20, 20);

@@ -204,7 +204,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDebt
                 return;
 
             FormParameterList arg = new FormParameterList(new List<Parameter>{
-                    new Parameter { Name = "Action", Value = ParameterActionEnum.ShowDetail },
+                    new Parameter { Name = "Action", Value = ParameterActionEnum.ViewModel },
                     new Parameter { Name = "FormKey", Value = "Информация о члене СРО" },
                     new Parameter("FirstLevelTab", "vcFinancialPassport"),
                     new Parameter("SecondLevelTab", "tpFinDincipline"),

@@ -216,7 +216,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.tlpMainFilters.SetColumnSpan(this.lluSROId, 3);
             this.lluSROId.Location = new System.Drawing.Point(91, 3);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -790,7 +790,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal
             this.lluResponsibleUserId.BackColor = System.Drawing.SystemColors.Control;
             this.lluResponsibleUserId.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lluResponsibleUserId.Location = new System.Drawing.Point(862, 3);
-            this.lluResponsibleUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Employee;
+            this.lluResponsibleUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
             this.lluResponsibleUserId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluResponsibleUserId.MaxLenght = 32767;
             this.lluResponsibleUserId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -807,7 +807,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal
             this.lluResponsibleDirectorId.BackColor = System.Drawing.SystemColors.Control;
             this.lluResponsibleDirectorId.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lluResponsibleDirectorId.Location = new System.Drawing.Point(551, 3);
-            this.lluResponsibleDirectorId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Employee;
+            this.lluResponsibleDirectorId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
             this.lluResponsibleDirectorId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluResponsibleDirectorId.MaxLenght = 32767;
             this.lluResponsibleDirectorId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -1032,7 +1032,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal
             this.exportToWordButton1.Location = new System.Drawing.Point(130, 4);
             this.exportToWordButton1.Margin = new System.Windows.Forms.Padding(0);
             this.exportToWordButton1.Name = "exportToWordButton1";
-            this.exportToWordButton1.Orientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.exportToWordButton1.Orientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             this.exportToWordButton1.Size = new System.Drawing.Size(42, 42);
             this.exportToWordButton1.TabIndex = 4;
             this.exportToWordButton1.ToolTip = "Экспорт в Word";

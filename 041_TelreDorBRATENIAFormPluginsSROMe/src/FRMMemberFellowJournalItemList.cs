@@ -8,7 +8,6 @@ using TelreDor.UI.Core.Components.Events;
 using TelreDor.Common.Core.Enums;
 using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.UIHelpers.Common;
 using TelreDor.UI.Core.Enums;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Attributes;
@@ -443,7 +442,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal
         {
             base.ApplyPermissions(keyValue);
 
-            dataToolbar.DeleteEnabled = (ProvidePresenter().ProvideSingleService<UserContextService>().GetBusinessPermission("Право на удаление членов") == PermissionValue.Allowed);
+            dataToolbar.DeleteEnabled = (ProvidePresenter().ProvideSingleService<UserContextService>().GetBusinessPermission("Право на удаление членов") == PermissionValue.FullAccess);
 
             dataToolbar.EndInit();
         }
@@ -480,7 +479,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal
 
         public override bool DeletedAllow(string dataSourceName)
         {
-            return ProvidePresenter().ProvideSingleService<UserContextService>().GetBusinessPermission("Право на удаление членов") == PermissionValue.Allowed;
+            return ProvidePresenter().ProvideSingleService<UserContextService>().GetBusinessPermission("Право на удаление членов") == PermissionValue.FullAccess;
         }
 
         /// <summary>
@@ -562,7 +561,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal
 
             var reportEngine = ProvidePresenter().ProvideSingleService<WordReportEngine>();
 
-            reportEngine.OpenWordReport(InfoPathTypes.RegisterAppendice, new FormParameterList(new List<Parameter>
+            reportEngine.OpenWordReport(InfoPathTypes.RosterExtract, new FormParameterList(new List<Parameter>
                                                                                               {
                                                                                                   new Parameter
                                                                                                   {

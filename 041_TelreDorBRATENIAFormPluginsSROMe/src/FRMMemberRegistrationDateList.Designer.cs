@@ -116,7 +116,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal
             // 
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(352, 9);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -257,7 +257,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal
             this.colMemberFellowSROId.DataPropertyName = "SROId";
             this.colMemberFellowSROId.GetOnlyMode = false;
             this.colMemberFellowSROId.HeaderText = "СРО";
-            this.colMemberFellowSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.colMemberFellowSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colMemberFellowSROId.Name = "colMemberFellowSROId";
             this.colMemberFellowSROId.ReadOnly = true;
             this.colMemberFellowSROId.Resizable = System.Windows.Forms.DataGridViewTriState.True;

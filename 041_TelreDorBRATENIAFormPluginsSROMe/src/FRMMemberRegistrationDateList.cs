@@ -8,7 +8,6 @@ using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.Common.Core.Enums;
 using TelreDor.UI.Core.Controls.Base;
-using TelreDor.UI.Core.Controls.Dialog;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal.Controllers;
 using TelreDor.UI.Core.Events;
@@ -267,7 +266,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal
             }
 
             var parameters = new FormParameterList(
-                new Parameter { Name = "Action", Value = ParameterActionEnum.View },
+                new Parameter { Name = "Action", Value = ParameterActionEnum.ViewModel },
                 new Parameter { Name = "FormKey", Value = "Информация о члене СРО" },
                 new Parameter { Name = "Id", Value = memberFellow.SROMemberFormId },
                 new Parameter { Name = "SROId", Value = FilterSROId },

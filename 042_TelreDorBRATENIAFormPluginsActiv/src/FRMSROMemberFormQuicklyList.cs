@@ -15,8 +15,8 @@ using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.Core.Repository;
 using TelreDor.WCFServer.DAL;
+using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts;
 
 using TelreDor.WCFServer.DataContracts.Base;
@@ -74,7 +74,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly
         {
             get
             {
-                return lluSROId.SelectedValue;
+                return (Int32?)lluSROId.SelectedValue;
             }
         }
 
@@ -99,7 +99,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly
             ncbIsMemberFellow.Items.Add("Все");
             ncbIsMemberFellow.Items.Add("Не является членом СРО");
             ncbIsMemberFellow.Items.Add("Является членом СРО");
-            ncbIsMemberFellow.NullableSelectedValue = ncbIsMemberFellow.Items[0];
+            ncbIsMemberFellow.SelectedItem = ncbIsMemberFellow.Items[0];
             ncbIsMemberFellow.SelectedIndex = 2;
         }
 
@@ -348,7 +348,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly
                 {
                     if (agreement.SROId == 0)
                     {
-                        agreement.SROId = (Int32)DictionaryModel.SRO.BRADARELStroy;
+                        agreement.SROId = (Int32)SROEnum.DEV;
                     }
                 }
 
@@ -392,9 +392,9 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly
                     {
                         switch (entryApplication.SROId)
                         {
-                            case (Int32)DictionaryModel.SRO.BRADARELStroy: item.IsDEV = true; break;
-                            case (Int32)DictionaryModel.SRO.BRADARELProject: item.IsPRJ = true; break;
-                            case (Int32)DictionaryModel.SRO.BRADARELGeo: item.IsGEO = true; break;
+                            case (Int32)SROEnum.DEV: item.IsDEV = true; break;
+                            case (Int32)SROEnum.PRJ: item.IsPRJ = true; break;
+                            case (Int32)SROEnum.GEO: item.IsGEO = true; break;
                         }
                     }
                 }

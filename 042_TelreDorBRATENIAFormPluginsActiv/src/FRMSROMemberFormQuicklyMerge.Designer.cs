@@ -20,14 +20,10 @@
       using TelreDor.Common;
   
       using TelreDor.WCFServer.DAL;
-      using TelreDor.WCFServer.DataAccess;
       using TelreDor.WCFServer.DAL.Enums;
       using TelreDor.WCFServer.DataContracts;  
       using TelreDor.WCFServer.DataContracts.Base;  
-      using TelreDor.WCFServer.DataContracts.UI;  
-      using TelreDor.WCFServer.DataContracts.Enums;  
       using TelreDor.UI.Core.Events;
-      using TelreDor.UI.Core.Helpers;
   
       using TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core;
   

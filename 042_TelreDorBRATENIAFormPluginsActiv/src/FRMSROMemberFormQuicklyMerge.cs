@@ -24,12 +24,8 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
 using TelreDor.WCFServer.DAL.Enums;
-using TelreDor.WCFServer.DataAccess;
 using TelreDor.UI.Core.Events;
-using TelreDor.UI.Core.Helpers;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.WCFServer.DataContracts.UI;
-using TelreDor.WCFServer.DataContracts.Enums;
 
 namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly
 {
@@ -245,7 +241,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly
                     ret = repDateTime;
                 }
                 else
-                    if (item.PropertyInfo.IsFK && item.PropertyInfo.LookUpType != LookUpSourceType.Manual)
+                    if (item.PropertyInfo.IsFK && item.PropertyInfo.LookUpType != LookUpSourceType.None)
                 {
                     //перечисления
                     FormParameterList filter = new FormParameterList();

@@ -1,4 +1,3 @@
-using TelreDor.UI.Common.Components;
 namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.OrganizationAttribute
 {
     partial class FRMOrganizationAttributeList

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.Common.Components;
 using TelreDor.WCFServer.DAL;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.WCFServer.DataContracts.Base;
-using WCFInstance.ServiceReference.AbilityRightService;
 using TelreDor.Common.Core.Attributes;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.UI.Core.Events;

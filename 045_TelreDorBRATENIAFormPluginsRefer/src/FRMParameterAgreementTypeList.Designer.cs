@@ -83,7 +83,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Reference.DicParameterAgreementType.Para
             // colSRO
             // 
             this.colSRO.HeaderText = "СРО";
-            this.colSRO.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROs;
+            this.colSRO.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colSRO.MustHaveNullableValue = true;
             this.colSRO.Name = "colSRO";
             this.colSRO.NullableValueString = "Все";
@@ -99,7 +99,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Reference.DicParameterAgreementType.Para
             // 
             this.colParameterAgreementTypeUserId.DataPropertyName = "UserId";
             this.colParameterAgreementTypeUserId.HeaderText = "Ответственное лицо";
-            this.colParameterAgreementTypeUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Users;
+            this.colParameterAgreementTypeUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
             this.colParameterAgreementTypeUserId.Name = "colParameterAgreementTypeUserId";
             this.colParameterAgreementTypeUserId.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.colParameterAgreementTypeUserId.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -138,7 +138,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Reference.DicParameterAgreementType.Para
             // 
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(70, 55);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROs;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);

@@ -18,7 +18,6 @@ using TelreDor.UI.Core.Attributes;
 
 
 
-using TelreDor.Common.Enums;
 
 
 

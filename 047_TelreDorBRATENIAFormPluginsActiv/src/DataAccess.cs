@@ -2,7 +2,6 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Payments
 {
 	using System;
 	using TelreDor.UI.Core.Components;
-	using TelreDor.WCFServer.DataContracts.SystemGlobal;
 	using System.Windows.Forms;
 	using TelreDor.Common.Core.Attributes;
 	using TelreDor.Common.Core.Interfaces;

@@ -586,7 +586,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Payments
             // 
             this.lluChangeUserId.BackColor = System.Drawing.SystemColors.Control;
             this.lluChangeUserId.Location = new System.Drawing.Point(447, 6);
-            this.lluChangeUserId.LookUpType = LookUpEnum.Users;
+            this.lluChangeUserId.LookUpType = LookUpEnum.User;
             this.lluChangeUserId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluChangeUserId.MaxLenght = 32767;
             this.lluChangeUserId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -633,7 +633,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Payments
             // 
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(98, 6);
-            this.lluSROId.LookUpType = LookUpEnum.SRO;
+            this.lluSROId.LookUpType = LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -738,7 +738,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Payments
             // 
             this.lluOrganizationId.BackColor = System.Drawing.SystemColors.Control;
             this.lluOrganizationId.Location = new System.Drawing.Point(447, 61);
-            this.lluOrganizationId.LookUpType = LookUpEnum.Organizations;
+            this.lluOrganizationId.LookUpType = LookUpEnum.SROMemberForm;
             this.lluOrganizationId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluOrganizationId.MaxLenght = 32767;
             this.lluOrganizationId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -772,7 +772,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Payments
             this.colPaymentsChangeUserId.DataPropertyName = "ChangeUserId";
             this.colPaymentsChangeUserId.GetOnlyMode = false;
             this.colPaymentsChangeUserId.HeaderText = "Последний изменивший";
-            this.colPaymentsChangeUserId.LookUpType = LookUpEnum.Users;
+            this.colPaymentsChangeUserId.LookUpType = LookUpEnum.User;
             this.colPaymentsChangeUserId.Name = "colPaymentsChangeUserId";
             this.colPaymentsChangeUserId.ReadOnly = true;
             // 

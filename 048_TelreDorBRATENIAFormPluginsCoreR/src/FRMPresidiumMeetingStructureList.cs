@@ -11,12 +11,8 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.PresidiumMeetingStructure
     using UI.Core.Controls.LightLookupColumn;
     using UI.Core.Events;
     using UI.Core.Forms.ContentAdapters;
-    using UI.Core.Forms.Journals;
     using UI.Core.Forms.WinForm;
 
-    using TelreDor.Common.Core.ApplicationInfrastructure;
-    using TelreDor.DataControllers.DataModifierControllers.Interfaces;
-    using TelreDor.ModuleBase.Core.Components.Infrastructure.MessageHelpers;
     using TelreDor.BRATENIA.FormPlugins.Core.Reference.PresidiumMeetingStructure.Controllers;
     using TelreDor.WCFServer.DAL;
 
@@ -355,7 +351,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.PresidiumMeetingStructure
             this.lluSROId.BackColor = SystemColors.Control;
             this.lluSROId.IsClearable = false;
             this.lluSROId.Location = new Point(47, 53);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROUserPost;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new Size(20, 20);

@@ -5,10 +5,8 @@ using System.Data.Linq;
 using System.Windows.Forms;
 using TelreDor.Common.Core.Enums;
 using TelreDor.UI.Core.Controls.Base;
-using TelreDor.BRATENIA.FormPlugins.Core.Reference.DictionarySearch;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Core;
 
 #endregion
 

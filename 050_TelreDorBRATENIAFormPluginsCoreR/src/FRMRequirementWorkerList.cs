@@ -47,7 +47,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.RequirementWorker
             try
             {
                 
-               this.ReloadDataSource(DataAccess.LoadRequirementWorkerByFilter(FilterSROId));
+               this.ReloadDataSource(DataAccess.LoadRequirementWorkerByFilter(FilterSROId, null));
                 
             }
             catch (Exception)
@@ -58,11 +58,11 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.RequirementWorker
 
         public override void LoadData()
         {
-            colGeneralValueId.DataSource = DictionaryPropertyHelper.AddNullable(DataAccess.GetGeneralValueDictionary(), "-");
+            colGeneralValueId.DataSource = DictionaryPropertyHelper.AddNullable(DataAccess.GetGeneralValueDictionary(null), "-");
             colGeneralValueId.DisplayMember = "Value";
             colGeneralValueId.ValueMember = "NullableId";
             
-            AddFilter<LookUpFilter>(lluSROId.Name, lluSROId);
+            AddFilter<LightLookUpFilter>(lluSROId.Name, lluSROId);
             InitDataSource<T_RequirementWorker>();
 
             FilterEnabled = true;

@@ -103,7 +103,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.RequirementWorker {
             this.lluMemberCategoryId.BackColor = System.Drawing.SystemColors.Control;
             this.lluMemberCategoryId.IsClearable = false;
             this.lluMemberCategoryId.Location = new System.Drawing.Point(481, 28);
-            this.lluMemberCategoryId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.I_MemberCategory;
+            this.lluMemberCategoryId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.MemberCategory;
             this.lluMemberCategoryId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluMemberCategoryId.MaxLenght = 32767;
             this.lluMemberCategoryId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -120,7 +120,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.RequirementWorker {
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.IsClearable = false;
             this.lluSROId.Location = new System.Drawing.Point(481, 3);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.I_SROListEmpty;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);

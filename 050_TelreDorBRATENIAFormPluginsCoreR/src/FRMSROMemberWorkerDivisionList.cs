@@ -11,7 +11,6 @@ using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.UI.Core.Controls.Base;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
-using TelreDor.UI.Core.LightLookUpView;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Components;
 using TelreDor.UI.Core.Components.Events;
@@ -158,8 +157,8 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.RequirementWorker {
         }
 
         public override void LoadData() {
-            AddFilter<LookUpFilter>(lluSROId.Name, lluSROId, true, true);
-            AddFilter<LookUpFilter>(lluMemberCategoryId.Name, lluMemberCategoryId, true, true);
+            AddFilter<LightLookUpFilter>(lluSROId.Name, lluSROId, true, true);
+            AddFilter<LightLookUpFilter>(lluMemberCategoryId.Name, lluMemberCategoryId, true, true);
             InitDataSource<T_MemberDivision>();
             FilterEnabled = true;
         }

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using TelreDor.Common;
 using TelreDor.Common.Core.Reports;
-using TelreDor.Common.Core.DBAccess;
-using TelreDor.Common.Core.DBAccess.SqlConstructor;
 using TelreDor.Common.Core.Parameters;
 
 namespace SROCompensationPlugin

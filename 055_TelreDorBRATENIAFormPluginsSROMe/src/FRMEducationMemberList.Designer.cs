@@ -264,7 +264,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMember.SROMemberEducationJournal
             // 
             this.lluSROMemberCategory.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROMemberCategory.Location = new System.Drawing.Point(557, 74);
-            this.lluSROMemberCategory.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberCategory;
+            this.lluSROMemberCategory.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.MemberCategory;
             this.lluSROMemberCategory.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROMemberCategory.MaxLenght = 32767;
             this.lluSROMemberCategory.MinimumSize = new System.Drawing.Size(20, 20);

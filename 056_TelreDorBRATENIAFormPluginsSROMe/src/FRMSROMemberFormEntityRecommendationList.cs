@@ -10,12 +10,11 @@ using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DAL;
 using TelreDor.UI.Core.Events;
 using TelreDor.WCFServer.DataContracts.LightLookUpView;
-using TelreDor.Common.UserContextService;
+using TelreDor.Common;
 using TelreDor.WCFServer.DataContracts.CheckedListBox;
 using TelreDor.WCFServer.DataContracts.Interfaces;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormEntityRecommendation.Properties;
-using TelreDor.BRATENIA.FormPlugins.Common.EntityRecommendationList.Core;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormEntityRecommendation
 {

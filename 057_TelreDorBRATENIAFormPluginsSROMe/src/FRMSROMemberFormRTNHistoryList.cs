@@ -4,15 +4,9 @@ using System.Windows.Forms;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
 using System;
-using TelreDor.Common.Extensions;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.Interfaces;
-using TelreDor.UI.Core.Managers;
-using TelreDor.WCFServer.DataContracts.Query;
 using TelreDor.Common.Helpers;
-using TelreDor.WCFServer.DataContracts.Messages;
-using TelreDor.UI.Core.Attributes.DataGridViewColumns;
-using TelreDor.WCFServer.DAL.Repositories;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal {
     [FormKey("Журнал выгрузок в РТН")]

@@ -251,7 +251,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberJurnal
             // 
             this.lluMemberCategory.BackColor = System.Drawing.SystemColors.Control;
             this.lluMemberCategory.Location = new System.Drawing.Point(534, 73);
-            this.lluMemberCategory.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberCategory;
+            this.lluMemberCategory.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.MemberCategory;
             this.lluMemberCategory.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluMemberCategory.MaxLenght = 32767;
             this.lluMemberCategory.MinimumSize = new System.Drawing.Size(20, 20);
@@ -414,7 +414,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberJurnal
             // 
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(501, 26);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -439,7 +439,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberJurnal
             this.colSROMemberWorkerSROId.DataPropertyName = "SROId";
             this.colSROMemberWorkerSROId.GetOnlyMode = false;
             this.colSROMemberWorkerSROId.HeaderText = "СРО";
-            this.colSROMemberWorkerSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.colSROMemberWorkerSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colSROMemberWorkerSROId.MustHaveNullableValue = true;
             this.colSROMemberWorkerSROId.Name = "colSROMemberWorkerSROId";
             this.colSROMemberWorkerSROId.NullableValueString = "Нет данных";

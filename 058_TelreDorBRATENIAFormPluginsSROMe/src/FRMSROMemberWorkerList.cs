@@ -3,24 +3,19 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using TelreDor.Common.Library.Enumerations;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Filters;
-using TelreDor.Common.Core.Controls;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Controls.Base;
 using TelreDor.UI.Core.Controls.LightLookupColumn;
-using TelreDor.UI.Core.Forms.Base;
 using TelreDor.UI.Helpers;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
+using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.UI.Core.Interfaces;
 using TelreDor.UI.Reports.Word;
-using TelreDor.Common.Core.Components;
 using TelreDor.UI.Core.Attributes;
-using TelreDor.Common.Core.Extensions;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberJurnal
 {
@@ -439,7 +434,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberJurnal
             formParameterList.Add(p);
 
             var wordReportEngine = ProvidePresenter().ProvideSingleService<WordReportEngine>();
-            wordReportEngine.FillTemplate(GetDataAccess<DataAccess>().GetWordReportData(ReportType.WorkerTrainingNotice, formParameterList));
+            wordReportEngine.FillTemplate(GetDataAccess<DataAccess>().GetWordReportData(InfoPathTypes.WorkerTrainingNotice, formParameterList));
         }
 
         #endregion

@@ -5,12 +5,10 @@ using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.UI.Core;
 using TelreDor.UI.Core.Components;
 using TelreDor.UI.Core.Forms;
-using TelreDor.UI.Core.Forms.Toolbars;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Core.Attributes;
 using WCFInstance.ServiceReference.SROMemberShortJournalService;
 using TelreDor.WCFServer.DAL;
-using TelreDor.Common.Core.ADO;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal
 {

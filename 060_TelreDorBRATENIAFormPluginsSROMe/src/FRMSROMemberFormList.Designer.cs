@@ -186,7 +186,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal
             this.lluSROCompany.BackColor = System.Drawing.SystemColors.Control;
             this.tableLayoutPanel1.SetColumnSpan(this.lluSROCompany, 3);
             this.lluSROCompany.Location = new System.Drawing.Point(122, 3);
-            this.lluSROCompany.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.MemberFormSRO;
+            this.lluSROCompany.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROCompany.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROCompany.MaxLenght = 32767;
             this.lluSROCompany.MinimumSize = new System.Drawing.Size(20, 20);
@@ -331,7 +331,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal
             this.colInitiator.DataPropertyName = "Initiator";
             this.colInitiator.GetOnlyMode = false;
             this.colInitiator.HeaderText = "Инициатор";
-            this.colInitiator.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Executive;
+            this.colInitiator.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
             this.colInitiator.Name = "colInitiator";
             this.colInitiator.ReadOnly = true;
             // 
@@ -340,7 +340,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal
             this.colExecutor.DataPropertyName = "Executor";
             this.colExecutor.GetOnlyMode = false;
             this.colExecutor.HeaderText = "Исполнитель";
-            this.colExecutor.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Executive;
+            this.colExecutor.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
             this.colExecutor.Name = "colExecutor";
             this.colExecutor.ReadOnly = true;
             // 
@@ -594,7 +594,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal
             this.lluInitiator.BackColor = System.Drawing.SystemColors.Control;
             this.tableLayoutPanel1.SetColumnSpan(this.lluInitiator, 3);
             this.lluInitiator.Location = new System.Drawing.Point(122, 75);
-            this.lluInitiator.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Executive;
+            this.lluInitiator.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
             this.lluInitiator.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluInitiator.MaxLenght = 32767;
             this.lluInitiator.MinimumSize = new System.Drawing.Size(20, 20);
@@ -652,7 +652,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal
             this.lluExecutor.BackColor = System.Drawing.SystemColors.Control;
             this.tableLayoutPanel1.SetColumnSpan(this.lluExecutor, 3);
             this.lluExecutor.Location = new System.Drawing.Point(474, 75);
-            this.lluExecutor.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Executive;
+            this.lluExecutor.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
             this.lluExecutor.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluExecutor.MaxLenght = 32767;
             this.lluExecutor.MinimumSize = new System.Drawing.Size(20, 20);

@@ -5,10 +5,8 @@ using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Filters;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.WCFClient.Extensions;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.UI.Core.Utility;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal.Controllers;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal

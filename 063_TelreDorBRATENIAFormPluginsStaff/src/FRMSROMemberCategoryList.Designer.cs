@@ -78,7 +78,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Staff.MemberCategory.Staff
             // 
             this.llpFilterSRO.BackColor = System.Drawing.SystemColors.Control;
             this.llpFilterSRO.Location = new System.Drawing.Point(43, 10);
-            this.llpFilterSRO.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.llpFilterSRO.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.llpFilterSRO.MaximumSize = new System.Drawing.Size(200000, 20);
             this.llpFilterSRO.MaxLenght = 32767;
             this.llpFilterSRO.MinimumSize = new System.Drawing.Size(20, 20);

@@ -103,7 +103,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Staff.MemberCategory.Staff
         /// </summary>
         public override void LoadData()
         {
-            AddFilter<LookUpFilter>(this.llpFilterSRO.Name, this.llpFilterSRO);
+            AddFilter<LightLookUpFilter>(this.llpFilterSRO.Name, this.llpFilterSRO);
             this.InitDataSource<T_SROMemberCategory>();
         }
 

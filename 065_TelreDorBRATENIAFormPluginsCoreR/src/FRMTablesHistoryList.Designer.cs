@@ -274,7 +274,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.TablesHistory
 			// 
 			this.colTablesHistoryChangeUserId.DataPropertyName = "ChangeUserId";
 			this.colTablesHistoryChangeUserId.HeaderText = "Пользователь";
-			this.colTablesHistoryChangeUserId.LookUpType = LookUpEnum.LookUpType_DAL_T_Users;
+			this.colTablesHistoryChangeUserId.LookUpType = LookUpEnum.User;
 			this.colTablesHistoryChangeUserId.Name = "colTablesHistoryChangeUserId";
 			this.colTablesHistoryChangeUserId.ReadOnly = true;
 			this.colTablesHistoryChangeUserId.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;

@@ -5,11 +5,8 @@ using TelreDor.WCFServer.DAL;
 using TelreDor.UI.Reports.Word;
 using System.IO;
 using TelreDor.UI.Core.Dialogs;
-using TelreDor.UI.Core.Forms.MDIForms;
 using TelreDor.UI.Helpers;
-using TelreDor.Common.Core.Extensions;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Core.Utils;
 using TelreDor.WCFServer.DAL.Enums;
 
 namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDimensionGainMissingInfo.Controllers

@@ -103,7 +103,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal.Contro
 					new Parameter { Name = "SROId", Value = sroId },
 					new Parameter { Name = "SROMemberFormId", Value = item.SROMemberFormId }
 				});
-				SaveWordReport(InfoPathTypes.BuildingGeneralMeetingImplementationDecision, parameters, saveToPath, fileName);
+				SaveWordReport(InfoPathTypes.GeneralMeetingImplementationDecision, parameters, saveToPath, fileName);
 			}
 
 			Process.Start(saveToPath);
@@ -124,7 +124,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal.Contro
 					new Parameter { Name = "SROId", Value = sroId },
 					new Parameter { Name = "SROMemberFormId", Value = item.SROMemberFormId }
 				});
-				SaveWordReport(InfoPathTypes.BuildingInvitationPriceCommittee, parameters, saveToPath, fileName);
+				SaveWordReport(InfoPathTypes.InvitationPriceCommittee, parameters, saveToPath, fileName);
 			}
 
 			Process.Start(saveToPath);

@@ -3,14 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Base.Cnst;
 using TelreDor.WCFServer.DataContracts.Base.Enums;
 using TelreDor.WCFServer.DataContracts.Base.Info;
-using TelreDor.WCFServer.DataContracts.Base.Interface;
-using TelreDor.WCFServer.DataContracts.Catalog.Departments;
-using TelreDor.WCFServer.DataContracts.Catalog.Routes;
-using TelreDor.WCFServer.DataContracts.Users;
-using TelreDor.WCFServer.TransferObjects.Helper;
 using System.ComponentModel;
 using System.Data.Linq;
 using System.Collections;
@@ -53,15 +47,15 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core
             this.DataAccess = dataAccess;
             this.PropertyInfo = info;
 
-            if (this.PropertyInfo.RelationType == EntityRelationType.AssociationRef)
+            if (this.PropertyInfo.RelationType == EntityRelationType.OneToOne)
             {
                 this.InitializeRef();
             }
-            else if (this.PropertyInfo.RelationType == EntityRelationType.AssociationFirst)
+            else if (this.PropertyInfo.RelationType == EntityRelationType.OneToOneInArray)
             {
                 this.InitializeFirstInArray();
             }
-            else if (this.PropertyInfo.RelationType == EntityRelationType.AssociationSet)
+            else if (this.PropertyInfo.RelationType == EntityRelationType.OneToMany)
             {
                 this.InitializeArray();
             }
@@ -88,7 +82,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core
         {
             get
             {
-                if (PropertyInfo.RelationType != EntityRelationType.Generic)
+                if (PropertyInfo.RelationType != EntityRelationType.None)
                 {
                     return String.Empty;
                 }
@@ -125,7 +119,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core
         {
             get
             {
-                if (this.PropertyInfo.RelationType != EntityRelationType.Generic)
+                if (this.PropertyInfo.RelationType != EntityRelationType.None)
                 {
                     return null;
                 }
@@ -139,7 +133,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core
             }
             set
             {
-                if (this.PropertyInfo.RelationType == EntityRelationType.Generic && this.Source != null)
+                if (this.PropertyInfo.RelationType == EntityRelationType.None && this.Source != null)
                 {
                     if (value == null || value.GetType() == this.PropertyInfo.Property.PropertyType)
                     {
@@ -161,7 +155,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core
         {
             get
             {
-                if (this.PropertyInfo.RelationType != EntityRelationType.Generic)
+                if (this.PropertyInfo.RelationType != EntityRelationType.None)
                 {
                     return null;
                 }
@@ -175,7 +169,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core
             }
             set
             {
-                if (this.PropertyInfo.RelationType == EntityRelationType.Generic && this.Destination != null)
+                if (this.PropertyInfo.RelationType == EntityRelationType.None && this.Destination != null)
                 {
                     if (value == null || value.GetType() == this.PropertyInfo.Property.PropertyType)
                     {
@@ -235,7 +229,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core
                     return "0";
                 }
 
-                if (this.PropertyInfo.RelationType == EntityRelationType.Generic)
+                if (this.PropertyInfo.RelationType == EntityRelationType.None)
                 {
                     if (this.Source == null)
                     {
@@ -285,7 +279,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core
                     return base.IsSpecial;
                 }
 
-                return this.PropertyInfo.RelationType != EntityRelationType.Generic;
+                return this.PropertyInfo.RelationType != EntityRelationType.None;
 
             }
         }
@@ -315,7 +309,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core
         {
             get
             {
-                if (this.PropertyInfo.RelationType == EntityRelationType.Generic)
+                if (this.PropertyInfo.RelationType == EntityRelationType.None)
                 {
                     return this.Destination == null || this.Validate(NewValueField, this.NewValue);
                 }
@@ -341,7 +335,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core
 
             if (this.PropertyInfo.IsFK && this.PropertyInfo.IsNullable && this.PropertyInfo.Property.GetValue(this.Destination) != null
                     && Convert.ToString(this.PropertyInfo.Property.GetValue(this.Destination)) == "0"
-                    && this.PropertyInfo.RelationType == EntityRelationType.Generic)
+                    && this.PropertyInfo.RelationType == EntityRelationType.None)
             {
                 return;
             }
@@ -351,11 +345,11 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core
                 this.PropertyInfo.Property.SetValue(parentDestination, this.PropertyInfo.Property.GetValue(this.Destination));
             }
 
-            if (this.PropertyInfo.RelationType == EntityRelationType.Generic)
+            if (this.PropertyInfo.RelationType == EntityRelationType.None)
             {
                 this.PropertyInfo.Property.SetValue(parentDestination, this.PropertyInfo.Property.GetValue(this.Destination));
             }
-            else if (this.PropertyInfo.RelationType == EntityRelationType.AssociationRef)
+            else if (this.PropertyInfo.RelationType == EntityRelationType.OneToOne)
             {
                 var destinationReferenceObject = this.PropertyInfo.Property.GetValue(this.Destination);
 
@@ -435,7 +429,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core
         {
             Boolean isValid = true;
 
-            if (PropertyInfo.RelationType == EntityRelationType.Generic && propertyName == NewValueField && Destination != null)
+            if (PropertyInfo.RelationType == EntityRelationType.None && propertyName == NewValueField && Destination != null)
             {
                 Object value = null;
 

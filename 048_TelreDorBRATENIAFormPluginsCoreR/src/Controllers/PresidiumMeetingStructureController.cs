@@ -2,7 +2,6 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.PresidiumMeetingStructure
 {
     using System.Windows.Forms;
     using UI.Core;
-    using UI.Core.Entity.Journals;
     using UI.Core.Forms.ContentAdapters;
     using TelreDor.WCFServer.DAL;
     using TelreDor.WCFServer.DataContracts;

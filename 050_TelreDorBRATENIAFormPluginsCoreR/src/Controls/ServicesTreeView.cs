@@ -8,16 +8,13 @@ using System.Reflection;
 using System.Windows.Forms;
 using TelreDor.Common.Core;
 using TelreDor.Common.Core.Interfaces;
-using TelreDor.UI.Core.Adapters;
 using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Controls.Base;
 using TelreDor.UI.Core.Forms;
 using TelreDor.UI.Core.Forms.ContentAdapters;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.BRATENIA.FormPlugins.Core.Reference.ContractorService;
 using TelreDor.BRATENIA.FormPlugins.Core.Reference.RequirementWorker.Properties;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Core;
 
 namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.RequirementWorker.Controls
 {
@@ -216,7 +213,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.RequirementWorker.Control
                 PropertyInfo checkinfo = null;
                 switch (checkType)
                 {
-                    case CheckType.Tag:
+                    case CheckType.First:
                         checkinfo = CheckPropertyInfo;
                         checkinfo.SetValue(node.Tag, node.Checked, null);
 
@@ -288,7 +285,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.RequirementWorker.Control
                     OnBeforeExpand(new TreeViewCancelEventArgs(e.Node, false, TreeViewAction.Expand));
                 }
 
-                AfterNodeCheck(node, CheckType.Tag);
+                AfterNodeCheck(node, CheckType.First);
             }
             finally
             {

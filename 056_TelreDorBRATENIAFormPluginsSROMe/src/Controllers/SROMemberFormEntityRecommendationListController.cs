@@ -38,15 +38,15 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormEntityRecomme
         public void SendRecomendation(T_SROMemberForm member, DateTime? from, DateTime? to)
         {
             // По умолчанию, никакая заявка не указана
-            EntryApplicationTypes eat = EntryApplicationTypes.NewCreated;
+            EntryApplicationTypes eat = EntryApplicationTypes.Entry;
 
             // Пытаемся определить
             if (member.T_EntryApplication != null && member.T_EntryApplication.Count > 0)
             {
-                var app = member.T_EntryApplication.Where(p => p.StatusId != (int)EntryApplicationTypes.NotActual).ToList().LastOrDefault();
+                var app = member.T_EntryApplication.Where(p => p.StatusId != (int)EntryApplicationStatus.NotConfirmed).ToList().LastOrDefault();
                 if (app != null)
                 {
-                    eat = (EntryApplicationTypes)app.StatusId;
+                    eat = (EntryApplicationTypes)app.TypeId;
                 }
             }
 

@@ -117,7 +117,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormEntityRecomme
             this.lluSROId.BackColor = SystemColors.Control;
             this.lluSROId.IsClearable = false;
             this.lluSROId.Location = new Point(95, 33);
-            this.lluSROId.LookUpType = LookUpEnum.SRO;
+            this.lluSROId.LookUpType = LookUpEnum.Company;
             this.lluSROId.MaximumSize = new Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new Size(20, 20);
@@ -357,10 +357,10 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormEntityRecomme
             {
                 if (this.vkrbEntry.Checked)
                 {
-                    return EntryApplicationTypes.NewCreated;
+                    return EntryApplicationTypes.Entry;
                 }
 
-                return EntryApplicationTypes.Changed;
+                return EntryApplicationTypes.PermitChange;
             }
         }
 
@@ -420,7 +420,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormEntityRecomme
             if (parameters.HasValue("EntryApplicationType"))
             {
                 var eat = parameters["EntryApplicationType"].Parse<EntryApplicationTypes>();
-                if (eat == EntryApplicationTypes.NewCreated)
+                if (eat == EntryApplicationTypes.Entry)
                 {
                     this.vkrbEntry.Checked = true;
                 }

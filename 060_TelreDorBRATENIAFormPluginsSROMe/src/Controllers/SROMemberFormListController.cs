@@ -6,7 +6,6 @@ using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.UI.Core;
 using TelreDor.UI.Core.Components;
 using TelreDor.UI.Core.Forms;
-using TelreDor.UI.Core.Forms.Toolbars;
 using System.IO;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Core.Attributes;
@@ -24,7 +23,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal.Cont
             switch (dataSourceName)
             {
                 case "T_SROMemberFormActivity":                  
-                    EditView(ParameterActionEnum.Create, dataSourceName, new T_SROMemberFormActivity
+                    EditView(ParameterActionEnum.New, dataSourceName, new T_SROMemberFormActivity
                     {
                         SROMemberFormId = GetCurrentItem<T_SROMemberForm>().Id,                       
                         ShortName = GetCurrentItem<T_SROMemberForm>().ShortName,

@@ -6,6 +6,11 @@ namespace TelreDor.WCFServer.DAL.Enums
     public enum FillRecipientType
     {
         /// <summary>
+        /// Тип не задан
+        /// </summary>
+        Empty = 0,
+
+        /// <summary>
         /// Всем членам СРО
         /// </summary>
         AllSROMembers = 1,
@@ -23,6 +28,11 @@ namespace TelreDor.WCFServer.DAL.Enums
         /// <summary>
         /// Всем организациям
         /// </summary>
-        AllOrganizations = 4
+        AllOrganizations = 4,
+
+        /// <summary>
+        /// Тип заполнения не выбран: добавление к уже указанным адресатам
+        /// </summary>
+        AppendRelative = 5
     }
 }

@@ -3,7 +3,6 @@ using TelreDor.UI.Core;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Controls.Base;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.Core.Images;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 

@@ -1,6 +1,5 @@
 using System;
 using TelreDor.UI.Core.Attributes;
-using TelreDor.UI.Core.Controls.GridView.Base;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;

@@ -17,7 +17,6 @@ using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Controls.Base;
-using TelreDor.UI.Core.Extensions;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts;

@@ -10,7 +10,6 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
     using TelreDor.UI.Core.Events;
     using TelreDor.UI.Core.Forms.WinForm;
     using TelreDor.WCFServer.DataContracts;
-    using TelreDor.WCFServer.DataContracts.ActivityControl;
     using TelreDor.WCFServer.DataContracts.Base;
     using TelreDor.WCFServer.DataContracts.LightLookUpView;
     using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;

@@ -1,14 +1,8 @@
 using System.Collections.Generic;
 using TelreDor.UI.Core.Components;
-using TelreDor.WCFServer.DataContracts.Account;
-using TelreDor.WCFServer.DataContracts.Views;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.WCFServer.DataContracts.AccountDoc;
-using TelreDor.WCFServer.DataContracts.Contracts;
 using TelreDor.Common;
-using WCFInstance.ServiceReference.AccountsService;
 using TelreDor.WCFServer.DataContracts.Base;
-using WCFInstance.ServiceReference.ContractsService;
 using TelreDor.WCFServer.DAL;
 using WCFInstance.ServiceReference.ServicesService;
 
@@ -44,7 +38,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.References.Services
                () =>
                {
                    return new TelreDor.WCFServer.DAL.ServicesManager(UserContext)
-                           .SaveEntityList<T_ServiceCategory, T_ServiceCategory>(modification, false);
+                           .SaveEntityList(modification, false);
                });
         }
 

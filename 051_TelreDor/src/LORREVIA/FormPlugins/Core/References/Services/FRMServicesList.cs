@@ -15,7 +15,6 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.References.Services
     using TelreDor.WCFServer.DataContracts.Base;
     using TelreDor.Common.Consts;
     using TelreDor.UI.Managers;
-    using TelreDor.WCFServer.DataContracts.Extended;
     using TelreDor.WCFServer.DAL.Enums;
 
     [FormKeyAttribute("Классификатор работ и услуг")]
@@ -106,8 +105,8 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.References.Services
 
             switch ((NPCaseEnum)ClientSettings.NPCase)
             {
-                case NPCaseEnum.ONLY_SMPNR_AUTO:
-                case NPCaseEnum.ONLY_SMPNR_MANUAL:
+                case NPCaseEnum.Syneria:
+                case NPCaseEnum.Aliance:
                     colCategoryIsSimple.Visible = false;
                     colCategoryIsUnique.Visible = false;
                     colCategoryIsAtom.Visible = false;
@@ -118,7 +117,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.References.Services
 
                     this.ServiceDetailControlsShow(false);
                     break;
-                case NPCaseEnum.AUTO_AND_METHODIC_NP:
+                case NPCaseEnum.ATOM:
                     this.ServiceDetailControlsShow(true);
                     break;
                 default:

@@ -4,11 +4,9 @@ using TelreDor.Common.Core;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.FormPlugins.Core.Permissions.Users;
 using TelreDor.UI.Core.Attributes;
-using TelreDor.UI.Core.Entities;
 using TelreDor.UI.Core.Enums;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.LORREVIA.Presentation.Entities;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 

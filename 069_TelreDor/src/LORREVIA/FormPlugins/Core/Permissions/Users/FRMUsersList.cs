@@ -16,7 +16,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users
 	/// </summary>
 	[FormKey("Журнал пользователей")]
 	[EditForm("Карточка редактирования пользователя")]
-	[DocumentStereotype(DocumentStereotypes.ВнутреннийДокумент)]
+	[DocumentStereotype(DocumentStereotypes.Users)]
 	public class FRMUsersList : JournalBindingForm
 	{
 		#region Поля
@@ -367,7 +367,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users
 			// colDocumentCount
 			// 
 			colDocumentCount.DataPropertyName = "DocumentCount";
-			colDocumentCount.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.ВнутреннийДокумент;
+			colDocumentCount.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.Users;
 			colDocumentCount.HeaderText = "";
 			colDocumentCount.ImageDisabled = ((System.Drawing.Image)(resources.GetObject("colDocumentCount.ImageDisabled")));
 			colDocumentCount.ImageEnabled = ((System.Drawing.Image)(resources.GetObject("colDocumentCount.ImageEnabled")));

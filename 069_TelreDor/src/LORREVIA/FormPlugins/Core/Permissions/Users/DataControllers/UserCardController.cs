@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using TelreDor.UI.Core.Controls.Base;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.ContentAdapters;
-using TelreDor.UI.Core.Properties;
-using TelreDor.LORREVIA.Presentation.DataControllers;
 using TelreDor.WCFServer.DAL;
 using TelreDor.Common.Core.Enums;
 using TelreDor.Common.Core.Parameters;
@@ -23,7 +21,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.DataControllers
             _presenter.Show(new FormParameterList(new[]
             {
                 new Parameter {Name = "FormKey", Value = "Группы пользователя"},
-                new Parameter {Name = "Action", Value = ParameterActionEnum.View},
+                new Parameter {Name = "Action", Value = ParameterActionEnum.ViewModel},
                 new Parameter {Name = "Id", Value = currentUser.Id},
             }));
         }
@@ -38,7 +36,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.DataControllers
             _presenter.Show(new FormParameterList(new[]
             {
                 new Parameter {Name = "FormKey", Value = "Доступы пользователя"},
-                new Parameter {Name = "Action", Value = ParameterActionEnum.View},
+                new Parameter {Name = "Action", Value = ParameterActionEnum.ViewModel},
                 new Parameter {Name = "Id", Value = currentUser.Id},
             }));
         }

@@ -1,0 +1,9 @@
+namespace UpdateLauncher.Helpers
+{
+	public class CheckedFileItem
+	{
+		public string FileName { get; set; }
+
+		public bool IsChecked { get; set; }
+	}
+}
