@@ -207,8 +207,7 @@ namespace CyleDor
 	public interface IProfiles
 	{
 		int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
-		[return: MarshalAs(UnmanagedType.Struct)]
-		object DefaultProfile { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+		object DefaultProfile { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Struct)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
 		void Remove([In] int lIndex);
 

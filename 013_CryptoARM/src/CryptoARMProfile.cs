@@ -30,7 +30,7 @@ namespace CryptoARM
       get
       {
         var profile = this.Profile;
-        var certificate = profile.GetCertificate(CERTTYPE.CENDUSER) as Certificate;
+        var certificate = profile.GetCertificate(CERTTYPE.CERT_FOR_SIGN) as Certificate;
 
         string certificateInfo = string.Format("{0}; Действует с {1} по {2}", certificate.SubjectName, certificate.ValidFrom.ToShortDateString(), certificate.ValidTo.ToShortDateString());
         return certificateInfo;

@@ -17,7 +17,7 @@ namespace CryptoARM
       Profiles internalProfiles = null;
 
       var profilestore = new ProfileStoreClass();
-      profilestore.Open(PROFILESTORETYPE.PROFILESTORERMTYPE, "");
+      profilestore.Open(PROFILESTORETYPE.REGISTRY_STORE, "");
       internalProfiles = profilestore.Store;
 
       var defaultProfileId = (internalProfiles.DefaultProfile as Profile).ID;
@@ -27,7 +27,7 @@ namespace CryptoARM
         for (int i = 0; i < internalProfiles.Count; i++)
         {
           var profile = internalProfiles[i];
-          profile.SilentLevel = SILENT_LEVEL.SLCONFIRMEXTERNALKEYS;
+          profile.SilentLevel = SILENT_LEVEL.SILENT_LEVEL_REQUIRED;
 
           var isUsedProfile = profile.ID == defaultProfileId;
           var cryptoArmProfile = new CryptoARMProfile

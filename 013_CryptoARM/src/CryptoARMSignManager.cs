@@ -143,9 +143,9 @@ namespace CryptoARM
           // Подписать файл
           var message = new PKCS7Message();
           message.Profile = profile;
-          message.Load(DATA_TYPE.DTFILE, dataFileName, "");
+          message.Load(DATA_TYPE.DT_PLAIN_DATA, dataFileName, "");
           message.Sign();
-          message.Save(DATA_TYPE.DTMEMORY, FORMAT.FTBASE64, signFileName);
+          message.Save(DATA_TYPE.DT_SIGNED_DATA, FORMAT.BASE64_TYPE, signFileName);
 
           message = null;
         }
@@ -244,19 +244,19 @@ namespace CryptoARM
             if (!string.IsNullOrEmpty(detachedDataFileName))
             {
               profile.Detach = true;
-              message.Load(DATA_TYPE.DTMEMORY, signedFileName, detachedDataFileName);
+              message.Load(DATA_TYPE.DT_SIGNED_DATA, signedFileName, detachedDataFileName);
             }
             else
             {
               profile.Detach = false;
-              message.Load(DATA_TYPE.DTMEMORY, signedFileName, "");
+              message.Load(DATA_TYPE.DT_SIGNED_DATA, signedFileName, "");
             }
 
             if (message.Signers.Count > 0)
             {
               message.Profile = profile;
               message.Sign();
-              message.Save(DATA_TYPE.DTMEMORY, FORMAT.FTBASE64, outputSignFileName);
+              message.Save(DATA_TYPE.DT_SIGNED_DATA, FORMAT.BASE64_TYPE, outputSignFileName);
             }
             else
             {
@@ -355,19 +355,19 @@ namespace CryptoARM
             if (!string.IsNullOrEmpty(detachedDataFileName))
             {
               profile.Detach = true;
-              message.Load(DATA_TYPE.DTMEMORY, signedFileName, detachedDataFileName);
+              message.Load(DATA_TYPE.DT_SIGNED_DATA, signedFileName, detachedDataFileName);
             }
             else
             {
               profile.Detach = false;
-              message.Load(DATA_TYPE.DTMEMORY, signedFileName, "");
+              message.Load(DATA_TYPE.DT_SIGNED_DATA, signedFileName, "");
             }
 
             if (message.Signatures.Count > 0)
             {
               message.Profile = profile;
               message.Cosign(signatureIndex);
-              message.Save(DATA_TYPE.DTMEMORY, FORMAT.FTBASE64, outputSignFileName);
+              message.Save(DATA_TYPE.DT_SIGNED_DATA, FORMAT.BASE64_TYPE, outputSignFileName);
             }
             else
             {
@@ -424,7 +424,7 @@ namespace CryptoARM
 
           try
           {
-            message.Load(DATA_TYPE.DTMEMORY, signedFileName, detachedDataFileName);
+            message.Load(DATA_TYPE.DT_SIGNED_DATA, signedFileName, detachedDataFileName);
 
             var signatures = message.Signatures;
 
@@ -445,7 +445,7 @@ namespace CryptoARM
           }
           catch (Exception ex)
           {
-            result.ErrorCode = (int)EErrorCode.VerifyError;
+            result.ErrorCode = (int)EErrorCode.VerifyDetachedError;
             result.ErrorMessage = ex.Message;
           }
           finally
@@ -495,7 +495,7 @@ namespace CryptoARM
 
         try
         {
-          message.Load(DATA_TYPE.DTMEMORY, signedFileName, "");
+          message.Load(DATA_TYPE.DT_SIGNED_DATA, signedFileName, "");
 
           var signatures = message.Signatures;
 
@@ -515,7 +515,7 @@ namespace CryptoARM
           }
           // Передать в выходной файл данные
           if (!string.IsNullOrEmpty(outputDataFileName))
-            message.Save(DATA_TYPE.DTFILE, FORMAT.FTBASE64, outputDataFileName);
+            message.Save(DATA_TYPE.DT_PLAIN_DATA, FORMAT.BASE64_TYPE, outputDataFileName);
         }
         catch (Exception ex)
         {

@@ -340,7 +340,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge
             lluSROId.BackColor = SystemColors.Control;
             lluSROId.IsClearable = false;
             lluSROId.Location = new Point(348, 3);
-            lluSROId.LookUpType = LookUpEnum.SRO;
+            lluSROId.LookUpType = LookUpEnum.Company;
             lluSROId.MaximumSize = new Size(200000, 20);
             lluSROId.MaxLenght = 32767;
             lluSROId.MinimumSize = new Size(20, 20);

@@ -138,7 +138,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge
             // 
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(276, 7);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.OrganizationByTypeViewOnlySRO;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
@@ -236,7 +236,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge
             // 
             this.lluSROMemberFormId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROMemberFormId.Location = new System.Drawing.Point(578, 7);
-            this.lluSROMemberFormId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.OrganizationByTypeView;
+            this.lluSROMemberFormId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberForm;
             this.lluSROMemberFormId.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.lluSROMemberFormId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROMemberFormId.MaxLenght = 32767;

@@ -70,10 +70,10 @@ public partial class FRMOperationChargeList : ListBindingForm
                 return FeeType.MemberFee;
 
             if (vrbEnterFee.Checked)
-                return FeeType.EnrollFee;
+                return FeeType.EnterFee;
 
             if (vrbCompensationFee.Checked)
-                return FeeType.CompansationFeeFee;
+                return FeeType.CompensationFee;
 
             throw new NotImplementedException();
         }
@@ -197,7 +197,7 @@ public partial class FRMOperationChargeList : ListBindingForm
     /// </summary>
     public override void LoadData()
     {
-        AddFilter <LookUpFilter>(lluSROId.Name, lluSROId);
+        AddFilter <LightLookUpFilter>(lluSROId.Name, lluSROId);
 
         ndtpChargeDate.Value = DateTime.Now.Date;
 

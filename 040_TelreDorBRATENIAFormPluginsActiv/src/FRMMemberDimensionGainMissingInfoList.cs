@@ -252,7 +252,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDimensionGainMissi
                     new Parameter { Name = "FormKey", Value = "Карточка рассылки" },
                     new Parameter("SROId", memberMissingInfos[0].SROId),
                     new Parameter("MailingHeader", "Уведомление о предоставлении информации по выручке"),
-                    new Parameter("MailingType", MailingTypes.MemberDimensionGainMissingInfo),
+                    new Parameter("MailingType", MailingTypes.None),
                     new Parameter("MemberDebtIds", SROMemberFormIds(memberMissingInfos))
                                                                                                    );
             ProvidePresenter().ShowDialog(parameters);

@@ -679,7 +679,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDimensionGainMissi
             }
 
             this.ProvidePresenter().Show(new FormParameterList(new[]{
-                new Parameter{Name = "Action", Value = ParameterActionEnum.OpenItemInTab},
+                new Parameter{Name = "Action", Value = ParameterActionEnum.Edit},
                 new Parameter{Name = "FormKey", Value = "Информация о члене СРО"},
                 new Parameter{Name = "Id", Value = currentItem.SROMemberFormId},
                 new Parameter{Name = "SROId", Value = FilterSROId},
@@ -866,7 +866,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDimensionGainMissi
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.IsClearable = false;
             this.lluSROId.Location = new System.Drawing.Point(83, 48);
-            this.lluSROId.LookUpType = LookUpEnum.SRO;
+            this.lluSROId.LookUpType = LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -1080,7 +1080,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDimensionGainMissi
             this.colSROMemberFormDimensionGainSROId.DataPropertyName = "SROId";
             this.colSROMemberFormDimensionGainSROId.GetOnlyMode = false;
             this.colSROMemberFormDimensionGainSROId.HeaderText = "СРО";
-            this.colSROMemberFormDimensionGainSROId.LookUpType = LookUpEnum.SRO;
+            this.colSROMemberFormDimensionGainSROId.LookUpType = LookUpEnum.Company;
             this.colSROMemberFormDimensionGainSROId.Name = "colSROMemberFormDimensionGainSROId";
             this.colSROMemberFormDimensionGainSROId.ReadOnly = true;
             this.colEmpty.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;

@@ -106,7 +106,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Arbitration.ParticipantAgreement
             // 
             this.lluSROMemberForm.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROMemberForm.Location = new System.Drawing.Point(89, 57);
-            this.lluSROMemberForm.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberFormLookUp;
+            this.lluSROMemberForm.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberForm;
             this.lluSROMemberForm.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROMemberForm.MaxLenght = 32767;
             this.lluSROMemberForm.MinimumSize = new System.Drawing.Size(20, 20);

@@ -115,7 +115,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
             using (var wordReport = ProvidePresenter().ProvideSingleService<WordReportEngine>())
             {
                 wordReport.OpenWordReport(
-                    WCFServer.DAL.Enums.InfoPathTypes.T_SROMembersHistory,
+                    WCFServer.DAL.Enums.InfoPathTypes.RTNInvoice,
                     new FormParameterList
                     {
                         new TelreDor.Common.Core.Parameters.Parameter

@@ -78,7 +78,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
             // 
             this.lluChangeUserId.BackColor = System.Drawing.SystemColors.Control;
             this.lluChangeUserId.Location = new System.Drawing.Point(437, 10);
-            this.lluChangeUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.UserLookUp;
+            this.lluChangeUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
             this.lluChangeUserId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluChangeUserId.MaxLenght = 32767;
             this.lluChangeUserId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -102,7 +102,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
             // 
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(106, 10);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROLookUp;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -151,7 +151,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
             this.colSROMemberFormRTNHistoryChangeUserId.DataPropertyName = "ChangeUserId";
             this.colSROMemberFormRTNHistoryChangeUserId.GetOnlyMode = false;
             this.colSROMemberFormRTNHistoryChangeUserId.HeaderText = "Пользователь";
-            this.colSROMemberFormRTNHistoryChangeUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.UserLookUp;
+            this.colSROMemberFormRTNHistoryChangeUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
             this.colSROMemberFormRTNHistoryChangeUserId.MustHaveNullableValue = true;
             this.colSROMemberFormRTNHistoryChangeUserId.Name = "colSROMemberFormRTNHistoryChangeUserId";
             this.colSROMemberFormRTNHistoryChangeUserId.ReadOnly = true;
@@ -184,7 +184,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
             this.colSROMemberFormRTNHistorySROId.DataPropertyName = "SROId";
             this.colSROMemberFormRTNHistorySROId.GetOnlyMode = false;
             this.colSROMemberFormRTNHistorySROId.HeaderText = "СРО";
-            this.colSROMemberFormRTNHistorySROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROLookUp;
+            this.colSROMemberFormRTNHistorySROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colSROMemberFormRTNHistorySROId.MustHaveNullableValue = true;
             this.colSROMemberFormRTNHistorySROId.Name = "colSROMemberFormRTNHistorySROId";
             this.colSROMemberFormRTNHistorySROId.ReadOnly = true;

@@ -333,7 +333,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
 			//
 			this.lluSRO.BackColor = System.Drawing.SystemColors.Control;
 			this.lluSRO.Location = new System.Drawing.Point(456, 82);
-			this.lluSRO.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+			this.lluSRO.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
 			this.lluSRO.MaximumSize = new System.Drawing.Size(200000, 20);
 			this.lluSRO.MaxLenght = 32767;
 			this.lluSRO.MinimumSize = new System.Drawing.Size(20, 20);
@@ -591,7 +591,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
 			this.lluResponsibleDirectorId.BackColor = System.Drawing.SystemColors.Control;
 			this.lluResponsibleDirectorId.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lluResponsibleDirectorId.Location = new System.Drawing.Point(469, 3);
-			this.lluResponsibleDirectorId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Chief;
+			this.lluResponsibleDirectorId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
 			this.lluResponsibleDirectorId.MaximumSize = new System.Drawing.Size(200000, 20);
 			this.lluResponsibleDirectorId.MaxLenght = 32767;
 			this.lluResponsibleDirectorId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -640,7 +640,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
 			this.lluResponsibleUserId.BackColor = System.Drawing.SystemColors.Control;
 			this.lluResponsibleUserId.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lluResponsibleUserId.Location = new System.Drawing.Point(785, 3);
-			this.lluResponsibleUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Chief;
+			this.lluResponsibleUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
 			this.lluResponsibleUserId.MaximumSize = new System.Drawing.Size(200000, 20);
 			this.lluResponsibleUserId.MaxLenght = 32767;
 			this.lluResponsibleUserId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -671,7 +671,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
 			this.lluServiceCategories.IsClearDataSourceHash = true;
 			this.lluServiceCategories.IsMultiSelect = true;
 			this.lluServiceCategories.Location = new System.Drawing.Point(469, 29);
-			this.lluServiceCategories.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ServiceCategories;
+			this.lluServiceCategories.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ServiceCategory;
 			this.lluServiceCategories.MaximumSize = new System.Drawing.Size(200000, 20);
 			this.lluServiceCategories.MaxLenght = 32767;
 			this.lluServiceCategories.MinimumSize = new System.Drawing.Size(20, 20);
@@ -690,7 +690,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
 			this.lluServiceCategoryPeriod.BackColor = System.Drawing.SystemColors.Control;
 			this.lluServiceCategoryPeriod.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lluServiceCategoryPeriod.Location = new System.Drawing.Point(91, 55);
-			this.lluServiceCategoryPeriod.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ServiceCategoriesPeriod;
+			this.lluServiceCategoryPeriod.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ServiceCategoryPeriod;
 			this.lluServiceCategoryPeriod.MaximumSize = new System.Drawing.Size(200000, 20);
 			this.lluServiceCategoryPeriod.MaxLenght = 32767;
 			this.lluServiceCategoryPeriod.MinimumSize = new System.Drawing.Size(20, 20);
@@ -732,7 +732,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
 			this.lluServices.IsClearDataSourceHash = true;
 			this.lluServices.IsMultiSelect = true;
 			this.lluServices.Location = new System.Drawing.Point(469, 55);
-			this.lluServices.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Services;
+			this.lluServices.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Service;
 			this.lluServices.MaximumSize = new System.Drawing.Size(200000, 20);
 			this.lluServices.MaxLenght = 32767;
 			this.lluServices.MinimumSize = new System.Drawing.Size(20, 20);

@@ -295,7 +295,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
 		{
 			base.ApplyPermissions(keyValue);
 
-			dataToolbar.DeleteEnabled = ProvidePresenter().ProvideSingleService<UserContextService>().GetBusinessPermission("Право на удаление организаций") == PermissionValue.Allowed;
+			dataToolbar.DeleteEnabled = ProvidePresenter().ProvideSingleService<UserContextService>().GetBusinessPermission("Право на удаление организаций") == PermissionValue.FullAccess;
 
 			dataToolbar.EndInit();
 		}
@@ -445,7 +445,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
 		{
 			try
 			{
-				DataAccess.SaveSROMemberFormViewLists((List<V_SROMemberFormView>)TruncateDataSources<V_SROMemberFormView>());
+				DataAccess.SaveSROMemberFormViewLists(TruncateDataSources<V_SROMemberFormView>());
 			}
 			catch
 			{
@@ -512,7 +512,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
 		/// <returns>доступна ли кнопка или нет</returns>
 		public override bool DeletedAllow(string dataSourceName)
 		{
-			return ProvidePresenter().ProvideSingleService<UserContextService>().GetBusinessPermission("Право на удаление организаций") == PermissionValue.Allowed;
+			return ProvidePresenter().ProvideSingleService<UserContextService>().GetBusinessPermission("Право на удаление организаций") == PermissionValue.FullAccess;
 		}
 
 		private void vchkAdditional_CheckedChanged(object sender, EventArgs e)
@@ -606,7 +606,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
 
 		private void btnDownload_ButtonClick(object sender, EventArgs e)
 		{
-			ProvidePresenter().ShowDialog<UnloadSROMemberFormJournal>(new FormParameterList());
+			ProvidePresenter().ShowDialog<FRMSROMemberFormRTNHistoryList>(new FormParameterList());
 		}
 
 		private void lluServiceCategories_SelectedValueChanged(object sender, EventArgs e)

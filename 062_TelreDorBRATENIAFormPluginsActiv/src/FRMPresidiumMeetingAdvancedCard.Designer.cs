@@ -478,7 +478,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
             // 
             this.attachButton1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("attachButton1.BackgroundImage")));
             this.attachButton1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.attachButton1.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.ActivityControlMeetingPlanedCard;
+            this.attachButton1.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.PresidiumMeetingDocuments;
             this.attachButton1.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.attachButton1.FlatAppearance.BorderSize = 0;
             this.attachButton1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -602,7 +602,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.IsClearable = false;
             this.lluSROId.Location = new System.Drawing.Point(306, 33);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);

@@ -26,7 +26,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
     /// <summary>
     /// карточка заседания Президиума - расширенная карточка
     /// </summary>
-    [DocumentStereotype(DocumentStereotypes.ActivityControlMeetingPlanedCard)]
+    [DocumentStereotype(DocumentStereotypes.PresidiumMeetingDocuments)]
     [FormKey("Карточка заседания Президиума")]
     public partial class FRMPresidiumMeetingAdvancedCard : ParentBindingForm
     {
@@ -391,7 +391,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
             switch (e.ClickedItem.Tag.ToString())
             {
                 case "0":
-                    const InfoPathTypes type2 = InfoPathTypes.Notification_PaymentCharges;
+                    const InfoPathTypes type2 = InfoPathTypes.SROMemberFee;
                     var list2 = new FormParameterList();
                     list2.AddRange(list.Select(s => new TelreDor.Common.Core.Parameters.Parameter(s.ToString(), s)));
 
@@ -405,7 +405,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
         private void baseButton3_Click(object sender, EventArgs e)
         {
             ProvidePresenter().ProvideSingleService<InfoPathHelper>()
-                .OpenInfoPathTemplate(DataAccess.GetInfoPathReportData((int)InfoPathTypes.BallotPrintPresidium,
+                .OpenInfoPathTemplate(DataAccess.GetInfoPathReportData((int)InfoPathTypes.Bulletin,
                     new TelreDor.Common.Core.Parameters.FormParameterList()
                     {
                         new TelreDor.Common.Core.Parameters.Parameter("PresidiumMeetingId",GetParentEntity<T_PresidiumMeeting>().Id)

@@ -10,7 +10,6 @@ using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Attributes;
-using TelreDor.WCFServer.DataContracts.DocFlow.ActivityControl;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.UI.Reports.Word;
 using TelreDor.UI.Helpers;
@@ -309,7 +308,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
 
             FormParameterList parameters = new FormParameterList() { new Parameter("PresidiumMeetingId", GetCurrentItem<T_PresidiumMeeting>().Id) };
 
-            PrintInfoPathReport(InfoPathTypes.SROMembersNotectionsRTN, parameters);
+            PrintInfoPathReport(InfoPathTypes.RTNInvoice, parameters);
         }
 
         private void PrintInfoPathReport(InfoPathTypes documentType, FormParameterList parameters)
@@ -331,7 +330,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
 
             FormParameterList parameters = new FormParameterList() { new Parameter("PresidiumMeetingId", GetCurrentItem<T_PresidiumMeeting>().Id) };
 
-            PrintWordReport(InfoPathTypes.SRORegSertificate, parameters);
+            PrintWordReport(InfoPathTypes.SROMemberCertificate, parameters);
         }
 
         #endregion Обработчики событий
@@ -503,7 +502,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
             // 
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(91, 52);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ATOM_SROs;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -537,7 +536,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
             this.lluSROMember.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROMember.GetOnlyMode = true;
             this.lluSROMember.Location = new System.Drawing.Point(91, 78);
-            this.lluSROMember.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ATOM_SROMembers;
+            this.lluSROMember.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberForm;
             this.lluSROMember.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROMember.MaxLenght = 32767;
             this.lluSROMember.MinimumSize = new System.Drawing.Size(20, 20);
@@ -626,7 +625,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
             // ColPresidiumMeetingDocCount
             // 
             this.ColPresidiumMeetingDocCount.DataPropertyName = "PresidiumMeetingDocCount";
-            this.ColPresidiumMeetingDocCount.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.PRESIDIUM_MEETING_DOC;
+            this.ColPresidiumMeetingDocCount.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.PresidiumMeetingDocuments;
             this.ColPresidiumMeetingDocCount.HeaderText = "Документы заседания";
             this.ColPresidiumMeetingDocCount.ImageDisabled = ((System.Drawing.Image)(resources.GetObject("ColPresidiumMeetingDocCount.ImageDisabled")));
             this.ColPresidiumMeetingDocCount.ImageEnabled = ((System.Drawing.Image)(resources.GetObject("ColPresidiumMeetingDocCount.ImageEnabled")));

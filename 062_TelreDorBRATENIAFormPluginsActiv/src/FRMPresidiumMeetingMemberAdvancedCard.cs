@@ -8,23 +8,17 @@ using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.LightLookUpView;
-using TelreDor.WCFServer.DataContracts.Advanced;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.Common;
 using TelreDor.Common.Core.Enums;
 using TelreDor.UI.Core.Interfaces;
 using TelreDor.UI.Core.Controls.Interfaces;
-using TelreDor.UI.Core.Services.Interfaces;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.UI.Core.Mediator;
 using TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting.Controllers;
 using TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting.Interfaces;
 using TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting.Enums;
-using TelreDor.BRATENIA.FormPlugins.ControlsPlugin.Managers;
-using TelreDor.WCFServer.DataContracts.Advanced.CommissionMeeting;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Events;
-using TelreDor.WCFServer.DataContracts.Advanced.CommissionEntry;
 using TelreDor.Common.Consts;
 
 namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
@@ -110,21 +104,21 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
 
             switch ((NPCaseEnum)ClientSettings.NPCase)
             {
-                case NPCaseEnum.доп_атом:
+                case NPCaseEnum.ATOM:
                     {
                         scApplicated.Panel2Collapsed = true;
                         scRecommended.Panel2Collapsed = true;
                         scApproved.Panel2Collapsed = true;
                         break;
                     }
-                case NPCaseEnum.vks_atom:
+                case NPCaseEnum.Syneria:
                     {
                         scApplicated.Panel2Collapsed = true;
                         scRecommended.Panel2Collapsed = true;
                         scApproved.Panel2Collapsed = true;
                         break;
                     }
-                case NPCaseEnum.sro_atom:
+                case NPCaseEnum.Aliance:
                     {
                         scApplicated.Panel1Collapsed = true;
                         scRecommended.Panel1Collapsed = true;
@@ -204,15 +198,15 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
             RegistrateEditEntity("T_EntryApplication");
             switch ((NPCaseEnum)ClientSettings.NPCase)
             {
-                case NPCaseEnum.vks_atom:
-                case NPCaseEnum.доп_атом:
+                case NPCaseEnum.Syneria:
+                case NPCaseEnum.ATOM:
                 {
                     InitDataSource<T_EntryApplicationService>("T_EntryApplication", "T_EntryApplicationService", stvApplicated, null, String.Empty);
                     InitDataSource<T_EntryApplicationService>("T_EntryApplication", "RecomendedServices", stvRecommended, null, String.Empty);
                     InitDataSource<T_EntryApplicationService>("T_EntryApplication", "ApprovedServices", stvApproved, null, String.Empty);
                     break;
                 }
-                case NPCaseEnum.sro_atom:
+                case NPCaseEnum.Aliance:
                 {
                     InitDataSource<T_EntryApplicationService>("T_EntryApplication", "T_EntryApplicationService", sgvApplicated, null, String.Empty);
                     InitDataSource<T_EntryApplicationService>("T_EntryApplication", "RecomendedServices", sgvRecommended, null, String.Empty);
@@ -417,9 +411,9 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
         {
             switch (entry)
             {
-                case EntryApplicationTypes.Heighten:
-                case EntryApplicationTypes.Reduce:
-                case EntryApplicationTypes.Accept:
+                case EntryApplicationTypes.PermitIncrease:
+                case EntryApplicationTypes.PermitDecrease:
+                case EntryApplicationTypes.Entry:
                     {
                         splitContainer1.Panel2Collapsed = false;
                         break;

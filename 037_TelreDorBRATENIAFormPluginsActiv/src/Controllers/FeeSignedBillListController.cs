@@ -51,7 +51,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge.Controller
 
                 string day = (DateTime.Today.Day >= 10) ? DateTime.Today.Day.ToString() : string.Format("0{0}", DateTime.Today.Day);
                 string month = (DateTime.Today.Month >= 10) ? DateTime.Today.Month.ToString() : string.Format("0{0}", DateTime.Today.Month);
-                string monthPadeg = ((EMonth)DateTime.Today.Month).ToMonthPadejString(EPadej.Roditelniy).ToLower();
+                string monthPadeg = ((EMonth)DateTime.Today.Month).ToMonthPadejString(EPadej.Rodit).ToLower();
                 string year = DateTime.Today.Year.ToString();
 
                 bill.BillNumber = DataAccess.GetNextFeeSignedBillNumber(company.Id).ToString();
@@ -188,7 +188,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge.Controller
         {
             V_MailResult result = new V_MailResult();
 
-            V_SMTPSettings settings = DataAccess.CreateSMTPSettings(ESMTPSettings.COMPANY_INFO_SMTP);
+            V_SMTPSettings settings = DataAccess.CreateSMTPSettings(ESMTPSettings.General);
             SMTPSettings smtpSettings = new SMTPSettings()
             {
                 Host = settings.Host,

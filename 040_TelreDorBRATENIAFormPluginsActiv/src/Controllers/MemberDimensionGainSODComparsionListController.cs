@@ -57,14 +57,14 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDimensionGainMissi
                     {
                         switch (currentItem.SROId) 
                         {
-                            case (int)SROEnum.ARSS:
-                                templateFile = String.Format("Запрос на предоставление информации о выручке {0} - {1}.dot", frm.ResultParameters["Year"].Parse<int>(), SROEnum.ARSS.ToDescriptionString());
+                            case (int)SROEnum.DEV:
+                                templateFile = String.Format("Запрос на предоставление информации о выручке {0} - {1}.dot", frm.ResultParameters["Year"].Parse<int>(), SROEnum.DEV.ToDescriptionString());
                                 break;
-                            case (int)SROEnum.SROEAAU:
-                                templateFile = String.Format("Запрос на предоставление информации о выручке {0} - {1}.dot", frm.ResultParameters["Year"].Parse<int>(), SROEnum.SROEAAU.ToDescriptionString());
+                            case (int)SROEnum.PRJ:
+                                templateFile = String.Format("Запрос на предоставление информации о выручке {0} - {1}.dot", frm.ResultParameters["Year"].Parse<int>(), SROEnum.PRJ.ToDescriptionString());
                                 break;
-                            case (int)SROEnum.SOOAU:
-                                templateFile = String.Format("Запрос на предоставление информации о выручке {0} - {1}.dot", frm.ResultParameters["Year"].Parse<int>(), SROEnum.SOOAU.ToDescriptionString());
+                            case (int)SROEnum.GEO:
+                                templateFile = String.Format("Запрос на предоставление информации о выручке {0} - {1}.dot", frm.ResultParameters["Year"].Parse<int>(), SROEnum.GEO.ToDescriptionString());
                                 break;
                         }
                     }

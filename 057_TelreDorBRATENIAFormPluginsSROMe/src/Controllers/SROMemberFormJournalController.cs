@@ -56,7 +56,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal.Contr
 							new Parameter { Name = "SROMemberFormId", Value = item.Id }
                         });
 
-                    SaveWordReport(InfoPathTypes.LetterOnImplementingRevelationStroy, parameters, destPath, fileName);
+                    SaveWordReport(InfoPathTypes.GeneralMeetingImplementationDecision, parameters, destPath, fileName);
                 }
 
                 Process.Start(destPath);
@@ -83,7 +83,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal.Contr
 							new Parameter { Name = "SROMemberFormId", Value = item.Id }
                         });
 
-                    SaveWordReport(InfoPathTypes.InviteToPriceCommittee, parameters, destPath, fileName);
+                    SaveWordReport(InfoPathTypes.InvitationPriceCommittee, parameters, destPath, fileName);
                 }
 
                 Process.Start(destPath);

@@ -4,22 +4,13 @@ using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
 using TelreDor.Common.Core.Enums;
-using TelreDor.Common.Core.Extensions;
 using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.UI.Common.Extensions;
 using TelreDor.UI.Core.Forms.ContentAdapters;
-using TelreDor.UI.Core.Interfaces.Mediators;
-using TelreDor.UI.Dictionaries.DictionaryService;
-using TelreDor.UI.Editors.Consultant.ServicesEditor;
 using TelreDor.UI.Helpers;
 using TelreDor.UI.Reports.Word;
-using TelreDor.UI.Search;
 using TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting.Enums;
 using TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting.Interfaces;
-using TelreDor.BRATENIA.FormPlugins.ApplicationsAnalysis.Screenings;
-using TelreDor.BRATENIA.FormPlugins.ApplicationsAnalysis.Screenings.Controllers;
-using TelreDor.BRATENIA.FormPlugins.Information.Entry.ApplicationsServicesForm.Interfaces;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
 
@@ -41,7 +32,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting.Controllers
 		public void PrintRTNInvoice(int presidiumMeetingId)
 		{
 			var parameters = new FormParameterList { new Parameter("PresidiumMeetingId", presidiumMeetingId) };
-			PrintInfoPathReport(InfoPathTypes.RtnInvoice, parameters);
+			PrintInfoPathReport(InfoPathTypes.RTNInvoice, parameters);
 		}
 
 		/// <summary>
@@ -157,7 +148,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting.Controllers
 
 			var parameters = new FormParameterList { new Parameter("EntryApplicationId", GetParentEntity<T_PresidiumMeetingMember>().EntryApplicationId) };
 
-			PrintWordReport(InfoPathTypes.EntryApplicationCertificate, parameters);
+			PrintWordReport(InfoPathTypes.SROMemberCertificate, parameters);
 		}
 
 		/// <summary>
@@ -182,7 +173,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting.Controllers
 
 			var parameters = new FormParameterList { new Parameter("EntryApplicationId", GetParentEntity<T_PresidiumMeetingMember>().EntryApplicationId) };
 
-			PrintInfoPathReport(InfoPathTypes.EntryApplicationConformanceСertificate, parameters);
+			PrintInfoPathReport(InfoPathTypes.SROMemberConformanceСertificate, parameters);
 		}
 
 		/// <summary>
@@ -202,7 +193,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting.Controllers
 				new Parameter("MeetingDate", GetParentEntity<T_PresidiumMeetingMember>().T_PresidiumMeeting.MeetingDate), 
 			};
 
-			PrintWordReport(InfoPathTypes.СouncilInvitation, parameters);
+			PrintWordReport(InfoPathTypes.SROMemberСouncilInvitation, parameters);
 		}
 
 		private void PrintInfoPathReport(InfoPathTypes reportTypeId, FormParameterList parameters)

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using TelreDor.Common.Core.Interfaces;
+using TelreDor.Common.Core.Parameters;
+using TelreDor.WCFServer.DAL.Enums;
 
 namespace TelreDor.UI.Reports.Word
 {
@@ -21,6 +23,14 @@ namespace TelreDor.UI.Reports.Word
             foreach (XmlNode template in GetTemplates(data))
                 using (WordReport report = Fill(template))
                     report.Show();
+        }
+
+        /// <summary>
+        /// Получает данные отчета по его типу и параметрам, заполняет шаблоны и показывает документы
+        /// </summary>
+        public void OpenWordReport(InfoPathTypes reportType, FormParameterList parameters)
+        {
+            FillTemplate(_presenter.ProvideSingleService<DataAccess>().GetWordReportData(reportType, parameters));
         }
 
         /// <summary>

@@ -157,7 +157,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lluSROId.Location = new System.Drawing.Point(53, 3);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROLookUpItemV;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -194,7 +194,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
             this.colMemberEntryServiceDifferenceSROName.DataPropertyName = "SROId";
             this.colMemberEntryServiceDifferenceSROName.GetOnlyMode = false;
             this.colMemberEntryServiceDifferenceSROName.HeaderText = "СРО";
-            this.colMemberEntryServiceDifferenceSROName.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROLookUpItemV;
+            this.colMemberEntryServiceDifferenceSROName.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colMemberEntryServiceDifferenceSROName.Name = "colMemberEntryServiceDifferenceSROName";
             this.colMemberEntryServiceDifferenceSROName.ReadOnly = true;
             this.colMemberEntryServiceDifferenceSROName.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -108,7 +108,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
         private List<V_FinancialDiscipleOrganization> _financialDiscipleOrganizationList = new List<V_FinancialDiscipleOrganization>();
 
         private int _beginYear = 2009;
-        private int _beginMonth = (int) EMonth.Февраль;
+        private int _beginMonth = (int) EMonth.Febrary;
         private int _endYear = DateTime.Now.Year;
         private int _endMonth = DateTime.Now.Month;
 
@@ -152,14 +152,14 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
             lst.Add(new DictionaryProperty {Id = 0, NullableId = null, Value = "Все"});
             lst.Add(new DictionaryProperty
                         {
-                            Id = (int) EDecisionType.ДействительноеЧленствоВСРО,
-                            NullableId = (int) EDecisionType.ДействительноеЧленствоВСРО,
+                            Id = (int) DecisionType.Assign,
+                            NullableId = (int) DecisionType.Assign,
                             Value = "Член СРО"
                         });
             lst.Add(new DictionaryProperty
                         {
-                            Id = (int) EDecisionType.ИсключениеИзЧленовСРО,
-                            NullableId = (int) EDecisionType.ИсключениеИзЧленовСРО,
+                            Id = (int) DecisionType.Excluded,
+                            NullableId = (int) DecisionType.Excluded,
                             Value = "Исключен"
                         });
 
@@ -283,7 +283,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
 
                     GridBand bndMonth = new GridBand
                                             {
-                                                Caption = string.Format("{0}", ((EMonth)month).ToMonthPadejString(EPadej.Именительный)),
+                                                Caption = string.Format("{0}", ((EMonth)month).ToMonthPadejString(EPadej.Imenit)),
                                                 Name = string.Format("gbMonth_{0}_{1}", year, month),
                                                 Width = 150
                                             };
@@ -742,7 +742,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
             tbCommonMain.Name = "tbCommonMain";
             tbCommonMain.Size = new Size(84, 42);
             tbCommonMain.TabIndex = 10;
-            tbCommonMain.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            tbCommonMain.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             tbCommonMain.ExitClick += tbCommonMain_ExitClick;
             // 
             // cmbStatusId
@@ -776,7 +776,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
             // 
             lluSROId.BackColor = SystemColors.Control;
             lluSROId.Location = new Point(223, 20);
-            lluSROId.LookUpType = LookUpEnum.SRO;
+            lluSROId.LookUpType = LookUpEnum.Company;
             lluSROId.MaximumSize = new Size(200000, 20);
             lluSROId.MaxLenght = 32767;
             lluSROId.MinimumSize = new Size(20, 20);

@@ -201,7 +201,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
             this.lluSROId.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lluSROId.IsClearable = false;
             this.lluSROId.Location = new System.Drawing.Point(53, 3);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.VkOrganization;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);

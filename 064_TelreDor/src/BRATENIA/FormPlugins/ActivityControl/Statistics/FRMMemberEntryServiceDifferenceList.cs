@@ -210,30 +210,30 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
             //Инициализируем комбо типов изменения состава работ в СОД
             var serviceChangeList = new List<DictionaryProperty>
             {
-               new DictionaryProperty {Id = 0, NullableId = null, Value = EServiceDifferenceType.Unknown.ToDescriptionString()},
+               new DictionaryProperty {Id = 0, NullableId = null, Value = EServiceDifferenceType.All.ToDescriptionString()},
                new DictionaryProperty
                {
                    Id = 1,
-                   NullableId = (int) EServiceDifferenceType.Unchanged,
-                   Value = EServiceDifferenceType.Unchanged.ToDescriptionString()
+                   NullableId = (int) EServiceDifferenceType.Same,
+                   Value = EServiceDifferenceType.Same.ToDescriptionString()
                },
                new DictionaryProperty
                {
                    Id = 2,
-                   NullableId = (int) EServiceDifferenceType.ChangedReduced,
-                   Value = EServiceDifferenceType.ChangedReduced.ToDescriptionString()
+                   NullableId = (int) EServiceDifferenceType.Decrease,
+                   Value = EServiceDifferenceType.Decrease.ToDescriptionString()
                },
                new DictionaryProperty
                {
                    Id = 3,
-                   NullableId = (int) EServiceDifferenceType.ChangedExtended,
-                   Value = EServiceDifferenceType.ChangedExtended.ToDescriptionString()
+                   NullableId = (int) EServiceDifferenceType.Increase,
+                   Value = EServiceDifferenceType.Increase.ToDescriptionString()
                },
                new DictionaryProperty
                {
                    Id = 4,
-                   NullableId = (int) EServiceDifferenceType.ChangedCompleted,
-                   Value = EServiceDifferenceType.ChangedCompleted.ToDescriptionString()
+                   NullableId = (int) EServiceDifferenceType.Change,
+                   Value = EServiceDifferenceType.Change.ToDescriptionString()
                }
             };
 

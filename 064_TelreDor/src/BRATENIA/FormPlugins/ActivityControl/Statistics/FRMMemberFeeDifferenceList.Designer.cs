@@ -149,7 +149,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
             // 
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(41, 52);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRODomainView;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);

@@ -243,11 +243,11 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
 
             List<DictionaryProperty> serviceChanges = new List<DictionaryProperty>
             {
-                new DictionaryProperty {Id = 0, NullableId = null, Value = EServiceDifferenceType.None.ToDescriptionString()},
-                new DictionaryProperty {Id = 1, NullableId = 1, Value = EServiceDifferenceType.Increased.ToDescriptionString()},
-                new DictionaryProperty {Id = 2, NullableId = 2, Value = EServiceDifferenceType.ExcludeService.ToDescriptionString()},
-                new DictionaryProperty {Id = 3, NullableId = 3, Value = EServiceDifferenceType.ExcludeWorkType.ToDescriptionString()},
-                new DictionaryProperty {Id = 4, NullableId = 4, Value = EServiceDifferenceType.ExcludeWorkLevel.ToDescriptionString()}
+                new DictionaryProperty {Id = 0, NullableId = null, Value = EServiceDifferenceType.All.ToDescriptionString()},
+                new DictionaryProperty {Id = 1, NullableId = 1, Value = EServiceDifferenceType.Increase.ToDescriptionString()},
+                new DictionaryProperty {Id = 2, NullableId = 2, Value = EServiceDifferenceType.Decrease.ToDescriptionString()},
+                new DictionaryProperty {Id = 3, NullableId = 3, Value = EServiceDifferenceType.Change.ToDescriptionString()},
+                new DictionaryProperty {Id = 4, NullableId = 4, Value = EServiceDifferenceType.Same.ToDescriptionString()}
             };
             cmbServiceChange.DataSource = serviceChanges;
             cmbServiceChange.DisplayMember = "Value";
