@@ -268,7 +268,8 @@ INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) V
 (98, 1, 'Журнал пользователей', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.FRMUsersList', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.dll'),
 (99, 1, 'Журнал синхронизации пользователей ЭП и Портала', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.FRMUserSyncList', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.dll'),
 (100, 1, 'LORREVIA', 'TelreDor.LORREVIA.FormPlugins.Core.Authorization.FRMMain', 'Authorization.dll'),
-(101, 1, 'Вход пользователя', 'TelreDor.LORREVIA.FormPlugins.Core.Authorization.FRMLogon', 'Authorization.dll');
+(101, 1, 'Вход пользователя', 'TelreDor.LORREVIA.FormPlugins.Core.Authorization.FRMLogon', 'Authorization.dll'),
+(102, 1, 'Журнал организаций', 'TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal.SROMemberFormJournal', 'TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal.dll');
 
 -- The menu: sections (type 1) holding the forms that open on their own, the journals and lists (type 2).
 INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysobjectid) VALUES
@@ -347,7 +348,8 @@ INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysob
 (73, 'Журнал изменений', 4, 2, 31),
 (74, 'Журнал пользователей', 4, 2, 98),
 (75, 'Журнал синхронизации пользователей ЭП и Портала', 4, 2, 99),
-(76, 'Присоединенные документы (новый)', 5, 2, 9);
+(76, 'Присоединенные документы (новый)', 5, 2, 9),
+(77, 'Журнал организаций', 2, 2, 102);
 
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
