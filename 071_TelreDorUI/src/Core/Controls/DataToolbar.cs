@@ -177,6 +177,16 @@ namespace TelreDor.UI.Core.Controls
         [Category("Button enabling"), DefaultValue(true)]
         public bool DocumentBindingEnabled { get { return cmdDocumentBinding.Enabled; } set { cmdDocumentBinding.Enabled = value; } }
 
+        /// <summary>
+        /// Только просмотр: изменяющие кнопки недоступны, обновление остается
+        /// </summary>
+        [Category("Button enabling"), DefaultValue(false)]
+        public bool ReadOnly
+        {
+            get { return !cmdAdd.Enabled && !cmdCopy.Enabled && !cmdEdit.Enabled && !cmdDelete.Enabled && !cmdUndelete.Enabled && !cmdSave.Enabled; }
+            set { cmdAdd.Enabled = cmdCopy.Enabled = cmdEdit.Enabled = cmdDelete.Enabled = cmdUndelete.Enabled = cmdSave.Enabled = !value; }
+        }
+
         #endregion
 
         protected override void OnParentChanged(EventArgs e)
