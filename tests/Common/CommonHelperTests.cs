@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using TelreDor.Common;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Helpers;
 using Xunit;
@@ -56,6 +58,22 @@ namespace Tests.Common
             Assert.Equal(-1, list.GetValue("Missing", -1));
             Assert.False(list.ContainsKey("Missing"));
             Assert.Equal(string.Empty, list.ValueByName("Missing"));
+        }
+    
+        [Fact]
+        public void PagingSelectsThePageAndFallsBackToTheFirst()
+        {
+            IQueryable<int> rows = Enumerable.Range(1, 25).AsQueryable();
+
+            PagingResult<int> last = PagingResult<int>.SelectPage(rows, new FormParameterList { new Parameter("PageRowCount", 10), new Parameter("CurrentPage", 3) });
+            Assert.Equal(Enumerable.Range(21, 5), last.Result);
+            Assert.Equal(25, last.TotalCount);
+
+            FormParameterList beyond = new FormParameterList { new Parameter("PageRowCount", 10), new Parameter("CurrentPage", 4) };
+            PagingResult<int> first = PagingResult<int>.SelectPage(rows, beyond);
+            Assert.Equal(Enumerable.Range(1, 10), first.Result);
+            Assert.Equal(1, beyond.GetValue("CurrentPage", 0));
+            Assert.Equal(3, new PagingResult<int> { PageRowCount = 10, TotalCount = 25 }.PageCount);
         }
     }
 }
