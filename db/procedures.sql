@@ -298,3 +298,457 @@ LANGUAGE sql STABLE AS $$
   WHERE d.educationprogramid = $1 AND NOT coalesce(d.isdeleted, false) AND NOT coalesce(l.isdeleted, false)
   ORDER BY m.shortname, d.studentfio
 $$;
+
+-- The journal of members: each membership (T_MemberFellow) with its member form, SRO and the sums of its operations by fee
+-- (enter, compensation, member), filtered; the debt flags keep those whose operations of that fee leave a debt.
+CREATE FUNCTION dbo.sp_selectfellowjournalitems(sroid integer, statusid integer, shortname text, inn text, gaintypeid integer,
+  decisiondatefrom timestamp, decisiondateto timestamp, registrationdatefrom timestamp, registrationdateto timestamp,
+  certificatedatefrom timestamp, certificatedateto timestamp, year integer, dimensiongainfrom numeric, dimensiongainto numeric,
+  responsibledirectorid integer, responsibleuserid integer, directorname text, isenterfeedebt boolean, iscompensationfondfeedebt boolean,
+  ismemberfeedebt boolean, regionname text, userid integer, archievefilenumber text, dzo boolean, isallservice boolean,
+  categoryids text, serviceids text)
+RETURNS TABLE (id integer, sroid integer, sromemberformid integer, memberfellowid integer, regionname varchar, inn varchar, ogrn varchar,
+  licensenumber text, sroname varchar, sroshortcode varchar, membershortname varchar, memberfullname varchar, memberdirectorname varchar,
+  memberdirectorposition varchar, memberstatusid integer, memberstatusname varchar, fellownumber varchar, ordernumber varchar,
+  decisiondate timestamp, certificatenumber varchar, certificatedate timestamp, fellowregistratedate timestamp,
+  enterentryapplicationdate timestamp, responsibledirectorname varchar, responsibleusername varchar, memberdescription text,
+  gainlastyear numeric, archievefilenumber varchar, representative varchar, representativeemail varchar, representativephone varchar,
+  srocount integer, vftotal numeric, kftotal numeric, mftotal numeric, deliverymail varchar, dzo boolean, isvalidregion boolean)
+LANGUAGE sql STABLE AS $$
+  SELECT m.id, f.sroid, m.id, f.id, m.regionname, m.inn, m.ogrn,
+         (SELECT string_agg(l.number, ', ') FROM t_sromemberlicence l WHERE l.sromemberformid = m.id), c.fullname, c.shortcode,
+         m.shortname, m.fullname, m.director, m.directorpost, f.decisiontypeid, d.name, f.number, f.ordernumber, f.decisiondate,
+         f.certificatenumber, f.certificatedate, f.registrationdate,
+         (SELECT max(a.entryapplicationdate) FROM t_entryapplication a WHERE a.sromemberid = m.id AND a.sroid = f.sroid AND NOT a.isdeleted),
+         rd.name, ru.name, m.description,
+         (SELECT sum(g.dimensionall) FROM t_sromemberformdimensiongain g
+          WHERE g.sromemberformid = m.id AND g.sroid = f.sroid AND g.year = extract(year FROM now())::integer - 1),
+         m.archievefilenumber, m.representative, m.representativeemail, m.representativephone,
+         (SELECT count(*) FROM t_memberfellow x WHERE x.sromemberformid = m.id AND NOT x.isdeleted)::integer,
+         o.vf, o.kf, o.mf, m.deliverymail, m.dzo, m.regionid IS NOT NULL
+  FROM t_memberfellow f
+  JOIN t_sromemberform m ON m.id = f.sromemberformid
+  JOIN t_company c ON c.id = f.sroid
+  LEFT JOIN t_sys_decisiontype d ON d.id = f.decisiontypeid
+  LEFT JOIN t_user rd ON rd.id = m.responsibledirectorid
+  LEFT JOIN t_user ru ON ru.id = m.responsibleuserid
+  CROSS JOIN LATERAL (SELECT sum(amount) FILTER (WHERE feetypeid = 1) AS vf, sum(amount) FILTER (WHERE feetypeid = 2) AS kf,
+                      sum(amount) FILTER (WHERE feetypeid = 3) AS mf
+                      FROM t_sromemberformoperation WHERE sromemberformid = m.id AND sroid = f.sroid) o
+  WHERE NOT f.isdeleted AND NOT coalesce(m.isdeleted, false) AND ($1 IS NULL OR f.sroid = $1) AND ($2 IS NULL OR f.decisiontypeid = $2)
+    AND ($3 IS NULL OR m.shortname ILIKE '%' || $3 || '%' OR m.fullname ILIKE '%' || $3 || '%') AND ($4 IS NULL OR m.inn ILIKE '%' || $4 || '%')
+    AND ($6 IS NULL OR f.decisiondate >= $6) AND ($7 IS NULL OR f.decisiondate <= $7)
+    AND ($8 IS NULL OR f.registrationdate >= $8) AND ($9 IS NULL OR f.registrationdate <= $9)
+    AND ($10 IS NULL OR f.certificatedate >= $10) AND ($11 IS NULL OR f.certificatedate <= $11)
+    AND ($5 IS NULL AND $12 IS NULL AND $13 IS NULL AND $14 IS NULL OR EXISTS (SELECT 1 FROM t_sromemberformdimensiongain g
+         WHERE g.sromemberformid = m.id AND g.sroid = f.sroid AND ($5 IS NULL OR g.gaintypeid = $5) AND ($12 IS NULL OR g.year = $12)
+           AND ($13 IS NULL OR g.dimensionall >= $13) AND ($14 IS NULL OR g.dimensionall <= $14)))
+    AND ($15 IS NULL OR m.responsibledirectorid = $15) AND ($16 IS NULL OR m.responsibleuserid = $16)
+    AND ($17 IS NULL OR m.director ILIKE '%' || $17 || '%')
+    AND NOT (coalesce($18, false) AND coalesce(o.vf, 0) >= 0) AND NOT (coalesce($19, false) AND coalesce(o.kf, 0) >= 0)
+    AND NOT (coalesce($20, false) AND coalesce(o.mf, 0) >= 0)
+    AND ($21 IS NULL OR m.regionname ILIKE '%' || $21 || '%') AND ($23 IS NULL OR m.archievefilenumber ILIKE '%' || $23 || '%')
+    AND ($24 IS NULL OR coalesce(m.dzo, false) = $24)
+    AND (coalesce($26, '') = '' AND coalesce($27, '') = '' OR (SELECT CASE WHEN $25 THEN bool_and(w.approved) ELSE bool_or(w.approved) END
+         FROM (SELECT EXISTS (SELECT 1 FROM t_memberfellowservice fs WHERE fs.memberfellowid = f.id AND (fs.categoryid = w.c AND fs.serviceid IS NULL
+                 OR fs.serviceid = w.s) AND (fs.approved OR fs.approveddangerous OR fs.approvedunique OR fs.approvedatom)) AS approved
+               FROM (SELECT unnest(string_to_array(nullif($26, ''), ',')::integer[]) AS c, NULL::integer AS s
+                     UNION ALL SELECT NULL, unnest(string_to_array(nullif($27, ''), ',')::integer[])) w) w))
+  ORDER BY m.shortname, c.shortcode
+$$;
+
+-- The journal of insurances: each insurance of a member in an SRO with its member, its company, the amount the SRO's insurance
+-- fee period asks (T_FeePeriod of fee type 4 and the insurance's type), the certificate it is linked to and the member's newest one,
+-- and the member's newest dimension of gain; isonlyerrorinsuranceamount keeps those insured for less than is asked.
+CREATE FUNCTION dbo.sp_selectinsurancejournalitems(insurancecompanyid integer, organizationid integer, sroid integer, directorname text,
+  representativename text, inn text, insurancenumber text, regionid integer, insurancetypeid integer, isonlyerrorinsuranceamount boolean,
+  dzo boolean, startdate timestamp, enddate timestamp)
+RETURNS TABLE (id integer, insurancecompanyid integer, sroid integer, sroname varchar, shortname varchar, fullname varchar, inn varchar,
+  director varchar, representative varchar, approvedservicecategorycount integer, insurancecompanyname varchar,
+  requiredinsuranceamount numeric, insuranceamount numeric, insurancebonus numeric, insurancenumber varchar, insuranceremark varchar,
+  reviseinsuranceremark varchar, insuranceid integer, dzo boolean, startdate timestamp, enddate timestamp, insurancetype varchar,
+  insurancesodid integer, insurancesodnumber varchar, insurancesodissuedate timestamp, memberfellowid integer, lastsodid integer,
+  lastsodnumber varchar, lastsodissuedate timestamp, gainlastyear integer, gaininclusivecount integer, gaindimensionsimple numeric,
+  gaindimensionadvanced numeric, gaindimensiongeneral numeric, gaindimensionall numeric, gaindatefrom timestamp, gaindateto timestamp)
+LANGUAGE sql STABLE AS $$
+  SELECT m.id, i.insurancecompanyid, i.sroid, c.shortname, m.shortname, m.fullname, m.inn, m.director, m.representative,
+         (SELECT count(DISTINCT fs.categoryid) FROM t_memberfellowservice fs WHERE fs.memberfellowid = f.id
+            AND (fs.approved OR fs.approveddangerous OR fs.approvedunique OR fs.approvedatom))::integer,
+         ic.fullname, r.amount, i.insuranceamount, i.insurancebonus, i.number, i.insuranceremark, i.reviseinsuranceremark, i.id, m.dzo,
+         i.startdate, i.enddate, t.name, h.id, h.number, h.issuedate, f.id, l.id, l.number, l.issuedate,
+         g.year, g.inclusivecount, g.dimensionsimple, g.dimensionadvanced, g.dimensiongeneral, g.dimensionall, g.datefrom, g.dateto
+  FROM t_sromemberinsurance i
+  JOIN t_sromemberform m ON m.id = i.sromemberformid
+  JOIN t_company c ON c.id = i.sroid
+  LEFT JOIN t_insurancecompany ic ON ic.id = i.insurancecompanyid
+  LEFT JOIN t_insurancetype t ON t.id = i.insurancetypeid
+  LEFT JOIN t_memberfellowdocumenthistory h ON h.id = i.memberfellowdocumenthistoryid
+  LEFT JOIN LATERAL (SELECT max(x.id) AS id FROM t_memberfellow x WHERE x.sromemberformid = m.id AND x.sroid = i.sroid AND NOT x.isdeleted) f ON true
+  LEFT JOIN LATERAL (SELECT x.id, x.number, x.issuedate FROM t_memberfellowdocumenthistory x WHERE x.memberfellowid = f.id
+                     ORDER BY x.issuedate DESC NULLS LAST, x.id DESC LIMIT 1) l ON true
+  LEFT JOIN LATERAL (SELECT p.amount FROM t_feeperiod p WHERE p.companyid = i.sroid AND p.feetypeid = 4
+                       AND p.insurancetypeid IS NOT DISTINCT FROM i.insurancetypeid AND p.datestart <= coalesce(i.startdate, now())
+                     ORDER BY p.datestart DESC LIMIT 1) r ON true
+  LEFT JOIN LATERAL (SELECT * FROM t_sromemberformdimensiongain x WHERE x.sromemberformid = m.id AND x.sroid = i.sroid
+                     ORDER BY x.year DESC, x.id DESC LIMIT 1) g ON true
+  WHERE ($1 IS NULL OR i.insurancecompanyid = $1) AND ($2 IS NULL OR m.id = $2) AND ($3 IS NULL OR i.sroid = $3)
+    AND ($4 IS NULL OR m.director ILIKE '%' || $4 || '%') AND ($5 IS NULL OR m.representative ILIKE '%' || $5 || '%')
+    AND ($6 IS NULL OR m.inn ILIKE '%' || $6 || '%') AND ($7 IS NULL OR i.number ILIKE '%' || $7 || '%')
+    AND ($8 IS NULL OR i.regionid = $8) AND ($9 IS NULL OR i.insurancetypeid = $9)
+    AND NOT (coalesce($10, false) AND coalesce(i.insuranceamount, 0) >= coalesce(r.amount, 0))
+    AND ($11 IS NULL OR coalesce(m.dzo, false) = $11) AND ($12 IS NULL OR i.enddate >= $12) AND ($13 IS NULL OR i.startdate <= $13)
+  ORDER BY m.shortname, i.startdate
+$$;
+
+-- The fees a member owes by the fee period of an SRO and fee type in force on a date (T_FeePeriod): each size of the period
+-- (T_FeePeriodSize: for the member's level of responsibility or any, for an approved category of works or any) gives the value
+-- of its interval (T_FeePeriodIntervalValue) that holds the member's newest dimension of gain of that kind (general, advanced,
+-- simple for fees by categories, else all); amount is the period's own amount.
+CREATE FUNCTION dbo.feeperiodsizevalues(memberformid integer, feetypeid integer, sroid integer, date timestamp)
+RETURNS TABLE (amount numeric, isgeneral boolean, isadvanced boolean, value numeric) LANGUAGE sql STABLE AS $$
+  WITH p AS (SELECT * FROM t_feeperiod WHERE companyid = $3 AND feetypeid = $2 AND datestart <= $4 AND (dateend IS NULL OR dateend >= $4)
+             ORDER BY datestart DESC LIMIT 1),
+       f AS (SELECT * FROM t_memberfellow WHERE sromemberformid = $1 AND sroid = $3 AND NOT isdeleted ORDER BY id DESC LIMIT 1),
+       g AS (SELECT * FROM t_sromemberformdimensiongain WHERE sromemberformid = $1 AND sroid = $3 AND year <= extract(year FROM $4)
+             ORDER BY year DESC, id DESC LIMIT 1)
+  SELECT p.amount, coalesce(s.isgeneral, false), coalesce(s.isadvanced, false), v.value
+  FROM p
+  LEFT JOIN t_feeperiodsize s ON s.periodid = p.id AND $1 IS NOT NULL
+    AND (s.generalvalueid IS NULL OR s.generalvalueid = (SELECT generalvalueid FROM f))
+    AND (s.servicecategoryid IS NULL OR EXISTS (SELECT 1 FROM t_memberfellowservice fs JOIN f ON f.id = fs.memberfellowid
+         WHERE fs.categoryid = s.servicecategoryid AND (fs.approved OR fs.approveddangerous OR fs.approvedunique OR fs.approvedatom)))
+  LEFT JOIN LATERAL (SELECT CASE WHEN s.isgeneral THEN g.dimensiongeneral WHEN s.isadvanced THEN g.dimensionadvanced
+                                 WHEN s.feeperiodsizetypeid = 2 THEN g.dimensionsimple ELSE g.dimensionall END AS dimension FROM g) d ON true
+  LEFT JOIN LATERAL (SELECT x.value FROM t_feeperiodintervalvalue x WHERE x.periodsizeid = s.id
+    AND (x.sizefrom IS NULL OR coalesce(d.dimension, 0) > x.sizefrom OR x.isfrominclude AND coalesce(d.dimension, 0) = x.sizefrom)
+    AND (x.sizeto IS NULL OR coalesce(d.dimension, 0) < x.sizeto OR x.istoinclude AND coalesce(d.dimension, 0) = x.sizeto)
+    ORDER BY x.sizefrom DESC NULLS LAST LIMIT 1) v ON true
+$$;
+
+-- A fee of a member in an SRO for a period of operations (T_FeePeriodOperation; else today): the values of the fee period's
+-- sizes, else its amount.
+CREATE FUNCTION dbo.calculatefeeamount(memberformid integer, feetypeid integer, sroid integer, periodid integer) RETURNS numeric
+LANGUAGE sql STABLE AS $$
+  SELECT coalesce(sum(value), max(amount)) FROM dbo.feeperiodsizevalues($1, $2, $3,
+    coalesce((SELECT datefrom FROM t_feeperiodoperation WHERE id = $4), now()::timestamp))
+$$;
+
+-- The member fee (fee type 3) of a member in an SRO by kinds of works, as the fee period in force on the start date gives it.
+CREATE FUNCTION dbo.calculatememberfeeamountforeachworktype(sromemberformid integer, feeoperationtypeid integer, sroid integer,
+  datefrom timestamp, dateto timestamp) RETURNS TABLE (simple numeric, general numeric, advanced numeric, sumresult numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT sum(value) FILTER (WHERE NOT isgeneral AND NOT isadvanced), sum(value) FILTER (WHERE isgeneral),
+         sum(value) FILTER (WHERE isadvanced), coalesce(sum(value), max(amount))
+  FROM dbo.feeperiodsizevalues($1, 3, $3, coalesce($4, now()::timestamp))
+$$;
+
+-- What a member owes an SRO (of a fee type, or of all): charges to feedebtondate less payments and reliefs to includepaymentsto
+-- (operations are negative charges and positive payments); the full balance, and the debt (never below 0).
+CREATE FUNCTION dbo.calculatefullpaymentdebtamount(memberformid integer, sroid integer, feedebtondate timestamp,
+  includepaymentsto timestamp, feetypeid integer) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT coalesce(-sum(amount), 0) FROM t_sromemberformoperation
+  WHERE sromemberformid = $1 AND sroid = $2 AND ($5 IS NULL OR feetypeid = $5)
+    AND CASE WHEN amount < 0 THEN $3 IS NULL OR date <= $3 ELSE $4 IS NULL OR date <= $4 END
+$$;
+CREATE FUNCTION dbo.calculatedebtamount(memberformid integer, sroid integer, feedebtondate timestamp, includepaymentsto timestamp,
+  feetypeid integer) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT greatest(dbo.calculatefullpaymentdebtamount($1, $2, $3, $4, $5), 0)
+$$;
+
+-- The state duty of an entry application: the tax amount of its SRO.
+CREATE FUNCTION dbo.getdefaulttaxamount(entryapplicationid integer) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT c.taxamount FROM t_entryapplication a JOIN t_company c ON c.id = a.sroid WHERE a.id = $1
+$$;
+
+-- The whole roubles of an amount in Russian words, from a capital letter: «Сто двадцать одна тысяча пять».
+CREATE FUNCTION dbo.convertmoneytonvarchar(amount numeric) RETURNS text LANGUAGE plpgsql IMMUTABLE AS $$
+DECLARE
+  n bigint := trunc(abs(amount));
+  units text[] := ARRAY['один', 'два', 'три', 'четыре', 'пять', 'шесть', 'семь', 'восемь', 'девять', 'десять', 'одиннадцать',
+    'двенадцать', 'тринадцать', 'четырнадцать', 'пятнадцать', 'шестнадцать', 'семнадцать', 'восемнадцать', 'девятнадцать'];
+  tens text[] := ARRAY['', 'двадцать', 'тридцать', 'сорок', 'пятьдесят', 'шестьдесят', 'семьдесят', 'восемьдесят', 'девяносто'];
+  hundreds text[] := ARRAY['сто', 'двести', 'триста', 'четыреста', 'пятьсот', 'шестьсот', 'семьсот', 'восемьсот', 'девятьсот'];
+  scales text[] := ARRAY['', '', '', 'тысяча', 'тысячи', 'тысяч', 'миллион', 'миллиона', 'миллионов', 'миллиард', 'миллиарда', 'миллиардов'];
+  words text := '';
+  part text;
+  triple integer;
+  scale integer := 0;
+BEGIN
+  IF n = 0 THEN RETURN 'Ноль'; END IF;
+  WHILE n > 0 LOOP
+    triple := n % 1000;
+    IF triple > 0 THEN
+      part := concat_ws(' ', hundreds[nullif(triple / 100, 0)], nullif(tens[nullif(triple % 100 / 10, 0)], ''),
+        CASE WHEN triple % 100 BETWEEN 1 AND 19 THEN units[triple % 100] WHEN triple % 10 > 0 AND triple % 100 >= 20 THEN units[triple % 10] END);
+      IF scale = 1 THEN part := regexp_replace(regexp_replace(part, 'один$', 'одна'), 'два$', 'две'); END IF;
+      part := concat_ws(' ', part, nullif(scales[scale * 3 + CASE WHEN triple % 100 BETWEEN 11 AND 19 THEN 3
+        WHEN triple % 10 = 1 THEN 1 WHEN triple % 10 BETWEEN 2 AND 4 THEN 2 ELSE 3 END], ''));
+      words := concat_ws(' ', part, nullif(words, ''));
+    END IF;
+    n := n / 1000;
+    scale := scale + 1;
+  END LOOP;
+  RETURN upper(left(words, 1)) || substr(words, 2);
+END $$;
+
+-- The members' debts of member fee (fee type 3) in SROs: each membership with its decision status (status: DecisionType), its newest
+-- dimension of gain, its member fee by kinds of works and its debt on a date; debtmonth is the debt in monthly fees, payfailure
+-- marks a debt of more than one month.
+CREATE FUNCTION dbo.sp_selectmemberdebts(sroid integer, organization text, inn text, decisiondatefrom timestamp, decisiondateto timestamp,
+  feedebtondate timestamp, includepaymentsto timestamp, status integer)
+RETURNS TABLE (id integer, memberformid integer, memberfellowid integer, sroid integer, sroname varchar, organization varchar, inn varchar,
+  juraddress varchar, representative varchar, representativeemail varchar, representativephone varchar, decisiondate timestamp,
+  dimensionsimple numeric, dimensionadvanced numeric, dimensiongeneral numeric, dimensionall numeric, inclusivecount integer,
+  simplememberamountfee numeric, advancedmemberamountfee numeric, generalmemberamountfee numeric, totalmemberamountfee numeric,
+  debt numeric, debtmonth numeric(10, 1), payfailure varchar) LANGUAGE sql STABLE AS $$
+  SELECT f.id, m.id, f.id, f.sroid, c.shortname, m.shortname, m.inn, m.juraddress, m.representative, m.representativeemail,
+         m.representativephone, f.decisiondate, g.dimensionsimple, g.dimensionadvanced, g.dimensiongeneral, g.dimensionall, g.inclusivecount,
+         a.simple, a.advanced, a.general, a.sumresult, d.debt, round(d.debt / nullif(a.sumresult, 0), 1),
+         CASE WHEN d.debt > a.sumresult THEN 'Да' ELSE 'Нет' END
+  FROM t_memberfellow f
+  JOIN t_sromemberform m ON m.id = f.sromemberformid
+  JOIN t_company c ON c.id = f.sroid
+  LEFT JOIN LATERAL (SELECT * FROM t_sromemberformdimensiongain x WHERE x.sromemberformid = m.id AND x.sroid = f.sroid
+                     ORDER BY x.year DESC, x.id DESC LIMIT 1) g ON true
+  CROSS JOIN LATERAL dbo.calculatememberfeeamountforeachworktype(m.id, 1, f.sroid, coalesce($6, now()::timestamp), NULL) a
+  CROSS JOIN LATERAL (SELECT dbo.calculatedebtamount(m.id, f.sroid, $6, $7, 3) AS debt) d
+  WHERE NOT f.isdeleted AND d.debt > 0 AND ($1 IS NULL OR f.sroid = $1) AND ($2 IS NULL OR m.shortname ILIKE '%' || $2 || '%')
+    AND ($3 IS NULL OR m.inn ILIKE '%' || $3 || '%') AND ($4 IS NULL OR f.decisiondate >= $4) AND ($5 IS NULL OR f.decisiondate <= $5)
+    AND ($8 IS NULL OR f.decisiontypeid = $8)
+  ORDER BY m.shortname
+$$;
+
+-- The reliefs of debts (operations of type 3) of members in SROs.
+CREATE FUNCTION dbo.sp_selectmemberdebtreliefs(sroid integer, organization text, inn text)
+RETURNS TABLE (id integer, memberformid integer, memberfellowid integer, sroid integer, sroname varchar, organization varchar, inn varchar,
+  representative varchar, representativeemail varchar, representativephone varchar, debtrelief numeric, date timestamp, description varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT o.id, m.id, (SELECT max(f.id) FROM t_memberfellow f WHERE f.sromemberformid = m.id AND f.sroid = o.sroid AND NOT f.isdeleted),
+         o.sroid, c.shortname, m.shortname, m.inn, m.representative, m.representativeemail, m.representativephone, o.amount, o.date, o.description
+  FROM t_sromemberformoperation o
+  JOIN t_sromemberform m ON m.id = o.sromemberformid
+  JOIN t_company c ON c.id = o.sroid
+  WHERE o.operationtypeid = 3 AND ($1 IS NULL OR o.sroid = $1) AND ($2 IS NULL OR m.shortname ILIKE '%' || $2 || '%')
+    AND ($3 IS NULL OR m.inn ILIKE '%' || $3 || '%')
+  ORDER BY m.shortname, o.date
+$$;
+
+-- The members whose operations in an SRO leave a debt not relieved.
+CREATE FUNCTION dbo.sp_selectmemberdebtunreliefs(sroid integer, organization text, inn text)
+RETURNS TABLE (id integer, memberformid integer, memberfellowid integer, sroid integer, sroname varchar, organization varchar, inn varchar,
+  representative varchar, representativeemail varchar, representativephone varchar, debtunrelief numeric) LANGUAGE sql STABLE AS $$
+  SELECT f.id, m.id, f.id, f.sroid, c.shortname, m.shortname, m.inn, m.representative, m.representativeemail, m.representativephone, d.debt
+  FROM t_memberfellow f
+  JOIN t_sromemberform m ON m.id = f.sromemberformid
+  JOIN t_company c ON c.id = f.sroid
+  CROSS JOIN LATERAL (SELECT dbo.calculatedebtamount(m.id, f.sroid, NULL, NULL, NULL) AS debt) d
+  WHERE NOT f.isdeleted AND d.debt > 0 AND ($1 IS NULL OR f.sroid = $1) AND ($2 IS NULL OR m.shortname ILIKE '%' || $2 || '%')
+    AND ($3 IS NULL OR m.inn ILIKE '%' || $3 || '%')
+  ORDER BY m.shortname
+$$;
+
+-- The members of SROs (decision 2) without a dimension of gain for some years of a range; the description names those years.
+CREATE FUNCTION dbo.sp_selectmemberdimensiongainmissinginfo(sroid integer, organization text, inn text, yearperiodfrom integer,
+  yearperiodto integer)
+RETURNS TABLE (id integer, memberformid integer, memberfellowid integer, sroid integer, sroname varchar, organization varchar, inn varchar,
+  representative varchar, representativeemail varchar, representativephone varchar, missinginfodescription text) LANGUAGE sql STABLE AS $$
+  SELECT f.id, m.id, f.id, f.sroid, c.shortname, m.shortname, m.inn, m.representative, m.representativeemail, m.representativephone,
+         'Нет сведений о размере обязательств за ' || y.years || ' г.'
+  FROM t_memberfellow f
+  JOIN t_sromemberform m ON m.id = f.sromemberformid
+  JOIN t_company c ON c.id = f.sroid
+  CROSS JOIN LATERAL (SELECT string_agg(year::text, ', ' ORDER BY year) AS years
+    FROM generate_series(coalesce($4, extract(year FROM now())::integer - 1), coalesce($5, $4, extract(year FROM now())::integer - 1)) year
+    WHERE NOT EXISTS (SELECT 1 FROM t_sromemberformdimensiongain g WHERE g.sromemberformid = m.id AND g.sroid = f.sroid AND g.year = year.year)) y
+  WHERE NOT f.isdeleted AND f.decisiontypeid = 2 AND y.years IS NOT NULL AND ($1 IS NULL OR f.sroid = $1)
+    AND ($2 IS NULL OR m.shortname ILIKE '%' || $2 || '%') AND ($3 IS NULL OR m.inn ILIKE '%' || $3 || '%')
+  ORDER BY m.shortname
+$$;
+
+-- The balance of members' operations by SRO and fee within dates: at the start, charged, paid (payments and reliefs), at the end;
+-- feeperiodtypeid (FeePeriodType) keeps the insurance fee (2) or the others (1).
+CREATE FUNCTION dbo.sp_selectoperationbalance(sroid integer, datefrom timestamp, dateto timestamp, sromemberid integer, feetypeid integer,
+  feeperiodtypeid integer)
+RETURNS TABLE (id integer, sroid integer, feetypeid integer, amountbegin numeric, amountcarge numeric, amountpayd numeric, amountend numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT o.sromemberformid, o.sroid, o.feetypeid, coalesce(sum(o.amount) FILTER (WHERE o.date < $2), 0),
+         coalesce(sum(o.amount) FILTER (WHERE o.operationtypeid = 1 AND o.date >= coalesce($2, o.date)), 0),
+         coalesce(sum(o.amount) FILTER (WHERE o.operationtypeid <> 1 AND o.date >= coalesce($2, o.date)), 0), sum(o.amount)
+  FROM t_sromemberformoperation o
+  WHERE ($1 IS NULL OR o.sroid = $1) AND ($3 IS NULL OR o.date <= $3) AND ($4 IS NULL OR o.sromemberformid = $4)
+    AND ($5 IS NULL OR o.feetypeid = $5) AND ($6 IS NULL OR (o.feetypeid = 4) = ($6 = 2))
+  GROUP BY o.sromemberformid, o.sroid, o.feetypeid
+$$;
+
+-- The charges (operations of type 1) with what was paid of them (the member's payments and reliefs of that fee and period),
+-- their letters of guarantee and the end of their period; withoutperiod takes them of any period.
+CREATE FUNCTION dbo.sp_selectoperationcharge(sroid integer, feetypeid integer, operationid integer, periodfrom integer, periodto integer,
+  withoutperiod boolean, sromemberid integer)
+RETURNS TABLE (id integer, sromemberformid integer, sroid integer, date timestamp, feetypeid integer, operationtypeid integer, amount numeric,
+  periodid integer, guaranteelettercount integer, plannedclosingdate timestamp, paydamound numeric, maturitydate timestamp, debt numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT o.id, o.sromemberformid, o.sroid, o.date, o.feetypeid, o.operationtypeid, -o.amount, o.periodid, g.count::integer, g.date,
+         p.amount, fp.dateto, -o.amount - coalesce(p.amount, 0)
+  FROM t_sromemberformoperation o
+  LEFT JOIN t_feeperiodoperation fp ON fp.id = o.periodid
+  CROSS JOIN LATERAL (SELECT count(*), max(x.date) AS date FROM t_sromemberformoperationguarantee x WHERE x.operationid = o.id) g
+  CROSS JOIN LATERAL (SELECT sum(x.amount) AS amount FROM t_sromemberformoperation x WHERE x.sromemberformid = o.sromemberformid
+                      AND x.sroid = o.sroid AND x.feetypeid = o.feetypeid AND x.amount > 0 AND x.periodid IS NOT DISTINCT FROM o.periodid) p
+  WHERE o.operationtypeid = 1 AND ($1 IS NULL OR o.sroid = $1) AND ($2 IS NULL OR o.feetypeid = $2) AND ($3 IS NULL OR o.id = $3)
+    AND (coalesce($6, false) OR ($4 IS NULL OR o.periodid >= $4) AND ($5 IS NULL OR o.periodid <= $5))
+    AND ($7 IS NULL OR o.sromemberformid = $7)
+  ORDER BY o.date, o.id
+$$;
+
+-- The member fee charged to a member in an SRO by months (charges of the fee type, of periods in a range), with what was paid of each.
+CREATE FUNCTION dbo.sp_selectcheckingactextendeddebt(sroid integer, sromemberformid integer, periodoperationfrom integer,
+  periodoperationto integer, feetypeid integer)
+RETURNS TABLE (id integer, memberformid integer, sroid integer, memberfellowid integer, amount numeric, payd numeric, debt numeric,
+  monthyeardate text, description varchar) LANGUAGE sql STABLE AS $$
+  SELECT c.id, c.sromemberformid, c.sroid, (SELECT max(f.id) FROM t_memberfellow f WHERE f.sromemberformid = $2 AND f.sroid = $1 AND NOT f.isdeleted),
+         c.amount, c.paydamound, c.debt, dbo.months(extract(month FROM coalesce(p.datefrom, c.date))::integer, 1) || ' '
+         || extract(year FROM coalesce(p.datefrom, c.date)), o.description
+  FROM dbo.sp_selectoperationcharge($1, coalesce($5, 3), NULL, $3, $4, false, $2) c
+  JOIN t_sromemberformoperation o ON o.id = c.id
+  LEFT JOIN t_feeperiodoperation p ON p.id = c.periodid
+$$;
+
+-- The dimensions of gain of a member in an SRO (of the years of the periods in a range) with the certificate in force when each
+-- was given and the member fee by kinds of works they make.
+CREATE FUNCTION dbo.sp_selectcheckingactextendedgain(sroid integer, sromemberformid integer, periodoperationfrom integer,
+  periodoperationto integer)
+RETURNS TABLE (id integer, memberformid integer, sroid integer, memberfellowid integer, memberfellowdocumenthistoryid integer,
+  dimensiongainid integer, issuedate timestamp, decisiondate timestamp, dimensionall numeric, dimensionsimple numeric,
+  dimensiongeneral numeric, dimensionadvanced numeric, inclusivecount integer, inclusivecountsimple integer, inclusivecountgeneral integer,
+  inclusivecountadvanced integer, simplememberamountfee numeric, generalmemberamountfee numeric, advancedmemberamountfee numeric,
+  totalmemberamountfee numeric) LANGUAGE sql STABLE AS $$
+  SELECT g.id, g.sromemberformid, g.sroid, f.id, h.id, g.id, h.issuedate, h.decisiondate, g.dimensionall, g.dimensionsimple,
+         g.dimensiongeneral, g.dimensionadvanced, g.inclusivecount,
+         CASE WHEN NOT coalesce(g.isgeneral, false) AND NOT coalesce(g.isadvanced, false) THEN g.inclusivecount END,
+         CASE WHEN g.isgeneral THEN g.inclusivecount END, CASE WHEN g.isadvanced THEN g.inclusivecount END,
+         a.simple, a.general, a.advanced, a.sumresult
+  FROM t_sromemberformdimensiongain g
+  LEFT JOIN t_memberfellow f ON f.id = (SELECT max(x.id) FROM t_memberfellow x WHERE x.sromemberformid = g.sromemberformid AND x.sroid = g.sroid AND NOT x.isdeleted)
+  LEFT JOIN LATERAL (SELECT * FROM t_memberfellowdocumenthistory x WHERE x.memberfellowid = f.id
+                     AND x.issuedate <= coalesce(g.assigndate, g.createdate, now()) ORDER BY x.issuedate DESC LIMIT 1) h ON true
+  CROSS JOIN LATERAL dbo.calculatememberfeeamountforeachworktype(g.sromemberformid, 1, g.sroid,
+    coalesce(g.datefrom, make_timestamp(g.year, 1, 1, 0, 0, 0)), g.dateto) a
+  WHERE g.sroid = $1 AND ($2 IS NULL OR g.sromemberformid = $2)
+    AND ($3 IS NULL OR g.year >= (SELECT extract(year FROM datefrom) FROM t_feeperiodoperation WHERE id = $3))
+    AND ($4 IS NULL OR g.year <= (SELECT extract(year FROM datefrom) FROM t_feeperiodoperation WHERE id = $4))
+  ORDER BY g.sromemberformid, g.year, g.id
+$$;
+
+-- The members of SROs and the education programmes they send students to: the quota (students of their annual applications),
+-- the students their operative applications send (in all and to the programme), and per programme the students of the
+-- annual, the operative applications and in fact.
+CREATE FUNCTION dbo.sp_educationprogramsromemberformjournal(sroid integer, sromemberformid integer, shortname text, inn text,
+  educationprogramtypeid integer, educationprogramorganizationid integer, educationprogramdatebegin timestamp, educationprogramdateend timestamp)
+RETURNS TABLE (id integer, sromemberformid integer, educationprogramid integer, shortname varchar, inn varchar, educationprogramcode varchar,
+  educationprogramorganizationshortname varchar, educationprogramorganizationcity varchar, educationprogramdatebegin timestamp,
+  educationprogramdateend timestamp, quote integer, quoteusedtotal integer, quoteusedbyeducationprogram integer, total integer,
+  local integer, fact integer) LANGUAGE sql STABLE AS $$
+  WITH t AS (SELECT t.sromemberformid, d.educationprogramid, sum(d.studentcount)::integer AS count FROM t_educationprogramformnumbertwototaldetail d
+             JOIN t_educationprogramformnumbertwototal t ON t.id = d.educationprogramformnumbertwototalid
+             WHERE NOT coalesce(d.isdeleted, false) AND NOT coalesce(t.isdeleted, false) GROUP BY 1, 2),
+       l AS (SELECT l.sromemberformid, d.educationprogramid, count(*)::integer AS count FROM t_educationprogramformnumbertwolocaldetail d
+             JOIN t_educationprogramformnumbertwolocal l ON l.id = d.educationprogramformnumbertwolocalid
+             WHERE NOT coalesce(d.isdeleted, false) AND NOT coalesce(l.isdeleted, false) GROUP BY 1, 2),
+       f AS (SELECT sromemberformid, educationprogramid, count(*)::integer AS count FROM t_educationprogramfacteducation GROUP BY 1, 2),
+       mp AS (SELECT sromemberformid, educationprogramid FROM t UNION SELECT sromemberformid, educationprogramid FROM l
+              UNION SELECT sromemberformid, educationprogramid FROM f)
+  SELECT (row_number() OVER (ORDER BY m.shortname, p.datebegin, p.id))::integer, m.id, p.id, m.shortname, m.inn, pt.code, o.name, o.city,
+         p.datebegin, p.dateend, (SELECT sum(count)::integer FROM t WHERE t.sromemberformid = m.id),
+         (SELECT sum(count)::integer FROM l WHERE l.sromemberformid = m.id), coalesce(l.count, 0), coalesce(t.count, 0),
+         coalesce(l.count, 0), coalesce(f.count, 0)
+  FROM mp
+  JOIN t_sromemberform m ON m.id = mp.sromemberformid
+  JOIN t_educationprogram p ON p.id = mp.educationprogramid
+  JOIN t_educationprogramtype pt ON pt.id = p.educationalprogramtypeid
+  JOIN t_educationalorganization o ON o.id = p.educationalorganizationid
+  LEFT JOIN t ON t.sromemberformid = m.id AND t.educationprogramid = p.id
+  LEFT JOIN l ON l.sromemberformid = m.id AND l.educationprogramid = p.id
+  LEFT JOIN f ON f.sromemberformid = m.id AND f.educationprogramid = p.id
+  WHERE ($1 IS NULL OR p.sroid = $1) AND ($2 IS NULL OR m.id = $2) AND ($3 IS NULL OR m.shortname ILIKE '%' || $3 || '%')
+    AND ($4 IS NULL OR m.inn ILIKE '%' || $4 || '%') AND ($5 IS NULL OR p.educationalprogramtypeid = $5)
+    AND ($6 IS NULL OR p.educationalorganizationid = $6) AND ($7 IS NULL OR p.datebegin >= $7) AND ($8 IS NULL OR p.dateend < $8 + interval '1 day')
+$$;
+
+-- The students of members of SROs in education programmes: those the operative applications send and those who came in fact.
+CREATE FUNCTION dbo.sp_educationprogramsromemberformstudentjournal(sroid integer, sromemberformid integer, shortname text, inn text,
+  educationprogramtypeid integer, educationprogramorganizationid integer, educationprogramdatebegin timestamp, educationprogramdateend timestamp)
+RETURNS TABLE (id integer, educationprogramlocalid integer, educationprogramfactid integer, educationprogramid integer, sromemberformid integer,
+  shortname varchar, inn varchar, educationprogramcode varchar, educationprogramorganizationshortname varchar,
+  educationprogramorganizationcity varchar, educationprogramdatebegin timestamp, educationprogramdateend timestamp, studentfio varchar,
+  studentposition varchar, educationstatusid integer) LANGUAGE sql STABLE AS $$
+  WITH s AS (SELECT d.id AS localid, fe.id AS factid, coalesce(fe.educationprogramid, d.educationprogramid) AS educationprogramid,
+                    coalesce(fe.sromemberformid, l.sromemberformid) AS sromemberformid, coalesce(fe.studentfio, d.studentfio) AS studentfio,
+                    coalesce(fe.studentposition, d.studentposition) AS studentposition, fe.educationprogramstudenteducationstatusid AS statusid
+             FROM (SELECT d.* FROM t_educationprogramformnumbertwolocaldetail d JOIN t_educationprogramformnumbertwolocal l
+                   ON l.id = d.educationprogramformnumbertwolocalid AND NOT coalesce(l.isdeleted, false) WHERE NOT coalesce(d.isdeleted, false)) d
+             JOIN t_educationprogramformnumbertwolocal l ON l.id = d.educationprogramformnumbertwolocalid
+             FULL JOIN t_educationprogramfacteducation fe ON fe.educationprogramformnumbertwolocaldetailid = d.id)
+  SELECT (row_number() OVER (ORDER BY m.shortname, p.datebegin, s.studentfio))::integer, s.localid, s.factid, p.id, m.id, m.shortname, m.inn,
+         pt.code, o.name, o.city, p.datebegin, p.dateend, s.studentfio, s.studentposition, s.statusid
+  FROM s
+  JOIN t_sromemberform m ON m.id = s.sromemberformid
+  JOIN t_educationprogram p ON p.id = s.educationprogramid
+  JOIN t_educationprogramtype pt ON pt.id = p.educationalprogramtypeid
+  JOIN t_educationalorganization o ON o.id = p.educationalorganizationid
+  WHERE ($1 IS NULL OR p.sroid = $1) AND ($2 IS NULL OR m.id = $2) AND ($3 IS NULL OR m.shortname ILIKE '%' || $3 || '%')
+    AND ($4 IS NULL OR m.inn ILIKE '%' || $4 || '%') AND ($5 IS NULL OR p.educationalprogramtypeid = $5)
+    AND ($6 IS NULL OR p.educationalorganizationid = $6) AND ($7 IS NULL OR p.datebegin >= $7) AND ($8 IS NULL OR p.dateend < $8 + interval '1 day')
+$$;
+
+-- The members of the SRO of an education programme (or one member) with the contacts of their newest operative application,
+-- one for that programme first, else of their newest annual one.
+CREATE FUNCTION dbo.geteducationprogramsromember(educationprogramid integer, educationprogramsromemberid integer)
+RETURNS TABLE (id integer, shortname varchar, inn varchar, officialemail varchar, contactfio varchar, contactemail varchar,
+  contactphone varchar, contactfax varchar, iscontactfromcurrenteducationprogramlocal boolean) LANGUAGE sql STABLE AS $$
+  SELECT m.id, m.shortname, m.inn, coalesce(l.officialemail, t.officialemail), coalesce(l.contactfio, t.contactfio),
+         coalesce(l.contactemail, t.contactemail), coalesce(l.contactphone, t.contactphone), coalesce(l.contactfax, t.contactfax),
+         coalesce(l.iscurrent, false)
+  FROM t_sromemberform m
+  LEFT JOIN LATERAL (SELECT x.*, EXISTS (SELECT 1 FROM t_educationprogramformnumbertwolocaldetail d WHERE d.educationprogramformnumbertwolocalid = x.id
+                       AND d.educationprogramid = $1 AND NOT coalesce(d.isdeleted, false)) AS iscurrent
+                     FROM t_educationprogramformnumbertwolocal x WHERE x.sromemberformid = m.id AND NOT coalesce(x.isdeleted, false)
+                     ORDER BY iscurrent DESC, x.submitdate DESC NULLS LAST, x.id DESC LIMIT 1) l ON true
+  LEFT JOIN LATERAL (SELECT * FROM t_educationprogramformnumbertwototal x WHERE x.sromemberformid = m.id AND NOT coalesce(x.isdeleted, false)
+                     ORDER BY x.year DESC, x.id DESC LIMIT 1) t ON true
+  WHERE NOT coalesce(m.isdeleted, false) AND ($2 IS NULL OR m.id = $2)
+    AND ($1 IS NULL OR EXISTS (SELECT 1 FROM t_memberfellow f JOIN t_educationprogram p ON p.sroid = f.sroid
+                               WHERE f.sromemberformid = m.id AND p.id = $1 AND NOT f.isdeleted))
+  ORDER BY m.shortname
+$$;
+
+-- Whether the member of an INN gave its annual application (form 2 total) of a year (EEducationProgramFormNumberTwoCheckStatuses).
+CREATE FUNCTION dbo.educationprogramformnumbertwototalcheck(inn text, year integer)
+RETURNS TABLE (sromemberformid integer, sromemberformfullname varchar, inn varchar, status integer, year integer) LANGUAGE sql STABLE AS $$
+  SELECT m.id, m.fullname, coalesce(m.inn, $1), CASE WHEN m.id IS NULL THEN 2 WHEN EXISTS (SELECT 1 FROM t_educationprogramformnumbertwototal t
+           WHERE t.sromemberformid = m.id AND t.year = $2 AND NOT coalesce(t.isdeleted, false)) THEN 0 ELSE 1 END, $2
+  FROM (SELECT 1) one LEFT JOIN LATERAL (SELECT * FROM t_sromemberform x WHERE x.inn = $1 AND NOT coalesce(x.isdeleted, false)
+                                         ORDER BY x.id DESC LIMIT 1) m ON true
+$$;
+
+-- A page (from 1) of the members of an SRO (srotypeid: the SRO's id) for the web: ordered (direction Asc/Desc) and filtered by
+-- the columns named; pageitemidasc and pageitemiddesc number the rows both ways, so their sum less 1 is the count.
+CREATE FUNCTION dbo.sp_selectmemberinfoshort(srotypeid integer, pagenumber integer, pagesize integer, direction text,
+  ordercolumnname text, filtercolumnname text, filtervalue text)
+RETURNS TABLE (pageitemidasc integer, pageitemiddesc integer, pageitemid integer, id integer, srotypeid integer, sroname text,
+  membername text, memberfullname text, inn text, ogrn text, adress text, memberfellownumber text, certificatenumber text,
+  certificatedate timestamp, decisiondate timestamp, decisionstatus text) LANGUAGE sql STABLE AS $$
+  WITH r AS (SELECT f.id, f.sroid AS srotypeid, c.shortname::text AS sroname, m.shortname::text AS membername,
+                    m.fullname::text AS memberfullname, m.inn::text, m.ogrn::text, m.juraddress::text AS adress,
+                    f.number::text AS memberfellownumber, f.certificatenumber::text, f.certificatedate, f.decisiondate,
+                    d.name::text AS decisionstatus
+             FROM t_memberfellow f JOIN t_sromemberform m ON m.id = f.sromemberformid JOIN t_company c ON c.id = f.sroid
+             LEFT JOIN t_sys_decisiontype d ON d.id = f.decisiontypeid
+             WHERE NOT f.isdeleted AND NOT coalesce(m.isdeleted, false) AND ($1 IS NULL OR f.sroid = $1)),
+       n AS (SELECT (row_number() OVER (ORDER BY k, r.id))::integer AS a, (row_number() OVER (ORDER BY k DESC, r.id DESC))::integer AS d, r.*
+             FROM r, LATERAL (SELECT to_jsonb(r) ->> lower(coalesce($5, 'membername')) AS k) o
+             WHERE coalesce($7, '') = '' OR to_jsonb(r) ->> lower($6) ILIKE '%' || $7 || '%')
+  SELECT a, d, CASE WHEN $4 ILIKE 'desc%' THEN d ELSE a END AS p, id, srotypeid, sroname, membername, memberfullname, inn, ogrn, adress,
+         memberfellownumber, certificatenumber, certificatedate, decisiondate, decisionstatus
+  FROM n WHERE CASE WHEN $4 ILIKE 'desc%' THEN d ELSE a END BETWEEN ($2 - 1) * $3 + 1 AND $2 * $3
+  ORDER BY p
+$$;

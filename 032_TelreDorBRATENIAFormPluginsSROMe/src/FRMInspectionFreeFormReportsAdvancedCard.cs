@@ -4,22 +4,13 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using TelreDor.UI.Core.Attributes;
-using TelreDor.UI.GridHelpers;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.WCFServer.DataContracts.GridDataContracts;
-using TelreDor.WCFServer.I18nResource.DataSourceFormatResourceProvider;
 using TelreDor.UI.Helpers;
 using TelreDor.Common.Core;
 using TelreDor.Common;
 using TelreDor.UI.Core.Forms;
 using TelreDor.UI.Core.Events;
 
-using TelreDor.BRATENIA.TableWrappers.SROMemberForm;
-using TelreDor.BRATENIA.TableDescriptions.SROMemberForm;
-using TelreDor.WCFServer.API.StatEntityApi;
-using TelreDor.WCFServer.API.StatEntityApi.Provider;
-using TelreDor.WCFServer.API.DropListApi;
-using TelreDor.WCFServer.API.DropListApi.Provider;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.Common.Core.Parameters;

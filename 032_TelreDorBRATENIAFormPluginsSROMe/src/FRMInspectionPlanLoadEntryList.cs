@@ -16,7 +16,6 @@ using TelreDor.UI.Helpers;
 using TelreDor.UI.Core.Components;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
 using TelreDor.WCFServer.DAL.Enums;
-using TelreDor.Common.Core.DataUtils;
 using TelreDor.UI.Core.Events;
 
 

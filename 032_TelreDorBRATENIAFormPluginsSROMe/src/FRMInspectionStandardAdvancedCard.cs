@@ -10,8 +10,6 @@ using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.Base.Interfaces;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
-using TelreDor.WCFServer.DataContracts.ViewModels.EntityForm;
-using TelreDor.WCFServer.BL_DataProcessing;
 using TelreDor.UI.Helpers;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Core.Serializing;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Components.Events;
 using TelreDor.UI.Core.Controls.Base;
@@ -9,8 +8,6 @@ using TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Proper
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
-using TelreDor.WCFServer.DataContracts.ViewModels.EntityForm;
-using TelreDor.WCFServer.BL_DataProcessing;
 using TelreDor.WCFServer.DataContracts.Base;
 using System.Linq;
 using TelreDor.UI.Core.Controls.Wizards;

@@ -7,28 +7,16 @@ using TelreDor.Common;
 using TelreDor.Common.Core.Enums;
 using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Core.Tools;
-using TelreDor.Common.Source;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Components.Events;
 using TelreDor.UI.Core.Controls.Base;
-using TelreDor.UI.Core.Controls.Base.CellTemplates;
-using TelreDor.UI.Core.Controls.Base.TypesUI;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.UI.Helpers;
-using TelreDor.UI.Listeners;
-using TelreDor.UI.Source.RegisterControls;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Controllers;
-using TelreDor.WCFInstance.Tools;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.Service.SWebService.Interfaces.DBFields;
-using TelreDor.WCFServer.Service.SWebService.Interfaces.DBFields.LawActItem;
-using TelreDor.WCFServer.Service.SWebService.Interfaces.DBFields.SROMemberFormInspectionStage;
-using TelreDor.WCFServer.Service.SWebService.Interfaces.DBFields.T_SROMFIAViolationRule;
-using TelreDor.UI.Core.Managements.Base.DesignChangeManager;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 {

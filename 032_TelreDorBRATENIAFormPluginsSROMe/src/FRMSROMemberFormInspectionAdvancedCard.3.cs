@@ -11,16 +11,10 @@ using TelreDor.Common.Core.Enums;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.Core.Helpers;
 using TelreDor.UI.Helpers;
-using TelreDor.UI.Helpers.Filter;
-using TelreDor.UI.Helpers.IO;
 using TelreDor.WCFServer.DAL;
-using TelreDor.WCFServer.DataContracts.Lookup;
 using TelreDor.WCFServer.DAL.Enums;
-using TelreDor.WCFServer.Shared;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Helpers;
 
 
 using TelreDor.UI.Core.Controls.Wizards;
@@ -29,7 +23,6 @@ using TelreDor.UI.Core.Controls;
 using TelreDor.WCFServer.DataContracts;
 
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Controllers;
-using TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Dialogs;
 
 #endregion Using
 

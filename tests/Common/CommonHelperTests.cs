@@ -59,7 +59,7 @@ namespace Tests.Common
             Assert.False(list.ContainsKey("Missing"));
             Assert.Equal(string.Empty, list.ValueByName("Missing"));
         }
-    
+
         [Fact]
         public void PagingSelectsThePageAndFallsBackToTheFirst()
         {

@@ -9,7 +9,6 @@ using TelreDor.WCFServer.DataContracts.Web;
 using FileConverter.Views;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer;
-using TelreDor.AutoUpdate;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Controllers
 {

@@ -1,12 +1,8 @@
 using TelreDor.UI.Core.Forms.ContentAdapters;
-using TelreDor.UI.Core.Models;
 using TelreDor.UI.Reports.Word;
-using TelreDor.UI.Core.Helpers;
 using TelreDor.UI.Core.Controls.Columns.Adapters;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
-using TelreDor.WCFServer.DataContracts.Reports;
-using TelreDor.Common.IO;
 using TelreDor.Common.Consts;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DAL;

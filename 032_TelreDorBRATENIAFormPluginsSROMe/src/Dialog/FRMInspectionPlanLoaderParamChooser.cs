@@ -2,7 +2,6 @@
 
 using System;
 using System.Windows.Forms;
-using TelreDor.Common.Core.Configuration;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Forms.WinForm;
 
