@@ -752,3 +752,34 @@ RETURNS TABLE (pageitemidasc integer, pageitemiddesc integer, pageitemid integer
   FROM n WHERE CASE WHEN $4 ILIKE 'desc%' THEN d ELSE a END BETWEEN ($2 - 1) * $3 + 1 AND $2 * $3
   ORDER BY p
 $$;
+
+-- The works approved to each member of an SRO.
+CREATE FUNCTION dbo.sp_memberentryservicecount(sroid integer, organization text, inn text)
+RETURNS TABLE (sroid integer, sromemberformid integer, memberfellowid integer, sroname varchar, organization varchar, inn varchar,
+  servicecount integer) LANGUAGE sql STABLE AS $$
+  SELECT f.sroid, m.id, f.id, c.shortname, m.shortname, m.inn,
+         (SELECT count(*) FROM t_memberfellowservice s WHERE s.memberfellowid = f.id AND s.serviceid IS NOT NULL
+            AND (s.approved OR s.approveddangerous OR s.approvedunique OR s.approvedatom))::integer
+  FROM t_memberfellow f JOIN t_sromemberform m ON m.id = f.sromemberformid JOIN t_company c ON c.id = f.sroid
+  WHERE NOT f.isdeleted AND ($1 IS NULL OR f.sroid = $1) AND ($2 IS NULL OR m.shortname ILIKE '%' || $2 || '%')
+    AND ($3 IS NULL OR m.inn ILIKE '%' || $3 || '%')
+  ORDER BY c.shortname, m.shortname
+$$;
+
+-- The member fee charged to and paid by each member of an SRO by months (of the charges' and payments' dates), in order of
+-- member, SRO and month; a month is overpaid when its payments cover its charges.
+CREATE FUNCTION dbo.sp_financialdisciplinemonthinfo(reporttypeid integer, sroid integer, organization text, inn text, decisiontypeid integer)
+RETURNS TABLE (id integer, sromemberformid integer, sroid integer, sroname varchar, organization varchar, inn varchar, charge numeric,
+  paid numeric, year integer, month integer, isoverpaid boolean) LANGUAGE sql STABLE AS $$
+  SELECT f.id, m.id, f.sroid, c.shortname, m.shortname, m.inn, coalesce(-sum(o.amount) FILTER (WHERE o.amount < 0), 0),
+         coalesce(sum(o.amount) FILTER (WHERE o.amount > 0), 0), extract(year FROM o.date)::integer, extract(month FROM o.date)::integer,
+         coalesce(sum(o.amount), 0) >= 0
+  FROM t_memberfellow f
+  JOIN t_sromemberform m ON m.id = f.sromemberformid
+  JOIN t_company c ON c.id = f.sroid
+  JOIN t_sromemberformoperation o ON o.sromemberformid = m.id AND o.sroid = f.sroid AND o.feetypeid = 3
+  WHERE NOT f.isdeleted AND ($2 IS NULL OR f.sroid = $2) AND ($3 IS NULL OR m.shortname ILIKE '%' || $3 || '%')
+    AND ($4 IS NULL OR m.inn ILIKE '%' || $4 || '%') AND ($5 IS NULL OR f.decisiontypeid = $5)
+  GROUP BY f.id, m.id, f.sroid, c.shortname, m.shortname, m.inn, 9, 10
+  ORDER BY m.id, f.sroid, 9, 10
+$$;
