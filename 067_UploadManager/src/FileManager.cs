@@ -481,7 +481,7 @@ namespace UploadManager
                 {
                     transfer = (from p in _transferItemList
                                 orderby p.State descending
-                                where p.FileTransferType == transferType && p.State != TransferStateEnum.Completed && p.State != TransferStateEnum.Failed && p.State != TransferStateEnum.NotFoundTransferFile
+                                where p.FileTransferType == transferType && p.State != TransferStateEnum.Cancel && p.State != TransferStateEnum.ErrorTransfer && p.State != TransferStateEnum.MissingUploadTransfer
                                     //где исключаем завершенные файлы
                                 select p).FirstOrDefault();
                 }
@@ -666,19 +666,19 @@ namespace UploadManager
         {
             switch (state)
             {
-                case TransferStateEnum.Idle:
+                case TransferStateEnum.BeginTransfer:
                     return "Подготовка";
-                case TransferStateEnum.Active:
+                case TransferStateEnum.PercentChanged:
                     return "В процессе";
-                case TransferStateEnum.Completed:
+                case TransferStateEnum.Cancel:
                     return "Завершено";
-                case TransferStateEnum.CheckingSum:
+                case TransferStateEnum.FileHashComprare:
                     return "Проверка чек суммы";
-                case TransferStateEnum.FailedCheckingSum:
+                case TransferStateEnum.FileHashComprareError:
                     return "Ошибка чек суммы";
-                case TransferStateEnum.Failed:
+                case TransferStateEnum.ErrorTransfer:
                     return "Файл не был корректно загружен на сервер. Необходимо удалить запись и загрузить файл заново.";
-                case TransferStateEnum.NotFoundTransferFile:
+                case TransferStateEnum.MissingUploadTransfer:
                     return "Файл не может быть загружен на сервер так как был удален или перемещен до окончания процесса загрузки";
                 default:
                     return "-";
@@ -734,14 +734,14 @@ namespace UploadManager
 
             if (item.FileTransferType == FileTransferType.Upload)
             {
-                if (item.State == TransferStateEnum.Idle)
+                if (item.State == TransferStateEnum.BeginTransfer)
                 {
                     nicFileManager.ShowBalloonTip(3, "Стартовала загрузка на сервер СРО",
                         string.Format("Загружается файл: {0}\r\nПредположительное время загрузки:{1}\r\nСкорость загрузки:{2}\r\nРазмер файла:{3}"
                             , item.FileCaption, item.RemainingTimeCaption, item.TransferAverageCaption, item.FileSizeCaption),
                         ToolTipIcon.Info);
                 }
-                else if (item.State == TransferStateEnum.Completed)
+                else if (item.State == TransferStateEnum.Cancel)
                 {
                     nicFileManager.ShowBalloonTip(3, item.IsTransferError ? "Загрузка завершилась неудачей" : "Загрузка окончена успешно",
                         string.Format("Загруженный файл: {0}\r\nВремя загрузки:{1}\r\nРазмер файла:{2}", item.FileCaption, item.TransferTimeCaption, item.FileSizeCaption),
@@ -750,14 +750,14 @@ namespace UploadManager
             }
             else
             {
-                if (item.State == TransferStateEnum.Idle)
+                if (item.State == TransferStateEnum.BeginTransfer)
                 {
                     nicFileManager.ShowBalloonTip(3, "Стартовала передача с сервера СРО",
                         string.Format("Передаётся файл: {0}\r\nПредположительное время передачи:{1}\r\nСкорость передачи:{2}\r\nРазмер файла:{3}"
                             , item.FileCaption, item.RemainingTimeCaption, item.TransferAverageCaption, item.FileSizeCaption),
                         ToolTipIcon.Info);
                 }
-                else if (item.State == TransferStateEnum.Completed)
+                else if (item.State == TransferStateEnum.Cancel)
                 {
                     nicFileManager.ShowBalloonTip(3, item.IsTransferError ? "Передача завершилась неудачей" : "Передача окончена успешно",
                         string.Format("Переданный файл: {0}\r\nВремя передачи:{1}\r\nРазмер файла:{2}", item.FileCaption, item.TransferTimeCaption, item.FileSizeCaption),
@@ -768,10 +768,10 @@ namespace UploadManager
 
         private void RefreshTransferCaption()
         {
-            tpUpload.Text = string.Format("Загрузка на сервер СРО ({0})", _transferItemList.Count(p => p.FileTransferType == FileTransferType.Upload && p.State != TransferStateEnum.Completed));
-            tsmiUpload.Text = string.Format("Активные загрузки на сервер СРО ({0})", _transferItemList.Count(p => p.FileTransferType == FileTransferType.Upload && p.State != TransferStateEnum.Completed));
-            tpDownload.Text = string.Format("Передача с сервера СРО ({0})", _transferItemList.Count(p => p.FileTransferType == FileTransferType.Download && p.State != TransferStateEnum.Completed));
-            tsmiDownload.Text = string.Format("Активные передачи с сервера СРО ({0})", _transferItemList.Count(p => p.FileTransferType == FileTransferType.Download && p.State != TransferStateEnum.Completed));
+            tpUpload.Text = string.Format("Загрузка на сервер СРО ({0})", _transferItemList.Count(p => p.FileTransferType == FileTransferType.Upload && p.State != TransferStateEnum.Cancel));
+            tsmiUpload.Text = string.Format("Активные загрузки на сервер СРО ({0})", _transferItemList.Count(p => p.FileTransferType == FileTransferType.Upload && p.State != TransferStateEnum.Cancel));
+            tpDownload.Text = string.Format("Передача с сервера СРО ({0})", _transferItemList.Count(p => p.FileTransferType == FileTransferType.Download && p.State != TransferStateEnum.Cancel));
+            tsmiDownload.Text = string.Format("Активные передачи с сервера СРО ({0})", _transferItemList.Count(p => p.FileTransferType == FileTransferType.Download && p.State != TransferStateEnum.Cancel));
         }
 
         /// <summary>
@@ -824,23 +824,23 @@ namespace UploadManager
                     int? uploadType = null;
                     switch (item)
                     {
-                        case FileUploadEntity.Licenses:
+                        case FileUploadEntity.T_SROMemberLicence:
                             {
                                 name = string.Format("Документ (лицензия) с номером «{0}»",
                                     node.SelectSingleNode(".//ns:Number", xmlNameSpaceManager).InnerText);
-                                uploadType = (int)FileUploadEntity.Licenses;
+                                uploadType = (int)FileUploadEntity.T_SROMemberLicence;
                                 break;
                             }
-                        case FileUploadEntity.EmployeeBooks:
+                        case FileUploadEntity.T_SROMemberWorker:
                             {
                                 name = string.Format("Трудовая книжка сотрудника {0} {1} {2}",
                                     node.SelectSingleNode(".//ns:FirstName", xmlNameSpaceManager).InnerText,
                                     node.SelectSingleNode(".//ns:Name", xmlNameSpaceManager).InnerText,
                                     node.SelectSingleNode(".//ns:LastName", xmlNameSpaceManager).InnerText);
-                                uploadType = (int)FileUploadEntity.EmployeeBooks;
+                                uploadType = (int)FileUploadEntity.T_SROMemberWorker;
                                 break;
                             }
-                        case FileUploadEntity.EmployeeDiplomas:
+                        case FileUploadEntity.T_SROMemberWorkerEducation:
                             {
                                 name = string.Format("Образование (диплом) сотрудника {0} {1} {2} диплом номер «{3}»",
                                     node.ParentNode.ParentNode.SelectSingleNode(".//ns:FirstName", xmlNameSpaceManager).InnerText,
@@ -848,10 +848,10 @@ namespace UploadManager
                                     node.ParentNode.ParentNode.SelectSingleNode(".//ns:LastName", xmlNameSpaceManager).InnerText,
                                     node.SelectSingleNode(".//ns:CertificateNumber", xmlNameSpaceManager).InnerText);
                                 parentGidString = node.ParentNode.ParentNode.SelectSingleNode(".//ns:Gid", xmlNameSpaceManager).InnerText;
-                                uploadType = (int)FileUploadEntity.EmployeeDiplomas;
+                                uploadType = (int)FileUploadEntity.T_SROMemberWorkerEducation;
                                 break;
                             }
-                        case FileUploadEntity.EmployeeCertificates:
+                        case FileUploadEntity.T_SROMemberWorkerTraining:
                             {
                                 name = string.Format("Повышение квалификации сотрудника {0} {1} {2} сертификат номер «{3}»",
                                     node.ParentNode.ParentNode.SelectSingleNode(".//ns:FirstName", xmlNameSpaceManager).InnerText,
@@ -859,21 +859,21 @@ namespace UploadManager
                                     node.ParentNode.ParentNode.SelectSingleNode(".//ns:LastName", xmlNameSpaceManager).InnerText,
                                     node.SelectSingleNode(".//ns:CertificateNumber", xmlNameSpaceManager).InnerText);
                                 parentGidString = node.ParentNode.ParentNode.SelectSingleNode(".//ns:Gid", xmlNameSpaceManager).InnerText;
-                                uploadType = (int)FileUploadEntity.EmployeeCertificates;
+                                uploadType = (int)FileUploadEntity.T_SROMemberWorkerTraining;
                                 break;
                             }
-                        case FileUploadEntity.RegistrationCertificates:
+                        case FileUploadEntity.T_SROMemberInsurance:
                             {
                                 name = string.Format("Страховое свидетельство номер «{0}»",
                                 node.SelectSingleNode(".//ns:Number", xmlNameSpaceManager).InnerText);
-                                uploadType = (int)FileUploadEntity.RegistrationCertificates;
+                                uploadType = (int)FileUploadEntity.T_SROMemberInsurance;
                                 break;
                             }
-                        case FileUploadEntity.Recommendations:
+                        case FileUploadEntity.T_SROMemberFormInformationDocument:
                             {
                                 name = string.Format("Рекомендация от «{0}»",
                                 node.SelectSingleNode(".//ns:From", xmlNameSpaceManager).InnerText);
-                                uploadType = (int)FileUploadEntity.Recommendations;
+                                uploadType = (int)FileUploadEntity.T_SROMemberFormInformationDocument;
                                 break;
                             }
                     }

@@ -80,7 +80,7 @@ namespace UploadManager.Core
 				return;
 			}
 
-            State = TransferStateEnum.BeginUpload;
+            State = TransferStateEnum.BeginTransfer;
             TestConnectionAndSetMode();
         }
 

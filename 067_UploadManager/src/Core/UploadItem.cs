@@ -90,14 +90,14 @@ namespace UploadManager.Core {
                     DataAccess.BeginUpload(MainInfo.FileStereotype, MainInfo.HeaderId, MainInfo.RowId, MainInfo.Version);
                 }
                 else {
-                    State = TransferStateEnum.Cancelled;
+                    State = TransferStateEnum.MissingUploadTransfer;
                     return;
                 }
             }
             catch { return; }
 
             ThreadPool.QueueUserWorkItem(new WaitCallback(CalculateHash));
-            State = TransferStateEnum.Started;
+            State = TransferStateEnum.BeginTransfer;
             TestConnectionAndSetMode();
         }
 
@@ -105,7 +105,7 @@ namespace UploadManager.Core {
             try {
                 base.EndTransfer();
 
-                if (MainInfo.State == TransferStateEnum.Completed) {
+                if (MainInfo.State == TransferStateEnum.Cancel) {
                     DataAccess.EndUpload(MainInfo.FileStereotype, MainInfo.HeaderId, MainInfo.RowId, MainInfo.Version, MainInfo.FileCaption, MainInfo.FileExt, MainInfo.UserId);
                 }
 
@@ -121,7 +121,7 @@ namespace UploadManager.Core {
 
             }
             catch {
-                State = TransferStateEnum.Error;
+                State = TransferStateEnum.ErrorTransfer;
             }
         }
 
@@ -178,7 +178,7 @@ namespace UploadManager.Core {
                             DecThreadCount();
                             if (IsThreadClear) { EndTransfer(); }
                         }
-                        else if (State == TransferStateEnum.Error) { break; }
+                        else if (State == TransferStateEnum.ErrorTransfer) { break; }
                         else { SetUploadPercent(); }
                     }
                     else {
@@ -190,7 +190,7 @@ namespace UploadManager.Core {
 
             }
 
-            while (State == TransferStateEnum.Error) {
+            while (State == TransferStateEnum.ErrorTransfer) {
                 Thread.Sleep(ThreadSleepingTime);
 
                 if (ForcedThreadClosing) {
@@ -200,7 +200,7 @@ namespace UploadManager.Core {
                 }
 
                 BeginTransfer();
-                if (State != TransferStateEnum.Error) { DecThreadCount(); }
+                if (State != TransferStateEnum.ErrorTransfer) { DecThreadCount(); }
             }
 
         }
@@ -211,7 +211,7 @@ namespace UploadManager.Core {
                 DataAccess.AppendChunk(MainInfo.FileStereotype, MainInfo.HeaderId, MainInfo.RowId, MainInfo.Version, buffer, offset);
             }
             catch {
-                State = TransferStateEnum.Error;
+                State = TransferStateEnum.ErrorTransfer;
                 Offset -= buffer.Length; //? kaydırılan offset değerini geri alalım
             }
         }

@@ -121,13 +121,13 @@ namespace UploadManager.Core.Base
                 MainInfo.State = value;
                 switch (MainInfo.State)
                 {
-                    case TransferStateEnum.BeginUpload :
+                    case TransferStateEnum.BeginTransfer :
                         IsProcessed = true;
                         break; 
                     case TransferStateEnum.Cancel:
                         IsProcessed = false;
                         break;
-                    case TransferStateEnum.Error:
+                    case TransferStateEnum.ErrorTransfer:
                         IsTransferError = true;
                         break;
                 }
@@ -319,7 +319,7 @@ namespace UploadManager.Core.Base
 
         public virtual void EndTransfer()
         {
-            State = TransferStateEnum.EndUpload;
+            State = TransferStateEnum.EndTransfer;
             Mutex aMutex = new Mutex(false, MainInfo.TransferKey);
             aMutex.WaitOne();
             
@@ -331,7 +331,7 @@ namespace UploadManager.Core.Base
                 if (DataAccess.IsHashEqual(MainInfo.FileStereotype, MainInfo.FileTransferType, MainInfo.HeaderId, MainInfo.RowId, MainInfo.Version, this.LocalFileHash))
                     this.State = TransferStateEnum.Cancel;
                 else
-                    this.State = TransferStateEnum.Error;
+                    this.State = TransferStateEnum.ErrorTransfer;
             }
             catch 
             {
@@ -365,7 +365,7 @@ namespace UploadManager.Core.Base
             if (this.UploadPercent != _lastUploadPercent && this.State != TransferStateEnum.Pause)
             {
                 CalcChunkSize();
-                this.State = TransferStateEnum.InProcess;
+                this.State = TransferStateEnum.PercentChanged;
             }
 
             _lastUploadPercent = UploadPercent;
