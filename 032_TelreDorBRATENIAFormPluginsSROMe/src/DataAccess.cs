@@ -371,7 +371,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             );
         }
 
-        internal T_InspectionOrderExecutionHistory GetLastAttachedInspectionHistoryDocument(int inspectionId, Enums.EInspectionDocType docType)
+        internal T_InspectionOrderExecutionHistory GetLastAttachedInspectionHistoryDocument(int inspectionId, TelreDor.WCFServer.DAL.Enums.EInspectionDocType docType)
         {
             return this.ExecuteMethod(
                 delegate {

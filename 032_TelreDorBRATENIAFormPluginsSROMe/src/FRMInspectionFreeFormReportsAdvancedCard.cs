@@ -263,7 +263,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             this.lluSROId.Dock = DockStyle.Fill;
             this.lluSROId.IsClearable = false;
             this.lluSROId.Location = new Point(103, 3);
-            this.lluSROId.LookUpType = LookUpEnum.SRO;
+            this.lluSROId.LookUpType = LookUpEnum.Company;
             this.lluSROId.MaximumSize = new Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new Size(20, 20);
@@ -278,7 +278,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             this.lluOrganizationId.BackColor = SystemColors.Control;
             this.lluOrganizationId.Dock = DockStyle.Fill;
             this.lluOrganizationId.Location = new Point(103, 29);
-            this.lluOrganizationId.LookUpType = LookUpEnum.Organization;
+            this.lluOrganizationId.LookUpType = LookUpEnum.SROMemberForm;
             this.lluOrganizationId.MaximumSize = new Size(200000, 20);
             this.lluOrganizationId.MaxLenght = 32767;
             this.lluOrganizationId.MinimumSize = new Size(20, 20);

@@ -103,7 +103,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lluSROId.Location = new System.Drawing.Point(90, 3);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Sro;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.Margin = new System.Windows.Forms.Padding(0, 3, 0, 3);
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
@@ -132,7 +132,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             this.tableLayoutPanel1.SetColumnSpan(this.lluOrganizationId, 3);
             this.lluOrganizationId.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lluOrganizationId.Location = new System.Drawing.Point(582, 29);
-            this.lluOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Member;
+            this.lluOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberForm;
             this.lluOrganizationId.Margin = new System.Windows.Forms.Padding(0, 3, 0, 3);
             this.lluOrganizationId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluOrganizationId.MaxLenght = 32767;
@@ -212,7 +212,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             this.lluAuthorId.BackColor = System.Drawing.SystemColors.Control;
             this.lluAuthorId.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lluAuthorId.Location = new System.Drawing.Point(90, 29);
-            this.lluAuthorId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Employee;
+            this.lluAuthorId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
             this.lluAuthorId.Margin = new System.Windows.Forms.Padding(0, 3, 0, 3);
             this.lluAuthorId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluAuthorId.MaxLenght = 32767;
@@ -270,7 +270,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             this.colInspectionFreeFormReportsSROId.DataPropertyName = "SROId";
             this.colInspectionFreeFormReportsSROId.GetOnlyMode = false;
             this.colInspectionFreeFormReportsSROId.HeaderText = "СРО";
-            this.colInspectionFreeFormReportsSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Sro;
+            this.colInspectionFreeFormReportsSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colInspectionFreeFormReportsSROId.Name = "colInspectionFreeFormReportsSROId";
             this.colInspectionFreeFormReportsSROId.ReadOnly = true;
             this.colInspectionFreeFormReportsSROId.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -282,7 +282,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             this.colInspectionFreeFormReportsOrganizationId.DataPropertyName = "OrganizationId";
             this.colInspectionFreeFormReportsOrganizationId.GetOnlyMode = false;
             this.colInspectionFreeFormReportsOrganizationId.HeaderText = "Организация";
-            this.colInspectionFreeFormReportsOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Member;
+            this.colInspectionFreeFormReportsOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberForm;
             this.colInspectionFreeFormReportsOrganizationId.Name = "colInspectionFreeFormReportsOrganizationId";
             this.colInspectionFreeFormReportsOrganizationId.ReadOnly = true;
             this.colInspectionFreeFormReportsOrganizationId.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -294,7 +294,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             this.colInspectionFreeFormReportsAuthorId.DataPropertyName = "AuthorId";
             this.colInspectionFreeFormReportsAuthorId.GetOnlyMode = false;
             this.colInspectionFreeFormReportsAuthorId.HeaderText = "Автор";
-            this.colInspectionFreeFormReportsAuthorId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Employee;
+            this.colInspectionFreeFormReportsAuthorId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
             this.colInspectionFreeFormReportsAuthorId.Name = "colInspectionFreeFormReportsAuthorId";
             this.colInspectionFreeFormReportsAuthorId.ReadOnly = true;
             this.colInspectionFreeFormReportsAuthorId.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -26,6 +26,7 @@ using TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Contro
 using System.IO.Compression;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts;
+using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
 using TelreDor.WCFServer.Helpers;
 using Directory = System.IO.Directory;
@@ -307,7 +308,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             #region Настройка фильтра
 
             //-------Тип сотрудника-----------
-            AddFilter<LookUpFilter>(lluMemberCategoryId.Name, lluMemberCategoryId, true, true);
+            AddFilter<LightLookUpFilter>(lluMemberCategoryId.Name, lluMemberCategoryId, true, true);
 
             //-------Ф.И.О------------
             AddFilter<TextBoxFilter>(vtbFIO.Name, vtbFIO, true, true);
@@ -404,7 +405,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             FormParameterList p = new FormParameterList
             {
                 //Обязательно указать Действие Показать
-                new Parameter { Name = "Action", Value = ParameterActionEnum.Show },
+                new Parameter { Name = "Action", Value = ParameterActionEnum.Edit },
                 //обязательно указать Ключ запрашиваемой формы, в нашем случае карточка Сотрудника
                 new Parameter { Name = "FormKey", Value = "Информация о члене СРО" },
                 //обязательно указать Открыть вкладку Сотрудники

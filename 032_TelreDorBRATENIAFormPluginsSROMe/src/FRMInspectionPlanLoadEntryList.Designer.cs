@@ -191,7 +191,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             this.colSROId.DataPropertyName = "SROId";
             this.colSROId.GetOnlyMode = false;
             this.colSROId.HeaderText = "СРО";
-            this.colSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRo;
+            this.colSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colSROId.Name = "colSROId";
             this.colSROId.ReadOnly = true;
             this.colSROId.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -258,7 +258,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                             }
 
                             lineSRO.Year = year;
-                            lineSRO.InspectionParseStatusId = (Int32)LightLookUpEnum.InspectionParseStatus.NotParsed;
+                            lineSRO.InspectionParseStatusId = (Int32)EInspectionPlanLoadStatus.NotParsed;
 
                             listModifications.ModifiedList.Add(lineSRO);
                         }
@@ -327,11 +327,11 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 
             T_InspectionPlanLoadEntry lineSRO = dgvItems.Rows[e.RowIndex].DataBoundItem as T_InspectionPlanLoadEntry;
 
-            if (lineSRO.InspectionParseStatusId==(Int32)LightLookUpEnum.InspectionParseStatus.Parsed)
+            if (lineSRO.InspectionParseStatusId==(Int32)EInspectionPlanLoadStatus.Parsed)
             {
                 e.CellStyle.BackColor= System.Drawing.Color.LightGreen;
             }
-            else if (lineSRO.InspectionParseStatusId==(Int32)LightLookUpEnum.InspectionParseStatus.NotParsed)
+            else if (lineSRO.InspectionParseStatusId==(Int32)EInspectionPlanLoadStatus.NotParsed)
             { //nothing to do 
             }
             else

@@ -218,7 +218,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             // Проверяем, что формирование заключения возможно
             var entity = this.GetParentEntity<T_SROMemberFormInspection>();
             var documentPack = GetCurrentList<T_InspectionOrderExecutionHistory>("T_InspectionOrderExecutionHistory");
-            if (documentPack.Count(p => p.DocTypeId == (int)EInspectionDocType.InspectionDocumentPack) <= 0)
+            if (documentPack.Count(p => p.DocTypeId == (int)EInspectionDocType.DocumentFormOrganization) <= 0)
             {
                 ProvideMessageHelper().Error("Невозможно сформировать заключение, т.к. отсутствуют документы, полученные от организации.");
                 return;
@@ -269,7 +269,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                 {
                     Name = "Предупреждение о приостановлении допуска",
                     Date = DateTime.Now,
-                    DocTypeId = (int)EInspectionDocType.WarningAboutSuspension,
+                    DocTypeId = (int)EInspectionDocType.Warning,
                     Number = DocNumber
                 });
 
@@ -362,7 +362,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                 {
                     Name = "Уведомление о приостановлении СоД",
                     Date = DateTime.Now,
-                    DocTypeId = (int)EInspectionDocType.NotificationAboutStopUsingSoD
+                    DocTypeId = (int)EInspectionDocType.SoDStopNotification
                 });
 
         }
@@ -372,11 +372,11 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             var st = (OrderStatus)dgvOrder.Rows[e.RowIndex].Cells[colPsOrderStatusId.Name].Value;
             switch (st)
             {
-                case OrderStatus.PrescriptionExecuted:
+                case OrderStatus.Executed:
                     {
                         e.CellStyle.BackColor = ClientSettings.InspectionPrescriptionExecutedColor;
                     } break;
-                case OrderStatus.PrescriptionNotExecuted:
+                case OrderStatus.NotExecuted:
                     {
                         e.CellStyle.BackColor = ClientSettings.InspectionPrescriptionNotExecutedColor;
                     } break;
@@ -392,11 +392,11 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                     {
                         e.CellStyle.BackColor = ClientSettings.InspectionConclusionConclusionColor;
                     } break;
-                case EInspectionDocType.InspectionDocumentPack:
+                case EInspectionDocType.DocumentFormOrganization:
                     {
                         e.CellStyle.BackColor = ClientSettings.InspectionConclusionDocPackColor;
                     } break;
-                case EInspectionDocType.WarningAboutSuspension:
+                case EInspectionDocType.Warning:
                     {
                         e.CellStyle.BackColor = ClientSettings.InspectionConclusionWarningColor;
                     } break;
@@ -404,7 +404,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                     {
                         e.CellStyle.BackColor = ClientSettings.InspectionConclusionExclusionOrderColor;
                     } break;
-                case EInspectionDocType.NotificationAboutStopUsingSoD:
+                case EInspectionDocType.SoDStopNotification:
                     {
                         e.CellStyle.BackColor = ClientSettings.InspectionConclusionSoDStopNotificationColor;
                     } break;
@@ -497,7 +497,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             // Показываем форму проверки кадрового состава:
             // передаём влючение, переключающее загружается/пересчитывается форма
             var param = new FormParameterList(
-                new Parameter { Name = "Action", Value = ParameterActionEnum.Browse },
+                new Parameter { Name = "Action", Value = ParameterActionEnum.Edit },
                 new Parameter { Name = "FormKey", Value = "Проверка кадрового состава" },
                 new Parameter("SROMemberInspectionId", parent.Id),
                 new Parameter("SROId", parent.SROId),

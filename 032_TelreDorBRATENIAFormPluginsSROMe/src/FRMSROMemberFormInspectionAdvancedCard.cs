@@ -9,6 +9,7 @@ using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Components.Events;
 using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Controls.Base;
+using LightLookupColumn = TelreDor.UI.Core.Controls.LightLookupColumn;
 using TelreDor.UI.Core.Controls.Columns;
 using TelreDor.UI.Core.Controls.Interfaces;
 using TelreDor.UI.Core.Controls.Wizards;
@@ -24,7 +25,7 @@ using System.Windows;
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 {
     [TelreDor.UI.Core.Attributes.FormKey("Карточка проверки")]    
-    [DocumentStereotype(DocumentStereotypes.AdvancedCheckCard)]
+    [DocumentStereotype(DocumentStereotypes.InspectionDocuments)]
     public partial class FRMSROMemberFormInspectionAdvancedCard : TelreDor.UI.Core.Forms.WinForm.ParentBindingForm
     {
 

@@ -472,7 +472,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             // 
             this.lluBuildingObject.BackColor = System.Drawing.SystemColors.Control;
             this.lluBuildingObject.Location = new System.Drawing.Point(113, 129);
-            this.lluBuildingObject.LookUpType = WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ViewFormInspectionObjectFilter;
+            this.lluBuildingObject.LookUpType = WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.TypeBuildingObject;
             this.lluBuildingObject.Margin = new System.Windows.Forms.Padding(4);
             this.lluBuildingObject.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluBuildingObject.MaxLenght = 32767;
@@ -504,7 +504,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             // 
             this.lluCity.BackColor = System.Drawing.SystemColors.Control;
             this.lluCity.Location = new System.Drawing.Point(113, 79);
-            this.lluCity.LookUpType = WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ViewFormSROCity;
+            this.lluCity.LookUpType = WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.City;
             this.lluCity.Margin = new System.Windows.Forms.Padding(4);
             this.lluCity.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluCity.MaxLenght = 32767;
@@ -583,7 +583,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             // 
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Location = new System.Drawing.Point(533, 78);
-            this.lluSROId.LookUpType = WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.lluSROId.LookUpType = WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.Margin = new System.Windows.Forms.Padding(4);
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
@@ -608,7 +608,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             // 
             this.lluInspectionType.BackColor = System.Drawing.SystemColors.Control;
             this.lluInspectionType.Location = new System.Drawing.Point(533, 128);
-            this.lluInspectionType.LookUpType = WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ViewFormInspectionType;
+            this.lluInspectionType.LookUpType = WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.InspectionType;
             this.lluInspectionType.Margin = new System.Windows.Forms.Padding(4);
             this.lluInspectionType.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluInspectionType.MaxLenght = 32767;
@@ -657,7 +657,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             this.colSROMemberFormInspection.DataPropertyName = "SROId";
             this.colSROMemberFormInspection.GetOnlyMode = false;
             this.colSROMemberFormInspection.HeaderText = "СРО";
-            this.colSROMemberFormInspection.LookUpType = WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.colSROMemberFormInspection.LookUpType = WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colSROMemberFormInspection.Name = "colSROMemberFormInspection";
             this.colSROMemberFormInspection.ReadOnly = true;
             this.colSROMemberFormInspection.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -684,7 +684,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             this.colInspectionType.DataPropertyName = "TypeId";
             this.colInspectionType.GetOnlyMode = false;
             this.colInspectionType.HeaderText = "Тип проверки";
-            this.colInspectionType.LookUpType = WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ViewFormInspectionType;
+            this.colInspectionType.LookUpType = WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.InspectionType;
             this.colInspectionType.Name = "colInspectionType";
             this.colInspectionType.ReadOnly = true;
             // 
@@ -737,7 +737,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             this.colDocumentCount.DataPropertyName = "InspectionDocumentCount";
             this.colDocumentCount.HeaderText = "Прикрепённые документы";
             this.colDocumentCount.Name = "colDocumentCount";
-            this.colDocumentCount.StereotypeGroup = TelreDor.Common.Consts.DocumentStereotypeGroup.СправочникДокументыПроверок;
+            this.colDocumentCount.StereotypeGroup = TelreDor.Common.Consts.DocumentStereotypeGroup.InspectionDocuments;
             // 
             // colEmpty
             // 

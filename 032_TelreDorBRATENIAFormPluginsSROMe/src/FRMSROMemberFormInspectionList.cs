@@ -26,12 +26,12 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 
         private int? FilterRegion
         {
-            get { return lluRegion.SelectedValue; }
+            get { return (int?)lluRegion.SelectedValue; }
         }
 
         private int? FilterCity
         {
-            get { return lluCity.SelectedValue; }
+            get { return (int?)lluCity.SelectedValue; }
         }
 
         private string FilterSROMemberForm
@@ -51,7 +51,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 
         private int? FilterBuildingObject
         {
-            get { return lluBuildingObject.SelectedValue; }
+            get { return (int?)lluBuildingObject.SelectedValue; }
         }
 
         private int? FilterInspectionStatus
@@ -64,8 +64,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             get { return chbOnlyAutoLoaded.Checked; }
         }
 
-        private int? FilterSROId => lluSROId.SelectedValue;
-        private int? FilterTypeId => lluInspectionType.SelectedValue;
+        private int? FilterSROId => (int?)lluSROId.SelectedValue;
+        private int? FilterTypeId => (int?)lluInspectionType.SelectedValue;
         private int? FilterYearOnly => !cbYearOnly.Checked ? (int?) null : ndtpDatePlanEnd.Value.Year;
 
         public FRMSROMemberFormInspectionList()
@@ -290,12 +290,12 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 
         private void btnConclusion_Click(object sender, EventArgs e)
         {
-            PrintLastAttachedDocument(EInspectionDocType.Заключение);
+            PrintLastAttachedDocument(EInspectionDocType.Conclusion);
         }
 
         private void btnWarning_Click(object sender, EventArgs e)
         {
-            PrintLastAttachedDocument(EInspectionDocType.Предупреждение);
+            PrintLastAttachedDocument(EInspectionDocType.Warning);
 
         }
 
@@ -312,19 +312,19 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                 return;
             }
 
-            var stereotype = DocumentStereotypes.СправочникДокументыПроверокДокумент;
+            var stereotype = DocumentStereotypes.InspectionDocuments;
 
             Controller.PrintLastAttachedDocument(history, stereotype);
         }
 
         private void btnExclusionOrder_Click(object sender, EventArgs e)
         {
-            PrintLastAttachedDocument(EInspectionDocType.ПриказИсключение);
+            PrintLastAttachedDocument(EInspectionDocType.ExclusionOrder);
         }
         
         private void btnSoDStopNotification_Click(object sender, EventArgs e)
         {
-            PrintLastAttachedDocument(EInspectionDocType.УведомлениеИсключение);
+            PrintLastAttachedDocument(EInspectionDocType.SoDStopNotification);
         }
 
         #endregion
@@ -366,7 +366,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             if (inspection == null)
                 return;
             // Если проверка запланированна
-            if (inspection.StatusId == (int) ESROCheckStatus.Отложена)
+            if (inspection.StatusId == (int) EInspectionStatus.Plan)
             {
                 // и до неё осталось месяц, то закрашиваем ячейку жёлтым
                 if (!inspection.DatePlanned.HasValue)

@@ -160,7 +160,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             // 
             this.lluSROMemberForm.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROMemberForm.Location = new System.Drawing.Point(95, 50);
-            this.lluSROMemberForm.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberCompany;
+            this.lluSROMemberForm.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberForm;
             this.lluSROMemberForm.Margin = new System.Windows.Forms.Padding(4);
             this.lluSROMemberForm.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROMemberForm.MaxLenght = 32767;
@@ -213,7 +213,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             // 
             this.lluBuildingObject.BackColor = System.Drawing.SystemColors.Control;
             this.lluBuildingObject.Location = new System.Drawing.Point(95, 96);
-            this.lluBuildingObject.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.T_BuildingObject;
+            this.lluBuildingObject.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.TypeBuildingObject;
             this.lluBuildingObject.Margin = new System.Windows.Forms.Padding(4);
             this.lluBuildingObject.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluBuildingObject.MaxLenght = 32767;

@@ -15,7 +15,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 {
     [EditForm("Карточка проверки")]
     [FormKey("Журнал предписаний")]
-    public class FRMSROMemberFormOrderList : AdvancedJournalForm
+    public partial class FRMSROMemberFormOrderList : AdvancedJournalForm
     {
         private DataAccess DataAccess
         {
@@ -229,7 +229,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                 return;
             }
 
-            Controller.PrintLastAttachedDocument(oCurrentOrder, Common.Consts.DocumentStereotypes.SROInspectionPrescription);
+            Controller.PrintLastAttachedDocument(oCurrentOrder, Common.Consts.DocumentStereotypes.InspectionPrescription);
         }
     }
 }

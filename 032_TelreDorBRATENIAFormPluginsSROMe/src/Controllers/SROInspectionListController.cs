@@ -23,42 +23,42 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
                 Name = "SROmemberFormInspectionId",
                 Value = inspection.Id
             });
-            PrintWordReport(InfoPathTypes.INSPECTION_ORDER, parameters);
+            PrintWordReport(InfoPathTypes.InspectionOrder, parameters);
         }
         public void ShowInspectionNotification(T_SROMemberFormInspection inspection) {
             var parameters = new TelreDor.Common.Core.Parameters.FormParameterList(new TelreDor.Common.Core.Parameters.Parameter() {
                 Name = "SROmemberFormInspectionId",
                 Value = inspection.Id
             });
-            PrintWordReport(InfoPathTypes.INSPECTION_NOTIF, parameters);
+            PrintWordReport(InfoPathTypes.InspectionNotification, parameters);
         }
         public void ShowInspectionIndividualProgram(TelreDor.WCFServer.DAL.T_SROMemberFormInspection inspection) {
             var parameters = new TelreDor.Common.Core.Parameters.FormParameterList(new TelreDor.Common.Core.Parameters.Parameter() {
                 Name = "SROmemberFormInspectionId",
                 Value = inspection.Id
             });
-            PrintWordReport(InfoPathTypes.INSPECTION_IND_PROGRAM, parameters);
+            PrintWordReport(InfoPathTypes.InspectionIndividualProgram, parameters);
         }
         public void ShowInspectionAct(TelreDor.WCFServer.DAL.T_SROMemberFormInspection inspection) {
             var parameters = new TelreDor.Common.Core.Parameters.FormParameterList(new TelreDor.Common.Core.Parameters.Parameter() {
                 Name = "SROmemberFormInspectionId",
                 Value = inspection.Id
             });
-            PrintWordReport(InfoPathTypes.INSPECTION_AKT, parameters);
+            PrintWordReport(InfoPathTypes.InspectionAct, parameters);
         }
         public void ShowInspectionDirection(TelreDor.WCFServer.DAL.T_SROMemberFormInspection inspection) {
             var parameters = new TelreDor.Common.Core.Parameters.FormParameterList(new TelreDor.Common.Core.Parameters.Parameter() {
                 Name = "SROmemberFormInspectionId",
                 Value = inspection.Id
             });
-            PrintWordReport(InfoPathTypes.INSPECTION_DIRECTION, parameters);
+            PrintWordReport(InfoPathTypes.InspectionDirection, parameters);
         }
         public void ShowInspectionConclusion(TelreDor.WCFServer.DAL.T_SROMemberFormInspection inspection) {
             var parameters = new TelreDor.Common.Core.Parameters.FormParameterList(new TelreDor.Common.Core.Parameters.Parameter() {
                 Name = "SROmemberFormInspectionId",
                 Value = inspection.Id
             });
-            PrintWordReport(InfoPathTypes.INSPECTION_CONCLUSION, parameters);
+            PrintWordReport(InfoPathTypes.InspectionConclusion, parameters);
         }
 		internal void PrintLastAttachedDocument(StateEntity entity, DocumentStereotypes stereotype) {
 			if(entity == null) {

@@ -77,7 +77,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
             FormParameterList parameters = new FormParameterList(
                 new Parameter {Name = "SROmemberFormInspectionId", Value = inspection.Id}
                 );
-            PrintWordReport(InfoPathTypes.InspectionConclusionReport, parameters);
+            PrintWordReport(InfoPathTypes.InspectionConclusion, parameters);
         }
 
         public void ShowInspectionWarning(T_SROMemberFormInspection inspection, System.DateTime deadline, string warningNumber)
@@ -87,7 +87,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
                 new Parameter { Name = "WarningDeadline", Value = deadline },
                 new Parameter { Name = "WarningNumber", Value = warningNumber }
                 );
-            PrintWordReport(InfoPathTypes.InspectionWarningReport, parameters);
+            PrintWordReport(InfoPathTypes.InspectionWarning, parameters);
         }
 
         public void ShowInspectionExclustionOrder(T_SROMemberFormInspection inspection, System.DateTime exclustionDate, string docNumber)
@@ -97,7 +97,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
                 new Parameter { Name = "ExclusionDate", Value = exclustionDate },
                 new Parameter { Name = "DocNumber", Value = docNumber }
                 );
-            PrintWordReport(InfoPathTypes.InspectionExclustionOrderReport, parameters);
+            PrintWordReport(InfoPathTypes.InspectionExcludeOrder, parameters);
         }
 
         public void ShowInspectionSoDStopNotification(T_SROMemberFormInspection inspection, System.DateTime sodStopDate, string worksSummary, System.DateTime warningDate, string warningNumber)
@@ -109,7 +109,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
                 new Parameter {Name = "WarningDate", Value = warningDate},
                 new Parameter {Name = "WarningNumber", Value = warningNumber}
                 );
-            PrintWordReport(InfoPathTypes.InspectionSodStopNotificationReport, parameters);
+            PrintWordReport(InfoPathTypes.InspectionSoDStopNotification, parameters);
         }
 
         public void ShowInspectionOrder(T_SROMemberFormInspection inspection)
@@ -117,7 +117,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
             FormParameterList parameters = new FormParameterList(
                 new Parameter { Name = "SROmemberFormInspectionId", Value = inspection.Id }
                 );
-            PrintWordReport(InfoPathTypes.InspectionOrderReport, parameters);
+            PrintWordReport(InfoPathTypes.InspectionOrder, parameters);
         }
 
         public void ShowInspectionNotification(T_SROMemberFormInspection inspection)
@@ -125,7 +125,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
             FormParameterList parameters = new FormParameterList(
                 new Parameter { Name = "SROmemberFormInspectionId", Value = inspection.Id }
                 );
-            PrintWordReport(InfoPathTypes.InspectionNotificationReport, parameters);
+            PrintWordReport(InfoPathTypes.InspectionNotification, parameters);
         }
 
         public void ShowInspectionIndividualProgram(T_SROMemberFormInspection inspection)
@@ -133,7 +133,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
             FormParameterList parameters = new FormParameterList(
                 new Parameter { Name = "SROmemberFormInspectionId", Value = inspection.Id }
                 );
-            PrintWordReport(InfoPathTypes.InspectionIndividualProgramReport, parameters);
+            PrintWordReport(InfoPathTypes.InspectionIndividualProgram, parameters);
         }
     }
 }
