@@ -1,7 +1,6 @@
 using System;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Events;
-using TelreDor.UI.Core.Forms.Events;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.UI.Core.Forms.WinForm.Views;
 using TelreDor.WCFServer.DataContracts.Base;

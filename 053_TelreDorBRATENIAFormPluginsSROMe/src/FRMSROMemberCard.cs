@@ -4,44 +4,33 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
-using TelreDor.UI.Core.Helpers;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Core.Barcode;
 using TelreDor.UI.Core.Forms.WinForm.Views;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.UI.Core.Forms.ContentAdapters;
 using TelreDor.UI.Core.Controls.Interfaces;
 using TelreDor.UI.Core.Controls.Base;
-using TelreDor.UI.Core.Controllers.Interfaces;
-using TelreDor.UI.Core.Controllers.EventArgs;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Attributes;
-using TelreDor.UI.Core.Exceptions;
 
 using TelreDor.Common;
 using TelreDor.Common.Core;
-using TelreDor.UI.Core.Consts;
 using TelreDor.Common.Core.Attributes;
 using TelreDor.Common.Core.Interfaces;
 using TelreDor.WCFServer.Helpers;
-using TelreDor.WCFServer.DataContracts.Command;
 using TelreDor.WCFServer.DataContracts.Base;
 
-using TelreDor.WCFServer.Commands.SpecialCommands;
-using TelreDor.WCFServer.Commands.CommunalCommands.Enums;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Controls;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember;
 using TelreDor.Common.Consts;
-using TelreDor.BRATENIA.DataAccess;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Controllers;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Events;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Interfaces;
 using TelreDor.Common.Helpers;
 using TelreDor.UI.Helpers;
-using TelreDor.WCFServer.Command;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using TelreDor.UI.Core.Forms.WinForm.Views;
-using TelreDor.UI.Core.Parameters;
 using TelreDor.WCFServer.DAL;
 using TelreDor.Common.Helpers;
 using TelreDor.Common.Core.Parameters;

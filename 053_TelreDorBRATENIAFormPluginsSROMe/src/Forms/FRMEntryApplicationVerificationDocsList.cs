@@ -1,26 +1,18 @@
 using System;
 using System.Windows.Forms;
-using TelreDor.Common.Core.Helpers;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Attributes;
-using TelreDor.UI.Core.Components.Adapters;
-using TelreDor.UI.Core.Consts;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.Core.Reports;
 using TelreDor.WCFServer.DAL;
-using TelreDor.WCFServer.DataContracts.GridView;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Controllers;
 using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Controls.Base;
-using TelreDor.UI.Core.Script;
-using TelreDor.Common.Core.Consts;
 
 using TelreDor.BRATENIA.FormPlugins;
 using TelreDor.WCFServer;
 using TelreDor.UI.Core.Controls.LightLookupColumn;
-using TelreDor.UI.Core.Script.DefaultScriptExtensions;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
 {

@@ -5,9 +5,6 @@ using TelreDor.WCFServer.DAL;
 using TelreDor.Common;
 using TelreDor.UI.Core.Events;
 using TelreDor.Common.Core.Enums;
-using TelreDor.WCFServer.DataContracts.Query.NSI;
-using TelreDor.WCFServer.DataContracts.Data;
-using TelreDor.UI.Core.Interfaces.Plugins;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
 {

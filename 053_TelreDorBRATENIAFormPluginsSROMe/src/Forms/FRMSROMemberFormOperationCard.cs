@@ -1,11 +1,7 @@
 using TelreDor.Common.Core;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.UI.Core.DataAccess.Clients;
-using TelreDor.UI.Core.DataAccess.Common.CommonDataAccess;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.WinForm;
-using TelreDor.UI.DataAccess.DataContracts;
-using TelreDor.VKNetLibrary.Properties;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts.Base;
@@ -14,8 +10,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using TelreDor.UI.Core;
-using Drarezo.Utils;
-using TelreDor.UI.Core.Controls.Common.LookUp;
 using TelreDor.Common;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Dotnetrix.Controls;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Controls.Base;
-using TelreDor.UI.Core.Core;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.WCFServer.DAL;

@@ -18,7 +18,6 @@ using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Interfaces;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts;
-using TelreDor.UI.Core.Extenders;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 {

@@ -11,25 +11,14 @@ using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.UI.Core.Forms.ContentAdapters;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controllers;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Interfaces;
-using TelreDor.UI.Core.Forms.WinForm.Views.Interfaces;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.UI.Core.Forms.WinForm.Views;
-using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.IncomingDocument;
 using TelreDor.Common;
-using TelreDor.Common.Core.Logging;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
-using TelreDor.WCFServer.DataContracts.Views.EntryApplicationParameterAgreement;
-using TelreDor.WCFServer.DataContracts.Base.Dictionary;
-using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Verify;
-using TelreDor.UI.Core.Forms.ContentAdapters.ListContentAdapters.Interfaces;
-using TelreDor.WCFServer.DataContracts.Views.EntryApplicationService;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Events;
-using TelreDor.WCFServer.DataContracts.Views.EntryApplicationServiceDetail;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Enums;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Controllers;
 using Dotnetrix.Controls;
-using TelreDor.WCFServer.DataContracts.Views;
-using TelreDor.WCFServer.DataContracts.Views.EntryApplicationDimesionGain;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 {

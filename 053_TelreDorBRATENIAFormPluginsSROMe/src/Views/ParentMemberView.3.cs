@@ -9,22 +9,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using TelreDor.UI.Core.Forms.WinForm.Views;
-using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Controllers.EventArguments;
-using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Models;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Interfaces;
-using TelreDor.BRATENIA.LookUpViews;
-using TelreDor.WCFClient.Managers;
 using TelreDor.Common.Properties;
-using TelreDor.WCFServer.DataContracts.CommonBusinessObjects.LawJurDivision;
-using TelreDor.WCFServer.DataContracts.CommonBusinessObjects.LawJurDivision.LawJurDivFunction;
-using TelreDor.WCFServer.DataContracts.CommonBusinessObjects.LawJurDivision.LawJurDivLeader;
-using TelreDor.WCFServer.DataContracts.CommonBusinessObjects.LawJurDivision.LawJurDivWorker;
-using TelreDor.WCFServer.DataContracts.CommonBusinessObjects.SROMember;
-using TelreDor.WCFServer.DataContracts.CommonBusinessObjects.SROMember.HistoryInfoInSRO;
-using TelreDor.WCFServer.DataContracts.CommonBusinessObjects.SROMember.Order;
-using TelreDor.WCFServer.DataContracts.CommonBusinessObjects.SROMember.OwnerBranch;
-using TelreDor.WCFServer.DataContracts.CommonBusinessObjects.SROMember.SROInnerAffairs;
-using TelreDor.WCFServer.DataContracts.SearchData.Base;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 {

@@ -4,23 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using TelreDor.UI.Core.Forms.WinForm.Views;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Interfaces;
-using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Presenters.Interfaces;
 using TelreDor.UI.Core.Forms.Interfaces;
 using TelreDor.UI.Core.Controls.Interfaces;
 using TelreDor.UI.Core.Controls;
-using TelreDor.UI.Core.Forms.Elements;
 using TelreDor.Common.Consts;
-using TelreDor.Common.Consts.ATOMFieldNames.SROMemberFormFieldNames;
-using TelreDor.Common.Consts.ATOMEntityNames.SROMemberEntityNames;
-using TelreDor.UI.Core.Gui;
-using TelreDor.Core;
-using TelreDor.UI.Core.Common;
-using TelreDor.Common.Enums;
-using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Models;
-using TelreDor.UI.Core.Forms.Elements.Interfaces;
-using TelreDor.UI.Core.Gui.Message;
-using TelreDor.Core.Configuration;
-using TelreDor.UI.Core.Data;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using TelreDor.UI.Core.Forms.WinForm.Views;
-using TelreDor.UI.Core.Forms.WinForm.Controls;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 {

@@ -2,8 +2,6 @@ using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.Forms.ContentAdapters;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Controllers;
-using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Views;
-using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Common;
 using TelreDor.WCFServer.DAL;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Controllers

@@ -3,15 +3,11 @@ using System;
 using System.Linq;
 using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
-using TelreDor.Common.Enums;
 using TelreDor.Common.Helpers;
-using TelreDor.UI.Core.Exceptions;
 using TelreDor.UI.Core.Forms.ContentAdapters;
-using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Views;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Properties;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Controllers;
 using TelreDor.WCFServer.DAL;
-using TelreDor.UI.Core.Forms.FormControllers;
 using TelreDor.WCFServer;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Controllers

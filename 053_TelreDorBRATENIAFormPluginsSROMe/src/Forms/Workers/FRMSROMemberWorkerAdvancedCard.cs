@@ -25,7 +25,6 @@ using TelreDor.UI.Core.Attributes;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Controllers;
 using TelreDor.UI.Managers;
 using TelreDor.UI.Helpers;
-using TelreDor.Common.ClassWorkers.ExceptionExtension;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
 {

@@ -1,5 +1,4 @@
 using System;
-using TelreDor.UI.Core.Forms.Events;
 using TelreDor.WCFServer.DAL;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Events
