@@ -783,3 +783,321 @@ RETURNS TABLE (id integer, sromemberformid integer, sroid integer, sroname varch
   GROUP BY f.id, m.id, f.sroid, c.shortname, m.shortname, m.inn, 9, 10
   ORDER BY m.id, f.sroid, 9, 10
 $$;
+
+-- The staff (the most of each staff category) that the active requirements to workers of an SRO ask for the works of the XML
+-- (ROOT/Service: CategoryId, ServiceId) of a period: those of the level of responsibility given (none: those without one);
+-- is21 keeps the works of category 21 (true) or the others (false).
+CREATE FUNCTION dbo.requiredpersonel(sroid integer, generalvalueid integer, xml text, periodid integer, is21 boolean)
+RETURNS TABLE (sromembercategoryid integer, count integer) LANGUAGE sql STABLE AS $$
+  SELECT m.sromembercategoryid, max(m.mincount)::integer
+  FROM XMLTABLE('/ROOT/Service' PASSING ($3::xml) COLUMNS categoryid integer PATH '@CategoryId', serviceid integer PATH '@ServiceId') x
+  JOIN t_servicecategory c ON c.id = x.categoryid AND ($4 IS NULL OR c.periodid = $4)
+  JOIN t_requirementworkerservice s ON s.categoryid = x.categoryid AND (s.serviceid IS NULL OR s.serviceid = x.serviceid) AND s.applicated
+  JOIN t_requirementworker r ON r.id = s.requirementworkerid AND r.sroid = $1 AND r.isactive AND r.generalvalueid IS NOT DISTINCT FROM $2
+  JOIN t_requirementworkermembercategory m ON m.requirementworkerid = r.id
+  WHERE $5 IS NULL OR (rtrim(c.code, '.') = '21') = $5
+  GROUP BY m.sromembercategoryid
+$$;
+CREATE FUNCTION dbo.sp_calculatepersonel(sroid integer, xml text, periodid integer)
+RETURNS TABLE (sromembercategoryid integer, count integer, isgeneral boolean) LANGUAGE sql STABLE AS $$
+  SELECT sromembercategoryid, count, false FROM dbo.requiredpersonel($1, NULL, $2, $3, NULL)
+$$;
+CREATE FUNCTION dbo.sp_calculategeneralpersonel(sroid integer, generalvalueid integer, xml text, periodid integer)
+RETURNS TABLE (sromembercategoryid integer, count integer, isgeneral boolean) LANGUAGE sql STABLE AS $$
+  SELECT sromembercategoryid, count, true FROM dbo.requiredpersonel($1, $2, $3, $4, NULL) WHERE $2 IS NOT NULL
+$$;
+CREATE FUNCTION dbo.sp_calculategeneralpersonelonly21(sroid integer, generalvalueid integer, xml text, periodid integer)
+RETURNS TABLE (sromembercategoryid integer, count integer, isgeneral boolean) LANGUAGE sql STABLE AS $$
+  SELECT sromembercategoryid, count, true FROM dbo.requiredpersonel($1, $2, $3, $4, true) WHERE $2 IS NOT NULL
+$$;
+CREATE FUNCTION dbo.sp_calculategeneralpersonelwithout21(sroid integer, generalvalueid integer, xml text, periodid integer)
+RETURNS TABLE (sromembercategoryid integer, count integer, isgeneral boolean) LANGUAGE sql STABLE AS $$
+  SELECT sromembercategoryid, count, true FROM dbo.requiredpersonel($1, $2, $3, $4, false) WHERE $2 IS NOT NULL
+$$;
+
+-- The workers of the XML (ROOT/WorkerService: WorkerGid, WorkerCategoryId, ServiceCategoryId, ServiceId) whose works meet
+-- those of its ROOT/Service elements, with their staff category, whether the member's worker is general and whether the work
+-- is of category 21.
+CREATE FUNCTION dbo.factpersonel(sroid integer, sromemberformid integer, xml text)
+RETURNS TABLE (workercategoryid integer, isgeneral boolean, is21 boolean, workergid uuid) LANGUAGE sql STABLE AS $$
+  SELECT DISTINCT w.workercategoryid, coalesce(mw.isgeneral, false), rtrim(c.code, '.') = '21', w.workergid
+  FROM XMLTABLE('/ROOT/WorkerService' PASSING ($3::xml) COLUMNS workergid uuid PATH '@WorkerGid', workercategoryid integer
+    PATH '@WorkerCategoryId', categoryid integer PATH '@ServiceCategoryId', serviceid integer PATH '@ServiceId') w
+  JOIN XMLTABLE('/ROOT/Service' PASSING ($3::xml) COLUMNS categoryid integer PATH '@CategoryId', serviceid integer PATH '@ServiceId') s
+    ON s.categoryid = w.categoryid AND (w.serviceid IS NULL OR s.serviceid IS NULL OR w.serviceid = s.serviceid)
+  JOIN t_servicecategory c ON c.id = s.categoryid
+  LEFT JOIN t_sromemberworker mw ON mw.gid = w.workergid AND mw.sroid = $1 AND mw.sromemberformid = $2
+$$;
+CREATE FUNCTION dbo.sp_calculatefactpersonel(sroid integer, sromemberformid integer, xml text)
+RETURNS TABLE (workercategoryid integer, count integer, isgeneral boolean) LANGUAGE sql STABLE AS $$
+  SELECT workercategoryid, count(DISTINCT workergid)::integer, isgeneral FROM dbo.factpersonel($1, $2, $3) GROUP BY 1, 3
+$$;
+CREATE FUNCTION dbo.sp_calculatefactpersonelonlyandwithout21(sroid integer, sromemberformid integer, xml text)
+RETURNS TABLE (workercategoryid integer, count integer, isgeneral boolean, is21 boolean) LANGUAGE sql STABLE AS $$
+  SELECT workercategoryid, count(DISTINCT workergid)::integer, isgeneral, is21 FROM dbo.factpersonel($1, $2, $3) GROUP BY 1, 3, 4
+$$;
+
+-- The works of the workers given by id (comma separated); isfromlastperiod is 1 where the category is of the newest period.
+CREATE FUNCTION dbo.sp_workerfactcountinfo(workers text)
+RETURNS TABLE (workerid integer, workergid uuid, membercategoryid integer, categoryid integer, serviceid integer, isgeneral boolean,
+  isfromlastperiod integer) LANGUAGE sql STABLE AS $$
+  SELECT w.id, w.gid, w.membercategoryid, s.categoryid, s.serviceid, coalesce(w.isgeneral, false),
+         (c.periodid = dbo.getlatestperiodid())::integer
+  FROM t_sromemberworker w JOIN t_sromemberworkerservice s ON s.sromemberworkerid = w.id JOIN t_servicecategory c ON c.id = s.categoryid
+  WHERE w.id = ANY (string_to_array(nullif($1, ''), ',')::integer[])
+$$;
+
+-- 1 when an active requirement to workers with a level of responsibility names one of the works of the XML (ROOT/Service).
+CREATE FUNCTION dbo.sp_isgeneralvaluerequiredforservices(items text) RETURNS integer LANGUAGE sql STABLE AS $$
+  SELECT EXISTS (SELECT 1 FROM XMLTABLE('/ROOT/Service' PASSING ($1::xml) COLUMNS categoryid integer PATH '@CategoryId',
+                   serviceid integer PATH '@ServiceId') x
+                 JOIN t_requirementworkerservice s ON s.categoryid = x.categoryid AND (s.serviceid IS NULL OR s.serviceid = x.serviceid)
+                   AND s.applicated
+                 JOIN t_requirementworker r ON r.id = s.requirementworkerid AND r.isactive AND r.generalvalueid IS NOT NULL)::integer
+$$;
+
+-- The works an entry application approved, with the codes of their categories (a category's own row bears its code).
+CREATE FUNCTION dbo.approvedservices(entryapplicationid integer)
+RETURNS TABLE (categoryid integer, categorycode varchar, code varchar, isgeneral boolean, isadvanced boolean) LANGUAGE sql STABLE AS $$
+  SELECT e.categoryid, c.code, coalesce(s.code, c.code), coalesce(s.isgeneral, c.isgeneral, false), coalesce(s.isadvanced, c.isadvanced, false)
+  FROM t_entryapplicationservice e JOIN t_servicecategory c ON c.id = e.categoryid LEFT JOIN t_service s ON s.id = e.serviceid
+  WHERE e.entryapplicationid = $1 AND (e.approved OR e.approveddangerous OR e.approvedunique OR e.approvedatom)
+$$;
+
+-- Each membership's certificates (T_MemberFellowDocumentHistory, not of exclusion) compared by the works their entry applications
+-- approved: the newest (issued by dateend) and the one before it (without datebegin) or the newest issued by datebegin;
+-- memberstatus: 1 members, 2 excluded; servicechange (EServiceDifferenceType): 1 works added only, 2 removed only, 3 both, 4 none.
+CREATE FUNCTION dbo.certificatedifference(sroid integer, organization text, inn text, memberstatus integer, servicechange integer,
+  datebegin timestamp, dateend timestamp)
+RETURNS TABLE (memberfellowid integer, sromemberformid integer, sroid integer, sroname varchar, organization varchar, inn varchar,
+  isexclude boolean, olddate timestamp, newdate timestamp, oldentryapplicationid integer, newentryapplicationid integer,
+  oldservicelist text, newservicelist text, addedservicelist text, deletedservicelist text, oldcategorycount integer,
+  newcategorycount integer) LANGUAGE sql STABLE AS $$
+  SELECT * FROM (
+    SELECT f.id, m.id, f.sroid, c.shortname, m.shortname, m.inn, coalesce(f.isexclude OR f.decisiontypeid = 4, false), o.issuedate,
+           n.issuedate, o.entryapplicationid, n.entryapplicationid, array_to_string(oa.codes, ', '), array_to_string(na.codes, ', '),
+           array_to_string(ARRAY(SELECT unnest(na.codes) EXCEPT SELECT unnest(oa.codes) ORDER BY 1), ', ') AS added,
+           array_to_string(ARRAY(SELECT unnest(oa.codes) EXCEPT SELECT unnest(na.codes) ORDER BY 1), ', ') AS deleted, oa.count, na.count
+    FROM t_memberfellow f
+    JOIN t_sromemberform m ON m.id = f.sromemberformid
+    JOIN t_company c ON c.id = f.sroid
+    LEFT JOIN LATERAL (SELECT * FROM t_memberfellowdocumenthistory x WHERE x.memberfellowid = f.id AND NOT coalesce(x.isexclude, false)
+                       AND ($7 IS NULL OR x.issuedate <= $7) ORDER BY x.id DESC LIMIT 1) n ON true
+    LEFT JOIN LATERAL (SELECT * FROM t_memberfellowdocumenthistory x WHERE x.memberfellowid = f.id AND NOT coalesce(x.isexclude, false)
+                       AND CASE WHEN $6 IS NULL THEN x.id < n.id ELSE x.issuedate <= $6 END ORDER BY x.id DESC LIMIT 1) o ON true
+    CROSS JOIN LATERAL (SELECT array_agg(DISTINCT code ORDER BY code) AS codes, count(DISTINCT categoryid)::integer AS count
+                        FROM dbo.approvedservices(o.entryapplicationid)) oa
+    CROSS JOIN LATERAL (SELECT array_agg(DISTINCT code ORDER BY code) AS codes, count(DISTINCT categoryid)::integer AS count
+                        FROM dbo.approvedservices(n.entryapplicationid)) na
+    WHERE NOT f.isdeleted AND ($1 IS NULL OR f.sroid = $1) AND ($2 IS NULL OR m.shortname ILIKE '%' || $2 || '%')
+      AND ($3 IS NULL OR m.inn ILIKE '%' || $3 || '%') AND ($4 IS NULL OR coalesce(f.isexclude OR f.decisiontypeid = 4, false) = ($4 = 2))) d
+  WHERE $5 IS NULL OR $5 = CASE WHEN added <> '' AND deleted <> '' THEN 3 WHEN added <> '' THEN 1 WHEN deleted <> '' THEN 2 ELSE 4 END
+  ORDER BY 4, 5
+$$;
+
+-- The works of each membership in its previous and its current certificate, those added and removed, their categories and the
+-- member fee the fee periods in force at the certificates' dates give.
+CREATE FUNCTION dbo.sp_memberentryservicedifference(sroid integer, organization text, inn text, memberstatus integer, servicechange integer)
+RETURNS TABLE (sroid integer, sromemberformid integer, memberfellowid integer, sroname varchar, organization varchar, inn varchar,
+  oldservicelist text, newservicelist text, addedservicelist text, deletedservicelist text, oldcategorycount integer,
+  newcategorycount integer, oldmemberfeeamount numeric, newmemberfeeamount numeric) LANGUAGE sql STABLE AS $$
+  SELECT d.sroid, d.sromemberformid, d.memberfellowid, d.sroname, d.organization, d.inn, d.oldservicelist, d.newservicelist,
+         d.addedservicelist, d.deletedservicelist, d.oldcategorycount, d.newcategorycount,
+         (SELECT sumresult FROM dbo.calculatememberfeeamountforeachworktype(d.sromemberformid, 1, d.sroid, d.olddate, NULL) WHERE d.olddate IS NOT NULL),
+         (SELECT sumresult FROM dbo.calculatememberfeeamountforeachworktype(d.sromemberformid, 1, d.sroid, d.newdate, NULL) WHERE d.newdate IS NOT NULL)
+  FROM dbo.certificatedifference($1, $2, $3, $4, $5, NULL, NULL) d
+$$;
+
+-- The works of each membership in the certificates in force at the start and at the end of a period, those added and removed,
+-- the member fee at both dates and the member fee charged within the period.
+CREATE FUNCTION dbo.sp_memberfeedifference(sroid integer, organization text, inn text, datebegin timestamp, dateend timestamp,
+  memberstatus integer, servicechange integer)
+RETURNS TABLE (sroid integer, sromemberformid integer, memberfellowid integer, sroname varchar, organization varchar, inn varchar,
+  addedservicelist text, deletedservicelist text, begincategorycount integer, endcategorycount integer, beginmemberfeeamount numeric,
+  endmemberfeeamount numeric, memberfeeperiodsum numeric, isexclude boolean) LANGUAGE sql STABLE AS $$
+  SELECT d.sroid, d.sromemberformid, d.memberfellowid, d.sroname, d.organization, d.inn, d.addedservicelist, d.deletedservicelist,
+         d.oldcategorycount, d.newcategorycount,
+         (SELECT sumresult FROM dbo.calculatememberfeeamountforeachworktype(d.sromemberformid, 1, d.sroid, $4, NULL) WHERE d.olddate IS NOT NULL),
+         (SELECT sumresult FROM dbo.calculatememberfeeamountforeachworktype(d.sromemberformid, 1, d.sroid, $5, NULL) WHERE d.newdate IS NOT NULL),
+         (SELECT -sum(o.amount) FROM t_sromemberformoperation o WHERE o.sromemberformid = d.sromemberformid AND o.sroid = d.sroid
+            AND o.feetypeid = 3 AND o.operationtypeid = 1 AND ($4 IS NULL OR o.date >= $4) AND ($5 IS NULL OR o.date <= $5)), d.isexclude
+  FROM dbo.certificatedifference($1, $2, $3, $6, $7, $4, $5) d
+$$;
+
+-- By code of category, the works added to and removed from the members' current certificates against their previous ones.
+CREATE FUNCTION dbo.sp_categoryaddedservicecount(sroid integer, organization text, inn text)
+RETURNS TABLE (code varchar, addedcount integer, deletedcount integer) LANGUAGE sql STABLE AS $$
+  SELECT x.categorycode, count(*) FILTER (WHERE x.added)::integer, count(*) FILTER (WHERE NOT x.added)::integer
+  FROM dbo.certificatedifference($1, $2, $3, NULL, NULL, NULL, NULL) d
+  CROSS JOIN LATERAL ((SELECT categorycode, code, true AS added FROM dbo.approvedservices(d.newentryapplicationid)
+                       EXCEPT SELECT categorycode, code, true FROM dbo.approvedservices(d.oldentryapplicationid))
+                      UNION ALL (SELECT categorycode, code, false FROM dbo.approvedservices(d.oldentryapplicationid)
+                       EXCEPT SELECT categorycode, code, false FROM dbo.approvedservices(d.newentryapplicationid))) x
+  GROUP BY x.categorycode ORDER BY x.categorycode
+$$;
+
+-- By SRO, the members (with a dimension of gain), the sum of their newest dimensions of gain (in millions), of their annual member
+-- fees (twelve monthly fees, in millions) and the share of the fees in the gain (and in per cent).
+CREATE FUNCTION dbo.sp_dimensiongainpercent(sroid integer, organization text, inn text)
+RETURNS TABLE (sroid integer, organizationcount integer, dimensionalltotal numeric, memberamounttotal numeric, percenttotal numeric,
+  percenttotal100 numeric) LANGUAGE sql STABLE AS $$
+  SELECT sroid, count(*)::integer, sum(dimension), sum(fee), sum(fee) / nullif(sum(dimension), 0), 100 * sum(fee) / nullif(sum(dimension), 0)
+  FROM (SELECT f.sroid, g.dimensionall AS dimension,
+               12 * (SELECT sumresult FROM dbo.calculatememberfeeamountforeachworktype(m.id, 1, f.sroid, now()::timestamp, NULL)) / 1000000 AS fee
+        FROM t_memberfellow f
+        JOIN t_sromemberform m ON m.id = f.sromemberformid
+        JOIN LATERAL (SELECT * FROM t_sromemberformdimensiongain x WHERE x.sromemberformid = m.id AND x.sroid = f.sroid
+                      ORDER BY x.year DESC, x.id DESC LIMIT 1) g ON true
+        WHERE NOT f.isdeleted AND NOT coalesce(f.isexclude OR f.decisiontypeid = 4, false) AND ($1 IS NULL OR f.sroid = $1)
+          AND ($2 IS NULL OR m.shortname ILIKE '%' || $2 || '%') AND ($3 IS NULL OR m.inn ILIKE '%' || $3 || '%')) x
+  GROUP BY sroid ORDER BY sroid
+$$;
+
+-- For each membership: the entry application of its newest certificate, its approved works (simple ones counted, whether general or
+-- advanced ones), its newest dimension of gain, its member fee by kinds of works and its workers (simple ones: not general) by kinds
+-- of staff category (heads; by the category's name: engineers, line or field workers, qualified workers); membercategoryid keeps
+-- members with a worker of that staff category, categoryids and serviceids (comma separated) those approved for all of them
+-- (isincludeallservice) or one.
+CREATE FUNCTION dbo.sp_statisticdimensiongainanalyze(sroid integer, organization text, inn text, decisiontypeid integer,
+  membercategoryid integer, categoryids text, serviceids text, isincludeallservice boolean)
+RETURNS TABLE (id integer, sromemberformid integer, memberfellowid integer, entryapplicationid integer, decisiontypeid integer, sroid integer,
+  sroname varchar, organization varchar, inn varchar, simpleservicecount integer, isgeneral boolean, isadvanced boolean,
+  dimensionsimple numeric, dimensiongeneral numeric, dimensionadvanced numeric, dimensiontotal numeric, chargesimple numeric,
+  chargegeneral numeric, chargeadvanced numeric, chargetotal numeric, simpleruccount integer, simpleitrcount integer,
+  simplelincount integer, simplekrabcount integer, totalruccount integer, totalitrcount integer, totallincount integer,
+  totalkrabcount integer) LANGUAGE sql STABLE AS $$
+  SELECT f.id, m.id, f.id, (SELECT h.entryapplicationid FROM t_memberfellowdocumenthistory h WHERE h.memberfellowid = f.id
+           AND NOT coalesce(h.isexclude, false) ORDER BY h.id DESC LIMIT 1), f.decisiontypeid, f.sroid, c.shortname, m.shortname, m.inn,
+         s.simple, s.general, s.advanced, g.dimensionsimple, g.dimensiongeneral, g.dimensionadvanced, g.dimensionall,
+         a.simple, a.general, a.advanced, a.sumresult, w.sr, w.si, w.sl, w.sk, w.tr, w.ti, w.tl, w.tk
+  FROM t_memberfellow f
+  JOIN t_sromemberform m ON m.id = f.sromemberformid
+  JOIN t_company c ON c.id = f.sroid
+  CROSS JOIN LATERAL (SELECT count(*) FILTER (WHERE fs.serviceid IS NOT NULL AND NOT coalesce(sv.isgeneral, false)
+                               AND NOT coalesce(sv.isadvanced, false))::integer AS simple,
+                             coalesce(bool_or(coalesce(sv.isgeneral, sc.isgeneral)), false) AS general,
+                             coalesce(bool_or(coalesce(sv.isadvanced, sc.isadvanced)), false) AS advanced
+                      FROM t_memberfellowservice fs JOIN t_servicecategory sc ON sc.id = fs.categoryid LEFT JOIN t_service sv ON sv.id = fs.serviceid
+                      WHERE fs.memberfellowid = f.id AND (fs.approved OR fs.approveddangerous OR fs.approvedunique OR fs.approvedatom)) s
+  LEFT JOIN LATERAL (SELECT * FROM t_sromemberformdimensiongain x WHERE x.sromemberformid = m.id AND x.sroid = f.sroid
+                     ORDER BY x.year DESC, x.id DESC LIMIT 1) g ON true
+  CROSS JOIN LATERAL dbo.calculatememberfeeamountforeachworktype(m.id, 1, f.sroid, now()::timestamp, NULL) a
+  CROSS JOIN LATERAL (SELECT count(*) FILTER (WHERE k.ishead AND NOT coalesce(x.isgeneral, false))::integer AS sr,
+                             count(*) FILTER (WHERE k.category ILIKE '%ИТР%' AND NOT coalesce(x.isgeneral, false))::integer AS si,
+                             count(*) FILTER (WHERE k.category ~* 'линейн|полев' AND NOT coalesce(x.isgeneral, false))::integer AS sl,
+                             count(*) FILTER (WHERE k.category ILIKE '%квалиф%' AND NOT coalesce(x.isgeneral, false))::integer AS sk,
+                             count(*) FILTER (WHERE k.ishead)::integer AS tr, count(*) FILTER (WHERE k.category ILIKE '%ИТР%')::integer AS ti,
+                             count(*) FILTER (WHERE k.category ~* 'линейн|полев')::integer AS tl,
+                             count(*) FILTER (WHERE k.category ILIKE '%квалиф%')::integer AS tk
+                      FROM t_sromemberworker x JOIN t_sromembercategory k ON k.id = x.membercategoryid
+                      WHERE x.sromemberformid = m.id AND x.sroid = f.sroid) w
+  WHERE NOT f.isdeleted AND ($1 IS NULL OR f.sroid = $1) AND ($2 IS NULL OR m.shortname ILIKE '%' || $2 || '%')
+    AND ($3 IS NULL OR m.inn ILIKE '%' || $3 || '%') AND ($4 IS NULL OR f.decisiontypeid = $4)
+    AND ($5 IS NULL OR EXISTS (SELECT 1 FROM t_sromemberworker x WHERE x.sromemberformid = m.id AND x.sroid = f.sroid AND x.membercategoryid = $5))
+    AND (coalesce($6, '') = '' AND coalesce($7, '') = '' OR (SELECT CASE WHEN $8 THEN bool_and(w.approved) ELSE bool_or(w.approved) END
+         FROM (SELECT EXISTS (SELECT 1 FROM t_memberfellowservice fs WHERE fs.memberfellowid = f.id AND (fs.categoryid = w.c AND fs.serviceid IS NULL
+                 OR fs.serviceid = w.s) AND (fs.approved OR fs.approveddangerous OR fs.approvedunique OR fs.approvedatom)) AS approved
+               FROM (SELECT unnest(string_to_array(nullif($6, ''), ',')::integer[]) AS c, NULL::integer AS s
+                     UNION ALL SELECT NULL, unnest(string_to_array(nullif($7, ''), ',')::integer[])) w) w))
+  ORDER BY m.shortname, c.shortname
+$$;
+
+-- The members an SRO admitted (decision date within dates) as the report to the technical supervision lists them: number,
+-- the SRO's kind of activity, certificates (joined by [enter]), names, INN, OGRN, licences, organizations affiliated through the
+-- member's promoters and legal address.
+CREATE FUNCTION dbo.sp_rtn(datefrom timestamp, dateto timestamp, sroid integer)
+RETURNS TABLE (number varchar, activitytypestring varchar, joinedcertificates text, orgname varchar, companyfullname varchar, inn varchar,
+  ogrn varchar, licences text, affiliate text, adress varchar) LANGUAGE sql STABLE AS $$
+  SELECT f.number, c.activitytypestring,
+         (SELECT string_agg(h.number || coalesce(' от ' || to_char(h.issuedate, 'DD.MM.YYYY'), ''), '[enter]' ORDER BY h.id)
+          FROM t_memberfellowdocumenthistory h WHERE h.memberfellowid = f.id AND NOT coalesce(h.isexclude, false)),
+         m.shortname, m.fullname, m.inn, m.ogrn,
+         (SELECT string_agg(l.number, ', ') FROM t_sromemberlicence l WHERE l.sromemberformid = m.id),
+         (SELECT string_agg(DISTINCT o.shortname, ', ') FROM t_sromemberformpromoter p JOIN t_sromemberformpromoteraffiliate a
+          ON a.promoterid = p.id JOIN t_sromemberform o ON o.id = a.affiliateorganizationid WHERE p.sromemberformid = m.id), m.juraddress
+  FROM t_memberfellow f JOIN t_sromemberform m ON m.id = f.sromemberformid JOIN t_company c ON c.id = f.sroid
+  WHERE NOT f.isdeleted AND f.sroid = $3 AND ($1 IS NULL OR f.decisiondate >= $1) AND ($2 IS NULL OR f.decisiondate <= $2)
+  ORDER BY f.decisiondate, f.id
+$$;
+
+-- The passport data of a member form: the one given, else the newest of an INN.
+CREATE FUNCTION dbo.sp_sromemberformtbtopassport(memberid integer, inn text)
+RETURNS TABLE (id integer, fullname varchar, shortname varchar, name varchar, inn varchar, factaddress varchar, juraddress varchar,
+  postaddress varchar, deliverymail varchar) LANGUAGE sql STABLE AS $$
+  SELECT id, fullname, shortname, name, inn, factaddress, juraddress, postaddress, deliverymail FROM t_sromemberform
+  WHERE CASE WHEN $1 IS NOT NULL THEN id = $1 ELSE inn = $2 AND NOT coalesce(isdeleted, false) END
+  ORDER BY id DESC LIMIT 1
+$$;
+
+-- The inventory of the documents received with an entry application, in the order of their types.
+CREATE FUNCTION dbo.sp_selectinventorydata(entryapplicationid integer)
+RETURNS TABLE (i bigint, "order" integer, docname varchar, isrequired boolean, docis boolean, dockindname varchar, dockindcode varchar,
+  isprintavailable boolean, documentcount integer, documentcommitmentcount integer) LANGUAGE sql STABLE AS $$
+  SELECT row_number() OVER (PARTITION BY coalesce(t.isrequired, false) ORDER BY t."order", d.id), t."order", t.name, coalesce(t.isrequired, false),
+         coalesce(d.isavailability, false), k.name, k.code, coalesce(d.isavailabilityprint, false), d.incomingdocumentscount, d.receivedamount
+  FROM t_entryapplicationincomingdocument d
+  JOIN t_incomingdocumentstype t ON t.id = d.incomingdocumentid
+  LEFT JOIN t_sys_incomingdocumentkind k ON k.id = d.incomingdocumentkindid
+  WHERE d.entryapplicationid = $1
+  ORDER BY t.isrequired DESC, t."order", d.id
+$$;
+
+-- Carries a linked document (T_LinkedDocumentHeader with all its versions) into a file of a row (T_Main_FileHeader/Detail, marked
+-- by the document's context and named as it), marks it migrated and the files carried of it before deleted; gives 1.
+CREATE FUNCTION dbo.carrylinkeddocument(headerid integer, rowid uuid, stereotypeid integer) RETURNS integer LANGUAGE sql AS $$
+  WITH o AS (UPDATE t_main_fileheader x SET isdeleted = true FROM t_linkeddocumentheader h
+             WHERE h.id = $1 AND h.migrationdate IS NOT NULL AND x.migrationcontextid = h.contextid AND x.name = left(h.internalname, 128)
+               AND NOT x.isdeleted),
+       f AS (INSERT INTO t_main_fileheader (id, filecaption, fileext, stereotypeid, rowid, creationuserid, creationdate, isdeleted, pagecount,
+               name, gid, migrationcontextid)
+             SELECT gen_random_uuid(), coalesce(d.filename, h.internalname), coalesce(d.fileext, ''), $3, $2, h.changeuserid,
+                    coalesce(h.creationdate, h.changedate), false, 0, left(h.internalname, 128), gen_random_uuid(), h.contextid
+             FROM t_linkeddocumentheader h
+             LEFT JOIN LATERAL (SELECT * FROM t_linkeddocumentdetail WHERE documentheaderid = h.id ORDER BY version DESC LIMIT 1) d ON true
+             WHERE h.id = $1 RETURNING id),
+       v AS (INSERT INTO t_main_filedetail (id, fileheaderid, documentbody, version, creationdate, pagecount, gid)
+             SELECT gen_random_uuid(), f.id, d.documentbody, d.version, coalesce(d.creationdate, now()), 0, gen_random_uuid()
+             FROM f, t_linkeddocumentdetail d WHERE d.documentheaderid = $1),
+       h AS (UPDATE t_linkeddocumentheader SET migrationdate = now() WHERE id = $1),
+       d AS (UPDATE t_linkeddocumentdetail SET migrationdate = now() WHERE documentheaderid = $1)
+  SELECT count(*)::integer FROM f
+$$;
+
+-- Carries up to count linked documents of a stereotype (of a context, given) not carried yet into files of the row of their
+-- context; isold takes those carried before and changed since again. Gives how many were carried.
+CREATE FUNCTION dbo.sp_filesynchronization(count integer, stereotypeid integer, rowid uuid, isold boolean) RETURNS integer LANGUAGE sql AS $$
+  SELECT coalesce(sum(dbo.carrylinkeddocument(h.id, h.contextid, $2)), 0)::integer
+  FROM (SELECT id, contextid FROM t_linkeddocumentheader WHERE NOT isdeleted AND linkstereotypeid = $2 AND contextid IS NOT NULL
+          AND ($3 IS NULL OR contextid = $3) AND (migrationdate IS NULL OR coalesce($4, false) AND changedate > migrationdate)
+        ORDER BY id LIMIT $1) h
+$$;
+
+-- Carries the linked documents of the old passport's contexts into files of the new rows: items are context|row pairs, comma
+-- separated. Gives how many were carried.
+CREATE FUNCTION dbo.sp_oldpassportfilesynchronization(items text) RETURNS integer LANGUAGE sql AS $$
+  SELECT coalesce(sum(dbo.carrylinkeddocument(h.id, split_part(p, '|', 2)::uuid, h.linkstereotypeid)), 0)::integer
+  FROM unnest(string_to_array(nullif($1, ''), ',')) p
+  JOIN t_linkeddocumentheader h ON h.contextid = split_part(p, '|', 1)::uuid AND NOT h.isdeleted AND h.migrationdate IS NULL
+$$;
+
+-- Loads the workers of the inspected member in the SRO into the inspection: refreshes those it holds, adds the others with their
+-- works and marks the inspection's workers loaded. Gives how many were added.
+CREATE FUNCTION dbo.sp_memberworkertoinspectionmemberworkerload(inspectionid integer, userid integer) RETURNS integer LANGUAGE sql AS $$
+  WITH w AS (SELECT w.* FROM t_sromemberworker w JOIN t_sromemberforminspection i ON i.sromemberformid = w.sromemberformid AND i.sroid = w.sroid
+             WHERE i.id = $1),
+       u AS (UPDATE t_inspectionmemberworker x SET changeuserid = $2, changedate = now(), membercategoryid = w.membercategoryid,
+               firstname = w.firstname, name = w.name, lastname = w.lastname, workerposition = coalesce(w.workerposition, '')
+             FROM w WHERE x.sromemberworkerid = w.id AND x.sromemberinspectionid = $1),
+       a AS (INSERT INTO t_inspectionmemberworker (changeuserid, changedate, sromemberinspectionid, sromemberworkerid, membercategoryid,
+               firstname, name, lastname, workerposition, creationdate, iseducationcorrect, istkcorrect, isspecialecologycorrect, ispkcorrect,
+               isretrainingrequired, isworkerchecked, isdeleted, gid)
+             SELECT $2, now(), $1, w.id, w.membercategoryid, w.firstname, w.name, w.lastname, coalesce(w.workerposition, ''), now(),
+                    false, false, false, false, false, false, false, gen_random_uuid()
+             FROM w WHERE NOT EXISTS (SELECT 1 FROM t_inspectionmemberworker x WHERE x.sromemberinspectionid = $1 AND x.sromemberworkerid = w.id)
+             RETURNING id, sromemberworkerid),
+       s AS (INSERT INTO t_inspectionmemberworkerservice (changeuserid, changedate, inspectionmemberworkerid, categoryid, serviceid, gid)
+             SELECT $2, now(), a.id, s.categoryid, s.serviceid, gen_random_uuid()
+             FROM a JOIN t_sromemberworkerservice s ON s.sromemberworkerid = a.sromemberworkerid),
+       i AS (UPDATE t_sromemberforminspection SET isinspectionmemberworkerreloadrequired = false WHERE id = $1)
+  SELECT count(*)::integer FROM a
+$$;
