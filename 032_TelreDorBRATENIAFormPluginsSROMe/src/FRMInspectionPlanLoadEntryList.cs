@@ -167,15 +167,15 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                     switch (i)
                     {
                         case 2:
-                            srObj = SROEnum.НОчастьSRO;
+                            srObj = SROEnum.DEV;
                             break;
 
                         case 3:
-                            srObj = SROEnum.НОэнерго;
+                            srObj = SROEnum.GEO;
                             break;
 
                         case 4:
-                            srObj = SROEnum.НОдопнаучтех;
+                            srObj = SROEnum.PRJ;
                             break;
 
                         default:

@@ -23,6 +23,7 @@ using TelreDor.UI.Core.Controls;
 using TelreDor.WCFServer.DataContracts;
 
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Controllers;
+using TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Dialog;
 
 #endregion Using
 

@@ -1008,7 +1008,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember
         {
             var parentEntity = GetParentEntity<T_SROMemberForm>();
             
-            _copyParentEntity = parentEntity.Clone<T_SROMemberForm>(parentEntity);
+            _copyParentEntity = parentEntity.Clone(parentEntity);
         }
 
         /// <summary>

@@ -188,9 +188,9 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
 
             #region Фильтры
 
-            AddFilter<LookUpFilter>(lluSRO.Name, lluSRO, true, true);
+            AddFilter<LightLookUpFilter>(lluSRO.Name, lluSRO, true, true);
             AddFilter<ComboBoxFilter>(ncmbMTBPeriodId.Name, ncmbMTBPeriodId, true, true);
-            AddFilter<LookUpFilter>(lluMTB.Name, lluMTB, true, true);
+            AddFilter<LightLookUpFilter>(lluMTB.Name, lluMTB, true, true);
 
             #endregion
 

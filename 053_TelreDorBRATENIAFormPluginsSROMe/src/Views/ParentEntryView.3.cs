@@ -115,9 +115,9 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 					stvApproved.WithoutEmptyNodes = false;
 					return;
 				}
-				if (hb != null)
+				if (ServicesReloaded != null)
 				{
-					hb(this, EventArgs.Empty);
+					ServicesReloaded(this, EventArgs.Empty);
 					this.SetSendToAggreeButtonEnabling(false);
 				}
 			}
@@ -183,8 +183,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 
 		private void btnExportToExcel_Click(object sender, EventArgs e)
 		{
-			if (hc != null)
-				hc(this,
+			if (SaveToExcelWithWorkers != null)
+				SaveToExcelWithWorkers(this,
 					new EntryApplicationEventArgs(GetParentEntity<T_EntryApplication>()));
 		}
 

@@ -1,6 +1,7 @@
-namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
+﻿namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 {
     using System.Collections.Generic;
+    using System.Linq;
     using System.Windows.Forms;
     using Common;
     using Common.Core.Parameters;
@@ -21,7 +22,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
         private T_ParticipantAgreement _participantAgreement;
         private bool _isQuickly;
         private bool _isExcludedDebtErrorShow;
-        private List<object> _mtbTypes;
+        private List<LV_MTBType> _mtbTypes;
         private FormParameterList _parameterList;
 
         public ParentMemberView(bool isQuickly, FormParameterList parameterList)
@@ -69,7 +70,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
         public int? CurrentMTBPeriodId { get { return ncmbMTBPeriodId.NullableSelectedValue; } }
         public int? CurrentMTBServiceCategory { get { return (int?)lluMTBServiceCategories.SelectedValue; } }
         public LV_MTBType? CurrentMTBType { get { return lluMTBType.SelectedItem as LV_MTBType?; } }
-        public List<object> MTBTypes { get { return _mtbTypes; } }
+        public List<LV_MTBType> MTBTypes { get { return _mtbTypes; } }
 
         public List<int> SelectedMTBCategoryServices
         {
@@ -146,6 +147,127 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
         public bool FilterIsOS { get { return chkOS.Checked; } }
         public int? FilterWorkerCategoryId { get { return (int?)lluWorkerCategoryId.SelectedValue; } }
         public int? FilterWorkerServiceId { get { return (int?)lluWorkerServiceId.SelectedValue; } }
+
+        public void SetFilteredInsuranceStatus()
+        {
+            var insurances = GetFilteredCurrentList<T_SROMemberInsurance>("T_SROMemberInsurance");
+            var active = insurances.Where(p => p.IsActive).OrderByDescending(p => p.EndDate).FirstOrDefault();
+            lblInsuranceStatus.ForeColor = active != null ? System.Drawing.Color.ForestGreen : System.Drawing.Color.Red;
+            lblInsuranceStatus.Text = active != null
+                ? "Страховой полис действует. Дата следующего страхового периода:"
+                : "Страховой полис не действует";
+            ndtpInsuranceNextPeriodDate.Visible = active != null;
+            ndtpInsuranceNextPeriodDate.NullableValue = active != null ? active.EndDate.Date.AddDays(1) : (System.DateTime?)null;
+        }
+
+        public void SetFilteredDimensionGainGeneralValue(int? sroId)
+        {
+            vcbGeneralValueId.DataSource = WCFServer.DataContracts.Base.DictionaryPropertyHelper.AddNullable(
+                UIDataAccess.GetDictionary().GeneralValueDictionary.Where(p => p.ParentId == sroId).ToList(), "-");
+            vcbGeneralValueId.DisplayMember = "Value";
+            vcbGeneralValueId.ValueMember = "NullableId";
+            var gain = GetFilteredCurrentList<T_SROMemberFormDimensionGain>("T_SROMemberFormDimensionGain")
+                .OrderByDescending(p => p.DateFrom).FirstOrDefault();
+            vcbGeneralValueId.NullableSelectedValue = gain != null ? gain.GeneralValueId : null;
+        }
+
+        private TelreDor.UI.DataAccess UIDataAccess
+        {
+            get { return GetDataAccess<UI.DataAccess>(); }
+        }
+
+        public void ExportToExcel()
+        {
+            Controller.ExportToExcel();
+        }
+
+        public void ExportToExcelWithWorkers(T_EntryApplication entry)
+        {
+            Controller.LazyLoadWorkers(true);
+            Controller.ExportToExcel();
+        }
+
+        private void ParentMemberView_Load(object sender, System.EventArgs e)
+        {
+            ReloadLazyTab();
+        }
+
+        private void OnTabContolSelectedIndexChanging(object sender, Dotnetrix.Controls.TabPageChangeEventArgs e)
+        {
+            if (sender == vtcMain)
+                RefreshLazyLoadTab(e.NextTab, false);
+        }
+
+        private void vcFinancialPassport_SelectedIndexChanging(object sender, Dotnetrix.Controls.TabPageChangeEventArgs e)
+        {
+            Controller.LazyLoadDimensionGainsTotal();
+        }
+
+        private void btnCalculatePersonell_Click(object sender, System.EventArgs e) { Controller.CalculatePersonell(); }
+        private void btnDimensionGainRequest_Click(object sender, System.EventArgs e) { Controller.PrintDimensionGainRequest(); }
+        private void btnOperationDebtInfo_Click(object sender, System.EventArgs e) { Controller.PrintOperationDebtInfo(); }
+        private void btnPaymentNotice_Click(object sender, System.EventArgs e) { Controller.PrintPaymentNotice(); }
+        private void toolbarButton1_Click(object sender, System.EventArgs e) { Controller.PrintCertificate(); }
+        private void tbbRosterExtract_ButtonClick(object sender, System.EventArgs e) { Controller.PrintRosterExtract(); }
+        private void tbbJustification_ButtonClick(object sender, System.EventArgs e) { Controller.Justification(); }
+        private void tbbExclude_ButtonClick(object sender, System.EventArgs e) { Controller.ExcludeFromSRO(); }
+
+        private void btnPresidentDecision_Click(object sender, System.EventArgs e)
+        {
+            var fellow = Controller.ListContentAdapter.GetCurrentItem<T_MemberFellow>("SROMemberFellowList");
+            var history = Controller.ListContentAdapter.GetCurrentItem<T_MemberFellowDocumentHistory>("SROMemberFellowDocumentHistoryList");
+            Controller.PrintPresidentDecision(fellow == null ? (int?)null : fellow.SROId, history == null ? (int?)null : history.Id);
+        }
+
+        private void tbbPaymentsList_ButtonClick(object sender, System.EventArgs e)
+        {
+            var group = Controller.ListContentAdapter.GetCurrentItem<V_OperationGroup>("SROMemberFormOperationGroups");
+            if (group != null)
+                Controller.ShowPaymentsList(group);
+        }
+
+        private void tbbCheckingAct_ButtonClick(object sender, System.EventArgs e)
+        {
+            Controller.CheckingActExport(FD_FilterSROId ?? 0, GetParentEntity<T_SROMemberForm>().Id, FD_FilterPeriodFrom, FD_FilterPeriodTo);
+        }
+
+        private void tbbCheckingActExtended_ButtonClick(object sender, System.EventArgs e)
+        {
+            Controller.CheckingActExtendedExport(FD_FilterSROId ?? 0, GetParentEntity<T_SROMemberForm>().Id, FD_FilterPeriodFrom, FD_FilterPeriodTo, FD_FilterFeeTypeId);
+        }
+
+        private void dgvSROMemberFellowList_GridViewSelectedIndexChanged(object sender, System.EventArgs e) { Controller.FilterMemberFellowDocumentHistory(); }
+        private void chkOS_CheckedChanged(object sender, System.EventArgs e) { Controller.FilterWorkers(); }
+        private void chkOSR_CheckedChanged(object sender, System.EventArgs e) { Controller.FilterWorkers(); }
+        private void lluSROStaff_SelectedValueChanged(object sender, System.EventArgs e) { Controller.FilterWorkers(); }
+        private void lluMemberCategory_SelectedValueChanged(object sender, System.EventArgs e) { Controller.FilterWorkers(); }
+        private void vktbWorkerFIO_TextChanged(object sender, System.EventArgs e) { Controller.FilterWorkers(); }
+        private void lluSROWorkerCalc_SelectedValueChanged(object sender, System.EventArgs e) { Controller.FilterWorkerCalcs(); }
+        private void cbMTBSRO_SelectedIndexChanged(object sender, System.EventArgs e) { Controller.FilterMTBByOrganization(); }
+        private void ncmbMTBPeriodId_SelectedIndexChanged(object sender, System.EventArgs e) { Controller.FilterMTBByOrganization(); }
+        private void lluMTBType_SelectedValueChanged(object sender, System.EventArgs e) { Controller.FilterMTBByOrganization(); }
+        private void lluMTBServiceCategories_SelectedValueChanged(object sender, System.EventArgs e) { Controller.FilterMTBCategoryServices(); }
+        private void dgvMTBServiceCategories_SelectionChanged(object sender, System.EventArgs e) { Controller.FilterMTBByCurrentServices(); }
+
+        private void tpMtbControl_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (CurrentMTBPageType == MTBSelectedPageType.OnServiceCategories)
+                Controller.FilterMTBByCurrentServices();
+            else
+                Controller.FilterMTBByOrganization();
+        }
+
+        private void AddSROFilter(UI.Core.Components.Events.DictionaryEventArgs e, int? sroId)
+        {
+            if (e.FormParametrList != null)
+                e.FormParametrList.Add(new Parameter { Name = "SROId", Value = sroId });
+        }
+
+        private void lluMemberCategory_BeforeLookUpFilter(object sender, UI.Core.Components.Events.DictionaryEventArgs e) { AddSROFilter(e, FilterSROWorkers); }
+        private void lluWorkerCategoryId_BeforeLookUpFilter(object sender, UI.Core.Components.Events.DictionaryEventArgs e) { AddSROFilter(e, FilterSROWorkers); }
+        private void lluWorkerServiceId_BeforeLookUpFilter(object sender, UI.Core.Components.Events.DictionaryEventArgs e) { AddSROFilter(e, FilterSROWorkers); }
+        private void lluMTBServiceCategories_BeforeLookUpFilter(object sender, UI.Core.Components.Events.DictionaryEventArgs e) { AddSROFilter(e, CurrentMTBSROId); }
+        private void lluMTBType_BeforeLookUpFilter(object sender, UI.Core.Components.Events.DictionaryEventArgs e) { AddSROFilter(e, CurrentMTBSROId); }
 
         public void ReloadLazyTab()
         {

@@ -112,7 +112,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Interfaces
     int? CurrentMTBPeriodId { get; }
     int? CurrentMTBServiceCategory { get; }
     LV_MTBType? CurrentMTBType { get; }
-    List<object> MTBTypes { get; }
+    List<LV_MTBType> MTBTypes { get; }
     List<int> SelectedMTBCategoryServices { get; }
     MTBSelectedPageType CurrentMTBPageType { get; }
     FinancialSelectedPageType CurrentFinancialPageType { get; }
