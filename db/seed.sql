@@ -28,7 +28,7 @@ INSERT INTO t_sys_parameters (sysname, name, type, value) VALUES
 ('DecimalCount', 'Знаков после запятой', 'System.Int32', '2'),
 ('NPCase', 'Вариант СРО', 'System.Int32', '1'),
 ('MaxLinkedDocumentSize', 'Наибольший размер присоединяемого документа', 'System.Int64', '20971520'),
-('ReportServerUrl', 'Адрес сервера отчётов', 'System.String', ''),
+('ReportServerUrl', 'Адрес сервера отчётов', 'System.String', 'http://127.0.0.1:8095/ReportServer'),
 ('ReportServerLogin', 'Логин сервера отчётов', 'System.String', ''),
 ('ReportServerPassword', 'Пароль сервера отчётов', 'System.String', ''),
 ('SMTP', 'SMTP-сервер', 'System.String', ''),
@@ -59,7 +59,7 @@ INSERT INTO t_sys_parameters (sysname, name, type, value) VALUES
 
 INSERT INTO t_sys_permissionvalue (id, valuename) VALUES (1, 'Без доступа'), (2, 'Только для чтения'), (3, 'Полный доступ');
 INSERT INTO t_sys_permissiontype (id, permissiontypename) VALUES (1, 'Форма'), (2, 'Право');
-INSERT INTO t_sys_objecttype (id, value) VALUES (1, 'Форма');
+INSERT INTO t_sys_objecttype (id, value) VALUES (1, 'Форма'), (2, 'Отчёт');
 INSERT INTO t_sys_menuitemtype (id, menuitemtypename) VALUES (1, 'Раздел'), (2, 'Форма');
 INSERT INTO t_sys_activitycategory (id, value) VALUES (1, 'Основной'), (2, 'Дополнительный');
 INSERT INTO t_sys_branchtype (id, value) VALUES (1, 'Российский'), (2, 'Иностранный');
@@ -350,6 +350,23 @@ INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysob
 (75, 'Журнал синхронизации пользователей ЭП и Портала', 4, 2, 99),
 (76, 'Присоединенные документы (новый)', 5, 2, 9),
 (77, 'Журнал организаций', 2, 2, 102);
+
+-- Issue 13: the print form, the reports of the report plugins (FilePath: the plugin's DLL) and the lists they print from;
+-- each report's permission object (ObjectType 2) is shared by the reports of one list.
+INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
+(150, 1, 'Печать отчётов', 'TelreDor.LORREVIA.FormPlugins.Core.Reports.FRMReportPrint', 'TelreDor.LORREVIA.FormPlugins.Core.Reports.dll'),
+(151, 2, 'Отчёты журнала заявок', NULL, NULL),
+(152, 2, 'Отчёты журнала выставления счетов', NULL, NULL),
+(153, 2, 'Отчёты журнала организаций', NULL, NULL);
+INSERT INTO t_sys_report (id, name, reportpath, filepath, objectid) VALUES
+(1, 'Опись предоставляемых документов', '/CYNEVO_Reports_IO/SROMemberIncomingDocumentReport', 'SROMemberIncomingDocumentPlugin.dll', 153),
+(2, 'Выписка из реестра членов некоммерческого партнёрства саморегулируемой организации', '/CYNEVO_Reports_IO/SROMemberList', 'SROMemberServicesPlugin.dll', 151),
+(3, 'Счёт на оплату членского взноса', '/CYNEVO_Reports_IO/SROTaxReport', 'SROTaxPlugin.dll', 152),
+(4, 'Счёт на оплату компенсационного фонда', '/CYNEVO_Reports_IO/SROCompensationReport', 'SROCompensationPlugin.dll', 152),
+(5, 'Свидетельство члена СРО', '/CYNEVO_Reports_IO/SROMemberCertificate', 'SROMemberCertificatePlugin.dll', 151),
+(6, 'Приложение к выписке из реестра членов некоммерческого партнёрства саморегулируемой организации', '/CYNEVO_Reports_IO/SROMemberList_appendix', 'SROMemberServicesAppendixPlugin.dll', 151),
+(7, 'Свидетельство членства', '/CYNEVO_Reports_IO/SROPartneringMemberCertificate', 'SROPartneringMemberCertificatePlugin.dll', 151);
+INSERT INTO t_sys_reportform (id, reportid, objectid) VALUES (1, 1, 102), (2, 2, 27), (3, 3, 53), (4, 4, 53), (5, 5, 27), (6, 6, 27), (7, 7, 27);
 
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.

@@ -30,7 +30,7 @@ namespace SROCompensationPlugin
         #endregion Public Override Properties
 
         #region Public Methods
-        public DialogResult ShowDialog(IReportPrint formReport)
+        public override DialogResult ShowDialog(IReportPrint formReport)
         {
             _reportParameters.Add(new CoreReportParameter("CompensationId", formReport.GetParameter("CompensationId")));
             _reportParameters.Add(new CoreReportParameter("CompensationPrint", formReport.GetParameter("CompensationPrint")));

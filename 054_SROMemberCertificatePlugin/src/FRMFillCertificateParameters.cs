@@ -2,7 +2,8 @@
  * Dialog that collects a certificate date, a council-decision date and a certificate number, and
  * keeps the month and year at the end of the number in step with the date. The caller seeds the
  * three values through OnInitializeParams. After the dialog closes with OK or Cancel, the caller
- * reads them back through DateFrom, SolutionDate and Number, which only wrap the controls. Every
+ * reads them back through DateFrom, SolutionDate and Number, which only wrap the controls (ResultParams
+ * hands them on from the dialog that the presenter shows). Every
  * change of the certificate date rewrites the end of the number, so the number the caller gets
  * depends on the order in which the values were set.
  */
@@ -190,6 +191,20 @@ namespace SROMemberCertificatePlugin
             DateFrom = parameterList["DateFrom"].Parse<DateTime>();
             SolutionDate = parameterList["SolutionDate"].Parse<DateTime>();
             Number = parameterList["Number"].Parse<string>();
+        }
+
+        public override TelreDor.Common.Core.Parameters.FormParameterList ResultParams
+        {
+            get
+            {
+                return new TelreDor.Common.Core.Parameters.FormParameterList(new[]
+                {
+                    new TelreDor.Common.Core.Parameters.Parameter { Name = "DialogResult", Value = DialogResult },
+                    new TelreDor.Common.Core.Parameters.Parameter { Name = "DateFrom", Value = DateFrom },
+                    new TelreDor.Common.Core.Parameters.Parameter { Name = "SolutionDate", Value = SolutionDate },
+                    new TelreDor.Common.Core.Parameters.Parameter { Name = "Number", Value = Number }
+                });
+            }
         }
 
         public DateTime DateFrom

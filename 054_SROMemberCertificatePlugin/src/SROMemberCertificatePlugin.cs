@@ -66,6 +66,11 @@ namespace SROMemberCertificatePlugin
                     // added.
                     if (formParams["DialogResult"].Parse<DialogResult>() == DialogResult.OK)
                     {
+                        // The presenter shows a dialog of its own; its values are taken over here, the date first, as
+                        // OnInitializeParams does.
+                        formFillCertificationreParameters.DateFrom = formParams["DateFrom"].Parse<DateTime>();
+                        formFillCertificationreParameters.SolutionDate = formParams["SolutionDate"].Parse<DateTime>();
+                        formFillCertificationreParameters.Number = formParams["Number"].Parse<string>();
       
 		                _reportParameters.Add(new TelreDor.Common.Core.Parameters.CoreReportParameter("EntryApplicationId", formReport.GetParameter("EntryApplicationId")));   
                         _reportParameters.Add(new TelreDor.Common.Core.Parameters.CoreReportParameter("CertificateNumber", formFillCertificationreParameters.Number));                        
