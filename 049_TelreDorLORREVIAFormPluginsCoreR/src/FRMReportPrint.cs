@@ -43,7 +43,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports
             Controls.Add(vlbReports);
             Controls.Add(layButtons);
             StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new System.Drawing.Size(500, 250);
+            ClientSize = new System.Drawing.Size(640, 250);
         }
 
         public override void OnInitializeParams(FormParameterList parameterList)
