@@ -30,6 +30,8 @@ namespace SqlServer
 
         private static readonly Regex TypeName = new Regex(@"^\s*(?<name>\w+)\s*(?<size>\(\s*(?<max>MAX)?[^)]*\))?\s*$", RegexOptions.IgnoreCase);
 
+        private static readonly Regex CountAll = new Regex(@"\bCOUNT\(\*\)", RegexOptions.IgnoreCase);
+
         private static readonly Regex UnitWord = new Regex(@"\b(DATEADD|DATEDIFF|DATEPART)\s*\(\s*(\w+)\s*,", RegexOptions.IgnoreCase);
 
         private static readonly Dictionary<string, string> TypeNames = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
@@ -62,6 +64,8 @@ namespace SqlServer
             sql = Like.Replace(sql, "ILIKE");
             // DATEADD(day, ...) becomes DATEADD('day', ...).
             sql = UnitWord.Replace(sql, "$1('$2',");
+            // COUNT(*) is an int, as in T-SQL (PostgreSQL's is a bigint, which a buffered reader's GetInt32 refuses).
+            sql = CountAll.Replace(sql, "CAST(COUNT(*) AS int)");
             sql = RewriteTops(sql);
             sql = RewriteConverts(sql);
             return HiddenLiteral.Replace(sql, m => literals[int.Parse(m.Groups[1].Value)]);

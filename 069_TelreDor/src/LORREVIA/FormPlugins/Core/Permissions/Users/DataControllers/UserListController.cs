@@ -9,7 +9,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.DataControllers
     /// <summary>
     /// Контроллер журнала пользователей
     /// </summary>
-    public class UserListController : ListContentAdapter
+    public class UserListController : JournalContentAdapter
     {
         private DataAccess DataAccess
         {
