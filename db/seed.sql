@@ -351,6 +351,56 @@ INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysob
 (76, 'Присоединенные документы (новый)', 5, 2, 9),
 (77, 'Журнал организаций', 2, 2, 102);
 
+-- Issue 12: forms that no row or menu item reached, and the cards that the lists name.
+INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
+(103, 1, 'Кластеры', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.Clusters.FRMClusterList', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.Clusters.dll'),
+(104, 1, 'Компании', 'TelreDor.BRATENIA.FormPlugins.Core.References.Companies.FRMCompaniesAdvancedCard', 'TelreDor.BRATENIA.FormPlugins.Core.References.Companies.dll'),
+(105, 1, 'Управление компенсационным фондом', 'TelreDor.BRATENIA.FormPlugins.CompensationFund.CompanyCompensationFundExpense.FRMCompensationFundManagement', 'TelreDor.BRATENIA.FormPlugins.CompensationFund.CompanyCompensationFundExpense.dll'),
+(106, 1, 'Классификатор замечаний по анкете/заявке', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.EntityRecommendation.FRMEntityRecommendationList', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.EntityRecommendation.dll'),
+(107, 1, 'Классификатор федеральных округов', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.GeographicalDistribution.FRMFederalDistrictList', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.GeographicalDistribution.dll'),
+(108, 1, 'Классификатор субъектов федерации', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.GeographicalDistribution.FRMRegionList', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.GeographicalDistribution.dll'),
+(109, 1, 'Классификатор типов субъектов федерации', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.GeographicalDistribution.FRMRegionTypeList', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.GeographicalDistribution.dll'),
+(110, 1, 'Классификатор принимаемых документов', 'TelreDor.BRATENIA.FormPlugins.Reference.DicIncomingDocumentsType.IncomingDocumentsType.FRMIncomingDocumentsTypeList', 'TelreDor.BRATENIA.FormPlugins.Reference.DicIncomingDocumentsType.IncomingDocumentsType.dll'),
+(111, 1, 'Администрирование отчетов InfoPath', 'TelreDor.BRATENIA.FormPlugins.Core.InfoPathReports.FRMInfoPathReportList', 'TelreDor.BRATENIA.FormPlugins.Core.InfoPathReports.dll'),
+(112, 1, 'Классификатор страховых программ', 'TelreDor.BRATENIA.FormPlugins.InsuranceClassProgram.InsuranceClassProgram.FRMInsuranceClassProgramList', 'TelreDor.BRATENIA.FormPlugins.InsuranceClassProgram.InsuranceClassProgram.dll'),
+(113, 1, 'Массовое формирование начислений', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge.FRMOperationChargeList', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge.dll'),
+(114, 1, 'Журнал электронных паспортов', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.FRMSROMemberFormQuicklyList', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.dll'),
+(115, 1, 'Отчёт изменений загружаемого ЭП', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.FRMSROMemberFormQuicklyMerge', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.dll'),
+(116, 1, 'Журнал платежей', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.Payments.FRMPaymentsList', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.Payments.dll'),
+(117, 1, 'Классификатор членов Совета', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.PresidiumMeetingStructure.FRMPresidiumMeetingStructureList', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.PresidiumMeetingStructure.dll'),
+(118, 1, 'Классификатор работ и услуг', 'TelreDor.LORREVIA.FormPlugins.Core.References.Services.FRMServicesList', 'TelreDor.BRATENIA.FormPlugins.Core.References.Services.dll'),
+(119, 1, 'Рассматриваемая организация', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting.FRMPresidiumMeetingMemberAdvancedCard', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting.dll'),
+(120, 1, 'Карточка редактирования группы', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Groups.FRMGroupAdvancedCard', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Groups.dll'),
+(121, 1, 'Карточка редактирования пользователя', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.FRMUserCard', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.dll'),
+(122, 1, 'Карточка синхронизации пользователей ЭП и Портала', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.FRMUserCardLite', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.Users.dll'),
+(123, 1, 'Карточка программы повышения квалификации', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgramType.FRMEducationProgramTypeAdvancedCard', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgramType.dll'),
+(124, 1, 'Карточка проекта', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference.FRMTypeBuildingProjectsAdvancedCard', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference.dll'),
+(125, 1, 'Карточка нормативно-правового акта', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference.FRMTypeLawActsAdvancedCard', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference.dll'),
+(126, 1, 'Карточка справочника "Соответствие стандартам"', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference.FRMInspectionTypeStandardAdvancedCard', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference.dll'),
+(127, 1, 'Карточка справочника "Соответствие требованиям"', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference.FRMInspectionTypeRequirementAdvancedCard', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference.dll'),
+(128, 1, 'Карточка Требования к сотрудникам', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.RequirementWorker.FRMRequirementWorkerCard', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.RequirementWorker.dll'),
+(129, 1, 'Карточка участников соглашения', 'TelreDor.BRATENIA.FormPlugins.Arbitration.ParticipantAgreement.FRMParticipantAgreementCard', 'TelreDor.BRATENIA.FormPlugins.Arbitration.ParticipantAgreement.dll'),
+(130, 1, 'Карточка ошибки импорта платежа', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.Payments.FRMPaymentsErrorAdvancedCard', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.Payments.dll'),
+(131, 1, 'Краткая информация о компании', 'TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal.FRMSROMemberFormShortInfoCard', 'TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal.dll'),
+(132, 1, 'Карточка судебного дела', 'TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.FRMSROMemberLawCourtCaseCard', 'TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.dll');
+INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysobjectid) VALUES
+(78, 'Кластеры', 1, 2, 103),
+(79, 'Компании', 1, 2, 104),
+(80, 'Управление компенсационным фондом', 3, 2, 105),
+(81, 'Классификатор замечаний по анкете/заявке', 1, 2, 106),
+(82, 'Классификатор федеральных округов', 1, 2, 107),
+(83, 'Классификатор субъектов федерации', 1, 2, 108),
+(84, 'Классификатор типов субъектов федерации', 1, 2, 109),
+(85, 'Классификатор принимаемых документов', 1, 2, 110),
+(86, 'Администрирование отчетов InfoPath', 4, 2, 111),
+(87, 'Классификатор страховых программ', 1, 2, 112),
+(88, 'Массовое формирование начислений', 3, 2, 113),
+(89, 'Журнал электронных паспортов', 2, 2, 114),
+(90, 'Журнал платежей', 3, 2, 116),
+(91, 'Классификатор членов Совета', 1, 2, 117),
+(92, 'Классификатор работ и услуг', 1, 2, 118),
+(93, 'Карточка рассылки', 3, 2, 54);
+
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
 INSERT INTO t_sys_permissions (id, permissionname, permissiontypeid, objectid) SELECT id, objectname, 1, id FROM t_sys_objects;

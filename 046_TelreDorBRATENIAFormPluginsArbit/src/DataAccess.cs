@@ -31,5 +31,19 @@ namespace TelreDor.BRATENIA.FormPlugins.Arbitration.ParticipantAgreement
                 () => {return this.GetClient<WCFInstance.ServiceReference.ParticipantAgreementService.ParticipantAgreementServiceClient>().SaveParticipantAgreementLists(this.UserContext, participantAgreement);},
                 () => {return new ParticipantAgreementManager(this.UserContext).SaveParticipantAgreementLists(participantAgreement);});
         }
+
+        internal T_ParticipantAgreement GetParticipantAgreementById(int id)
+        {
+            return this.ExecuteMethod(
+                () => {return this.GetClient<WCFInstance.ServiceReference.ParticipantAgreementService.ParticipantAgreementServiceClient>().GetParticipantAgreementById(this.UserContext, id);},
+                () => {return new ParticipantAgreementManager(this.UserContext).GetParticipantAgreementById(id);});
+        }
+
+        internal T_ParticipantAgreement SaveParticipantAgreementEditCard(T_ParticipantAgreement participantAgreement)
+        {
+            return this.ExecuteMethod(
+                () => {return this.GetClient<WCFInstance.ServiceReference.ParticipantAgreementService.ParticipantAgreementServiceClient>().SaveParticipantAgreementEditCard(this.UserContext, participantAgreement);},
+                () => {return new ParticipantAgreementManager(this.UserContext).SaveParticipantAgreementEditCard(participantAgreement);});
+        }
     }
 }
