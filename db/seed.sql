@@ -31,13 +31,13 @@ INSERT INTO t_sys_parameters (sysname, name, type, value) VALUES
 ('ReportServerUrl', 'Адрес сервера отчётов', 'System.String', ''),
 ('ReportServerLogin', 'Логин сервера отчётов', 'System.String', ''),
 ('ReportServerPassword', 'Пароль сервера отчётов', 'System.String', ''),
-('SMTP', 'SMTP-сервер', 'System.String', ''),
-('SMTPLogin', 'Логин SMTP', 'System.String', ''),
+('SMTP', 'SMTP-сервер', 'System.String', '127.0.0.1'),
+('SMTPLogin', 'Логин SMTP', 'System.String', 'sro@localhost'),
 ('SMTPPassword', 'Пароль SMTP', 'System.String', ''),
 ('SMTPPort', 'Порт SMTP', 'System.Int32', '25'),
 ('SMTPEnableSsl', 'SSL для SMTP', 'System.Boolean', 'False'),
-('SMTPFinance', 'SMTP-сервер бухгалтерии', 'System.String', ''),
-('SMTPFinanceLogin', 'Логин SMTP бухгалтерии', 'System.String', ''),
+('SMTPFinance', 'SMTP-сервер бухгалтерии', 'System.String', '127.0.0.1'),
+('SMTPFinanceLogin', 'Логин SMTP бухгалтерии', 'System.String', 'sro@localhost'),
 ('SMTPFinancePassword', 'Пароль SMTP бухгалтерии', 'System.String', ''),
 ('SMTPFinancePort', 'Порт SMTP бухгалтерии', 'System.Int32', '25'),
 ('SMTPFinanceEnableSsl', 'SSL для SMTP бухгалтерии', 'System.Boolean', 'False'),
@@ -350,6 +350,15 @@ INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysob
 (75, 'Журнал синхронизации пользователей ЭП и Портала', 4, 2, 99),
 (76, 'Присоединенные документы (новый)', 5, 2, 9),
 (77, 'Журнал организаций', 2, 2, 102);
+
+-- Issue 15: the status a new mass mailing (038) is given, the kinds of sent mail its history keeps (SendMessageType), and the
+-- text of the mail that carries a fee bill (037 reads it by its stereotype)
+INSERT INTO t_sys_massmailingstatus (id, value, gid) VALUES (1, 'Новая', gen_random_uuid());
+INSERT INTO t_sys_mailmessagetype (id, value, gid) VALUES (1, 'Членский взнос', gen_random_uuid()),
+  (2, 'Компенсационный фонд', gen_random_uuid()), (3, 'Рассылка', gen_random_uuid()), (4, 'Замечания по заявке', gen_random_uuid()),
+  (5, 'Рассылка по факсу', gen_random_uuid()), (6, 'Замечания по анкете', gen_random_uuid());
+INSERT INTO t_mailtext (mailstereotypeid, subject, body, ishtmlbody, gid) VALUES
+(2, 'Счет на оплату взноса', 'Направляем счет на оплату взноса, подписанный электронной подписью.', false, gen_random_uuid());
 
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.

@@ -2,6 +2,7 @@ namespace FileConverter
 {
     using FileConverter.Enums;
     using FileConverter.Views;
+    using Microsoft.Office.Interop.Word;
     using PdfSharp.Drawing;
     using PdfSharp.Pdf;
     using System;
@@ -52,8 +53,11 @@ namespace FileConverter
                     case EFileExtensionGroup.IMAGE:
                         ImageToPDF(source, target);
                         break;
+                    case EFileExtensionGroup.WORD:
+                        WordToPDF(source, target);
+                        break;
                     default:
-                        // Word, Excel и XPS здесь конвертировать нечем
+                        // Excel и XPS здесь конвертировать нечем
                         return (int)EErrorCode.FileExtensionGroupIsNone;
                 }
             }
@@ -65,6 +69,32 @@ namespace FileConverter
             if (isDeleteSourceIfSuccess)
                 File.Delete(source);
             return (int)EErrorCode.Success;
+        }
+
+        /// <summary>
+        /// Документ открывается в Word только для чтения и экспортируется в PDF
+        /// </summary>
+        private static void WordToPDF(string source, string target)
+        {
+            object missing = Type.Missing, fileName = source, readOnly = true, visible = false, doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+            var application = new Application();
+            try
+            {
+                Document document = application.Documents.Open(ref fileName, ref missing, ref readOnly, ref missing, ref missing, ref missing, ref missing,
+                    ref missing, ref missing, ref missing, ref missing, ref visible, ref missing, ref missing, ref missing, ref missing);
+                try
+                {
+                    document.ExportAsFixedFormat(Path.GetFullPath(target), WdExportFormat.wdExportFormatPDF);
+                }
+                finally
+                {
+                    document.Close(ref doNotSave, ref missing, ref missing);
+                }
+            }
+            finally
+            {
+                application.Quit(ref doNotSave, ref missing, ref missing);
+            }
         }
 
         /// <summary>

@@ -58,7 +58,7 @@ namespace TelreDor.WCFServer.Helpers
 
                 recipients.ForEach(message.To.Add);
                 IList<int> detailIds = GetDocumentDetailIds(dc, DocumentStereotypes.MassMailingDocuments, rowId);
-                foreach (var detail in dc.T_LinkedDocumentDetail.Where(p => detailIds.Contains(p.Id)))
+                foreach (var detail in dc.T_LinkedDocumentDetail.Where(p => Enumerable.Contains(detailIds, p.Id)))
                     message.Attachments.Add(new Attachment(new MemoryStream(detail.DocumentBody.ToArray()), detail.FileName + detail.FileExt));
 
                 result.Add(rowId, message);

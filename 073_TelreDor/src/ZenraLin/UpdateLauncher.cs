@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 
 namespace TelreDor.ZenraLin
 {
@@ -21,7 +22,7 @@ namespace TelreDor.ZenraLin
                                    ConfigurationManager.AppSettings["UpdatePath"], 
                                    currentVersion, 
                                    downloadVersion,
-                                   AppDomain.CurrentDomain.SetupInformation.ApplicationName);
+                                   Path.GetFileName(Assembly.GetEntryAssembly().Location));
             if (isQuickly)
                 argument += " \\isquickly";
             if (isDeleteXml)

@@ -5,10 +5,13 @@
  * own story. Ranges, Find/Replace, copy and paste, tables and text work on that model. SaveAs (and
  * making the application visible) writes the document as RTF, so what the code put in can be read.
  * Documents opened from RTF files get their text; other formats (.doc/.dot templates) open empty.
+ * ExportAsFixedFormat makes a PDF through LibreOffice (soffice --headless, Debian's libreoffice-writer-nogui): from the
+ * file the document was opened from while it is unchanged, else from the RTF of what the document holds.
  */
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -24,6 +27,7 @@ namespace Microsoft.Office.Interop.Word
     public enum WdBreakType { wdPageBreak }
     public enum WdSaveOptions { wdDoNotSaveChanges }
     public enum WdSaveFormat { wdFormatDocumentDefault }
+    public enum WdExportFormat { wdExportFormatPDF = 17 }
     public enum WdMeasurementUnits { wdPoints }
     public enum WdAlertLevel { wdAlertsNone }
 
@@ -337,6 +341,8 @@ namespace Microsoft.Office.Interop.Word
             {
                 string text = File.ReadAllText(fileName);
                 if (text.StartsWith(@"{\rtf")) document.Main.Text.Append(Rtf.ToText(text));
+                document.SourceFile = Path.GetFullPath(fileName);
+                document.SourceRtf = document.ToRtf();
             }
             _application.DocumentList.Add(document);
             _application.CurrentSelection = new Selection(document.Content, true);
@@ -349,6 +355,7 @@ namespace Microsoft.Office.Interop.Word
         internal _Application Application;
         internal Story Main, Header;
         internal readonly List<string> CommentList = new List<string>();
+        internal string SourceFile, SourceRtf;
 
         public string Name { get; private set; }
 
@@ -421,7 +428,45 @@ namespace Microsoft.Office.Interop.Word
             WriteTo(Path.Combine(Path.GetTempPath(), name + ".rtf"));
         }
 
+        /// <summary>The PDF of the document, written by LibreOffice in a folder of its own (with its own profile).</summary>
+        public void ExportAsFixedFormat(string OutputFileName, WdExportFormat ExportFormat)
+        {
+            string work = Path.Combine(Path.GetTempPath(), "word-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(work);
+            try
+            {
+                string source = SourceFile;
+                if (source == null || ToRtf() != SourceRtf)
+                    WriteTo(source = Path.Combine(work, Path.GetFileNameWithoutExtension(Name) + ".rtf"));
+                var info = new ProcessStartInfo("soffice", string.Format("-env:UserInstallation=file://{0}/profile --headless --convert-to pdf --outdir \"{0}\" \"{1}\"", work, source))
+                {
+                    UseShellExecute = false,
+                    RedirectStandardOutput = true,
+                    RedirectStandardError = true
+                };
+                string output;
+                using (Process soffice = Process.Start(info))
+                {
+                    output = soffice.StandardOutput.ReadToEnd() + soffice.StandardError.ReadToEnd();
+                    soffice.WaitForExit();
+                }
+                string pdf = Path.Combine(work, Path.GetFileNameWithoutExtension(source) + ".pdf");
+                if (!File.Exists(pdf))
+                    throw new IOException("LibreOffice made no PDF of " + source + ": " + output);
+                File.Copy(pdf, OutputFileName, true);
+            }
+            finally
+            {
+                Directory.Delete(work, true);
+            }
+        }
+
         internal void WriteTo(string fileName)
+        {
+            File.WriteAllText(fileName, ToRtf(), System.Text.Encoding.ASCII);
+        }
+
+        internal string ToRtf()
         {
             var rtf = new StringBuilder(@"{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}");
             if (Header.Text.Length > 0)
@@ -437,7 +482,7 @@ namespace Microsoft.Office.Interop.Word
                 rtf.Append(@"\par ");
                 Rtf.Escape(rtf, comment);
             }
-            File.WriteAllText(fileName, rtf.Append('}').ToString(), System.Text.Encoding.ASCII);
+            return rtf.Append('}').ToString();
         }
     }
 

@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using TelreDor.Common.Consts;
+using TelreDor.Common.Core.Parameters;
+using TelreDor.Common.Helpers;
+using TelreDor.WCFServer.DAL;
+using TelreDor.WCFServer.DAL.Enums;
+using TelreDor.ZenraLin;
+using Xunit;
+using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.DataAccess;
+
+namespace Tests.Jobs15
+{
+    /// <summary>
+    /// Mail through the SMTP settings of the database to this machine's receiver (.ci/smtp.sh: postfix on 127.0.0.1:25,
+    /// a copy a recipient in one Maildir): the mass mailing card (038) through the DAL's MailManager, the bills journal (037)
+    /// through 036's Mailer. One class: the second test stops the receiver for a while.
+    /// </summary>
+    public class MailTests
+    {
+        private const string Inbox = "/var/mail/backend/inbox/new";
+
+        /// <summary>The messages delivered to the address, headers decoded.</summary>
+        private static List<string> Delivered(string address)
+        {
+            if (!Directory.Exists(Inbox)) return new List<string>();
+            return Directory.GetFiles(Inbox).Select(File.ReadAllText)
+                .Where(m => m.Contains("Delivered-To: " + address + "\n"))
+                .Select(m => Regex.Replace(m, @"=\?utf-8\?Q\?(.*?)\?=", w => Encoding.UTF8.GetString(
+                    Regex.Matches(w.Groups[1].Value.Replace('_', ' '), "=([0-9A-F]{2})|.").Cast<Match>()
+                        .Select(c => c.Groups[1].Success ? Convert.ToByte(c.Groups[1].Value, 16) : (byte)c.Value[0]).ToArray()), RegexOptions.IgnoreCase))
+                .ToList();
+        }
+
+        private static void Postfix(string command, bool listening)
+        {
+            using (Process postfix = Process.Start(new ProcessStartInfo("postfix", command) { UseShellExecute = false }))
+                postfix.WaitForExit();
+            Client.WaitForPort(25, listening);
+        }
+
+        [Fact]
+        public void MailingWithTwoRecipientsSendsEachTheSubjectAndBody()
+        {
+            string tag = DateTime.Now.Ticks.ToString();
+            var recipients = new[] { "first" + tag + "@corpmail.example", "second" + tag + "@corpmail.example" };
+            int[] members = recipients.Select((r, i) => Client.AddMember((tag + i).Substring(0, 10), r)).ToArray();
+
+            string[] seen = Client.Run<Scenario>(Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
+                .SendMailing(members, recipients, "Subject " + tag, "Body " + tag);
+
+            Assert.Contains("Рассылка сообщений выполнена", seen);
+            Client.WaitFor(() => recipients.All(r => Delivered(r).Count > 0), 20);
+            foreach (string recipient in recipients)
+            {
+                string message = Assert.Single(Delivered(recipient));
+                Assert.Contains("Subject: Subject " + tag + "\n", message);
+                Assert.Contains("Body " + tag, message);
+            }
+        }
+
+        [Fact]
+        public void BillIsMailedAndWithTheServerStoppedTheMailersErrorIsShown()
+        {
+            string tag = DateTime.Now.Ticks.ToString(), inn = tag.Substring(tag.Length - 10), mail = "bill" + tag + "@corpmail.example";
+            string folder = Path.Combine(Path.GetTempPath(), "bill" + tag);
+            Directory.CreateDirectory(folder);
+            string bill = Path.Combine(folder, "bill.xlsx");
+            File.WriteAllText(bill, "bill");
+            File.WriteAllText(bill + ".sig", "signature"); // what signing leaves beside the bill; signing itself does not run here
+            int member = Client.AddMember(inn, mail);
+            Client.Sql(@"WITH o AS (INSERT INTO t_sromemberformoperation (id, changeuserid, changedate, date, sroid, operationtypeid, feetypeid,
+                    sromemberformid, amount, issend, gid) SELECT coalesce(max(id), 0) + 1, 1, now(), now(), 15, 1, 3, @p0, 1000, false, gen_random_uuid()
+                    FROM t_sromemberformoperation RETURNING id)
+                INSERT INTO t_feesignedbill (id, changeuserid, changedate, sromemberformoperationid, feesignedstatusid, filepath, filesignpath,
+                    billcreationdate, billsigndate, isdetachsign, gid)
+                SELECT (SELECT coalesce(max(id), 0) + 1 FROM t_feesignedbill), 1, now(), o.id, 3, @p1, @p2, now(), now(), true, gen_random_uuid() FROM o",
+                member, bill, bill + ".sig");
+            string config = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+
+            string[] seen = Client.Run<Scenario>(Client.Folder, config).MailBill(inn);
+
+            Assert.Contains("Отправка счетов по E-mail завершена успешно!", seen);
+            Client.WaitFor(() => Delivered(mail).Count > 0, 20);
+            string message = Assert.Single(Delivered(mail));
+            Assert.Contains("Subject: Счет на оплату взноса\n", message);
+            Assert.Contains("filename=bill.xlsx\n", message);
+            Assert.Contains("filename=bill.xlsx.sig\n", message);
+            Assert.Equal(4, Convert.ToInt32(Client.Sql("SELECT feesignedstatusid FROM t_feesignedbill b JOIN t_sromemberformoperation o ON o.id = b.sromemberformoperationid WHERE o.sromemberformid = @p0", member)));
+
+            Postfix("stop", false);
+            try
+            {
+                seen = Client.Run<Scenario>(Client.Folder, config).MailBill(inn);
+            }
+            finally
+            {
+                Postfix("start", true);
+            }
+            Assert.Contains("В выбранном наборе присутствуют уже отправленные счета. Отправить их повторно?", seen);
+            Assert.Contains(seen, s => s.StartsWith("Отправка счетов по E-mail завершена. Во время создания некоторых E-mail'ов произошли ошибки."));
+            Assert.Equal("7 Message could not be sent.", (string)Client.Sql(@"SELECT b.feesignedstatusid || ' ' || b.errormessage FROM t_feesignedbill b
+                JOIN t_sromemberformoperation o ON o.id = b.sromemberformoperationid WHERE o.sromemberformid = @p0", member));
+            Directory.Delete(folder, true);
+        }
+
+        public class Scenario : MarshalByRefObject
+        {
+            private MainPresenter LogIn()
+            {
+                var presenter = new MainPresenter();
+                presenter.LogIn();
+                var access = presenter.ProvideSingleService<AuthorizationAccess>();
+                access.Login = "admin";
+                access.HashPassword = HashHelper.ComputeHash("admin");
+                Assert.True(access.Authentication());
+                presenter.Show(new FormParameterList(FormKeys.MainForm));
+                return presenter;
+            }
+
+            /// <summary>A new card of the SRO with id 15 filled as a user fills it, and sent by its "Отправить".</summary>
+            public string[] SendMailing(int[] members, string[] recipients, string subject, string body)
+            {
+                var card = (Form)LogIn().Show(new FormParameterList("Карточка рассылки", new[]
+                {
+                    new Parameter("SROId", 15), new Parameter("MailingHeader", subject), new Parameter("MailingType", MailingTypes.EMail)
+                }));
+                Client.Find(card, "vtbMailSubject").Text = subject;
+                Client.Find(card, "vtbMailBody").Text = body;
+                for (int i = 0; i < members.Length; i++)
+                    card.GetType().GetMethod("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(string), typeof(TelreDor.WCFServer.DataContracts.Base.StateEntity) }, null)
+                        .Invoke(card, new object[] { "T_MassMailingRecipient", new T_MassMailingRecipient { SROMemberId = members[i], Email = recipients[i] } });
+                string[] seen = Client.Click(card, "btnSendEmail", DialogResult.Yes).ToArray();
+                Client.CloseAll();
+                return seen;
+            }
+
+            /// <summary>The bills journal filtered to the SRO with id 15 and the organization's INN, its first bill mailed.</summary>
+            public string[] MailBill(string inn)
+            {
+                var journal = (Form)LogIn().Show(new FormParameterList("Журнал выставления счетов"));
+                Client.Find(journal, "lluSROId").GetType().GetProperty("SelectedValue").SetValue(Client.Find(journal, "lluSROId"), 15);
+                Client.Find(journal, "vtbOrganizationINN").Text = inn;
+                Client.Click(journal, "cmdRefresh", DialogResult.OK);
+                var grid = (DataGridView)Client.Find(journal, "dgvItems");
+                Assert.Equal(1, grid.Rows.Count);
+                grid.Rows[0].Selected = true;
+                string[] seen = Client.Click(journal, "btnMailSign", DialogResult.Yes).ToArray();
+                Client.CloseAll();
+                return seen;
+            }
+        }
+    }
+}
