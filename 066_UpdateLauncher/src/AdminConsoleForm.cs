@@ -201,6 +201,7 @@ namespace UpdateLauncher
 			_fromPath = fromPath;
 			_toPath = toPath;
 			_clientName = clientName;
+			tbPublicationPath.Text = System.Configuration.ConfigurationManager.AppSettings["PublicationPath"] ?? tbPublicationPath.Text;
 			SetVersions();
 		}
 

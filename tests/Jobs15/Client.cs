@@ -44,8 +44,8 @@ namespace Tests.Jobs15
         }
 
         /// <summary>
-        /// The scenario in a domain of the client's folder and configuration. The domain is left to the end of the run:
-        /// Mono's JIT aborts in a domain made after another one was unloaded.
+        /// The scenario in a domain of the client's folder and configuration. The domain is left to the end of the run: Mono's
+        /// JIT was seen to abort in a domain made after one that had shown these forms was unloaded.
         /// </summary>
         public static T Run<T>(string baseDirectory, string configurationFile) where T : MarshalByRefObject
         {

@@ -12,7 +12,7 @@ namespace Tests.Jobs15
 {
     /// <summary>
     /// The updater (066) as the client starts it: a version folder gets its manifest and is published the way the admin
-    /// console does it (UpdaterHelper.CreateManifest, PublicateVersion) to the update site's stand-in (stubs/UpdateSite on xsp4),
+    /// console does it (UpdaterHelper.CreateManifest, PublicateVersion) to the update site's stand-in (stubs/UpdateSite),
     /// which stores it in the update folder; a copy of bin/ whose UpdatePath is that folder is run by its own Program.Main.
     /// </summary>
     public class UpdateTests
@@ -32,13 +32,11 @@ namespace Tests.Jobs15
             Directory.CreateDirectory(version);
             File.WriteAllText(Path.Combine(version, "TelreDor.GaldeNo.exe.config"), File.ReadAllText(config).Replace("<configuration>", "<configuration><!-- 1.0.0.1 -->"));
             Directory.CreateDirectory(updates);
-            foreach (string file in Directory.GetFiles(Path.Combine(Client.Folder, "../stubs/UpdateSite")))
-                File.Copy(file, updates + Path.GetFileName(file));
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            Process site = Process.Start(new ProcessStartInfo("xsp4", $"--root {updates} --address 127.0.0.1 --port {port} --nonstop") { UseShellExecute = false, RedirectStandardOutput = true });
+            Process site = Process.Start(new ProcessStartInfo("mono", $"{Client.Folder}UpdateSite.exe {updates} {port}") { UseShellExecute = false });
             try
             {
                 var updater = new UpdaterHelper();
