@@ -50,7 +50,7 @@ namespace Tests.Jobs15
         {
             string tag = DateTime.Now.Ticks.ToString();
             var recipients = new[] { "first" + tag + "@corpmail.example", "second" + tag + "@corpmail.example" };
-            int[] members = recipients.Select((r, i) => Client.AddMember((tag + i).Substring(0, 10), r)).ToArray();
+            int[] members = recipients.Select((r, i) => Client.AddMember(tag.Substring(tag.Length - 9) + i, r)).ToArray();
 
             string[] seen = Client.Run<Scenario>(Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
                 .SendMailing(members, recipients, "Subject " + tag, "Body " + tag);
@@ -105,8 +105,9 @@ namespace Tests.Jobs15
             }
             Assert.Contains("В выбранном наборе присутствуют уже отправленные счета. Отправить их повторно?", seen);
             Assert.Contains(seen, s => s.StartsWith("Отправка счетов по E-mail завершена. Во время создания некоторых E-mail'ов произошли ошибки."));
-            Assert.Equal("7 Message could not be sent.", (string)Client.Sql(@"SELECT b.feesignedstatusid || ' ' || b.errormessage FROM t_feesignedbill b
-                JOIN t_sromemberformoperation o ON o.id = b.sromemberformoperationid WHERE o.sromemberformid = @p0", member));
+            string status = (string)Client.Sql(@"SELECT b.feesignedstatusid || ' ' || b.errormessage FROM t_feesignedbill b
+                JOIN t_sromemberformoperation o ON o.id = b.sromemberformoperationid WHERE o.sromemberformid = @p0", member);
+            Assert.Matches("^7 .+", status); // BillSignMailError with MailResult's message (SmtpClient's own words)
             Directory.Delete(folder, true);
         }
 
