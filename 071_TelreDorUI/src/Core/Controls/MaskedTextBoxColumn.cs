@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace TelreDor.UI.Core.Controls
 {
-    public class MaskedTextBoxColumn : DataGridViewColumn
+    public class MaskedTextBoxColumn : DataGridViewColumn, ISupportInitialize
     {
         public MaskedTextBoxColumn()
             : base(new MaskedTextBoxCell())
@@ -46,6 +46,14 @@ namespace TelreDor.UI.Core.Controls
             column.IncludeLiterals = IncludeLiterals;
             column.ValidatingType = ValidatingType;
             return column;
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 
