@@ -109,10 +109,12 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.TablesHistory
 			// 
 			this.lluUserId.BackColor = System.Drawing.SystemColors.Control;
 			this.lluUserId.Location = new System.Drawing.Point(89, 6);
+			this.lluUserId.LookUpType = LookUpEnum.User;
 			this.lluUserId.MaximumSize = new System.Drawing.Size(200000, 20);
 			this.lluUserId.MaxLenght = 32767;
 			this.lluUserId.MinimumSize = new System.Drawing.Size(20, 20);
 			this.lluUserId.Multiline = false;
+			this.lluUserId.MustHaveNullableValue = true;
 			this.lluUserId.Name = "lluUserId";
 			this.lluUserId.SelectedValue = null;
 			this.lluUserId.Size = new System.Drawing.Size(334, 20);
