@@ -167,6 +167,8 @@ namespace TelreDor.UI.Core.Components
             foreach (FieldInfo field in closure.GetType().GetFields())
             {
                 object value = field.GetValue(closure);
+                if (value != null && value.GetType().IsGenericType && value.GetType().GetGenericTypeDefinition() == typeof(WCFServer.DataContracts.S_ListModifications<>))
+                    value = value.GetType().GetProperty("ModifiedList").GetValue(value);
                 if (value is StateEntity)
                     ((StateEntity)value).Detach();
                 else if (value is IList)
