@@ -105,7 +105,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationOrganizations
         {
             var newEducationalOrganization = new T_EducationalOrganization
                                            {
-                                               EducationTypeId = DataAccess.GetProfessions(EducationTypeId).First().Id,                                               
+                                               EducationTypeId = DataAccess.GetProfessions(EducationTypeId).First().EducationTypeId,                                               
                                            };
 
             return newEducationalOrganization;
