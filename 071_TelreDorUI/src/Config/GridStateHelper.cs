@@ -19,7 +19,15 @@ namespace TelreDor.UI.Config
 		{
 			Form form = control.FindForm();
 			if(form==null) throw new NullReferenceException("Cannot find grid views parent form.");
-			config=new ConfigInfo(form.GetType().GUID.ToString()+".xml");
+			config=new ConfigInfo(FileName(form.GetType()));
+		}
+
+		/// <summary>
+		/// The layout file of a form type: its GUID, or its name where the runtime (Mono) gives every type the empty GUID
+		/// </summary>
+		public static string FileName(Type formType)
+		{
+			return (formType.GUID != Guid.Empty ? formType.GUID.ToString() : formType.FullName) + ".xml";
 		}
 
         public GridStateHelper(ConfigType conftype)

@@ -130,9 +130,8 @@ namespace TelreDor.UI.Core.Forms.WinForm
             // Any exception is swallowed, leaving the current layout in place.
             try
             {
-                // The file name is the form type's GUID plus .xml, so all instances of one form
-                // type share the same layout file.
-                GridStateHelper gridStateHelper = new GridStateHelper(this.GetType().GUID.ToString() + ".xml");
+                // One layout file for each form type, shared by all its instances.
+                GridStateHelper gridStateHelper = new GridStateHelper(GridStateHelper.FileName(GetType()));
                 gridStateHelper.RestoreLayOut(this);
             }
             catch { }
@@ -145,7 +144,7 @@ namespace TelreDor.UI.Core.Forms.WinForm
         {
             try
             {
-                GridStateHelper gridStateHelper = new GridStateHelper(this.GetType().GUID.ToString() + ".xml");
+                GridStateHelper gridStateHelper = new GridStateHelper(GridStateHelper.FileName(GetType()));
                 gridStateHelper.SaveLayOut(this);
             }
             catch { }

@@ -61,8 +61,13 @@ namespace TelreDor.UI.Core.Forms.WinForm
             return ParentContentAdapter.ListContentAdapter.GetFilteredCurrentList<TItem>(dataSourceName);
         }
 
+        /// <summary>
+        /// Empty for a list not yet initialized: InitDataSource reports each list to OnModifiedChange before the next one exists
+        /// </summary>
         protected List<TItem> GetCurrentList<TItem>(string dataSourceName) where TItem : StateEntity
         {
+            if (!ParentContentAdapter.ListContentAdapter.DataSourceContains(dataSourceName))
+                return new List<TItem>();
             return ParentContentAdapter.ListContentAdapter.GetCurrentList<TItem>(dataSourceName);
         }
 
