@@ -1,0 +1,195 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using TelreDor.Common;
+using TelreDor.Common.Consts;
+using TelreDor.Common.Core.Enums;
+using TelreDor.Common.Core.Parameters;
+using TelreDor.Common.Helpers;
+using TelreDor.UI.Core.Controls;
+using TelreDor.UI.Core.Controls.Base;
+using TelreDor.WCFServer.DAL;
+using TelreDor.ZenraLin;
+using Xunit;
+using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.DataAccess;
+
+namespace Tests.FormsOpen2
+{
+    /// <summary>
+    /// Forms that ended in the client's error box (issue 11): each opened by its key through MainPresenter as its menu item
+    /// does, and the education cards reached and saved as their lists reach them (database of db/create.sh, under Xvfb).
+    /// </summary>
+    public class FormsOpen2Tests
+    {
+        [Fact]
+        public void ListsOpenByKeyAndTheEducationCardsSave()
+        {
+            AppDomainSetup setup = new AppDomainSetup
+            {
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/",
+                ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile
+            };
+            AppDomain client = AppDomain.CreateDomain("client", null, setup);
+            try
+            {
+                ((Scenario)client.CreateInstanceAndUnwrap(typeof(Scenario).Assembly.FullName, typeof(Scenario).FullName)).Run();
+            }
+            finally
+            {
+                AppDomain.Unload(client);
+            }
+        }
+
+        public class Scenario : MarshalByRefObject
+        {
+            private readonly List<string> _messages = new List<string>();
+            private readonly List<string> _dialogs = new List<string>();
+            private MainPresenter _presenter;
+
+            public void Run()
+            {
+                _presenter = new MainPresenter();
+                Form logon = (Form)_presenter.LogIn();
+                AuthorizationAccess access = _presenter.ProvideSingleService<AuthorizationAccess>();
+                access.Login = "admin";
+                access.HashPassword = HashHelper.ComputeHash("admin");
+                Assert.True(access.Authentication());
+                Form main = (Form)_presenter.Show(new FormParameterList(FormKeys.MainForm));
+                // Message boxes and dialogs are modal: their own loop runs this timer, which notes and closes them
+                Timer closer = new Timer { Interval = 300 };
+                closer.Tick += (s, e) => CloseModals();
+                closer.Start();
+
+                foreach (string key in new[] { "Отчет по финансовым операциям", "Журнал страхования", "Журнал задолженностей организаций",
+                    "Журнал исключенных организаций с несписанной задолженностью", "Журнал организаций со списанной безнадежной задолженностью",
+                    "Журнал членов СРО", "Структурные подразделения", "Требования к сотрудникам", "Категории сотрудников", "История изменений",
+                    "Справочник ВУЗов", "Журнал годового плана ПК", "Журнал формирования и проведения учебных потоков" })
+                    Close(Open(new FormParameterList(key)));
+
+                int cityId, programId;
+                string name = "ВУЗ " + DateTime.Now.Ticks;
+                using (var dc = new MainDataClassesDataContext(new UserContext()))
+                {
+                    cityId = Prerequisites(dc);
+                    programId = 0;
+                }
+
+                // Справочник ВУЗов -> Добавить -> Карточка ВУЗа, saved
+                Form list = Open(new FormParameterList("Справочник ВУЗов"));
+                Find<DataToolbar>(list).AddButtonPerformClick();
+                Form card = Newest("FRMEducationalOrganizationAdvancedCard");
+                Find<Control>(card, "vtbName").Text = name;
+                Find<Control>(card, "vtbFullName").Text = name + " полное";
+                Find<LightLookUp>(card, "lluCityId").SelectedValue = cityId;
+                Find<Button>(card, "btnSave").PerformClick();
+                Assert.Empty(_messages);
+                using (var dc = new MainDataClassesDataContext(new UserContext()))
+                {
+                    T_EducationalOrganization saved = dc.T_EducationalOrganization.Single(p => p.Name == name);
+                    Assert.Equal(cityId, saved.TownId);
+                    Assert.Equal(dc.T_Profession.OrderBy(p => p.CodeOKCO).First().EducationTypeId, saved.EducationTypeId);
+                    T_EducationProgramType type = new T_EducationProgramType { Code = "T", Name = "Программа " + name, IsActive = true, Gid = Guid.NewGuid() };
+                    dc.T_EducationProgramType.InsertOnSubmit(type);
+                    dc.SubmitChanges();
+                    T_EducationProgram program = new T_EducationProgram { EducationalProgramTypeId = type.Id, EducationalOrganizationId = saved.Id,
+                        DateBegin = DateTime.Today, DateEnd = DateTime.Today, StatusId = 1, Gid = Guid.NewGuid() };
+                    dc.T_EducationProgram.InsertOnSubmit(program);
+                    dc.SubmitChanges();
+                    programId = program.Id;
+                }
+                Close(list);
+
+                // the stream cards as their journals open them (by Id): the annual plan's card reads, the other saves and opens its dialog
+                Close(Open(Edit("Карточка учебного потока", programId)));
+                card = Open(Edit("Карточка формирования и проведения учебного потока", programId));
+                ((ComboBox)Find<Control>(card, "cmbStatus")).SelectedValue = 2;
+                Find<Control>(card, "vktbPrintGroupNumber").Text = "7";
+                Find<Button>(card, "btnEducationOrganizationNotification").PerformClick();
+                Assert.Contains("FRMEducationProgramEducationOrganizationNotificationDialog", _dialogs);
+                Find<Button>(card, "btnOK").PerformClick();
+                Assert.Empty(_messages);
+                using (var dc = new MainDataClassesDataContext(new UserContext()))
+                    Assert.Equal(7, dc.T_EducationProgram.Single(p => p.Id == programId).PrintGroupNumber);
+
+                closer.Stop();
+                main.Close();
+                logon.Close();
+            }
+
+            /// <summary>
+            /// What adding a VUZ needs and no form enters: a city (the lookup) that is also a town (the key), and a specialty
+            /// </summary>
+            private static int Prerequisites(MainDataClassesDataContext dc)
+            {
+                string city = "Город " + DateTime.Now.Ticks % 100000000;
+                dc.ExecuteCommand("INSERT INTO T_SYS_AdressObjectType (Level, ShortName, FullName, Gid) SELECT 4, {0}, {1}, {2} " +
+                    "WHERE NOT EXISTS (SELECT 1 FROM T_SYS_AdressObjectType)", "г", "Город", Guid.NewGuid());
+                dc.ExecuteCommand("INSERT INTO T_SYS_City (Name, AddressTypeId, Gid) SELECT {0}, MIN(Id), {1} FROM T_SYS_AdressObjectType",
+                    city, Guid.NewGuid());
+                int id = dc.ExecuteQuery<int>("SELECT Id FROM T_SYS_City WHERE Name = {0}", city).Single();
+                dc.ExecuteCommand("INSERT INTO T_SYS_Town (Id, Name, Gid) VALUES ({0}, {1}, {2})", id, city, Guid.NewGuid());
+                if (!dc.T_Profession.Any())
+                {
+                    dc.T_Profession.InsertOnSubmit(new T_Profession { EducationTypeId = 2, CodeOKCO = "08.02.01", Name = "Строительство", Gid = Guid.NewGuid() });
+                    dc.SubmitChanges();
+                }
+                return id;
+            }
+
+            private static FormParameterList Edit(string key, int id)
+            {
+                FormParameterList parameters = new FormParameterList(key);
+                parameters["Action"].Value = ParameterActionEnum.Edit;
+                parameters["Id"].Value = id;
+                return parameters;
+            }
+
+            private Form Open(FormParameterList parameters)
+            {
+                Form form = (Form)_presenter.Show(parameters);
+                Assert.Empty(_messages);
+                Assert.NotNull(form);
+                Assert.True(form.Visible);
+                return form;
+            }
+
+            private static void Close(Form form)
+            {
+                form.Close();
+            }
+
+            private void CloseModals()
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    if (form is TelreDor.UI.Core.Forms.UIMessage)
+                        _messages.Add(string.Join(" ", Controls(form).OfType<Label>().Select(l => l.Text)));
+                    else
+                        _dialogs.Add(form.GetType().Name);
+                    form.Close();
+                }
+            }
+
+            private static Form Newest(string typeName)
+            {
+                return Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == typeName);
+            }
+
+            private static IEnumerable<Control> Controls(Control parent)
+            {
+                foreach (Control child in parent.Controls)
+                {
+                    yield return child;
+                    foreach (Control grandChild in Controls(child))
+                        yield return grandChild;
+                }
+            }
+
+            private static T Find<T>(Control parent, string name = null) where T : Control
+            {
+                return Controls(parent).OfType<T>().First(c => name == null || c.Name == name);
+            }
+        }
+    }
+}
