@@ -351,6 +351,10 @@ INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysob
 (76, 'Присоединенные документы (новый)', 5, 2, 9),
 (77, 'Журнал организаций', 2, 2, 102);
 
+-- Issue 11: the test questions' converter, which no form opens (FormKeys.EducationQuestionExcelToXMLConverter), in the menu.
+INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysobjectid) VALUES
+(155, 'Конвертер тестовых вопросов', 1, 2, 24);
+
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
 INSERT INTO t_sys_permissions (id, permissionname, permissiontypeid, objectid) SELECT id, objectname, 1, id FROM t_sys_objects;

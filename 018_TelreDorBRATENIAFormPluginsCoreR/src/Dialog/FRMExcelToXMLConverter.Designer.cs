@@ -151,7 +151,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram.Dialog
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.IsClearable = false;
             this.lluSROId.Location = new System.Drawing.Point(96, 49);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROGroupsFilial;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
