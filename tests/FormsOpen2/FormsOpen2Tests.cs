@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 using TelreDor.Common;
 using TelreDor.Common.Consts;
 using TelreDor.Common.Core.Enums;
@@ -25,6 +28,17 @@ namespace Tests.FormsOpen2
         [Fact]
         public void ListsOpenByKeyAndTheEducationCardsSave()
         {
+            RunInClient(s => s.Run());
+        }
+
+        [Fact]
+        public void ConverterWritesTheWorkbooksQuestionsAsXml()
+        {
+            RunInClient(s => s.Convert());
+        }
+
+        private static void RunInClient(Action<Scenario> run)
+        {
             AppDomainSetup setup = new AppDomainSetup
             {
                 ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/",
@@ -33,7 +47,7 @@ namespace Tests.FormsOpen2
             AppDomain client = AppDomain.CreateDomain("client", null, setup);
             try
             {
-                ((Scenario)client.CreateInstanceAndUnwrap(typeof(Scenario).Assembly.FullName, typeof(Scenario).FullName)).Run();
+                run((Scenario)client.CreateInstanceAndUnwrap(typeof(Scenario).Assembly.FullName, typeof(Scenario).FullName));
             }
             finally
             {
@@ -46,21 +60,29 @@ namespace Tests.FormsOpen2
             private readonly List<string> _messages = new List<string>();
             private readonly List<string> _dialogs = new List<string>();
             private MainPresenter _presenter;
+            private Timer _closer;
 
-            public void Run()
+            /// <summary>
+            /// The administrator logs in and the main window opens; message boxes and dialogs are modal: their own loop runs the
+            /// timer, which notes and closes them
+            /// </summary>
+            private void LogIn()
             {
                 _presenter = new MainPresenter();
-                Form logon = (Form)_presenter.LogIn();
+                _presenter.LogIn();
                 AuthorizationAccess access = _presenter.ProvideSingleService<AuthorizationAccess>();
                 access.Login = "admin";
                 access.HashPassword = HashHelper.ComputeHash("admin");
                 Assert.True(access.Authentication());
-                Form main = (Form)_presenter.Show(new FormParameterList(FormKeys.MainForm));
-                // Message boxes and dialogs are modal: their own loop runs this timer, which notes and closes them
-                Timer closer = new Timer { Interval = 300 };
-                closer.Tick += (s, e) => CloseModals();
-                closer.Start();
+                _presenter.Show(new FormParameterList(FormKeys.MainForm));
+                _closer = new Timer { Interval = 300 };
+                _closer.Tick += (s, e) => CloseModals();
+                _closer.Start();
+            }
 
+            public void Run()
+            {
+                LogIn();
                 foreach (string key in new[] { "Отчет по финансовым операциям", "Журнал страхования", "Журнал задолженностей организаций",
                     "Журнал исключенных организаций с несписанной задолженностью", "Журнал организаций со списанной безнадежной задолженностью",
                     "Журнал членов СРО", "Структурные подразделения", "Требования к сотрудникам", "Категории сотрудников", "История изменений",
@@ -112,9 +134,74 @@ namespace Tests.FormsOpen2
                 using (var dc = new MainDataClassesDataContext(new UserContext()))
                     Assert.Equal(7, dc.T_EducationProgram.Single(p => p.Id == programId).PrintGroupNumber);
 
-                closer.Stop();
-                main.Close();
-                logon.Close();
+                _closer.Stop();
+            }
+
+            public void Convert()
+            {
+                LogIn();
+                string folder = Path.Combine(Path.GetTempPath(), "questions" + DateTime.Now.Ticks);
+                Directory.CreateDirectory(folder);
+                string workbook = Path.Combine(folder, "questions.xlsx"), xml = Path.Combine(folder, "questions.xml");
+                WriteWorkbook(workbook,
+                    new[] { new[] { "№", "Раздел", "Тип", "Вид", "Категория", "Вопрос", "Ответ", "Обоснование", "Ответы" },
+                        new[] { "1", "1", "2", "1.1", "А", "Что такое СРО?", "2", "Закон", "Банк", "Саморегулируемая организация", "Завод" },
+                        new[] { "2", "1", "2", "1.1", "А", "Кто член СРО?", "1", "Устав", "Организация", "Никто" } },
+                    new[] { new string[0], new[] { "1", "Общие положения" }, new string[0], new[] { "2", "Один ответ" }, new string[0],
+                        new[] { "1", "2", "1.1", "Подготовка участка", "30" } });
+
+                Form form = Open(new FormParameterList("Конвертер тестовых вопросов"));
+                Type controllerType = form.GetType().Assembly.GetType(form.GetType().Namespace.Replace(".Dialog", ".Controllers.ExcelToXMLConverterContoller"));
+                object controller = form.GetType().GetMethod("ProvideController").MakeGenericMethod(controllerType).Invoke(form, null);
+                Assert.True((bool)controllerType.GetMethod("QuestionsExcelToXMLConverter").Invoke(controller,
+                    new object[] { 17, workbook, "Вопросы", 2, "Справка", 2, 4, 6, xml }));
+                Assert.Empty(_messages);
+
+                XmlDocument document = new XmlDocument();
+                document.Load(xml);
+                Assert.Equal("17", document.DocumentElement.GetAttribute("SROId"));
+                Assert.Equal("Общие положения", document.SelectSingleNode("//Sections/Section/Name").InnerText);
+                Assert.Equal("Один ответ", document.SelectSingleNode("//Types/Type[Number=2]/Name").InnerText);
+                Assert.Equal("30", document.SelectSingleNode("//Services/Service[Code='1.1']/TestCount").InnerText);
+                XmlNodeList questions = document.SelectNodes("//Questions/Question");
+                Assert.Equal(2, questions.Count);
+                Assert.Equal("Что такое СРО?", questions[0]["Question"].InnerText);
+                Assert.Equal("2", questions[0]["CorrectAnswerId"].InnerText);
+                Assert.Equal(new[] { "Банк", "Саморегулируемая организация", "Завод" },
+                    questions[0]["AnswerList"].ChildNodes.Cast<XmlNode>().Select(n => n.InnerText));
+                Assert.Equal(2, questions[1]["AnswerList"].ChildNodes.Count);
+                Close(form);
+                _closer.Stop();
+            }
+
+            /// <summary>
+            /// A workbook of two sheets, "Вопросы" and "Справка", with a row of cells for each array (numbers as numbers)
+            /// </summary>
+            private static void WriteWorkbook(string path, string[][] questions, string[][] help)
+            {
+                const string main = "http://schemas.openxmlformats.org/spreadsheetml/2006/main", rel = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
+                using (var zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create))
+                {
+                    Action<string, string> entry = (name, text) => { using (var w = new StreamWriter(zip.CreateEntry(name).Open())) w.Write(text); };
+                    entry("[Content_Types].xml", "<Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\">" +
+                        "<Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/>" +
+                        "<Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/>" +
+                        "<Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/>" +
+                        "<Override PartName=\"/xl/worksheets/sheet2.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>");
+                    entry("_rels/.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" " +
+                        "Type=\"" + rel + "/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>");
+                    entry("xl/workbook.xml", "<workbook xmlns=\"" + main + "\" xmlns:r=\"" + rel + "\"><sheets><sheet name=\"Вопросы\" sheetId=\"1\" r:id=\"rId1\"/>" +
+                        "<sheet name=\"Справка\" sheetId=\"2\" r:id=\"rId2\"/></sheets></workbook>");
+                    entry("xl/_rels/workbook.xml.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">" +
+                        "<Relationship Id=\"rId1\" Type=\"" + rel + "/worksheet\" Target=\"worksheets/sheet1.xml\"/>" +
+                        "<Relationship Id=\"rId2\" Type=\"" + rel + "/worksheet\" Target=\"worksheets/sheet2.xml\"/></Relationships>");
+                    string[][][] sheets = { questions, help };
+                    for (int s = 0; s < 2; s++)
+                        entry("xl/worksheets/sheet" + (s + 1) + ".xml", "<worksheet xmlns=\"" + main + "\"><sheetData>" + string.Concat(sheets[s].Select((row, r) =>
+                            "<row r=\"" + (r + 1) + "\">" + string.Concat(row.Select((cell, c) => "<c r=\"" + (char)('A' + c) + (r + 1) + "\"" +
+                                (double.TryParse(cell, out double number) && !cell.Contains(".") ? "><v>" + cell + "</v></c>" :
+                                " t=\"inlineStr\"><is><t>" + System.Security.SecurityElement.Escape(cell) + "</t></is></c>"))) + "</row>")) + "</sheetData></worksheet>");
+                }
             }
 
             /// <summary>
