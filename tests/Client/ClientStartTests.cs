@@ -28,14 +28,8 @@ namespace Tests.Client
                 ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile
             };
             AppDomain client = AppDomain.CreateDomain("client", null, setup);
-            try
-            {
-                ((Scenario)client.CreateInstanceAndUnwrap(typeof(Scenario).Assembly.FullName, typeof(Scenario).FullName)).Run();
-            }
-            finally
-            {
-                AppDomain.Unload(client);
-            }
+            // Left loaded: under Mono a domain made after an unloaded one crashes now and then in its JIT-compiled code
+            ((Scenario)client.CreateInstanceAndUnwrap(typeof(Scenario).Assembly.FullName, typeof(Scenario).FullName)).Run();
         }
 
         public class Scenario : MarshalByRefObject

@@ -20,9 +20,18 @@ using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.Dat
 namespace Tests.FormsOpen2
 {
     /// <summary>
+    /// Alone, after the others: Mono's windows in two application domains at once end in a crash of the X client
+    /// </summary>
+    [CollectionDefinition("FormsOpen2", DisableParallelization = true)]
+    public class FormsOpen2Collection
+    {
+    }
+
+    /// <summary>
     /// Forms that ended in the client's error box (issue 11): each opened by its key through MainPresenter as its menu item
     /// does, and the education cards reached and saved as their lists reach them (database of db/create.sh, under Xvfb).
     /// </summary>
+    [Collection("FormsOpen2")]
     public class FormsOpen2Tests
     {
         [Fact]
@@ -37,21 +46,30 @@ namespace Tests.FormsOpen2
             RunInClient(s => s.Convert());
         }
 
-        private static void RunInClient(Action<Scenario> run)
+        /// <summary>
+        /// One application domain whose base folder ends with a separator, as MainPresenter needs to find the plugins; left
+        /// loaded, since under Mono a domain made after an unloaded one crashes now and then
+        /// </summary>
+        private static readonly Lazy<Scenario> Client = new Lazy<Scenario>(() =>
         {
             AppDomainSetup setup = new AppDomainSetup
             {
                 ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/",
                 ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile
             };
-            AppDomain client = AppDomain.CreateDomain("client", null, setup);
+            AppDomain client = AppDomain.CreateDomain("forms", null, setup);
+            return (Scenario)client.CreateInstanceAndUnwrap(typeof(Scenario).Assembly.FullName, typeof(Scenario).FullName);
+        });
+
+        private static void RunInClient(Action<Scenario> run)
+        {
             try
             {
-                run((Scenario)client.CreateInstanceAndUnwrap(typeof(Scenario).Assembly.FullName, typeof(Scenario).FullName));
+                run(Client.Value);
             }
             finally
             {
-                AppDomain.Unload(client);
+                Client.Value.CloseAll();
             }
         }
 
@@ -68,6 +86,7 @@ namespace Tests.FormsOpen2
             /// </summary>
             private void LogIn()
             {
+                _messages.Clear();
                 _presenter = new MainPresenter();
                 _presenter.LogIn();
                 AuthorizationAccess access = _presenter.ProvideSingleService<AuthorizationAccess>();
@@ -134,7 +153,6 @@ namespace Tests.FormsOpen2
                 using (var dc = new MainDataClassesDataContext(new UserContext()))
                     Assert.Equal(7, dc.T_EducationProgram.Single(p => p.Id == programId).PrintGroupNumber);
 
-                _closer.Stop();
             }
 
             public void Convert()
@@ -171,7 +189,6 @@ namespace Tests.FormsOpen2
                     questions[0]["AnswerList"].ChildNodes.Cast<XmlNode>().Select(n => n.InnerText));
                 Assert.Equal(2, questions[1]["AnswerList"].ChildNodes.Count);
                 Close(form);
-                _closer.Stop();
             }
 
             /// <summary>
@@ -239,6 +256,13 @@ namespace Tests.FormsOpen2
                 Assert.NotNull(form);
                 Assert.True(form.Visible);
                 return form;
+            }
+
+            public void CloseAll()
+            {
+                _closer.Stop();
+                foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                    form.Close();
             }
 
             private static void Close(Form form)
