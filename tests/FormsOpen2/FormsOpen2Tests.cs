@@ -111,10 +111,7 @@ namespace Tests.FormsOpen2
                 int cityId, programId;
                 string name = "ВУЗ " + DateTime.Now.Ticks;
                 using (var dc = new MainDataClassesDataContext(new UserContext()))
-                {
                     cityId = Prerequisites(dc);
-                    programId = 0;
-                }
 
                 // Справочник ВУЗов -> Добавить -> Карточка ВУЗа, saved
                 Form list = Open(new FormParameterList("Справочник ВУЗов"));
