@@ -427,6 +427,10 @@ INSERT INTO t_sys_mailmessagetype (id, value, gid) VALUES (1, 'Членский 
 INSERT INTO t_mailtext (mailstereotypeid, subject, body, ishtmlbody, gid) VALUES
 (2, 'Счет на оплату взноса', 'Направляем счет на оплату взноса, подписанный электронной подписью.', false, gen_random_uuid());
 
+-- Issue 11: the test questions' converter, which no form opens (FormKeys.EducationQuestionExcelToXMLConverter), in the menu.
+INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysobjectid) VALUES
+(155, 'Конвертер тестовых вопросов', 1, 2, 24);
+
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
 INSERT INTO t_sys_permissions (id, permissionname, permissiontypeid, objectid) SELECT id, objectname, 1, id FROM t_sys_objects;
