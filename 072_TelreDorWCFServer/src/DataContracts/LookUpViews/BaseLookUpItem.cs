@@ -51,7 +51,7 @@ namespace TelreDor.WCFServer.DataContracts.LookUpViews
                 item = dataContext.GetTable<TTable>().FirstOrDefault();
             }
 
-            return CreateLookupItem(item);
+            return item == null ? null : CreateLookupItem(item);
         }
 
         internal virtual Type GetTableType()
