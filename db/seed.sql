@@ -351,6 +351,11 @@ INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysob
 (76, 'Присоединенные документы (новый)', 5, 2, 9),
 (77, 'Журнал организаций', 2, 2, 102);
 
+-- Issue 11: the groups of file stereotypes (DocumentStereotypeGroup), which the inspections count their documents by.
+INSERT INTO t_sys_filestereotypegroup (id, name) VALUES (1, 'InspectionDocuments'), (2, 'LicenseDocuments');
+INSERT INTO t_sys_filestereotypetogroup (groupid, stereotypeid) VALUES
+(1, 21), (1, 37), (1, 38), (1, 39), (1, 40), (1, 41), (1, 42), (1, 43), (1, 44), (1, 45), (2, 27);
+
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
 INSERT INTO t_sys_permissions (id, permissionname, permissiontypeid, objectid) SELECT id, objectname, 1, id FROM t_sys_objects;

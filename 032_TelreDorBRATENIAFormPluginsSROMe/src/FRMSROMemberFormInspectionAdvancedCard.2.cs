@@ -724,6 +724,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                 Name = "RequirementTreeController",
                 Value = _requirementCodeController
             });
+            parameterList.Add(new Parameter("StandardTreeController", _standardCodeController));
 
             // Передаем в форму добавления требования СРО, в котором 
             // будем искать требования. Чтобы не искать по всем СРО.

@@ -158,8 +158,8 @@ namespace TelreDor.UI.Core.Components
         }
 
         /// <summary>
-        /// Entities handed to the data layer in-process were attached to its (now disposed) data context; detach them,
-        /// as a service call leaves the client's own entities untouched
+        /// Entities handed to the data layer in-process (alone, in a list or in a list's modifications) were attached to its
+        /// (now disposed) data context; detach them, as a service call leaves the client's own entities untouched
         /// </summary>
         private static void DetachArguments(object closure)
         {
@@ -167,6 +167,8 @@ namespace TelreDor.UI.Core.Components
             foreach (FieldInfo field in closure.GetType().GetFields())
             {
                 object value = field.GetValue(closure);
+                if (value != null && value.GetType().IsGenericType && value.GetType().GetGenericTypeDefinition() == typeof(WCFServer.DataContracts.S_ListModifications<>))
+                    value = value.GetType().GetProperty("ModifiedList").GetValue(value, null);
                 if (value is StateEntity)
                     ((StateEntity)value).Detach();
                 else if (value is IList)

@@ -358,6 +358,7 @@ namespace TelreDor.UI.Core.Forms.WinForm.Views
 			if (control is DateTimePicker) return "Value";
 			if (control is NumericUpDown) return "Value";
 			if (control is OperationPeriodControl) return "SelectedPeriodId";
+			if (control is Controls.Wizards.ReportBlock) return "Rtf";
 			if (control is AddressLookup) return "Value";
 			if (control is VKDeclensionCaseTextBox) return "Text";
 
