@@ -51,11 +51,11 @@ INSERT INTO t_sys_parameters (sysname, name, type, value) VALUES
 ('FeeSignedBillPath', 'Папка счетов', 'System.String', ''),
 ('EmptyRTF', 'Пустой RTF', 'System.String', '{\rtf1\ansi }'),
 ('EmptyRtf', 'Пустой RTF', 'System.String', '{\rtf1\ansi }'),
-('InspectionActHasCertificate', 'Акт проверки: пункт 1 для члена', 'System.String', ''),
-('InspectionActHasNoCertificate', 'Акт проверки: пункт 1 для не члена', 'System.String', ''),
-('InspectionActPersonalCountHeader', 'Акт проверки: заголовок пункта 2', 'System.String', ''),
-('InspectionActPersonalCountOS', 'Акт проверки: пункт 2 для членов ОС', 'System.String', ''),
-('InspectionActPersonalCountOSR', 'Акт проверки: пункт 2 для членов ОСР', 'System.String', '');
+('InspectionActHasCertificate', 'Акт проверки: пункт 1 для члена', 'System.String', '{\rtf1\ansi }'),
+('InspectionActHasNoCertificate', 'Акт проверки: пункт 1 для не члена', 'System.String', '{\rtf1\ansi }'),
+('InspectionActPersonalCountHeader', 'Акт проверки: заголовок пункта 2', 'System.String', '{\rtf1\ansi }'),
+('InspectionActPersonalCountOS', 'Акт проверки: пункт 2 для членов ОС', 'System.String', '{\rtf1\ansi }'),
+('InspectionActPersonalCountOSR', 'Акт проверки: пункт 2 для членов ОСР', 'System.String', '{\rtf1\ansi }');
 
 INSERT INTO t_sys_permissionvalue (id, valuename) VALUES (1, 'Без доступа'), (2, 'Только для чтения'), (3, 'Полный доступ');
 INSERT INTO t_sys_permissiontype (id, permissiontypename) VALUES (1, 'Форма'), (2, 'Право');

@@ -83,8 +83,8 @@ namespace TelreDor.UI.Core.Forms
             {
                 return;
             }
-            lblText.Refresh();
             _isPainting = true;
+            lblText.Refresh();
         }
 
         protected override void OnVisibleChanged(EventArgs e)
