@@ -28,14 +28,8 @@ namespace Tests.Client
                 ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile
             };
             AppDomain client = AppDomain.CreateDomain("client", null, setup);
-            try
-            {
-                ((Scenario)client.CreateInstanceAndUnwrap(typeof(Scenario).Assembly.FullName, typeof(Scenario).FullName)).Run();
-            }
-            finally
-            {
-                AppDomain.Unload(client);
-            }
+            // not unloaded: under Mono, a domain made after another was unloaded aborts in the forms' generic code
+            ((Scenario)client.CreateInstanceAndUnwrap(typeof(Scenario).Assembly.FullName, typeof(Scenario).FullName)).Run();
         }
 
         public class Scenario : MarshalByRefObject

@@ -1,0 +1,226 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using TelreDor.Common;
+using TelreDor.Common.Consts;
+using TelreDor.Common.Core.Enums;
+using TelreDor.Common.Core.Interfaces;
+using TelreDor.Common.Core.Parameters;
+using TelreDor.Common.Helpers;
+using TelreDor.WCFServer.DAL;
+using TelreDor.ZenraLin;
+using Xunit;
+using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.DataAccess;
+
+// One test at a time: the client's forms share one X display, and Mono's WinForms driver is not made for two UI threads
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests.FormsOpen
+{
+    /// <summary>
+    /// The document, inspection and staff forms (plugins 015, 016, 031, 032, 058) as the client opens them: MainPresenter,
+    /// the administrator's login, then presenter.Show by form key (on the database of db/create.sh, under Xvfb).
+    /// </summary>
+    public class InspectionAndDocumentFormsTests
+    {
+        [Fact]
+        public void FormsOpenByTheirKeysAndTheDocumentCardsAddTheirFile()
+        {
+            InClient(typeof(OpenScenario));
+        }
+
+        [Fact]
+        public void InspectionIsSavedAndItsStaffCheckSavesTheCheckedWorker()
+        {
+            InClient(typeof(InspectionScenario));
+        }
+
+        private static void InClient(Type scenario)
+        {
+            // MainPresenter loads plugins from the client's folder, whose path ends with a separator; the runner's does not.
+            // The domain is not unloaded: under Mono, a domain made after another was unloaded aborts in the forms' generic code.
+            AppDomainSetup setup = new AppDomainSetup
+            {
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/",
+                ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile
+            };
+            AppDomain client = AppDomain.CreateDomain("client", null, setup);
+            ((Scenario)client.CreateInstanceAndUnwrap(scenario.Assembly.FullName, scenario.FullName)).Run();
+        }
+
+        public abstract class Scenario : MarshalByRefObject
+        {
+            protected MainPresenter Presenter;
+            private readonly List<string> _errors = new List<string>();
+
+            public void Run()
+            {
+                Presenter = new MainPresenter();
+                Form logon = (Form)Presenter.LogIn();
+                AuthorizationAccess access = Presenter.ProvideSingleService<AuthorizationAccess>();
+                access.Login = "admin";
+                access.HashPassword = HashHelper.ComputeHash("admin");
+                Assert.True(access.Authentication());
+                Form main = (Form)Presenter.Show(new FormParameterList(FormKeys.MainForm));
+                // A message box is modal: close it and keep its text, so that a failing form fails the test, not hangs it
+                Timer closer = new Timer { Interval = 300 };
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f is TelreDor.UI.Core.Forms.UIMessage).ToList())
+                    {
+                        _errors.Add(string.Join(" ", Labels(box)));
+                        box.Close();
+                    }
+                };
+                closer.Start();
+                try
+                {
+                    Steps();
+                }
+                catch (Exception e)   // xunit's assertion exceptions do not cross the AppDomain
+                {
+                    throw new InvalidOperationException(e.ToString());
+                }
+                finally
+                {
+                    closer.Stop();
+                    main.Close();
+                    logon.Close();
+                }
+            }
+
+            protected abstract void Steps();
+
+            protected IView Show(string key, string expectedClass, params Parameter[] parameters)
+            {
+                FormParameterList list = new FormParameterList(key);
+                foreach (Parameter parameter in parameters)
+                    list.Add(parameter);
+                _errors.Clear();   // what closing the forms before asked
+                IView view = Presenter.Show(list);
+                Application.DoEvents();
+                Assert.True(_errors.Count == 0, key + ": " + string.Join("; ", _errors));
+                Assert.Equal(expectedClass, view.GetType().Name);
+                return view;
+            }
+
+            protected static T Find<T>(Control control, string name) where T : Control
+            {
+                if (control.Name == name && control is T) return (T)control;
+                return control.Controls.Cast<Control>().Select(c => Find<T>(c, name)).FirstOrDefault(c => c != null);
+            }
+
+            private static IEnumerable<string> Labels(Control control)
+            {
+                return control.Controls.Cast<Control>().SelectMany(c => (c is Label ? new[] { c.Text } : new string[0]).Concat(Labels(c)));
+            }
+
+            protected static MainDataClassesDataContext Data()
+            {
+                return new MainDataClassesDataContext(new UserContext { UserId = 1 });
+            }
+        }
+
+        public class OpenScenario : Scenario
+        {
+            protected override void Steps()
+            {
+                var byKey = new Dictionary<string, string>
+                {
+                    { "Карточка схемы подряда объекта выполнения работ", "FRMTypeBuildingObjectsCard" },
+                    { "Классификатор видов предписаний", "FRMTypeRequirementList" },
+                    { "Классификатор объектов выполнения работ", "FRMTypeBuildingObjectsList" },
+                    { "Справочник \"Соответствие стандартам\"", "FRMInspectionTypeStandardList" },
+                    { "Справочник \"Соответствие требованиям\"", "FRMInspectionTypeRequirementList" },
+                    { "Журнал предписаний", "FRMSROMemberFormOrderList" },
+                    { "Журнал проверок", "FRMSROMemberFormInspectionList" },
+                    { "Загрузка плана проверок", "FRMInspectionPlanLoadEntryList" },
+                    { "Карточка проверки", "FRMSROMemberFormInspectionAdvancedCard" },
+                    { "Карточка свободных отчётов о проверке", "FRMInspectionFreeFormReportsAdvancedCard" },
+                    { "Карточка стандарта", "FRMInspectionStandardAdvancedCard" },
+                    { "Карточка требования", "FRMInspectionRequirementAdvancedCard" },
+                    { "Проверка кадрового состава", "FRMInspectionMemberWorkerCheckList" },
+                    { "Журнал сотрудников организации", "FRMSROMemberWorkerList" },
+                    { "Присоединенные документы (новый)", "FRMDocumentBindingList" }
+                };
+                foreach (var form in byKey)
+                    Show(form.Key, form.Value).Close();
+
+                // The document cards open with what their callers hand them; a new one saves its header at once
+                string file = Path.GetTempFileName();
+                Guid rowId = Guid.NewGuid(), multiRowId = Guid.NewGuid();
+                Show("Карточка присоединенного документа (новый)", "FRMDocumentBindingAdvancedCard", new Parameter("Action", ParameterActionEnum.New),
+                    new Parameter("Stereotype", DocumentStereotypes.InspectionDocuments), new Parameter("RowId", rowId), new Parameter("AddedFileName", file));
+                Show("Карточка присоединенного документа (мультистерео)", "FRMDocumentBindingAdvancedCardMultiStereo",
+                    new Parameter("Action", ParameterActionEnum.New), new Parameter("NewFileStereotypeId", (int)DocumentStereotypes.InspectionDocuments),
+                    new Parameter("RowId", multiRowId), new Parameter("AddedFileName", file));
+                Show("Карточка присоединенного документа", "FRMDocumentBindingAdvancedCard", new Parameter("Action", ParameterActionEnum.New),
+                    new Parameter("FileName", file), new Parameter("ContextId", Guid.NewGuid()), new Parameter("RowId", 1),
+                    new Parameter("DocumentStereotype", DocumentStereotypes.InspectionDocuments)).Close();
+                using (MainDataClassesDataContext dc = Data())
+                {
+                    Assert.Equal(1, dc.T_Main_FileHeader.Count(p => p.RowId == rowId && p.StereoTypeId == (int)DocumentStereotypes.InspectionDocuments));
+                    Assert.Equal(1, dc.T_Main_FileHeader.Count(p => p.RowId == multiRowId));
+                }
+                File.Delete(file);
+            }
+        }
+
+        public class InspectionScenario : Scenario
+        {
+            protected override void Steps()
+            {
+                string inn = (DateTime.Now.Ticks % 10000000000).ToString("D10");
+                int memberId, positionId;
+                using (MainDataClassesDataContext dc = Data())
+                {
+                    dc.ExecuteCommand("INSERT INTO t_sromemberform (timestamp, changeuserid, changedate, name, shortname, fullname, juraddress, factaddress, " +
+                        "inn, ogrn, creationdate, isdeleted, isnotresident, gid, dzo) VALUES ({0}, 1, now(), {1}, {1}, {1}, '', '', {2}, '', now(), false, false, {3}, false)",
+                        new byte[1], "Проверяемая " + inn, inn, Guid.NewGuid());
+                    memberId = dc.T_SROMemberForm.Single(p => p.INN == inn).Id;
+                    dc.ExecuteCommand("INSERT INTO t_typeposition (timestamp, changeuserid, changedate, name, gid) VALUES ({0}, 1, now(), {1}, {2})",
+                        new byte[1], "Инспектор " + inn, Guid.NewGuid());
+                    positionId = dc.T_TypePosition.Single(p => p.Name == "Инспектор " + inn).Id;
+                    dc.ExecuteCommand("INSERT INTO t_sromembercategory (timestamp, gid, sroid, isgeneral, ishead, category, description) VALUES ({0}, {1}, 15, false, false, {2}, '')",
+                        new byte[1], Guid.NewGuid(), "Категория " + inn);
+                    int categoryId = dc.T_SROMemberCategory.Single(p => p.Category == "Категория " + inn).Id;
+                    dc.ExecuteCommand("INSERT INTO t_sromemberworker (timestamp, changeuserid, changedate, workerposition, experience, sromemberformid, sroid, " +
+                        "membercategoryid, isgeneral, isos, isosr, lastname, firstname, gid) VALUES ({0}, 1, now(), '', 1, {1}, 15, {2}, false, false, false, {3}, '', {4})",
+                        new byte[1], memberId, categoryId, "Работник " + inn, Guid.NewGuid());
+                }
+
+                // Журнал проверок -> Добавить: a new inspection of the member with its leading inspector is saved
+                Form card = (Form)Show("Карточка проверки", "FRMSROMemberFormInspectionAdvancedCard", new Parameter("Action", ParameterActionEnum.New));
+                T_SROMemberFormInspection inspection = (T_SROMemberFormInspection)((IView)card).ResultParams["EditEntity"].Value;
+                inspection.SROMemberFormId = memberId;
+                inspection.TypeId = 1;
+                T_Inspector leader = new T_Inspector { UserName = "Руководитель " + inn, PositionId = positionId, IsLeader = true };
+                leader.SetAsNew();
+                inspection.T_Inspector.Add(leader);
+                Assert.True(((TelreDor.UI.Core.Forms.WinForm.BaseForm)card).Save());
+                inspection = (T_SROMemberFormInspection)((IView)card).ResultParams["EditEntity"].Value;
+                Assert.True(inspection.Id > 0);
+
+                // The cards of its requirements and standards get the tree controllers they number new items by
+                FormParameterList cardParameters = ((TelreDor.UI.Core.Forms.WinForm.ParentBindingForm)card).GetEditParametrList();
+                Assert.NotNull(cardParameters["RequirementTreeController"].Value);
+                Assert.NotNull(cardParameters["StandardTreeController"].Value);
+
+                // Проверка кадрового состава, as the card opens it: the member's worker is loaded, checked and saved
+                Form check = (Form)Show("Проверка кадрового состава", "FRMInspectionMemberWorkerCheckList", new Parameter("Action", ParameterActionEnum.Edit),
+                    new Parameter("SROMemberInspectionId", inspection.Id), new Parameter("SROId", 15), new Parameter("SROMemberFormId", memberId),
+                    new Parameter("ShortName", "Проверяемая " + inn), new Parameter("IsInspectionMemberWorkerReloadRequired", true));
+                T_InspectionMemberWorker worker = (T_InspectionMemberWorker)Find<DataGridView>(check, "dgvItems").Rows.Cast<DataGridViewRow>().Single().DataBoundItem;
+                worker.IsWorkerChecked = true;
+                Find<TelreDor.UI.Core.Controls.Base.ToolbarButton>(check, "cmdSave").PerformClick();
+                Application.DoEvents();
+                using (MainDataClassesDataContext dc = Data())
+                    Assert.True(dc.T_InspectionMemberWorker.Single(p => p.SROMemberInspectionId == inspection.Id).IsWorkerChecked);
+                check.Close();
+                card.Close();
+            }
+        }
+    }
+}
