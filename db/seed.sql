@@ -51,11 +51,11 @@ INSERT INTO t_sys_parameters (sysname, name, type, value) VALUES
 ('FeeSignedBillPath', 'Папка счетов', 'System.String', ''),
 ('EmptyRTF', 'Пустой RTF', 'System.String', '{\rtf1\ansi }'),
 ('EmptyRtf', 'Пустой RTF', 'System.String', '{\rtf1\ansi }'),
-('InspectionActHasCertificate', 'Акт проверки: пункт 1 для члена', 'System.String', ''),
-('InspectionActHasNoCertificate', 'Акт проверки: пункт 1 для не члена', 'System.String', ''),
-('InspectionActPersonalCountHeader', 'Акт проверки: заголовок пункта 2', 'System.String', ''),
-('InspectionActPersonalCountOS', 'Акт проверки: пункт 2 для членов ОС', 'System.String', ''),
-('InspectionActPersonalCountOSR', 'Акт проверки: пункт 2 для членов ОСР', 'System.String', '');
+('InspectionActHasCertificate', 'Акт проверки: пункт 1 для члена', 'System.String', '{\rtf1\ansi }'),
+('InspectionActHasNoCertificate', 'Акт проверки: пункт 1 для не члена', 'System.String', '{\rtf1\ansi }'),
+('InspectionActPersonalCountHeader', 'Акт проверки: заголовок пункта 2', 'System.String', '{\rtf1\ansi }'),
+('InspectionActPersonalCountOS', 'Акт проверки: пункт 2 для членов ОС', 'System.String', '{\rtf1\ansi }'),
+('InspectionActPersonalCountOSR', 'Акт проверки: пункт 2 для членов ОСР', 'System.String', '{\rtf1\ansi }');
 
 INSERT INTO t_sys_permissionvalue (id, valuename) VALUES (1, 'Без доступа'), (2, 'Только для чтения'), (3, 'Полный доступ');
 INSERT INTO t_sys_permissiontype (id, permissiontypename) VALUES (1, 'Форма'), (2, 'Право');
@@ -430,6 +430,11 @@ INSERT INTO t_mailtext (mailstereotypeid, subject, body, ishtmlbody, gid) VALUES
 -- Issue 11: the test questions' converter, which no form opens (FormKeys.EducationQuestionExcelToXMLConverter), in the menu.
 INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysobjectid) VALUES
 (155, 'Конвертер тестовых вопросов', 1, 2, 24);
+
+-- Issue 11: the groups of file stereotypes (DocumentStereotypeGroup), which the inspections count their documents by.
+INSERT INTO t_sys_filestereotypegroup (id, name) VALUES (1, 'InspectionDocuments'), (2, 'LicenseDocuments');
+INSERT INTO t_sys_filestereotypetogroup (groupid, stereotypeid) VALUES
+(1, 21), (1, 37), (1, 38), (1, 39), (1, 40), (1, 41), (1, 42), (1, 43), (1, 44), (1, 45), (2, 27);
 
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
