@@ -113,7 +113,7 @@ namespace UploadManager.Core {
                 mutex.WaitOne();
                 try {
                     EndStream();
-                    MainInfo.MoveTransferFileTo(FileTransferType.Upload);
+                    MainInfo.MoveTransferFileTo(FileTransferType.Download);
                 }
                 finally {
                     mutex.ReleaseMutex();

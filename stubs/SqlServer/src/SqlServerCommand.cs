@@ -95,6 +95,15 @@ namespace SqlServer
         private void Rewrite()
         {
             this.inner.CommandType = this.CommandType;
+            foreach (NpgsqlParameter parameter in this.inner.Parameters)
+            {
+                // LINQ to SQL gives a binary parameter a size of 8000 whatever its length; Npgsql would cut the value to it.
+                byte[] bytes = parameter.Value as byte[];
+                if (bytes != null && parameter.Size > 0 && parameter.Size < bytes.Length)
+                {
+                    parameter.Size = 0;
+                }
+            }
             string sql = SqlRewriter.Rewrite(this.CommandText);
             int rowCount = sql.IndexOf("@@ROWCOUNT", StringComparison.Ordinal);
             if (rowCount >= 0)
