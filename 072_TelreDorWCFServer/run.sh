@@ -3,18 +3,19 @@
 # on 127.0.0.1:PORT until stopped: fastcgi-mono-server4 (Debian's mono-fastcgi-server4, ASP.NET under Mono) serves it
 # over FastCGI behind nginx (Debian's nginx-light). xsp4 would do both at once, but Debian's mono-xsp4 4.2 does not start
 # on Mono 6.8 (it needs TLS types that Mono.Security no longer has).
+# The application's folder is bin/FileService.PORT (the service keeps unfinished uploads there, under UploadPath).
 # Usage: run.sh [port] [database]   (port 8090; database as in Web.config unless given)
 set -eu
 here=$(cd "$(dirname "$0")" && pwd)
 port=${1:-8090}; db=${2:-}
-run=$(mktemp -d); web=$run/web; mkdir "$web"
+run=$(mktemp -d); web=$here/../bin/FileService.$port; mkdir -p "$web"
 cp "$here/Global.asax" "$here/StreamedModeCustomService.svc" "$web/"
 if [ -n "$db" ]; then
   sed "s/Database=[A-Za-z0-9_]*;/Database=$db;/" "$here/Web.config" > "$web/Web.config"
 else
   cp "$here/Web.config" "$web/"
 fi
-ln -s "$here/../bin" "$web/bin"
+ln -sfn .. "$web/bin"
 cat > "$run/nginx.conf" <<EOF
 daemon off;
 user root;
@@ -37,10 +38,12 @@ http {
   }
 }
 EOF
+pids=""
+trap 'kill $pids 2>/dev/null || true; wait; rm -rf "$run"' EXIT
+trap 'exit 143' INT TERM
 fastcgi-mono-server4 --applications=/:"$web" --socket=unix --filename="$run/fastcgi.sock" &
-fcgi=$!
+pids=$!
 nginx -p "$run" -c "$run/nginx.conf" &
-web_pid=$!
-trap 'kill $web_pid $fcgi 2>/dev/null; wait; rm -rf "$run"' EXIT INT TERM
+pids="$pids $!"
 echo "file service: http://127.0.0.1:$port/StreamedModeCustomService.svc"
-wait
+wait -n   # when either ends (e.g. the port is taken), the other is stopped too

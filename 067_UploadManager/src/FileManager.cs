@@ -506,8 +506,26 @@ namespace UploadManager
         /// </summary>
         private void StartTransfer()
         {
+            LoadMissedDescriptors();
             StartTransfer(FileTransferType.Download); //Скачивание
             StartTransfer(FileTransferType.Upload); //Выгрузка
+        }
+
+        /// <summary>
+        /// Загрузка дескрипторов, которых нет среди передач: под Linux наблюдатель пропускает файл, записанный сразу после создания его папки (папки новой версии)
+        /// </summary>
+        private void LoadMissedDescriptors()
+        {
+            var descriptors = Directory.GetFiles(ClientSettings.UploadPath, "*.upl", SearchOption.AllDirectories)
+                .Concat(Directory.GetFiles(ClientSettings.DownloadPath, "*.dnl", SearchOption.AllDirectories));
+            foreach (var descriptorFileName in descriptors.Where(d => !_transferItemList.Any(p => d == p.TransferFileName + Path.GetExtension(d))).ToList())
+            {
+                try
+                {
+                    LoadTransferFileState(descriptorFileName);
+                }
+                catch { } //дескриптор еще не дописан: загрузится в следующий раз
+            }
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ using System.Configuration;
 using System.Data.Common;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
+using System.ServiceModel;
 using System.Threading;
 using TelreDor.Common;
 using TelreDor.Common.Consts;
@@ -98,13 +98,13 @@ namespace Tests.Upload
             {
                 try
                 {
-                    using (WebClient web = new WebClient())
+                    using (UploadManager.DataAccess access = new UploadManager.DataAccess())
                     {
-                        web.DownloadString(string.Format("http://127.0.0.1:{0}/StreamedModeCustomService.svc?wsdl", Port));
+                        access.EndDownload(DocumentStereotypes.None, null, Guid.Empty, 0);
                         return server;
                     }
                 }
-                catch (WebException) when (DateTime.Now < until)
+                catch (CommunicationException) when (DateTime.Now < until && !server.HasExited)
                 {
                 }
             }

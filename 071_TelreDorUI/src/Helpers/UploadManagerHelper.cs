@@ -1,10 +1,12 @@
 /*
- * Detects whether the upload tool is running by opening a named system mutex. Stops the tool by
+ * Detects whether the upload tool is running by opening a named system mutex (under Mono, whose named
+ * mutexes stay inside one process, by the processes' command lines). Stops the tool by
  * killing every process with its name, then asks TrayNotificationAreaHelper to refresh the taskbar
  * notification area.
  */
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Threading;
 using LorroLin.Helpers.Utils;
 
@@ -17,6 +19,10 @@ namespace TelreDor.UI.Helpers
 
         public static bool UploadManagerRunningCheck()
         {
+            // Mono keeps a named mutex inside its own process: there the tool is found among the processes instead.
+            if (Type.GetType("Mono.Runtime") != null)
+                return IsUploadManagerProcessRunning();
+
             bool createNew;
             // Asks for initial ownership of the named mutex. createNew is false when another
             // process already created it, and that is read as the tool running.
@@ -26,6 +32,28 @@ namespace TelreDor.UI.Helpers
                 GC.KeepAlive(mutex);
             
             return !createNew;
+        }
+
+        /// <summary>
+        /// Under Mono the tool runs as "mono UploadManager.exe": its command line (Linux's /proc) names it.
+        /// </summary>
+        private static bool IsUploadManagerProcessRunning()
+        {
+            foreach (var process in Process.GetProcesses())
+            {
+                try
+                {
+                    if (File.ReadAllText("/proc/" + process.Id + "/cmdline").Contains("UploadManager.exe"))
+                        return true;
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
+            }
+            return false;
         }
 
         public static void UploadManagerKill()
