@@ -88,6 +88,9 @@ namespace UploadManager.Core {
                 if (fInfo.Exists) {
                     MainInfo.IsTransferError = false;
                     DataAccess.BeginUpload(MainInfo.FileStereotype, MainInfo.HeaderId, MainInfo.RowId, MainInfo.Version);
+                    // a transfer started again goes on from what the server holds, as a new one does
+                    MainInfo.Offset = DataAccess.TempFileOffset(MainInfo.FileStereotype, MainInfo.HeaderId, MainInfo.RowId, MainInfo.Version, MainInfo.FileTransferType).GetValueOrDefault();
+                    Offset = MainInfo.Offset.GetValueOrDefault();
                 }
                 else {
                     State = TransferStateEnum.MissingUploadTransfer;
