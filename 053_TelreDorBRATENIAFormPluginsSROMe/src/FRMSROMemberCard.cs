@@ -539,7 +539,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember
                         T_EntryApplication entityby;
                         T_EntryApplication entity = new T_EntryApplication();
                         entity.SROMemberId = GetParentEntityId<int>();
-                        entity.Number = DataAccess.CreateNextNumber(EnumeratorType.EntryApplication, null, string.Empty);
+                        entity.Number = DataAccess.CreateNextNumber(EnumeratorType.SROMember, null, string.Empty);
 
 
                         entity.EntryApplicationDate = DateTime.Now.Date;

@@ -64,7 +64,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Controllers
                 {
                     FormParameterList flist = new FormParameterList();
                     flist["FormKey"].Value = "История изменений";
-                    flist["TableTypeId"].Value = (int)HistoryTableType.SROMemberForm;
+                    flist["TableTypeId"].Value = (int)WCFServer.DAL.Enums.TablesHistoryEnum.SROMemberForm;
                     flist["RowId"].Value = parentEntity.Id;
 
                     // Отобразим журнал

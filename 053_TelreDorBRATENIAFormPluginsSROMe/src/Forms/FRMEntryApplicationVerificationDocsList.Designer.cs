@@ -206,7 +206,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             this.lluSROMemberFromId.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.lluSROMemberFromId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROMemberFromId.Location = new System.Drawing.Point(93, 36);
-            this.lluSROMemberFromId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberTypePartner;
+            this.lluSROMemberFromId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberForm;
             this.lluSROMemberFromId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROMemberFromId.MaxLenght = 32767;
             this.lluSROMemberFromId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -225,7 +225,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.IsClearable = false;
             this.lluSROId.Location = new System.Drawing.Point(93, 5);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);

@@ -94,7 +94,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             this.lluSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROId.Enabled = false;
             this.lluSROId.Location = new System.Drawing.Point(116, 42);
-            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMemberFull;
+            this.lluSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -395,7 +395,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             this.ocPeriod.Name = "ocPeriod";
             this.ocPeriod.SelectedPeriodId = ((int?)(null));
             this.ocPeriod.Size = new System.Drawing.Size(301, 26);
-            this.ocPeriod.SROId = ((long)(0));
+            this.ocPeriod.SROId = 0;
             this.ocPeriod.TabIndex = 3;
             this.ocPeriod.Year = 2005;
             // 
@@ -536,7 +536,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             // colGuaranteeDocumentCount
             // 
             this.colGuaranteeDocumentCount.DataPropertyName = "DocumentCount";
-            this.colGuaranteeDocumentCount.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.GaranteeLetter;
+            this.colGuaranteeDocumentCount.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.OperationGuarantee;
             this.colGuaranteeDocumentCount.HeaderText = "Старый эл. образ";
             this.colGuaranteeDocumentCount.Image = ((System.Drawing.Image)(resources.GetObject("colGuaranteeDocumentCount.Image")));
             this.colGuaranteeDocumentCount.ImageDisabled = ((System.Drawing.Image)(resources.GetObject("colGuaranteeDocumentCount.ImageDisabled")));
@@ -549,7 +549,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             // colGuaranteeDocumentCountCustom
             // 
             this.colGuaranteeDocumentCountCustom.DataPropertyName = "DocumentCount";
-            this.colGuaranteeDocumentCountCustom.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.GaranteeLetter;
+            this.colGuaranteeDocumentCountCustom.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.OperationGuarantee;
             this.colGuaranteeDocumentCountCustom.HeaderText = "Эл. образ";
             this.colGuaranteeDocumentCountCustom.Name = "colGuaranteeDocumentCountCustom";
             // 

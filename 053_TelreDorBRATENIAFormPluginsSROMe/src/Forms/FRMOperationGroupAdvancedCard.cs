@@ -37,11 +37,11 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
                 {
                     case -1:
                     case 0:
-                        return OperationType.Charged;
+                        return OperationType.Carge;
                     case 1:
-                        return OperationType.Payed;
+                        return OperationType.Payd;
                     case 2:
-                        return OperationType.Unknown;
+                        return OperationType.None;
                     default:
                         throw new NotImplementedException();
                 }
@@ -76,8 +76,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
 
                         if (operationGroup == null) throw new NullReferenceException();
 
-                        var operationTypeId = OperationType == OperationType.Unknown
-                                          ? (int)OperationType.Charged
+                        var operationTypeId = OperationType == OperationType.None
+                                          ? (int)OperationType.Carge
                                           : (int)OperationType;
 
                         if (operationGroup.OperationTypeId == 3)
@@ -275,13 +275,13 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
 
             switch ((FeeType)operationGroup.FeeTypeId)
             {
-                case FeeType.CompanyRegister:
-                case FeeType.ContractInsurance:
-                case FeeType.ExpertCouncil:
+                case FeeType.EnterFee:
+                case FeeType.InsuranceFee:
+                case FeeType.CompensationFee:
 
                     ocPeriod.Visible = false;
                     break;
-                case FeeType.Membership:
+                case FeeType.MemberFee:
                     ocPeriod.Visible = true;
                     break;
                 default: throw new NotImplementedException();
@@ -299,14 +299,14 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
         {
             Filter<T_SROMemberFormOperation>("OperationList", FilterOperations);
 
-            colSROMemberFormOperationOperationId.Visible = OperationType == OperationType.Unknown;
+            colSROMemberFormOperationOperationId.Visible = OperationType == OperationType.None;
 
             var operationGroup = GetParentEntity<V_OperationGroup>();
             if (operationGroup == null) throw new NullReferenceException();
 
             if (operationGroup.OperationTypeId == 3)
             {
-                if (OperationType == OperationType.Unknown)
+                if (OperationType == OperationType.None)
                 {
                     dataToolbar1.AddEnabled = true;
                 }
@@ -347,7 +347,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
         {
             switch (OperationType)
             {
-                case OperationType.Unknown:
+                case OperationType.None:
                     return true;
                 default:
                     return operation.OperationTypeId == (int)OperationType;

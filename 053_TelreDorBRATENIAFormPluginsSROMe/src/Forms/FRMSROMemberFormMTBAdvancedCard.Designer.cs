@@ -356,7 +356,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             // 
             this.lluSRO.BackColor = System.Drawing.SystemColors.Control;
             this.lluSRO.Location = new System.Drawing.Point(236, 77);
-            this.lluSRO.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.lluSRO.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSRO.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSRO.MaxLenght = 32767;
             this.lluSRO.MinimumSize = new System.Drawing.Size(20, 20);
@@ -402,7 +402,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             // 
             this.lluMTB.BackColor = System.Drawing.SystemColors.Control;
             this.lluMTB.Location = new System.Drawing.Point(236, 103);
-            this.lluMTB.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.MTBType;
+            this.lluMTB.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.MTB;
             this.lluMTB.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluMTB.MaxLenght = 32767;
             this.lluMTB.MinimumSize = new System.Drawing.Size(20, 20);

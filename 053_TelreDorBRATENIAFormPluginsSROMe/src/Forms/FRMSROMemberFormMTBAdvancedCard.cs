@@ -448,7 +448,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
         private void btnOk_Click(object sender, EventArgs e)
         {
             ValidateResult res = IsValidating(String.Empty);
-            if (res.Result != ValidateType.Sucess)
+            if (res.Result != ValidateType.Success)
             {
                 if (ShowValidateErrorQuestion(res) != DialogResult.Yes)
                 {

@@ -115,7 +115,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
                     break;
                 case "OperationTypeId":
                     OperationType operationType = (OperationType)GetParentEntity<T_SROMemberFormOperation>().OperationTypeId;
-                    btnCalcAmount.Enabled = operationType == OperationType.Expects || operationType == OperationType.DebtRelief;
+                    btnCalcAmount.Enabled = operationType == OperationType.Carge || operationType == OperationType.DebtRelief;
                     break;
                 case "FeeTypeId":
                     OnFeeTypeChanged();
@@ -189,7 +189,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
                 this.SetError(vcbOperationTypeId, "Укажите тип операции");
             }
 
-            if (!parentEntity.PeriodId.HasValue && parentEntity.FeeTypeId == (int)FeeType.Membership)
+            if (!parentEntity.PeriodId.HasValue && parentEntity.FeeTypeId == (int)FeeType.MemberFee)
             {
                 validateResult.AddErrorResult();
                 this.SetError(vocPeriodId, "Укажите период");
@@ -217,21 +217,21 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             T_SROMemberFormOperation entity = GetParentEntity<T_SROMemberFormOperation>();
             switch ((FeeType)entity.FeeTypeId)
             {
-                case FeeType.MembershipEntrance:
-                case FeeType.MembershipContribution:
+                case FeeType.EnterFee:
+                case FeeType.CompensationFee:
                     vocPeriodId.SelectedPeriodId = null;
                     vocPeriodId.Enabled = false;
 
                     vcbOperationTypeId.Enabled = true;
                     (vcbOperationTypeId as ComboBox).DataSource = UIDataAccess.GetDictionary().OperationTypeDictionaryWithoutDebtRelief;
                     break;
-                case FeeType.Membership:
+                case FeeType.MemberFee:
                     vocPeriodId.Enabled = true;
 
                     vcbOperationTypeId.Enabled = true;
                     (vcbOperationTypeId as ComboBox).DataSource = UIDataAccess.GetDictionary().OperationTypeDictionaryWithoutDebtRelief;
                     break;
-                case FeeType.DebtRepayment:
+                case FeeType.DebtRelief:
                     (vcbOperationTypeId as ComboBox).DataSource = UIDataAccess.GetDictionary().OperationTypeDictionaryOnlyDebtRelief;
                     vocPeriodId.SelectedPeriodId = null;
                     vocPeriodId.Enabled = false;
@@ -266,7 +266,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             OperationType operationType = (OperationType)GetParentEntity<T_SROMemberFormOperation>().OperationTypeId;
             FeeType feeType = (FeeType)GetParentEntity<T_SROMemberFormOperation>().FeeTypeId;
 
-            if (feeType != FeeType.DebtRepayment && operationType == OperationType.DebtRelief)
+            if (feeType != FeeType.DebtRelief && operationType == OperationType.DebtRelief)
             {
                 isCorrect = false;
                 ProvideMessageHelper().Warning("Операция списания задолженности не может быть выполнена для выбранного назначения!");
@@ -345,14 +345,14 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
                 return;
             }
 
-            if (operation.OperationTypeId != (int)OperationType.Expects
+            if (operation.OperationTypeId != (int)OperationType.Carge
                 && operation.OperationTypeId != (int)OperationType.DebtRelief)
             {
                 ProvideMessageHelper().Warning("Тип операции должен быть начисление или списание задолженности");
                 return;
             }
 
-            if (operation.FeeTypeId == (int)FeeType.Membership
+            if (operation.FeeTypeId == (int)FeeType.MemberFee
                 && !operation.PeriodId.HasValue)
             {
                 ProvideMessageHelper().Warning("Укажите период");
@@ -362,7 +362,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             decimal? amount = null;
 
             // Начисление
-            if (operation.OperationTypeId == (int)OperationType.Expects)
+            if (operation.OperationTypeId == (int)OperationType.Carge)
             {
                 amount = DataAccess.CalculateFeeAmount(operation.SROMemberFormId, operation.FeeTypeId, operation.SROId, operation.PeriodId);
             }

@@ -637,7 +637,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             // 
             this.lluSRO.BackColor = System.Drawing.SystemColors.Control;
             this.lluSRO.Location = new System.Drawing.Point(55, 8);
-            this.lluSRO.LookUpType = LookUpEnum.SRO;
+            this.lluSRO.LookUpType = LookUpEnum.Company;
             this.lluSRO.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSRO.MaxLenght = 32767;
             this.lluSRO.MinimumSize = new System.Drawing.Size(20, 20);

@@ -250,7 +250,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
                     CheckView();
                     break;
                 case "T_EntryApplicationService":
-                    if (GetParentEntity<T_EntryApplication>().StatusId >= (int)EntryApplicationStatusLevel.Level3)
+                    if (GetParentEntity<T_EntryApplication>().StatusId >= (int)EntryApplicationStatus.ToConfirm)
                     {
                         stvApplicated.ReadOnly = true;
                         sgvApplicated.ReadOnly = true;
@@ -332,7 +332,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 
         private void SetGeneralValueEnabled()
         {
-            vcbGeneralValueId.Enabled = GetParentEntity<T_EntryApplication>().StatusId < (int)WCFServer.DAL.Enums.EntryApplicationStatus.OnPresidium
+            vcbGeneralValueId.Enabled = GetParentEntity<T_EntryApplication>().StatusId < (int)WCFServer.DAL.Enums.EntryApplicationStatus.ToConfirm
                 && GetCurrentList<T_EntryApplicationService>("T_EntryApplicationService").Count(p => (p.Applicated == true || p.ApplicatedDangerous == true || p.ApplicatedUnique == true || p.ApplicatedAtom == true) && p.IsGeneral) > 0;
         }
 
@@ -346,7 +346,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             if (entryApplication == null)
                 throw new NullReferenceException();
 
-            if (entryApplication.StatusId >= (int)EntryApplicationStatus.OnPresidium)
+            if (entryApplication.StatusId >= (int)EntryApplicationStatus.ToConfirm)
             {
                 stvApplicated.WithoutEmptyNodes = true;
                 stvApproved.WithoutEmptyNodes = true;
@@ -422,7 +422,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
         {
             switch ((SROEnum)GetParentEntity<T_EntryApplication>().SROId)
             {
-                case SROEnum.Constructors:
+                case SROEnum.DEV:
                     colDimensionSimple.HeaderText = "Объем выручки по строительно-монтажным и пусконаладочным работам (млн.р) (с 1 по 20 и с 22 по 32 вид работ)";
                     colDimensionGeneral.HeaderText = "Объем выручки по работам генерального подрядчика (млн.р) (21, 32, 33 вид работ)";
                     colDimensionAdvanced.HeaderText = "Объем выручки по работам застройщика (млн.р) (34 вид работ)";
@@ -430,13 +430,13 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
                     colDimensionGeneral.Visible = true;
                     colDimensionAdvanced.Visible = true;
                     break;
-                case SROEnum.Engineering:
+                case SROEnum.GEO:
                     colDimensionSimple.HeaderText = "Объем выручки по работам по изысканиям (млн.р)";
                     colDimensionSimple.Visible = true;
                     colDimensionGeneral.Visible = false;
                     colDimensionAdvanced.Visible = false;
                     break;
-                case SROEnum.ProjectDocs:
+                case SROEnum.PRJ:
                     colDimensionSimple.HeaderText = "Объем выручки по проектным работам и работам по обследованию (млн.р) (с 1 по 12 вид работ)";
                     colDimensionGeneral.HeaderText = "Объем выручки по работам генерального проектировщика  (млн.р) (13 вид работ)";
                     colDimensionSimple.Visible = true;
@@ -451,8 +451,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             T_EntryApplication entryApplication = GetParentEntity<T_EntryApplication>();
             if (entryApplication.TypeId != 4) //если не ВСК-заявление
             {
-                btnPrintCorrespondenceCertificate.Enabled = (EntryApplicationStatus)entryApplication.StatusId == EntryApplicationStatus.CorrespondenceExcerptReady;
-                btnPrintReceiveNotice.Enabled = (EntryApplicationStatus)entryApplication.StatusId == EntryApplicationStatus.CorrespondenceExcerptReady;
+                btnPrintCorrespondenceCertificate.Enabled = (EntryApplicationStatus)entryApplication.StatusId == EntryApplicationStatus.Confirmed;
+                btnPrintReceiveNotice.Enabled = (EntryApplicationStatus)entryApplication.StatusId == EntryApplicationStatus.Confirmed;
 
                 switch (StatusPageType)
                 {

@@ -20,7 +20,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 		private LV_PresidiumMeeting? GetPresidiumMeeting()
 		{
 			T_EntryApplication application = GetParentEntity<T_EntryApplication>();
-			var presidiumMeetings = DataAccess.GetLookupItems(WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.LV_PresidiumMeeting, new FormParameterList(
+			var presidiumMeetings = DataAccess.GetLookupItems(WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.PresidiumMeeting, new FormParameterList(
 				new Parameter
 				{
 					Name = "SROId",
@@ -249,7 +249,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 				new Parameter
 				{
 					Name = "Action",
-					Value = TelreDor.Common.Core.Enums.ParameterActionEnum.Update
+					Value = TelreDor.Common.Core.Enums.ParameterActionEnum.Edit
 				},
 				new Parameter
 				{
@@ -281,7 +281,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             if (entry != null)
             {
                 entities.Add(entry);
-                EntityRecommendationsJournalLoad(entities, WCFServer.DAL.Enums.EEntityRecommendationStereotype.Entry);
+                EntityRecommendationsJournalLoad(entities, WCFServer.DAL.Enums.EEntityRecommendationStereotype.EntryApplication);
             }
         }
 

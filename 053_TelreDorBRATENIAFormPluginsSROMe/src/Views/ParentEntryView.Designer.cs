@@ -498,7 +498,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.lluPeriodId.BackColor = System.Drawing.SystemColors.Control;
 			this.lluPeriodId.IsClearable = false;
-			this.lluPeriodId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Period;
+			this.lluPeriodId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ServiceCategoryPeriod;
 			this.lluPeriodId.Location = new System.Drawing.Point(77, 29);
 			this.lluPeriodId.MaximumSize = new System.Drawing.Size(200000, 20);
 			this.lluPeriodId.MaxLenght = 32767;
@@ -550,7 +550,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.llpSROId.BackColor = System.Drawing.SystemColors.Control;
 			this.llpSROId.IsClearable = false;
-			this.llpSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+			this.llpSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
 			this.llpSROId.Location = new System.Drawing.Point(77, 3);
 			this.llpSROId.MaximumSize = new System.Drawing.Size(1000, 20);
 			this.llpSROId.MaxLenght = 32767;
@@ -850,7 +850,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			// colDocumentCount
 			// 
 			this.colDocumentCount.DataPropertyName = "DocumentCount";
-			this.colDocumentCount.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.DocumentIncomingDocument;
+			this.colDocumentCount.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.IncomingDocuments;
 			this.colDocumentCount.HeaderText = "Старая эл. копия";
 			this.colDocumentCount.ImageDisabled = ((System.Drawing.Image)(resources.GetObject("colDocumentCount.ImageDisabled")));
 			this.colDocumentCount.ImageEnabled = ((System.Drawing.Image)(resources.GetObject("colDocumentCount.ImageEnabled")));
@@ -862,14 +862,14 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			// colDocumentCountCustom
 			// 
 			this.colDocumentCountCustom.DataPropertyName = "DocumentCount";
-			this.colDocumentCountCustom.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.DocumentIncomingDocument;
+			this.colDocumentCountCustom.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.IncomingDocuments;
 			this.colDocumentCountCustom.HeaderText = "Эл. копия";
 			this.colDocumentCountCustom.Name = "colDocumentCountCustom";
 			// 
 			// colCommitmentDocumentCount
 			// 
 			this.colCommitmentDocumentCount.DataPropertyName = "CommitmentDocumentCount";
-			this.colCommitmentDocumentCount.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.DocumentEntryApplicationCommitment;
+			this.colCommitmentDocumentCount.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.IncomingCommitmentDocuments;
 			this.colCommitmentDocumentCount.HeaderText = "Старое гарантийное письмо";
 			this.colCommitmentDocumentCount.ImageDisabled = ((System.Drawing.Image)(resources.GetObject("colCommitmentDocumentCount.ImageDisabled")));
 			this.colCommitmentDocumentCount.ImageEnabled = ((System.Drawing.Image)(resources.GetObject("colCommitmentDocumentCount.ImageEnabled")));
@@ -881,7 +881,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			// colCommitmentDocumentCountCustom
 			// 
 			this.colCommitmentDocumentCountCustom.DataPropertyName = "CommitmentDocumentCount";
-			this.colCommitmentDocumentCountCustom.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.DocumentEntryApplicationCommitment;
+			this.colCommitmentDocumentCountCustom.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.IncomingCommitmentDocuments;
 			this.colCommitmentDocumentCountCustom.HeaderText = "Гарантийное письмо";
 			this.colCommitmentDocumentCountCustom.Name = "colCommitmentDocumentCountCustom";
 			// 
@@ -953,7 +953,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			this.ctbIncomingDocuments.PrintVisible = false;
 			this.ctbIncomingDocuments.Size = new System.Drawing.Size(42, 42);
 			this.ctbIncomingDocuments.TabIndex = 8;
-			this.ctbIncomingDocuments.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+			this.ctbIncomingDocuments.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
 			// 
 			// gainTab
 			// 
@@ -1130,7 +1130,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			this.ctbDimensionGrainBySROAndType.PrintVisible = false;
 			this.ctbDimensionGrainBySROAndType.Size = new System.Drawing.Size(42, 42);
 			this.ctbDimensionGrainBySROAndType.TabIndex = 11;
-			this.ctbDimensionGrainBySROAndType.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+			this.ctbDimensionGrainBySROAndType.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
 			// 
 			// dtDimensionGrain
 			// 
@@ -1609,7 +1609,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			// colAgrParDocuments
 			// 
 			this.colAgrParDocuments.DataPropertyName = "DocumentCount";
-			this.colAgrParDocuments.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.DocumentParameterAgreement;
+			this.colAgrParDocuments.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.ParameterAgreement;
 			this.colAgrParDocuments.HeaderText = "Старые эл. документ";
 			this.colAgrParDocuments.Image = ((System.Drawing.Image)(resources.GetObject("colAgrParDocuments.Image")));
 			this.colAgrParDocuments.ImageDisabled = ((System.Drawing.Image)(resources.GetObject("colAgrParDocuments.ImageDisabled")));
@@ -1622,7 +1622,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			// colAgrParDocumentsCustom
 			// 
 			this.colAgrParDocumentsCustom.DataPropertyName = "DocumentCount";
-			this.colAgrParDocumentsCustom.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.DocumentParameterAgreement;
+			this.colAgrParDocumentsCustom.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.ParameterAgreement;
 			this.colAgrParDocumentsCustom.HeaderText = "Эл. документ";
 			this.colAgrParDocumentsCustom.Name = "colAgrParDocumentsCustom";
 			// 
@@ -2047,7 +2047,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			// colRecomendationDocumentCount
 			// 
 			this.colRecomendationDocumentCount.DataPropertyName = "DocumentCount";
-			this.colRecomendationDocumentCount.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.DocumentRecomendation;
+			this.colRecomendationDocumentCount.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.EntryApplicationRecomendation;
 			this.colRecomendationDocumentCount.HeaderText = "Старый эл. документ";
 			this.colRecomendationDocumentCount.Image = ((System.Drawing.Image)(resources.GetObject("colRecomendationDocumentCount.Image")));
 			this.colRecomendationDocumentCount.ImageDisabled = ((System.Drawing.Image)(resources.GetObject("colRecomendationDocumentCount.ImageDisabled")));
@@ -2061,7 +2061,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			// colRecomendationDocumentCountCustom
 			// 
 			this.colRecomendationDocumentCountCustom.DataPropertyName = "DocumentCount";
-			this.colRecomendationDocumentCountCustom.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.DocumentRecomendation;
+			this.colRecomendationDocumentCountCustom.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.EntryApplicationRecomendation;
 			this.colRecomendationDocumentCountCustom.HeaderText = "Эл. документ";
 			this.colRecomendationDocumentCountCustom.Name = "colRecomendationDocumentCountCustom";
 			this.colRecomendationDocumentCountCustom.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -2135,7 +2135,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			this.ctbRecomendation.PrintVisible = false;
 			this.ctbRecomendation.Size = new System.Drawing.Size(42, 42);
 			this.ctbRecomendation.TabIndex = 0;
-			this.ctbRecomendation.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+			this.ctbRecomendation.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
 			// 
 			// verificationDocsTab
 			// 

@@ -226,7 +226,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             var npCase = (TelreDor.WCFServer.DAL.Enums.NPCaseEnum)TelreDor.Common.Consts.ClientSettings.NPCase;
             switch (npCase)
             {
-                case TelreDor.WCFServer.DAL.Enums.NPCaseEnum.NP44:
+                case TelreDor.WCFServer.DAL.Enums.NPCaseEnum.ATOM:
                     InitDataSource<T_EntryApplicationService>("T_EntryApplicationService", sgvApplicated);
                     InitDataSource<T_EntryApplicationServiceDetail>("T_EntryApplicationService", null, null, "T_EntryApplicationServiceDetail", string.Empty);
                     scServices.Panel1Collapsed = true;
@@ -261,7 +261,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             SetGainSROColumnNames();
             switch ((NPCaseEnum)TelreDor.Common.Consts.ClientSettings.NPCase)
             {
-                case NPCaseEnum.NP44:
+                case NPCaseEnum.ATOM:
                     if (GetParentEntity<T_EntryApplication>().IsNew() == false)
                     {
                         AddView("ParentEntity", "VerificationDocs", CreateVerificationDocsView(), 1);

@@ -235,7 +235,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             // colLicLinkedDocument
             // 
             this.colLicLinkedDocument.DataPropertyName = "DocumentCount";
-            this.colLicLinkedDocument.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.СертификатыСРО;
+            this.colLicLinkedDocument.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.SROMemberFormLicense;
             this.colLicLinkedDocument.FillWeight = 40F;
             this.colLicLinkedDocument.HeaderText = "Старые документы";
             this.colLicLinkedDocument.ImageDisabled = ((System.Drawing.Image)(resources.GetObject("colLicLinkedDocument.ImageDisabled")));
@@ -247,7 +247,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             // colFileColumnCustom
             // 
             this.colFileColumnCustom.DataPropertyName = "DocumentCount";
-            this.colFileColumnCustom.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.СертификатыСРО;
+            this.colFileColumnCustom.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.SROMemberFormLicense;
             this.colFileColumnCustom.HeaderText = "Документы";
             this.colFileColumnCustom.Name = "colFileColumnCustom";
             this.colFileColumnCustom.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -258,7 +258,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.colSROId.DataPropertyName = "SROId";
             this.colSROId.GetOnlyMode = false;
             this.colSROId.HeaderText = "СРО";
-            this.colSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Sro;
+            this.colSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colSROId.MustHaveNullableValue = true;
             this.colSROId.Name = "colSROId";
             this.colSROId.NullableValueString = "-";
@@ -301,7 +301,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this._ctbLicences.PrintVisible = false;
             this._ctbLicences.Size = new System.Drawing.Size(42, 42);
             this._ctbLicences.TabIndex = 0;
-            this._ctbLicences.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this._ctbLicences.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // _licencesDataToolbar
             // 
@@ -345,7 +345,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.vtbName.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                             | System.Windows.Forms.AnchorStyles.Right)));
             this.vtbName.BindingPropertyName = null;
-            this.vtbName.CaseType = TelreDor.UI.Core.Enums.DeclensionCaseType.Original;
+            this.vtbName.CaseType = TelreDor.UI.Core.Enums.DeclensionCaseType.OrganizationForm;
             this.vtbName.Location = new System.Drawing.Point(715, 3);
             this.vtbName.MaxLenght = 500;
             this.vtbName.Name = "vtbName";
@@ -508,7 +508,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbPromoter.PrintVisible = false;
             this.ctbPromoter.Size = new System.Drawing.Size(42, 42);
             this.ctbPromoter.TabIndex = 1;
-            this.ctbPromoter.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.ctbPromoter.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // promoterToolbar
             // 
@@ -867,7 +867,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.colSROMemberFellowListSROName.DataPropertyName = "SROId";
             this.colSROMemberFellowListSROName.GetOnlyMode = false;
             this.colSROMemberFellowListSROName.HeaderText = "СРО";
-            this.colSROMemberFellowListSROName.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Sro;
+            this.colSROMemberFellowListSROName.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colSROMemberFellowListSROName.Name = "colSROMemberFellowListSROName";
             this.colSROMemberFellowListSROName.ReadOnly = true;
             this.colSROMemberFellowListSROName.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -879,7 +879,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.colSROMemberFellowListExcludeUserId.DataPropertyName = "ExcludeUserId";
             this.colSROMemberFellowListExcludeUserId.GetOnlyMode = false;
             this.colSROMemberFellowListExcludeUserId.HeaderText = "Исключил";
-            this.colSROMemberFellowListExcludeUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Employee;
+            this.colSROMemberFellowListExcludeUserId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
             this.colSROMemberFellowListExcludeUserId.MustHaveNullableValue = true;
             this.colSROMemberFellowListExcludeUserId.Name = "colSROMemberFellowListExcludeUserId";
             this.colSROMemberFellowListExcludeUserId.ReadOnly = true;

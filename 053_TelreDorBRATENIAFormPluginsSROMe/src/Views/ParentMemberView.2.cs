@@ -202,7 +202,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.vtbFullName.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.vtbFullName.BindingPropertyName = null;
-            this.vtbFullName.CaseType = TelreDor.UI.Core.Enums.DeclensionCaseType.Nominative;
+            this.vtbFullName.CaseType = TelreDor.UI.Core.Enums.DeclensionCaseType.OrganizationForm;
             this.vtbFullName.Location = new System.Drawing.Point(122, 3);
             this.vtbFullName.MaxLenght = 500;
             this.vtbFullName.Name = "vtbFullName";
@@ -434,7 +434,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.llpBussinessOrganizationId.BackColor = System.Drawing.SystemColors.Control;
             this.llpBussinessOrganizationId.IsClearable = false;
             this.llpBussinessOrganizationId.Location = new System.Drawing.Point(118, 0);
-            this.llpBussinessOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.BusinessOrganization;
+            this.llpBussinessOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.BussinessOrganization;
             this.llpBussinessOrganizationId.MaximumSize = new System.Drawing.Size(1000, 21);
             this.llpBussinessOrganizationId.MaxLenght = 32767;
             this.llpBussinessOrganizationId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -518,7 +518,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.vtbShortName.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.vtbShortName.BindingPropertyName = null;
-            this.vtbShortName.CaseType = TelreDor.UI.Core.Enums.DeclensionCaseType.Nominative;
+            this.vtbShortName.CaseType = TelreDor.UI.Core.Enums.DeclensionCaseType.OrganizationForm;
             this.vtbShortName.Location = new System.Drawing.Point(118, 0);
             this.vtbShortName.MaxLenght = 250;
             this.vtbShortName.Name = "vtbShortName";
@@ -725,7 +725,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.llpBIK.GetOnlyMode = true;
             this.llpBIK.IsClearable = false;
             this.llpBIK.Location = new System.Drawing.Point(118, 81);
-            this.llpBIK.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.BIK;
+            this.llpBIK.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.BankBIK;
             this.llpBIK.MaximumSize = new System.Drawing.Size(1000, 21);
             this.llpBIK.MaxLenght = 11;
             this.llpBIK.MinimumSize = new System.Drawing.Size(20, 20);
@@ -944,7 +944,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.vtbDirectorPost.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.vtbDirectorPost.BindingPropertyName = null;
-            this.vtbDirectorPost.CaseType = TelreDor.UI.Core.Enums.DeclensionCaseType.Instrumental;
+            this.vtbDirectorPost.CaseType = TelreDor.UI.Core.Enums.DeclensionCaseType.Post;
             this.vtbDirectorPost.Location = new System.Drawing.Point(118, 81);
             this.vtbDirectorPost.MaxLenght = 500;
             this.vtbDirectorPost.Name = "vtbDirectorPost";
@@ -974,7 +974,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.vtbDirectorMiddleName.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.vtbDirectorMiddleName.BindingPropertyName = null;
-            this.vtbDirectorMiddleName.CaseType = TelreDor.UI.Core.Enums.DeclensionCaseType.Genitive;
+            this.vtbDirectorMiddleName.CaseType = TelreDor.UI.Core.Enums.DeclensionCaseType.MiddleName;
             this.vtbDirectorMiddleName.Location = new System.Drawing.Point(118, 56);
             this.vtbDirectorMiddleName.MaxLenght = 500;
             this.vtbDirectorMiddleName.Name = "vtbDirectorMiddleName";
@@ -986,7 +986,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.vtbDirectorName.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.vtbDirectorName.BindingPropertyName = null;
-            this.vtbDirectorName.CaseType = TelreDor.UI.Core.Enums.DeclensionCaseType.Dative;
+            this.vtbDirectorName.CaseType = TelreDor.UI.Core.Enums.DeclensionCaseType.Name;
             this.vtbDirectorName.Location = new System.Drawing.Point(118, 30);
             this.vtbDirectorName.MaxLenght = 500;
             this.vtbDirectorName.Name = "vtbDirectorName";

@@ -55,7 +55,7 @@ public partial class ParentMemberView : TelreDor.UI.Core.Forms.WinForm.Views.Par
             this.ctbSROMemberFellowList.PrintVisible = false;
             this.ctbSROMemberFellowList.Size = new System.Drawing.Size(42, 42);
             this.ctbSROMemberFellowList.TabIndex = 11;
-            this.ctbSROMemberFellowList.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.ctbSROMemberFellowList.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // dgvCalcWithoutGeneral
             // 
@@ -350,7 +350,7 @@ public partial class ParentMemberView : TelreDor.UI.Core.Forms.WinForm.Views.Par
             this.ctbSROMemberServicesHistory.PrintVisible = false;
             this.ctbSROMemberServicesHistory.Size = new System.Drawing.Size(42, 42);
             this.ctbSROMemberServicesHistory.TabIndex = 12;
-            this.ctbSROMemberServicesHistory.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.ctbSROMemberServicesHistory.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // dtSROMemberServicesHistory
             // 
@@ -449,7 +449,7 @@ public partial class ParentMemberView : TelreDor.UI.Core.Forms.WinForm.Views.Par
             this.sgvServices.ServiceBackColor = System.Drawing.Color.AliceBlue;
             this.sgvServices.ServiceFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.sgvServices.ServiceForeColor = System.Drawing.SystemColors.ControlText;
-            this.sgvServices.ServicesCheckState = TelreDor.WCFServer.DAL.Enums.EServicesCheckState.Checked;
+            this.sgvServices.ServicesCheckState = TelreDor.WCFServer.DAL.Enums.EServicesCheckState.Approved;
             this.sgvServices.Size = new System.Drawing.Size(309, 291);
             this.sgvServices.TabIndex = 0;
             // 

@@ -78,7 +78,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluSROLawHistory.BackColor = SystemColors.Control;
             this.lluSROLawHistory.IsClearable = false;
             this.lluSROLawHistory.Location = new Point(229, 14);
-            this.lluSROLawHistory.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.DocPackage;
+            this.lluSROLawHistory.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROLawHistory.MaximumSize = new Size(200000, 20);
             this.lluSROLawHistory.MaxLenght = 32767;
             this.lluSROLawHistory.MinimumSize = new Size(20, 20);
@@ -107,7 +107,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbLawHistory.PrintVisible = false;
             this.ctbLawHistory.Size = new Size(42, 42);
             this.ctbLawHistory.TabIndex = 3;
-            this.ctbLawHistory.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Landscape;
+            this.ctbLawHistory.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientLandscape;
             dtpLawHistory.AddEnabled = true;
             dtpLawHistory.AddVisible = true;
             dtpLawHistory.AutoSize = true;
@@ -232,7 +232,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluSROLawBranches.BackColor = SystemColors.Control;
             this.lluSROLawBranches.IsClearable = false;
             this.lluSROLawBranches.Location = new Point(229, 14);
-            this.lluSROLawBranches.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.DocPackage;
+            this.lluSROLawBranches.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROLawBranches.MaximumSize = new Size(200000, 20);
             this.lluSROLawBranches.MaxLenght = 32767;
             this.lluSROLawBranches.MinimumSize = new Size(20, 20);
@@ -261,7 +261,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbLawBranches.PrintVisible = false;
             this.ctbLawBranches.Size = new Size(42, 42);
             this.ctbLawBranches.TabIndex = 3;
-            this.ctbLawBranches.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Landscape;
+            this.ctbLawBranches.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientLandscape;
             dtbLawBranches.AddEnabled = true;
             dtbLawBranches.AddVisible = true;
             dtbLawBranches.AutoSize = true;
@@ -417,7 +417,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             commonToolbar7.PrintVisible = false;
             commonToolbar7.Size = new Size(42, 42);
             commonToolbar7.TabIndex = 3;
-            commonToolbar7.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Landscape;
+            commonToolbar7.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientLandscape;
             dtbLawJurWorkers.AddEnabled = true;
             dtbLawJurWorkers.AddVisible = true;
             dtbLawJurWorkers.AutoSize = true;
@@ -521,7 +521,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             commonToolbar8.PrintVisible = false;
             commonToolbar8.Size = new Size(42, 42);
             commonToolbar8.TabIndex = 3;
-            commonToolbar8.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Landscape;
+            commonToolbar8.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientLandscape;
             dtbLawJurFunctions.AddEnabled = true;
             dtbLawJurFunctions.AddVisible = true;
             dtbLawJurFunctions.AutoSize = true;
@@ -780,7 +780,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluSROLawJur.BackColor = SystemColors.Control;
             this.lluSROLawJur.IsClearable = false;
             this.lluSROLawJur.Location = new Point(45, 3);
-            this.lluSROLawJur.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.DocPackage;
+            this.lluSROLawJur.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROLawJur.MaximumSize = new Size(200000, 20);
             this.lluSROLawJur.MaxLenght = 32767;
             this.lluSROLawJur.MinimumSize = new Size(20, 20);

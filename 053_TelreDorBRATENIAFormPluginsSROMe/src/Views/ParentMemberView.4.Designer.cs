@@ -58,7 +58,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			this.lluWorkerServiceId.BackColor = SystemColors.Control;
 			this.lluWorkerServiceId.IsClearable = false;
 			this.lluWorkerServiceId.Location = new Point(664, 45);
-			this.lluWorkerServiceId.LookUpType = LookUpEnum.WorkerServices;
+			this.lluWorkerServiceId.LookUpType = LookUpEnum.Service;
 			this.lluWorkerServiceId.MaximumSize = new Size(0x30d40, 0x00000014);
 			this.lluWorkerServiceId.MaxLenght = 0x00007fff;
 			this.lluWorkerServiceId.MinimumSize = new Size(20, 20);
@@ -75,7 +75,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			this.lluWorkerCategoryId.BackColor = SystemColors.Control;
 			this.lluWorkerCategoryId.IsClearable = false;
 			this.lluWorkerCategoryId.Location = new Point(0x140, 0x2d);
-			this.lluWorkerCategoryId.LookUpType = LookUpEnum.WorkerCategories;
+			this.lluWorkerCategoryId.LookUpType = LookUpEnum.MemberCategory;
 			this.lluWorkerCategoryId.MaximumSize = new Size(0x30d40, 0x00000014);
 			this.lluWorkerCategoryId.MaxLenght = 0x00007fff;
 			this.lluWorkerCategoryId.MinimumSize = new Size(20, 20);
@@ -122,7 +122,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			this.lluSROStaff.BackColor = SystemColors.Control;
 			this.lluSROStaff.IsClearable = false;
 			this.lluSROStaff.Location = new Point(0x140, 0);
-			this.lluSROStaff.LookUpType = LookUpEnum.ControlledOrganizations;
+			this.lluSROStaff.LookUpType = LookUpEnum.Company;
 			this.lluSROStaff.MaximumSize = new Size(0x30d40, 0x00000014);
 			this.lluSROStaff.MaxLenght = 0x00007fff;
 			this.lluSROStaff.MinimumSize = new Size(20, 20);
@@ -185,7 +185,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			this.ctbStaff.PrintVisible = false;
 			this.ctbStaff.Size = new System.Drawing.Size(0x2a, 0x2a);
 			this.ctbStaff.TabIndex = 0;
-			this.ctbStaff.WordPageOrientation = WordOrientation.Portrait;
+			this.ctbStaff.WordPageOrientation = WordOrientation.OrientPortrait;
 			// 
 			// tpWorkersCalc
 			// 
@@ -302,7 +302,7 @@ this.colGCategoryId};
 			this.colGCategoryId.DataPropertyName = "CategoryId";
 			this.colGCategoryId.GetOnlyMode = false;
 			this.colGCategoryId.HeaderText = "Категория";
-			this.colGCategoryId.LookUpType = LookUpEnum.CalcWorkerCategories;
+			this.colGCategoryId.LookUpType = LookUpEnum.MemberCategory;
 			this.colGCategoryId.Name = "colGCategoryId";
 			this.colGCategoryId.ReadOnly = true;
 			// 
@@ -388,14 +388,14 @@ this.colGCategoryId};
 			this.ctbWorkerCalc.PrintVisible = false;
 			this.ctbWorkerCalc.Size = new System.Drawing.Size(0x2a, 0x2a);
 			this.ctbWorkerCalc.TabIndex = 10;
-			this.ctbWorkerCalc.WordPageOrientation = WordOrientation.Portrait;
+			this.ctbWorkerCalc.WordPageOrientation = WordOrientation.OrientPortrait;
 			// 
 			// lluSROWorkerCalc
 			// 
 			this.lluSROWorkerCalc.BackColor = SystemColors.Control;
 			this.lluSROWorkerCalc.IsClearable = false;
 			this.lluSROWorkerCalc.Location = new Point(0x56, 13);
-			this.lluSROWorkerCalc.LookUpType = LookUpEnum.ControlledOrganizations;
+			this.lluSROWorkerCalc.LookUpType = LookUpEnum.Company;
 			this.lluSROWorkerCalc.MaximumSize = new Size(0x30d40, 0x00000014);
 			this.lluSROWorkerCalc.MaxLenght = 0x00007fff;
 			this.lluSROWorkerCalc.MinimumSize = new Size(20, 20);
@@ -535,7 +535,7 @@ this.colInsuranceEmpty};
 			this.colInsuranceCompany.FillWeight = 121.8274f;
 			this.colInsuranceCompany.GetOnlyMode = false;
 			this.colInsuranceCompany.HeaderText = "Страховая компания";
-			this.colInsuranceCompany.LookUpType = LookUpEnum.Organizations;
+			this.colInsuranceCompany.LookUpType = LookUpEnum.InsuranceCompany;
 			this.colInsuranceCompany.Name = "colInsuranceCompany";
 			this.colInsuranceCompany.ReadOnly = true;
 			this.colInsuranceCompany.Resizable = DataGridViewTriState.True;
@@ -650,7 +650,7 @@ this.colInsuranceEmpty};
 			this.colInsuranceDecisionNumberId.DataPropertyName = "MemberFellowDocumentHistoryId";
 			this.colInsuranceDecisionNumberId.GetOnlyMode = false;
 			this.colInsuranceDecisionNumberId.HeaderText = "Номер свидетельства о допуске";
-			this.colInsuranceDecisionNumberId.LookUpType = LookUpEnum.MemberHistory;
+			this.colInsuranceDecisionNumberId.LookUpType = LookUpEnum.MemberFellowDocumentHistory;
 			this.colInsuranceDecisionNumberId.Name = "colInsuranceDecisionNumberId";
 			this.colInsuranceDecisionNumberId.ReadOnly = true;
 			this.colInsuranceDecisionNumberId.Resizable = DataGridViewTriState.True;
@@ -659,7 +659,7 @@ this.colInsuranceEmpty};
 			// colBindDocCustom
 			// 
 			this.colBindDocCustom.DataPropertyName = "DocumentCount";
-			this.colBindDocCustom.DocumentStereotype = DocumentStereotypes.InsuranceCertificates;
+			this.colBindDocCustom.DocumentStereotype = DocumentStereotypes.SROMemberInsurance;
 			this.colBindDocCustom.HeaderText = "Эл. образ";
 			this.colBindDocCustom.Name = "colBindDocCustom";
 			this.colBindDocCustom.Width = 40;
@@ -879,7 +879,7 @@ this.colInsuranceEmpty};
 			this.lluInsuranceSRO.BackColor = SystemColors.Control;
 			this.lluInsuranceSRO.IsClearable = false;
 			this.lluInsuranceSRO.Location = new Point(0x30, 3);
-			this.lluInsuranceSRO.LookUpType = LookUpEnum.ControlledOrganizations;
+			this.lluInsuranceSRO.LookUpType = LookUpEnum.Company;
 			this.lluInsuranceSRO.MaximumSize = new Size(0x30d40, 0x00000014);
 			this.lluInsuranceSRO.MaxLenght = 0x00007fff;
 			this.lluInsuranceSRO.MinimumSize = new Size(20, 20);
@@ -916,7 +916,7 @@ this.colInsuranceEmpty};
 			this.ctbInsurances.PrintVisible = false;
 			this.ctbInsurances.Size = new System.Drawing.Size(0x2a, 0x2a);
 			this.ctbInsurances.TabIndex = 10;
-			this.ctbInsurances.WordPageOrientation = WordOrientation.Portrait;
+			this.ctbInsurances.WordPageOrientation = WordOrientation.OrientPortrait;
 			// 
 			// panel35
 			// 

@@ -22,7 +22,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 			// 
 			// colSROMemberLicenceDocumentFileColumn
 			// 
-			this.colSROMemberLicenceDocumentFileColumn.DocumentStereotype = DocumentStereotypes.MEMBER_DOCUMENT;
+			this.colSROMemberLicenceDocumentFileColumn.DocumentStereotype = DocumentStereotypes.SROMemberFormLicense;
             this.colSROMemberLicenceDocumentFileColumn.HeaderText = "Прикрепленные документы";
             this.colSROMemberLicenceDocumentFileColumn.Name = "colSROMemberLicenceDocumentFileColumn";
             this.colSROMemberLicenceDocumentFileColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;

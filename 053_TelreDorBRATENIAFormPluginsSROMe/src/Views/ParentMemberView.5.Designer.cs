@@ -385,7 +385,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.colGainTotalSROId.DataPropertyName = "SROId";
             this.colGainTotalSROId.GetOnlyMode = false;
             this.colGainTotalSROId.HeaderText = "СРО";
-            this.colGainTotalSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EnumSRO;
+            this.colGainTotalSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colGainTotalSROId.Name = "colGainTotalSROId";
             // 
             // panel38
@@ -460,7 +460,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluDimensionGainSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluDimensionGainSROId.IsClearable = false;
             this.lluDimensionGainSROId.Location = new System.Drawing.Point(325, 13);
-            this.lluDimensionGainSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EnumSRO;
+            this.lluDimensionGainSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluDimensionGainSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluDimensionGainSROId.MaxLenght = 32767;
             this.lluDimensionGainSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -512,7 +512,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbDimensionGrainCommon.PrintVisible = false;
             this.ctbDimensionGrainCommon.Size = new System.Drawing.Size(42, 42);
             this.ctbDimensionGrainCommon.TabIndex = 12;
-            this.ctbDimensionGrainCommon.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.ctbDimensionGrainCommon.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // tpFinDincipline
             // 
@@ -719,7 +719,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.colOperationGroupSROName.DataPropertyName = "SROId";
             this.colOperationGroupSROName.GetOnlyMode = false;
             this.colOperationGroupSROName.HeaderText = "Получатель";
-            this.colOperationGroupSROName.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EnumSRO;
+            this.colOperationGroupSROName.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colOperationGroupSROName.Name = "colOperationGroupSROName";
             this.colOperationGroupSROName.ReadOnly = true;
             this.colOperationGroupSROName.Resizable = System.Windows.Forms.DataGridViewTriState.True;

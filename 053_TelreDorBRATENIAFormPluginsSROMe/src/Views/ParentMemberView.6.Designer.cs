@@ -41,7 +41,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbSROMemberFormOperationGroup.PrintVisible = false;
             this.ctbSROMemberFormOperationGroup.Size = new System.Drawing.Size(42, 42);
             this.ctbSROMemberFormOperationGroup.TabIndex = 12;
-            this.ctbSROMemberFormOperationGroup.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.ctbSROMemberFormOperationGroup.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             this.tbbAddOperation.AutoSize = true;
             this.tbbAddOperation.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tbbAddOperation.BackColor = System.Drawing.Color.Transparent;
@@ -127,7 +127,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluFDSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluFDSROId.IsClearable = false;
             this.lluFDSROId.Location = new System.Drawing.Point(298, 4);
-            this.lluFDSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROSelectLookUp;
+            this.lluFDSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluFDSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluFDSROId.MaxLenght = 32767;
             this.lluFDSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -250,7 +250,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.colOperationBalanceSROId.DataPropertyName = "SROId";
             this.colOperationBalanceSROId.GetOnlyMode = false;
             this.colOperationBalanceSROId.HeaderText = "Получатель";
-            this.colOperationBalanceSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROSelectLookUp;
+            this.colOperationBalanceSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colOperationBalanceSROId.Name = "colOperationBalanceSROId";
             this.panel29.Controls.Add(this.ctbOperationBalance);
             this.panel29.Controls.Add(this.btnPaymentNotice);
@@ -280,7 +280,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbOperationBalance.PrintVisible = false;
             this.ctbOperationBalance.Size = new System.Drawing.Size(42, 42);
             this.ctbOperationBalance.TabIndex = 13;
-            this.ctbOperationBalance.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.ctbOperationBalance.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             this.btnPaymentNotice.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnPaymentNotice.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnPaymentNotice.BackgroundImage")));
             this.btnPaymentNotice.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
@@ -337,7 +337,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluBDSROId.BackColor = System.Drawing.SystemColors.Control;
             this.lluBDSROId.IsClearable = false;
             this.lluBDSROId.Location = new System.Drawing.Point(269, 6);
-            this.lluBDSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROSelectLookUp;
+            this.lluBDSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluBDSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluBDSROId.MaxLenght = 32767;
             this.lluBDSROId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -470,7 +470,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbMTBServiceCategories.PrintVisible = false;
             this.ctbMTBServiceCategories.Size = new System.Drawing.Size(42, 42);
             this.ctbMTBServiceCategories.TabIndex = 22;
-            this.ctbMTBServiceCategories.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.ctbMTBServiceCategories.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             this.splitContainer8.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer8.FixedPanel = System.Windows.Forms.FixedPanel.Panel2;
             this.splitContainer8.IsSplitterFixed = true;
@@ -540,7 +540,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.colSROMemberMTBTypeId.DataPropertyName = "MTBTypeId";
             this.colSROMemberMTBTypeId.GetOnlyMode = false;
             this.colSROMemberMTBTypeId.HeaderText = "Наименование вида имущества";
-            this.colSROMemberMTBTypeId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.MTBTypeSelectLookUp;
+            this.colSROMemberMTBTypeId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.MTB;
             this.colSROMemberMTBTypeId.MustHaveNullableValue = true;
             this.colSROMemberMTBTypeId.Name = "colSROMemberMTBTypeId";
             this.colSROMemberMTBTypeId.NullableValueString = "Не выбран";
@@ -586,7 +586,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluMTBServiceCategories.BackColor = System.Drawing.SystemColors.Control;
             this.lluMTBServiceCategories.IsClearable = false;
             this.lluMTBServiceCategories.Location = new System.Drawing.Point(424, 2);
-            this.lluMTBServiceCategories.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROMTBServiceCategotySelectLookUp;
+            this.lluMTBServiceCategories.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ServiceCategory;
             this.lluMTBServiceCategories.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluMTBServiceCategories.MaxLenght = 32767;
             this.lluMTBServiceCategories.MinimumSize = new System.Drawing.Size(20, 20);
@@ -653,7 +653,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluMTBType.BackColor = System.Drawing.SystemColors.Control;
             this.lluMTBType.IsClearable = false;
             this.lluMTBType.Location = new System.Drawing.Point(676, 11);
-            this.lluMTBType.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.MTBTypeSelectLookUp;
+            this.lluMTBType.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.MTB;
             this.lluMTBType.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluMTBType.MaxLenght = 32767;
             this.lluMTBType.MinimumSize = new System.Drawing.Size(20, 20);
@@ -685,7 +685,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbMTB.PrintVisible = false;
             this.ctbMTB.Size = new System.Drawing.Size(42, 42);
             this.ctbMTB.TabIndex = 12;
-            this.ctbMTB.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.ctbMTB.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             this.dtMTB.AddEnabled = true;
             this.dtMTB.AddVisible = true;
             this.dtMTB.AutoSize = true;

@@ -649,7 +649,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluSROLawActivityCategories.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROLawActivityCategories.IsClearable = false;
             this.lluSROLawActivityCategories.Location = new System.Drawing.Point(229, 14);
-            this.lluSROLawActivityCategories.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.lluSROLawActivityCategories.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROLawActivityCategories.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROLawActivityCategories.MaxLenght = 32767;
             this.lluSROLawActivityCategories.MinimumSize = new System.Drawing.Size(20, 20);
@@ -684,7 +684,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbLawActivityCategories.PrintVisible = false;
             this.ctbLawActivityCategories.Size = new System.Drawing.Size(42, 42);
             this.ctbLawActivityCategories.TabIndex = 3;
-            this.ctbLawActivityCategories.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Auto;
+            this.ctbLawActivityCategories.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // dtbLawActivityCategories
             // 
@@ -827,7 +827,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluSROLawReorganizations.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROLawReorganizations.IsClearable = false;
             this.lluSROLawReorganizations.Location = new System.Drawing.Point(229, 14);
-            this.lluSROLawReorganizations.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SRO;
+            this.lluSROLawReorganizations.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROLawReorganizations.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROLawReorganizations.MaxLenght = 32767;
             this.lluSROLawReorganizations.MinimumSize = new System.Drawing.Size(20, 20);
@@ -862,7 +862,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbLawReorganizations.PrintVisible = false;
             this.ctbLawReorganizations.Size = new System.Drawing.Size(42, 42);
             this.ctbLawReorganizations.TabIndex = 3;
-            this.ctbLawReorganizations.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Auto;
+            this.ctbLawReorganizations.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // dtbLawReorganizations
             // 

@@ -99,7 +99,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluSROLawCourtCase.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROLawCourtCase.IsClearable = false;
             this.lluSROLawCourtCase.Location = new System.Drawing.Point(229, 13);
-            this.lluSROLawCourtCase.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.OrgWithOutSRO;
+            this.lluSROLawCourtCase.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROLawCourtCase.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROLawCourtCase.MaxLenght = 32767;
             this.lluSROLawCourtCase.MinimumSize = new System.Drawing.Size(20, 20);
@@ -134,7 +134,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbLawCourtCase.PrintVisible = false;
             this.ctbLawCourtCase.Size = new System.Drawing.Size(42, 42);
             this.ctbLawCourtCase.TabIndex = 3;
-            this.ctbLawCourtCase.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Book;
+            this.ctbLawCourtCase.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // dtbLawCourtCase
             // 
@@ -285,7 +285,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluSROLawCourtCaseHistory.BackColor = System.Drawing.SystemColors.Control;
             this.lluSROLawCourtCaseHistory.IsClearable = false;
             this.lluSROLawCourtCaseHistory.Location = new System.Drawing.Point(229, 14);
-            this.lluSROLawCourtCaseHistory.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.OrgWithOutSRO;
+            this.lluSROLawCourtCaseHistory.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROLawCourtCaseHistory.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROLawCourtCaseHistory.MaxLenght = 32767;
             this.lluSROLawCourtCaseHistory.MinimumSize = new System.Drawing.Size(20, 20);
@@ -320,7 +320,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbLawCourtCaseHistory.PrintVisible = false;
             this.ctbLawCourtCaseHistory.Size = new System.Drawing.Size(42, 42);
             this.ctbLawCourtCaseHistory.TabIndex = 3;
-            this.ctbLawCourtCaseHistory.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Book;
+            this.ctbLawCourtCaseHistory.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // dtbLawCourtCaseHistory
             // 
@@ -421,7 +421,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             // colSROMemberFormInformationDocumentDocumentCountCustom
             // 
             this.colSROMemberFormInformationDocumentDocumentCountCustom.DataPropertyName = "DocumentCount";
-            this.colSROMemberFormInformationDocumentDocumentCountCustom.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.SpecialityDocumentSROMemberFormEnumariton;
+            this.colSROMemberFormInformationDocumentDocumentCountCustom.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.MemberFormInformationDocument;
             this.colSROMemberFormInformationDocumentDocumentCountCustom.HeaderText = "Эл. копия";
             this.colSROMemberFormInformationDocumentDocumentCountCustom.Name = "colSROMemberFormInformationDocumentDocumentCountCustom";
             this.colSROMemberFormInformationDocumentDocumentCountCustom.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -458,7 +458,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbSROMemberFormInformationDocument.PrintVisible = false;
             this.ctbSROMemberFormInformationDocument.Size = new System.Drawing.Size(42, 42);
             this.ctbSROMemberFormInformationDocument.TabIndex = 23;
-            this.ctbSROMemberFormInformationDocument.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Book;
+            this.ctbSROMemberFormInformationDocument.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             //
             // dtSROMemberFormInformationDocument
             // 
@@ -566,7 +566,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.colSROMemberFormDeveloperObjectRegion.DataPropertyName = "RegionId";
             this.colSROMemberFormDeveloperObjectRegion.GetOnlyMode = false;
             this.colSROMemberFormDeveloperObjectRegion.HeaderText = "Регион";
-            this.colSROMemberFormDeveloperObjectRegion.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.RegionIndex;
+            this.colSROMemberFormDeveloperObjectRegion.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Region;
             this.colSROMemberFormDeveloperObjectRegion.Name = "colSROMemberFormDeveloperObjectRegion";
             this.colSROMemberFormDeveloperObjectRegion.ReadOnly = true;
             //
@@ -655,14 +655,14 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbSROMemberFormDeveloperObject.PrintVisible = false;
             this.ctbSROMemberFormDeveloperObject.Size = new System.Drawing.Size(42, 42);
             this.ctbSROMemberFormDeveloperObject.TabIndex = 24;
-            this.ctbSROMemberFormDeveloperObject.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Book;
+            this.ctbSROMemberFormDeveloperObject.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // lluSRODeveloperObjects
             // 
             this.lluSRODeveloperObjects.BackColor = System.Drawing.SystemColors.Control;
             this.lluSRODeveloperObjects.IsClearable = false;
             this.lluSRODeveloperObjects.Location = new System.Drawing.Point(316, 12);
-            this.lluSRODeveloperObjects.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.OrgWithOutSRO;
+            this.lluSRODeveloperObjects.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSRODeveloperObjects.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSRODeveloperObjects.MaxLenght = 32767;
             this.lluSRODeveloperObjects.MinimumSize = new System.Drawing.Size(20, 20);
@@ -751,7 +751,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.ctbLicences.PrintVisible = false;
             this.ctbLicences.Size = new System.Drawing.Size(42, 42);
             this.ctbLicences.TabIndex = 2;
-            this.ctbLicences.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Book;
+            this.ctbLicences.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // dgvLicences
             // 
@@ -814,7 +814,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.colSROMemberLicenceDocumentSROId.GetOnlyMode = false;
             this.colSROMemberLicenceDocumentSROId.HeaderText = "СРО";
             this.colSROMemberLicenceDocumentSROId.IsClearable = true;
-            this.colSROMemberLicenceDocumentSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.OrgWithOutSRO;
+            this.colSROMemberLicenceDocumentSROId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.colSROMemberLicenceDocumentSROId.MustHaveNullableValue = true;
             this.colSROMemberLicenceDocumentSROId.Name = "colSROMemberLicenceDocumentSROId";
             this.colSROMemberLicenceDocumentSROId.NullableValueString = "Все";

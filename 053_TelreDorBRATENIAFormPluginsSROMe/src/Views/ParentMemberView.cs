@@ -257,6 +257,131 @@
                 Controller.FilterMTBByOrganization();
         }
 
+        private void EntityRecommendationsJournalLoad(System.Collections.IEnumerable entities, WCFServer.DAL.Enums.EEntityRecommendationStereotype stereotype)
+        {
+            var list = entities == null ? new List<object>() : entities.Cast<object>().ToList();
+            ProvidePresenter().Show(new FormParameterList(
+                new Parameter("FormKey", "Журнал замечаний по анкете/заявке"),
+                new Parameter { Name = "Action", Value = Common.Core.Enums.ParameterActionEnum.Edit },
+                new Parameter("IsJournalLoad", false),
+                new Parameter("Stereotype", (int)stereotype),
+                new Parameter("EntityList", list),
+                new Parameter("T_SROMemberForm", GetParentEntity<T_SROMemberForm>())));
+        }
+
+        private void btnAnketaRecommendation_Click(object sender, System.EventArgs e)
+        {
+            EntityRecommendationsJournalLoad(new object[] { GetParentEntity<T_SROMemberForm>() }, WCFServer.DAL.Enums.EEntityRecommendationStereotype.MemberForm);
+        }
+        private void btnWrokerRecommendations_Click(object sender, System.EventArgs e)
+        {
+            EntityRecommendationsJournalLoad(GetSelectedRows("T_SROMemberWorker"), WCFServer.DAL.Enums.EEntityRecommendationStereotype.Worker);
+        }
+        private void btnInsurancerecommendations_Click(object sender, System.EventArgs e)
+        {
+            EntityRecommendationsJournalLoad(GetSelectedRows("T_SROMemberInsurance"), WCFServer.DAL.Enums.EEntityRecommendationStereotype.Insurance);
+        }
+        private void btnMTBRecommendations_Click(object sender, System.EventArgs e)
+        {
+            EntityRecommendationsJournalLoad(GetSelectedRows("T_SROMemberFormMTB"), WCFServer.DAL.Enums.EEntityRecommendationStereotype.MTB);
+        }
+        private void btnInsuranceNotification_Click(object sender, System.EventArgs e) { Controller.PrintInsuranceNotice(); }
+
+        private void btnExportPersonalData_Click(object sender, System.EventArgs e)
+        {
+            var form = GetParentEntity<T_SROMemberForm>();
+            form.Representative = string.Join(" ", new[] { form.DirectorSurname, form.DirectorName, form.DirectorMiddleName }.Where(p => !string.IsNullOrEmpty(p)).ToArray());
+            form.RepresentativePhone = form.DirectorPhone;
+            form.RepresentativeEmail = form.DirectorEmai;
+            ReloadParentEntity(form);
+        }
+
+        private void chkIsNotResident_CheckedChanged(object sender, System.EventArgs e)
+        {
+            vtbResidentOGRNName.ReadOnly = !chkIsNotResident.Checked;
+            var form = GetParentEntity<T_SROMemberForm>();
+            if (!chkIsNotResident.Checked && form != null && form.ResidentOGRNName != "ОГРН")
+            {
+                form.ResidentOGRNName = "ОГРН";
+                vtbResidentOGRNName.Text = form.ResidentOGRNName;
+            }
+        }
+
+        private void baseButton1_Click(object sender, System.EventArgs e)
+        {
+            var form = GetParentEntity<T_SROMemberForm>();
+            Utl.CopyJurToFact(form, alJurAddress, alFactAddress);
+            Utl.SetAddressParamFromParentEntity(form, alFactAddress);
+            alFactAddress.Value = form.FactAddress;
+        }
+
+        private void alJurAddress_Validated(object sender, System.EventArgs e)
+        {
+            if (alJurAddress.ResultParams != null)
+                Utl.GetParentEntityFromJurAddressParams(GetParentEntity<T_SROMemberForm>(), alJurAddress.ResultParams);
+        }
+
+        private void alFactAddress_Validated(object sender, System.EventArgs e)
+        {
+            if (alFactAddress.ResultParams != null)
+                Utl.GetParentEntityFromAddressParams(GetParentEntity<T_SROMemberForm>(), alFactAddress.ResultParams);
+        }
+
+        private void tbShowServices_Click(object sender, System.EventArgs e)
+        {
+            var history = Controller.ListContentAdapter.GetCurrentItem<T_MemberFellowDocumentHistory>("SROMemberFellowDocumentHistoryList");
+            sgvServices.DataSource = history == null ? null : DataAccess.GetEntryApplicationServicesByTypeId(history.EntryApplicationId, null);
+            sgvServices_SelectionChanged(sgvServices, System.EventArgs.Empty);
+        }
+
+        private void sgvServices_SelectionChanged(object sender, System.EventArgs e)
+        {
+            var service = sgvServices.CurrentRow == null ? null : sgvServices.CurrentRow.DataBoundItem as T_EntryApplicationService;
+            sgvEntryApplicationServiceDetail.DataSource = service == null ? null : service.T_EntryApplicationServiceDetail.ToList();
+        }
+
+        private void tbbMemberDimensionSODComparsion_ButtonClick(object sender, System.EventArgs e)
+        {
+            ProvidePresenter().Show(new FormParameterList(
+                new Parameter("FormKey", "Журнал сопоставления реестра СоД с заявленным объемом выручки"),
+                new Parameter("SROMemberFormId", GetParentEntity<T_SROMemberForm>().Id)));
+        }
+
+        private void dgvSROMemberFormOperationGroup_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
+        {
+            if (e.Column.Index < dgvOperationGroupSummary.Columns.Count)
+                dgvOperationGroupSummary.Columns[e.Column.Index].Width = e.Column.Width;
+        }
+
+        private void tbbAddOperation_Click(object sender, System.EventArgs e)
+        {
+            var form = GetParentEntity<T_SROMemberForm>();
+            var result = ProvidePresenter().ShowDialog<Forms.FRMSROMemberFormOperationCard>(new FormParameterList(
+                new Parameter { Name = "Action", Value = Common.Core.Enums.ParameterActionEnum.New },
+                new Parameter("SROMemberFormId", form.Id)));
+            if (result != null && result["DialogResult"].Parse<DialogResult>() == DialogResult.Yes)
+                Controller.RefreshSROMemberFormOperationGroups();
+        }
+
+        private void btnImportLawInfo_Click(object sender, System.EventArgs e)
+        {
+            var form = GetParentEntity<T_SROMemberForm>();
+            var lawInfo = form.SP_T_SROMemberLawInfo;
+            lawInfo.ShortName = form.ShortName;
+            lawInfo.FullName = form.FullName;
+            lawInfo.JurAdress = form.JurAddress;
+            lawInfo.FactAddress = form.FactAddress;
+            lawInfo.SROMemberCreationDate = form.CreationDate;
+            lawInfo.DirectorFIO = string.Join(" ", new[] { form.DirectorSurname, form.DirectorName, form.DirectorMiddleName }.Where(p => !string.IsNullOrEmpty(p)).ToArray());
+            lawInfo.DirectorPost = form.DirectorPost;
+            ReloadEditEntity("SP_T_SROMemberLawInfo", lawInfo);
+        }
+
+        private DataAccess DataAccess
+        {
+            get { return GetDataAccess<DataAccess>(); }
+        }
+
         private void AddSROFilter(UI.Core.Components.Events.DictionaryEventArgs e, int? sroId)
         {
             if (e.FormParametrList != null)

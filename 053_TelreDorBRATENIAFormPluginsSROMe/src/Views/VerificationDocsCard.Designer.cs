@@ -185,7 +185,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluChangeUserId.BackColor = System.Drawing.SystemColors.Control;
             this.lluChangeUserId.Enabled = false;
             this.lluChangeUserId.Location = new System.Drawing.Point(601, 3);
-            this.lluChangeUserId.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Users;
+            this.lluChangeUserId.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.User;
             this.lluChangeUserId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluChangeUserId.MaxLenght = 32767;
             this.lluChangeUserId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -234,7 +234,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluEntryApplicationId.BackColor = System.Drawing.SystemColors.Control;
             this.lluEntryApplicationId.Enabled = false;
             this.lluEntryApplicationId.Location = new System.Drawing.Point(93, 57);
-            this.lluEntryApplicationId.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.SROEntryApplicationVerified;
+            this.lluEntryApplicationId.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EntryApplication;
             this.lluEntryApplicationId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluEntryApplicationId.MaxLenght = 32767;
             this.lluEntryApplicationId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -903,7 +903,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             this.lluSROId.Enabled = false;
             this.lluSROId.IsClearable = false;
             this.lluSROId.Location = new System.Drawing.Point(93, 3);
-            this.lluSROId.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ApprovedSRO;
+            this.lluSROId.LookUpType = global::TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSROId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSROId.MaxLenght = 32767;
             this.lluSROId.MinimumSize = new System.Drawing.Size(20, 20);

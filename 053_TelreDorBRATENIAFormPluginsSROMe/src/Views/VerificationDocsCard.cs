@@ -170,7 +170,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 
                 var status = (EntryApplicationStatus)entryApplication.StatusId;
 
-                if (status == EntryApplicationStatus.Completed)
+                if (status == EntryApplicationStatus.Confirmed)
                 {
                     btnSendToAggree.Enabled = false;
                 }

@@ -34,6 +34,17 @@ namespace TelreDor.UI.Reports.Word
         }
 
         /// <summary>
+        /// Получает данные отчета по его типу и параметрам, заполняет шаблон и возвращает документ
+        /// </summary>
+        public byte[] GetBytes(InfoPathTypes reportType, FormParameterList parameters)
+        {
+            foreach (XmlNode template in GetTemplates(_presenter.ProvideSingleService<DataAccess>().GetWordReportData(reportType, parameters)))
+                using (WordReport report = Fill(template))
+                    return report.GetBytes();
+            return null;
+        }
+
+        /// <summary>
         /// Заполняет шаблоны данными каждого отчета и показывает документы
         /// </summary>
         public void FillTemplates(List<string> data)

@@ -259,7 +259,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
             this.lluMemberCategoryId.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lluMemberCategoryId.IsClearable = false;
             this.lluMemberCategoryId.Location = new System.Drawing.Point(515, 3);
-            this.lluMemberCategoryId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.LV_MemberCategory;
+            this.lluMemberCategoryId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.MemberCategory;
             this.lluMemberCategoryId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluMemberCategoryId.MaxLenght = 32767;
             this.lluMemberCategoryId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -513,7 +513,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
             this.lluSRO.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lluSRO.IsClearable = false;
             this.lluSRO.Location = new System.Drawing.Point(145, 3);
-            this.lluSRO.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.LV_SRO;
+            this.lluSRO.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Company;
             this.lluSRO.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluSRO.MaxLenght = 32767;
             this.lluSRO.MinimumSize = new System.Drawing.Size(20, 20);
@@ -732,7 +732,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
             this.colSROMemberWorkerServiceCategory.DataPropertyName = "CategoryId";
             this.colSROMemberWorkerServiceCategory.GetOnlyMode = false;
             this.colSROMemberWorkerServiceCategory.HeaderText = "Группа видов работ";
-            this.colSROMemberWorkerServiceCategory.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.LV_ServiceCategory;
+            this.colSROMemberWorkerServiceCategory.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.ServiceCategory;
             this.colSROMemberWorkerServiceCategory.MinimumWidth = 300;
             this.colSROMemberWorkerServiceCategory.MustHaveNullableValue = true;
             this.colSROMemberWorkerServiceCategory.Name = "colSROMemberWorkerServiceCategory";
@@ -745,7 +745,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
             this.colSROMemberWorkerServiceService.GetOnlyMode = false;
             this.colSROMemberWorkerServiceService.HeaderText = "Вид работ";
             this.colSROMemberWorkerServiceService.IsClearable = true;
-            this.colSROMemberWorkerServiceService.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.LV_Service;
+            this.colSROMemberWorkerServiceService.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Service;
             this.colSROMemberWorkerServiceService.MinimumWidth = 300;
             this.colSROMemberWorkerServiceService.MustHaveNullableValue = true;
             this.colSROMemberWorkerServiceService.Name = "colSROMemberWorkerServiceService";
@@ -846,7 +846,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
             this.ctbPromoter.PrintVisible = false;
             this.ctbPromoter.Size = new System.Drawing.Size(42, 42);
             this.ctbPromoter.TabIndex = 15;
-            this.ctbPromoter.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.Portrait;
+            this.ctbPromoter.WordPageOrientation = TelreDor.UI.Helpers.WordHelper.Orientation.OrientPortrait;
             // 
             // dtServices
             // 
@@ -940,7 +940,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
             this.colMemberDivisionId.DefaultCellStyle = dataGridViewCellStyle21;
             this.colMemberDivisionId.GetOnlyMode = false;
             this.colMemberDivisionId.HeaderText = "Наименование структурного подразделения";
-            this.colMemberDivisionId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.LV_MemberDivision;
+            this.colMemberDivisionId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.MemberDivision;
             this.colMemberDivisionId.MinimumWidth = 200;
             this.colMemberDivisionId.MustHaveNullableValue = true;
             this.colMemberDivisionId.Name = "colMemberDivisionId";
@@ -986,7 +986,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
             this.attachButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.attachButton1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("attachButton1.BackgroundImage")));
             this.attachButton1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.attachButton1.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.EmploymentRecordCopy;
+            this.attachButton1.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.SROMemberWorkerDocuments;
             this.attachButton1.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.attachButton1.FlatAppearance.BorderSize = 0;
             this.attachButton1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -1027,7 +1027,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
             this.attachButtonCustom1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.attachButtonCustom1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("attachButtonCustom1.BackgroundImage")));
             this.attachButtonCustom1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.attachButtonCustom1.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.EmploymentRecordCopy;
+            this.attachButtonCustom1.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.SROMemberWorkerDocuments;
             this.attachButtonCustom1.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.attachButtonCustom1.FlatAppearance.BorderSize = 0;
             this.attachButtonCustom1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;

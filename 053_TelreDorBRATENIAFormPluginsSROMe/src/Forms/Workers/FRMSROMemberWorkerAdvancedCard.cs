@@ -531,7 +531,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
             var worker = GetParentEntity<T_SROMemberWorker>();
             if (worker != null && worker.T_SROMemberWorkerDivision != null && worker.T_SROMemberWorkerDivision.Count > 0)
             {
-                var items = UIDataAccess.GetLookupItemsNew(LookUpEnum.LV_MemberDivision, new FormParameterList());
+                var items = UIDataAccess.GetLookupItemsNew(LookUpEnum.MemberDivision, new FormParameterList());
                 foreach (var detail in worker.T_SROMemberWorkerDivision)
                 {
                     foreach (LV_MemberDivision item in items)
@@ -559,9 +559,9 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
             var worker = GetParentEntity<T_SROMemberWorker>();
             if (worker != null && worker.T_SROMemberWorkerService != null && worker.T_SROMemberWorkerService.Count > 0)
             {
-                var serviceCategoryItems = UIDataAccess.GetLookupItemsNew(LookUpEnum.LV_ServiceCategory, new FormParameterList { new Parameter { Name = "ServiceCategoryIds", Value = _serviceCategoryIds } });
+                var serviceCategoryItems = UIDataAccess.GetLookupItemsNew(LookUpEnum.ServiceCategory, new FormParameterList { new Parameter { Name = "ServiceCategoryIds", Value = _serviceCategoryIds } });
 
-                var servicesItems = UIDataAccess.GetLookupItemsNew(LookUpEnum.LV_Service, new FormParameterList { new Parameter { Name = "ServiceIdsListField", Value = _serviceIds } });
+                var servicesItems = UIDataAccess.GetLookupItemsNew(LookUpEnum.Service, new FormParameterList { new Parameter { Name = "ServiceIdsListField", Value = _serviceIds } });
 
                 foreach (var workerService in worker.T_SROMemberWorkerService.Where(p => p.CategoryId > 0).OrderBy(o => o.CategoryId).ThenBy(o1 => o1.ServiceId ?? 0).ToList())
                 {
@@ -715,7 +715,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
                     new Parameter { Name = "MemberCategoryId", Value = FilterSROMemberCategoryId }
                  };
 
-            var items = this.DataAccess.GetLookupItems(LookUpEnum.LV_MemberDivision, parameters);
+            var items = this.DataAccess.GetLookupItems(LookUpEnum.MemberDivision, parameters);
             if (items != null && items.Count > 0)
                 tpDivision.Show();
             else

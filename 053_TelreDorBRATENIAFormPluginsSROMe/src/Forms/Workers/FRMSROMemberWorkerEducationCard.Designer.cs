@@ -74,7 +74,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
             this.lluEducationOrganizationId.BackColor = System.Drawing.SystemColors.Control;
             this.lluEducationOrganizationId.GetOnlyMode = true;
             this.lluEducationOrganizationId.Location = new System.Drawing.Point(184, 91);
-            this.lluEducationOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationOrganization;
+            this.lluEducationOrganizationId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationalOrganization;
             this.lluEducationOrganizationId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluEducationOrganizationId.MaxLenght = 500;
             this.lluEducationOrganizationId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -214,7 +214,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
             this.lluProfessionId.BackColor = System.Drawing.SystemColors.Control;
             this.lluProfessionId.GetOnlyMode = true;
             this.lluProfessionId.Location = new System.Drawing.Point(184, 117);
-            this.lluProfessionId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Specialties;
+            this.lluProfessionId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Profession;
             this.lluProfessionId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluProfessionId.MaxLenght = 500;
             this.lluProfessionId.MinimumSize = new System.Drawing.Size(20, 20);
@@ -229,7 +229,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
             this.attachButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.attachButton1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("attachButton1.BackgroundImage")));
             this.attachButton1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.attachButton1.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.HistoryWorkerEducation;
+            this.attachButton1.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.SROMemberWorkerEducationDocument;
             this.attachButton1.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.attachButton1.FlatAppearance.BorderSize = 0;
             this.attachButton1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -270,7 +270,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
             // 
             this.attachButtonCustom1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("attachButtonCustom1.BackgroundImage")));
             this.attachButtonCustom1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.attachButtonCustom1.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.HistoryWorkerEducation;
+            this.attachButtonCustom1.DocumentStereotype = TelreDor.Common.Consts.DocumentStereotypes.SROMemberWorkerEducationDocument;
             this.attachButtonCustom1.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.attachButtonCustom1.FlatAppearance.BorderSize = 0;
             this.attachButtonCustom1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;

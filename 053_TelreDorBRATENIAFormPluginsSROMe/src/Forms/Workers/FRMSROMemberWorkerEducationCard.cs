@@ -188,7 +188,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
         {
             var validateResult = IsValidating("ParentEntity");
 
-            if (validateResult.Result != Common.Core.Enums.ValidateType.Normal)
+            if (validateResult.Result != Common.Core.Enums.ValidateType.Success)
             {
                 if (this.ShowValidateErrorQuestion(validateResult) != System.Windows.Forms.DialogResult.Yes)
                 {

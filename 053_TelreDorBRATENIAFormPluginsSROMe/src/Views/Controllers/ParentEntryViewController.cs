@@ -668,7 +668,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
             switch ((NPCaseEnum)ClientSettings.NPCase)
             {
                 case NPCaseEnum.NP_Chain:
-                case NPCaseEnum.NP_Atom:
+                case NPCaseEnum.ATOM:
                     //Невозможно отправив в НП и успешно одобрив или отказав в приёме заявки,
                     //выносить её на Совет НП же, а если отправили только в НП, но заявка одобрена не была, в Совет тоже не надо...
                     if (entryApplication.IsNew() || !entryApplication.Approved)
@@ -817,7 +817,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                 new Parameter("MemberFellowId", GetParentEntity<T_EntryApplication>().MemberFellowId.Value)
             );
 
-            PrintInfoPathReport(InfoPathTypes.Certificate, parameters);
+            PrintInfoPathReport(InfoPathTypes.SROMemberCertificate, parameters);
         }
 
         public void PrintConformanceСertificate()
@@ -832,7 +832,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                 new Parameter("MemberFellowId", GetParentEntity<T_EntryApplication>().MemberFellowId)
                 );
 
-            PrintWordReport(InfoPathTypes.ConformanceСertificate, parameters);
+            PrintWordReport(InfoPathTypes.SROMemberConformanceСertificate, parameters);
         }
 
         /// <summary>
@@ -852,7 +852,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                 new Parameter("EntryApplicationId", GetParentEntity<T_EntryApplication>().Id)
             );
             
-            PrintWordReport(InfoPathTypes.СouncilInvitation, parameters);
+            PrintWordReport(InfoPathTypes.SROMemberСouncilInvitation, parameters);
         }
 
         public void PrintInventory()
@@ -898,7 +898,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                 new Parameter
                 {
                     Name = "Action",
-                    Value = ParameterActionEnum.Browse
+                    Value = ParameterActionEnum.ViewModel
                 },
                 new Parameter
                 {
@@ -926,7 +926,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
             FormParameterList parameters = new FormParameterList(
                 new Parameter("CompanyId", GetParentEntity<T_EntryApplication>().SROId));
 
-            PrintInfoPathReport(InfoPathTypes.RegisterAppendix, parameters);
+            PrintInfoPathReport(InfoPathTypes.CompanyRegisterAppendix, parameters);
         }
 
         public void SetDirector()

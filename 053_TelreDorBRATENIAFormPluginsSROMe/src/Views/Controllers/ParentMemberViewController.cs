@@ -77,7 +77,21 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                     new Parameter("SROId", MemberView.BD_FilterSROId)
                 };
 
-            PrintWordReport(InfoPathTypes.MemberFormPaymentNotice, parameters);
+            PrintWordReport(InfoPathTypes.PaymentNotice, parameters);
+        }
+        public void PrintInsuranceNotice()
+        {
+            var parentEntity = GetParentEntity<T_SROMemberForm>();
+            if (parentEntity == null)
+                throw new NullReferenceException();
+
+            var parameters = new FormParameterList
+                {
+                    new Parameter("SROMemberFormId", parentEntity.Id),
+                    new Parameter("SROId", MemberView.ID_FilterSROId)
+                };
+
+            PrintWordReport(InfoPathTypes.InsuranceNotice, parameters);
         }
         public void PrintCertificate()
         {
@@ -89,7 +103,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                 return;
             }
             var parameters = new FormParameterList { new Parameter("MemberFellowId", fellow.Id) };
-            PrintWordReport(InfoPathTypes.MemberFellowCertificate, parameters);
+            PrintWordReport(InfoPathTypes.SROMemberCertificate, parameters);
         }
         public void PrintRosterExtract()
         {
@@ -101,7 +115,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                 return;
             }
             var parameters = new FormParameterList { new Parameter("MemberFellowId", fellow.Id) };
-            PrintWordReport(InfoPathTypes.MemberFellowRosterExtract, parameters);
+            PrintWordReport(InfoPathTypes.RosterExtract, parameters);
         }
         public void Justification()
         {
@@ -114,7 +128,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                 return;
             }
             var parameters = new FormParameterList { new Parameter("MemberFellowId", fellow.Id) };
-            PrintWordReport(InfoPathTypes.MemberFrominValuation, parameters);
+            PrintWordReport(InfoPathTypes.Justification, parameters);
         }
         public void CalculatePersonell()
         {
@@ -475,7 +489,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
         {
             T_SROMemberForm form = GetParentEntity<T_SROMemberForm>();
             List<object> ds =
-                UIDataAccess.GetLookupItemsNew(LookUpEnum.LV_MemberDivision,
+                UIDataAccess.GetLookupItemsNew(LookUpEnum.MemberDivision,
                                                new FormParameterList());
 
             if (form != null &&
@@ -730,7 +744,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                 {
                     form.T_SROMemberLawJurLeader.Clear();
 
-                    foreach (var sroId in new[] { (int)SROEnum.LawJurDesign, (int)SROEnum.LawJurEngineering, (int)SROEnum.LawJurArchitectureConstruct })
+                    foreach (var sroId in new[] { (int)SROEnum.DEV, (int)SROEnum.GEO, (int)SROEnum.PRJ })
                     {
                         foreach (JurLeaderTypes type in Enum.GetValues(typeof(JurLeaderTypes)))
                         {
@@ -747,7 +761,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                 {
                     form.T_SROMemberLawJurInfo.Clear();
 
-                    foreach (var sroId in new[] { (int)SROEnum.LawJurDesign, (int)SROEnum.LawJurEngineering, (int)SROEnum.LawJurArchitectureConstruct })
+                    foreach (var sroId in new[] { (int)SROEnum.DEV, (int)SROEnum.GEO, (int)SROEnum.PRJ })
                     {
                         form.T_SROMemberLawJurInfo.Add(new T_SROMemberLawJurInfo { SROId = sroId });
                     }
@@ -850,7 +864,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
             Filter<T_SROMemberFormDimensionGain>("T_SROMemberFormDimensionGain",
                 delegate(T_SROMemberFormDimensionGain p)
                     {
-                        if (p.GainTypeId == (int) GainEnumTypes.MemberSRO)
+                        if (p.GainTypeId == (int) GainType.SRO)
                         {
                             if (p.SROId.HasValue && p.SROId != 0)
                                 return p.SROId == MemberView.DG_SROId;
@@ -1087,13 +1101,13 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
             var result = "Генподряд";
             switch (sroType)
             {
-                case SROEnum.LawJurDesign:
+                case SROEnum.DEV:
                     result = "Организация работ по строительству";
                     break;
-                case SROEnum.LawJurEngineering:
+                case SROEnum.GEO:
                     result = "Организация работ по инженерным изысканиям";
                     break;
-                case SROEnum.LawJurArchitectureConstruct:
+                case SROEnum.PRJ:
                     result = "Организация работ по подготовке проектной документации";
                     break;
             }
@@ -1118,7 +1132,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
 
             var parameters = new FormParameterList
                 {
-                    new Parameter {Name = "Action", Value = ParameterActionEnum.ShowAsDialog},
+                    new Parameter {Name = "Action", Value = ParameterActionEnum.Edit},
                     new Parameter {Name = "FormKey", Value = "Карточка исключения из СРО"},
                     new Parameter("Id", fellow.Id)
                 };
@@ -1140,7 +1154,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
 
             var parameters = new FormParameterList
                 {
-                    new Parameter {Name = "Action", Value = ParameterActionEnum.ShowAsDialog},
+                    new Parameter {Name = "Action", Value = ParameterActionEnum.Edit},
                     new Parameter {Name = "FormKey", Value = "Журнал платежей"},
                     new Parameter("SROId", operationGroup.SROId),
                     new Parameter("SROMemberFormId", operationGroup.SROMemberFormId),
@@ -1326,23 +1340,23 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                         {
                             switch (MemberView.DG_SROId.Value)
                             {
-                                case (int) SROEnum.LawJurDesign:
+                                case (int) SROEnum.DEV:
                                     template =
                                         string.Format("Запрос на предоставление информации о выручке {0} - {1}.dot",
                                                       form.ResultParameters["Year"].Parse<int>(),
-                                                      SROEnum.LawJurDesign.ToDescriptionString());
+                                                      SROEnum.DEV.ToDescriptionString());
                                     break;
-                                case (int) SROEnum.LawJurEngineering:
+                                case (int) SROEnum.GEO:
                                     template =
                                         string.Format("Запрос на предоставление информации о выручке {0} - {1}.dot",
                                                       form.ResultParameters["Year"].Parse<int>(),
-                                                      SROEnum.LawJurEngineering.ToDescriptionString());
+                                                      SROEnum.GEO.ToDescriptionString());
                                     break;
-                                case (int) SROEnum.LawJurArchitectureConstruct:
+                                case (int) SROEnum.PRJ:
                                     template =
                                         string.Format("Запрос на предоставление информации о выручке {0} - {1}.dot",
                                                       form.ResultParameters["Year"].Parse<int>(),
-                                                      SROEnum.LawJurArchitectureConstruct.ToDescriptionString());
+                                                      SROEnum.PRJ.ToDescriptionString());
                                     break;
                             }
                         }
@@ -1396,7 +1410,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    PrintWordReport(InfoPathTypes.OperationDebtInfo, form.ResultParameters);
+                    PrintWordReport(InfoPathTypes.DebtsInfo, form.ResultParameters);
                 }
             }
         }
@@ -1744,7 +1758,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                         }
                         #endregion
                         #region Поступление
-                        if (checkingAct.Units[i].OperationTypeId == (int)OperationTypeEnum.Debit)
+                        if (checkingAct.Units[i].OperationTypeId == (int)OperationType.Carge)
                         {
                             if (checkingAct.Units[i].Date != null)
                             {
@@ -1762,7 +1776,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                         }
                         #endregion
                         #region Списание
-                        else if (checkingAct.Units[i].OperationTypeId == (int)OperationTypeEnum.Credit)
+                        else if (checkingAct.Units[i].OperationTypeId == (int)OperationType.Payd)
                         {
                             if (checkingAct.Units[i].Date != null)
                             {

@@ -86,6 +86,18 @@ namespace TelreDor.UI.Core.Components
             }
         }
 
+        /// <summary>
+        /// Читает объект, сохранённый SaveToLocalPath в папку temp под именем name.dat
+        /// </summary>
+        public TObject LoadLocal<TObject>(string name)
+        {
+            var path = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "temp"), name + ".dat");
+            using (var rs = new FileStream(path, FileMode.Open, FileAccess.Read))
+            {
+                return (TObject)new DataContractSerializer(typeof(TObject)).ReadObject(rs);
+            }
+        }
+
         protected TService ProvideSingleService<TService>() where TService : IAdapter, new()
         {
             return _presenter.ProvideSingleService<TService>();

@@ -25,7 +25,8 @@ namespace TelreDor.WCFServer.DAL.Enums
         ///     Страховой взнос
         /// </summary>
         InsuranceFee = 4,
-        DebtRelief = 5
+        DebtRelief = 5,
+        TotalOrder = 6
     }
 
     public enum OperationType

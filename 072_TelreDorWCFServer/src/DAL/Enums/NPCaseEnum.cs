@@ -9,6 +9,13 @@ namespace TelreDor.WCFServer.DAL.Enums
         ATOM = 1,
         Syneria = 2,
         Aliance = 3,
-        NPCaseAccounting = 4
+        NPCaseAccounting = 4,
+        NP_Chain = 5,
+        NP_Direct = 6,
+        NP190 = 7,
+        NP808 = 8,
+        Calnofen = 9,
+        IXREZO = 10,
+        Array = 11
     }
 }
