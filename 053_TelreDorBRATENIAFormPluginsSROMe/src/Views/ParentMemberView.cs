@@ -42,6 +42,279 @@
             get { return typeof(ParentMemberViewController); }
         }
 
+        private const string LawInfoName = "SP_T_SROMemberLawInfo";
+        private const string LawJurInfoName = "CurrentLawJurInfo";
+
+        /// <summary>
+        /// Привязка полей анкеты, юридического паспорта и таблиц вкладок к сущности члена СРО
+        /// </summary>
+        public override void InitBindings()
+        {
+            var dictionary = UIDataAccess.GetDictionary();
+            SetColumnSource(colSROMemberLicenceTypeId, dictionary.LicenceTypeDictionary);
+            SetColumnSource(colSROMemberLicenceDocuementTypeId, dictionary.LicenceTypeDictionary);
+            SetColumnSource(colPartyTypeId, dictionary.PartyTypeDictionary);
+            SetColumnSource(colSROMemberFellowListDecisionTypeName, dictionary.DecisionTypes);
+            SetColumnSource(colLawActivityCategoriesCategory, dictionary.ActivityCategoryDictionary);
+            SetColumnSource(colLawJurLeadName, dictionary.JurLeaderTypesDictionary);
+            SetColumnSource(colLawBranType, dictionary.BranchTypesDictionary);
+            SetColumnSource(colOperationGroupFeeTypeId, dictionary.FeeTypeDictionary);
+            SetColumnSource(colOperationBalanceFeeTypeId, dictionary.FeeTypeDictionary);
+            colDimensionGainGeneralValueId.DataSource = WCFServer.DataContracts.Base.DictionaryPropertyHelper.AddNullable(dictionary.GeneralValueDictionary.Cast<WCFServer.DataContracts.Base.DictionaryProperty>().ToList(), "-");
+            colDimensionGainGeneralValueId.DisplayMember = "Value";
+            colDimensionGainGeneralValueId.ValueMember = "NullableId";
+            SetFilterSource(ncbFDFeeType, dictionary.FeeTypeDictionary);
+            SetFilterSource(vcbInsuranceTypeId, dictionary.InsuranceTypes);
+            SetFilterSource(cbMTBSRO, dictionary.SRODictionary);
+            SetFilterSource(ncmbMTBPeriodId, dictionary.ServicePeriodDictionary);
+
+            AddParentBinding("Name", vtbName);
+            AddParentBinding("ShortName", vtbShortName);
+            AddParentBinding("FullName", vtbFullName);
+            AddParentBinding("JurAddress", alJurAddress);
+            AddParentBinding("FactAddress", alFactAddress);
+            AddParentBinding("PostAddress", alPostAddress);
+            AddParentBinding("INN", vtbINN);
+            AddParentBinding("KPP", vtbKPP);
+            AddParentBinding("OGRN", vtbOGRN);
+            AddParentBinding("OGRNDate", vdtpOGRNDate);
+            AddParentBinding("CreationDate", vdtpCreationDate);
+            AddParentBinding("IsNotResident", chkIsNotResident);
+            AddParentBinding("ResidentOGRNName", vtbResidentOGRNName);
+            AddParentBinding("DZO", vchkDZO);
+            AddParentBinding("BussinessOrganizationId", llpBussinessOrganizationId);
+            AddParentBinding("BIK", llpBIK);
+            AddParentBinding("BankName", vtbBankName);
+            AddParentBinding("CashDesk", vtbCashDesk);
+            AddParentBinding("BankAccount", vtbBankAccount);
+            AddParentBinding("DirectorSurname", vtbDirectorSurName);
+            AddParentBinding("DirectorName", vtbDirectorName);
+            AddParentBinding("DirectorMiddleName", vtbDirectorMiddleName);
+            AddParentBinding("DirectorPost", vtbDirectorPost);
+            AddParentBinding("DirectorPhone", vtbDirectorPhone);
+            AddParentBinding("DirectorMobilePhone", vtbDirectorMobilePhone);
+            AddParentBinding("DirectorEmai", vtbDirectorEmai);
+            AddParentBinding("DirectorWebSite", vtbDirectorWebSite);
+            AddParentBinding("Representative", vtbRepresentative);
+            AddParentBinding("RepresentativePhone", vtbRepresentativePhone);
+            AddParentBinding("RepresentativeEmail", vtbRepresentativeEmail);
+            AddParentBinding("DeliveryMail", vtbDeliveryMail);
+            AddParentBinding("DeliveryFax", vtbDeliveryFax);
+            AddParentBinding("ArchieveFileNumber", vtbArchieveFileNumber);
+            AddParentBinding("Description", vtbDescription);
+            AddParentBinding("IsCalcOnDimensionGain", vchkCalcOnDimensionGain);
+
+            RegistrateEditEntity(LawInfoName);
+            AddEditBinding(LawInfoName, "ShortName", vtbLawShortName);
+            AddEditBinding(LawInfoName, "FullName", vtbLawFullName);
+            AddEditBinding(LawInfoName, "JurAdress", vtbLawJurAddress);
+            AddEditBinding(LawInfoName, "FactAddress", vtbLawFactAddress);
+            AddEditBinding(LawInfoName, "SROMemberCreationDate", dtpSROMemberCreationDate);
+            AddEditBinding(LawInfoName, "HoldingFederal", vtbLawHoldingFederal);
+            AddEditBinding(LawInfoName, "HoldingFederalSubject", vtbLawHoldingFederalSubject);
+            AddEditBinding(LawInfoName, "HoldingPrivate", vtbLawHoldingPrivate);
+            AddEditBinding(LawInfoName, "HoldingCorporate", vtbLawHoldingCorporate);
+            AddEditBinding(LawInfoName, "HoldingForeign", vtbLawHoldingForeign);
+            AddEditBinding(LawInfoName, "DirectorFIO", vtbLawDirectorFIO);
+            AddEditBinding(LawInfoName, "DirectorBirthday", dtpLawDirectorBirthday);
+            AddEditBinding(LawInfoName, "DirectorPost", vtbLawDirectorPost);
+            AddEditBinding(LawInfoName, "DirectorEducation", vtbLawDirectorEducation);
+            AddEditBinding(LawInfoName, "DirectorLastJobs", vtbLawDirectorLastJobs);
+            AddEditBinding(LawInfoName, "DirectorLastPosts", vtbLawDirectorLastPosts);
+            AddEditBinding(LawInfoName, "ArbitrationAggreementCreated", vcbArbitrationCreated);
+            AddEditBinding(LawInfoName, "ArbitrationAggreementDate", dtpArbitrationDate);
+            AddEditBinding(LawInfoName, "ArbitrationAggreementId", vtbLawArbitrationId);
+
+            var form = GetParentEntity<T_SROMemberForm>();
+            if (form.CurrentLawJurInfo == null)
+                form.SetCurrentLawJurDepartment(FilterSROLawJur);
+            RegistrateEditEntity(LawJurInfoName);
+            AddEditBinding(LawJurInfoName, "Name", vtbLawJurName);
+            AddEditBinding(LawJurInfoName, "Phone", vtbLawJurPhone);
+            AddEditBinding(LawJurInfoName, "Email", vtbLawJurEmail);
+            AddEditBinding(LawJurInfoName, "OtherCommunication", vtbLawJurOtherCommun);
+            AddEditBinding(LawJurInfoName, "QuantityTotal", vtbLawJurQuantityTotal);
+            AddEditBinding(LawJurInfoName, "QuantityWithContract", vtbLawJurQuantityWithContract);
+
+            InitDataSource<T_SROMemberLicence>(dgvLicences, licencesDataToolbar, "T_SROMemberLicence", string.Empty);
+            InitDataSource<T_SROMemberFormPromoter>(dgvPromoter, promoterToolbar, "T_SROMemberFormPromoter", string.Empty);
+            InitDataSource<T_MemberFellow>(dgvSROMemberFellowList, toolbarMemberFellowList, "SROMemberFellowList", string.Empty);
+            InitDataSource<T_MemberFellowDocumentHistory>(dgvSROMemberServicesHistory, dtSROMemberServicesHistory, "SROMemberFellowDocumentHistoryList", string.Empty);
+            InitDataSource<T_SROMemberWorker>(dgvStaff, staffToolbar, "T_SROMemberWorker", Common.Consts.FormKeys.T_SROMemberWorkerCard);
+            InitDataSource<T_SROMemberWorkerCalc>("CalcWithGeneral", dgvCalcWithGeneral);
+            InitDataSource<T_SROMemberWorkerCalc>("CalcWithoutGeneral", dgvCalcWithoutGeneral);
+            InitDataSource<T_SROMemberInsurance>(dgvInsurances, insurancesToolbar, "T_SROMemberInsurance", string.Empty);
+            InitDataSource<T_SROMemberFormMTB>(dgvMTB, dtMTB, "T_SROMemberFormMTB", Common.Consts.FormKeys.T_SROMemberFormMTBAdvancedCard);
+            InitDataSource<T_ServiceCategory>("SROMemberMTBServiceCategories", dgvMTBServiceCategories);
+            InitDataSource<T_SROMemberFormInformationDocument>(dgvSROMemberFormInformationDocument, dtSROMemberFormInformationDocument, "T_SROMemberFormInformationDocument", string.Empty);
+            InitDataSource<T_SROMemberFormDeveloperObject>(dgvSROMemberFormDeveloperObject, dtSROMemberFormDeveloperObject, "T_SROMemberFormDeveloperObject", Common.Consts.FormKeys.T_SROMemberFormDeveloperObjectAdvancedCard);
+            InitDataSource<T_SROMemberFormDimensionGain>(dgvDimensionGrainCommon, dtDimensionGain, "T_SROMemberFormDimensionGain", string.Empty);
+            InitDataSource<V_OperationGroup>(dgvSROMemberFormOperationGroup, dtSROMemberFormOperationGroup, "SROMemberFormOperationGroups", Common.Consts.FormKeys.V_OperationGroupAdvancedCard);
+            InitDataSource<V_OperationBalance>(dgvOperationBalance, dtOperationBalance, "SROMemberFormOperationBalance", string.Empty);
+            InitDataSource<T_SROMemberLawActivityCategory>(dgvLawActivityCategories, dtbLawActivityCategories, "T_SROMemberLawActivityCategory", string.Empty);
+            InitDataSource<T_SROMemberLawHistory>(dgvLawHistory, dtpLawHistory, "T_SROMemberLawHistory", string.Empty);
+            InitDataSource<T_SROMemberLawReorganization>(dgvLawReorganizations, dtbLawReorganizations, "T_SROMemberLawReorganization", string.Empty);
+            InitDataSource<T_SROMemberLawBranch>(dgvLawBranches, dtbLawBranches, "T_SROMemberLawBranch", string.Empty);
+            InitDataSource<T_SROMemberLawJurFunction>(dgvLawJurFunctions, dtbLawJurFunctions, "T_SROMemberLawJurFunction", string.Empty);
+            InitDataSource<T_SROMemberLawJurWorker>(dgvLawJurWorkers, dtbLawJurWorkers, "T_SROMemberLawJurWorker", string.Empty);
+            InitDataSource<T_SROMemberLawJurLeader>("T_SROMemberLawJurLeader", dgvLawJurLeaders);
+            InitDataSource<T_SROMemberLawJurInfo>("T_SROMemberLawJurInfo");
+            InitDataSource<T_SROMemberLawCourtCase>(dgvLawCourtCase, dtbLawCourtCase, "T_SROMemberLawCourtCase", string.Empty);
+            InitDataSource<T_SROMemberLawCourtCaseHistory>(dgvLawCourtCaseHistory, dtbLawCourtCaseHistory, "T_SROMemberLawCourtCaseHistory", string.Empty);
+
+            sgvServices.SelectionChanged += sgvServices_SelectionChanged;
+            alFactAddress.Validated += alFactAddress_Validated;
+
+            Utl.SetJurAddressParamFromParentEntity(form, alJurAddress);
+            Utl.SetAddressParamFromParentEntity(form, alFactAddress);
+            vtbResidentOGRNName.ReadOnly = !form.IsNotResident;
+        }
+
+        private static void SetColumnSource(DataGridViewComboBoxColumn column, List<WCFServer.DataContracts.Base.DictionaryProperty> source)
+        {
+            column.DataSource = source;
+            column.DisplayMember = "Value";
+            column.ValueMember = "Id";
+        }
+
+        private static void SetFilterSource(UI.Core.Controls.NullableComboBox comboBox, List<WCFServer.DataContracts.Base.DictionaryProperty> source)
+        {
+            comboBox.DataSource = WCFServer.DataContracts.Base.DictionaryPropertyHelper.AddNullable(source, "Все");
+            comboBox.DisplayMember = "Value";
+            comboBox.ValueMember = "NullableId";
+        }
+
+        /// <summary>
+        /// Новые записи таблиц вкладок: СРО берётся из фильтра вкладки
+        /// </summary>
+        public override WCFServer.DataContracts.Base.StateEntity CreateNew(string dataSourceName)
+        {
+            switch (dataSourceName)
+            {
+                case "T_SROMemberLicence": return new T_SROMemberLicence { SROId = 15 };
+                case "T_SROMemberFormPromoter": return new T_SROMemberFormPromoter();
+                case "T_SROMemberInsurance": return new T_SROMemberInsurance { SROId = ID_FilterSROId, StartDate = System.DateTime.Today, EndDate = System.DateTime.Today.AddYears(1) };
+                case "T_SROMemberFormInformationDocument": return new T_SROMemberFormInformationDocument();
+                case "T_SROMemberFormDimensionGain": return new T_SROMemberFormDimensionGain { SROId = DG_SROId, GainTypeId = (int)WCFServer.DAL.Enums.GainType.SRO, Year = System.DateTime.Today.Year };
+                case "T_SROMemberLawActivityCategory": return new T_SROMemberLawActivityCategory { SROId = FilterSROLawActivityCategories };
+                case "T_SROMemberLawHistory": return new T_SROMemberLawHistory { SROId = FilterSROLawHistory };
+                case "T_SROMemberLawReorganization": return new T_SROMemberLawReorganization { SROId = FilterSROLawReorganizations };
+                case "T_SROMemberLawBranch": return new T_SROMemberLawBranch { SROId = FilterSROLawBranches };
+                case "T_SROMemberLawJurFunction": return new T_SROMemberLawJurFunction { SROId = FilterSROLawJur };
+                case "T_SROMemberLawJurWorker": return new T_SROMemberLawJurWorker { SROId = FilterSROLawJur };
+                case "T_SROMemberLawCourtCase": return new T_SROMemberLawCourtCase { SROId = FilterSROLawCourtCase };
+                case "T_SROMemberLawCourtCaseHistory": return new T_SROMemberLawCourtCaseHistory { SROId = FilterSROLawCourtCaseHistory };
+            }
+            return base.CreateNew(dataSourceName);
+        }
+
+        /// <summary>
+        /// Таблицы, записи которых правятся в своих карточках; остальные правятся в строке таблицы
+        /// </summary>
+        public override bool SimpleJournal(string dataSourceName)
+        {
+            switch (dataSourceName)
+            {
+                case "T_SROMemberWorker":
+                case "T_SROMemberFormMTB":
+                case "T_SROMemberFormDeveloperObject":
+                case "SROMemberFormOperationGroups":
+                    return false;
+            }
+            return true;
+        }
+
+        public override bool AddingNewAllow(string dataSourceName)
+        {
+            switch (dataSourceName)
+            {
+                case "SROMemberFellowList":
+                case "SROMemberFellowDocumentHistoryList":
+                case "SROMemberFormOperationGroups":
+                case "SROMemberFormOperationBalance":
+                    return false;
+            }
+            return true;
+        }
+
+        public override bool EditById(string datasourceName)
+        {
+            return datasourceName == "SROMemberFormOperationGroups";
+        }
+
+        /// <summary>
+        /// Карточки работника, МТБ и объектов правят запись в памяти анкеты: сохраняется вся анкета
+        /// </summary>
+        public override FormParameterList GetEditParametrList()
+        {
+            int? sroId = vtcMain.SelectedTab == _tpWorkers ? FilterSROWorkers
+                : vtcMain.SelectedTab == _tpMTB ? CurrentMTBSROId
+                : vtcMain.SelectedTab == _tpDeveloperObject ? FilterSRODeveloperObjects : (int?)null;
+            var parameters = new FormParameterList
+                {
+                    new Parameter("IsSaveable", false),
+                    new Parameter("SROMemberFormId", GetParentEntity<T_SROMemberForm>().Id)
+                };
+            if (sroId.HasValue && sroId != 0)
+                parameters.Add(new Parameter("SROId", sroId.Value));
+            return parameters;
+        }
+
+        public override void RefreshView(string dataSourceName)
+        {
+            if (GetParentEntity<T_SROMemberForm>().IsNew())
+                return;
+            switch (dataSourceName)
+            {
+                case "SROMemberFormOperationGroups": Controller.RefreshSROMemberFormOperationGroups(); break;
+                case "SROMemberFormOperationBalance": Controller.RefreshSROMemberFormOperationBalance(); break;
+                case "SROMemberFellowList": Controller.RefreshMemberFellowList(); break;
+                case "SROMemberFellowDocumentHistoryList": Controller.RefreshMemberFellowDocumentHistoryList(); break;
+            }
+        }
+
+        public override void OnModifiedChange(UI.Core.Events.StateEventArgs e)
+        {
+            var form = GetParentEntity<T_SROMemberForm>();
+            if (e.DataSourceName != "ParentEntity" || form == null)
+                return;
+            switch (e.Name)
+            {
+                case "ShortName":
+                    form.Name = form.ShortName;
+                    break;
+                case "BIK":
+                    var bank = string.IsNullOrEmpty(form.BIK) ? null : DataAccess.GetBankByBIK(form.BIK);
+                    if (bank != null)
+                    {
+                        form.BankName = bank.FullName;
+                        form.CashDesk = bank.CorrAccount;
+                    }
+                    break;
+            }
+        }
+
+        public override Common.ValidateResult IsValidating(string editEntityName)
+        {
+            var result = new Common.ValidateResult();
+            if (editEntityName != "ParentEntity")
+                return result;
+            var form = GetParentEntity<T_SROMemberForm>();
+            CheckNotEmpty(result, vtbShortName, form.ShortName);
+            CheckNotEmpty(result, vtbFullName, form.FullName);
+            CheckNotEmpty(result, alJurAddress, form.JurAddress);
+            CheckNotEmpty(result, alFactAddress, form.FactAddress);
+            CheckNotEmpty(result, vtbINN, form.INN);
+            CheckNotEmpty(result, vtbOGRN, form.OGRN);
+            return result;
+        }
+
+        private void CheckNotEmpty(Common.ValidateResult result, Control control, string value)
+        {
+            if (string.IsNullOrEmpty(value))
+                SetErrorAndAddErrorResult(result, control, NotNullValidationMessage);
+        }
+
         public bool IsQuickly
         {
             get { return _isQuickly; }
@@ -236,16 +509,16 @@
             Controller.CheckingActExtendedExport(FD_FilterSROId ?? 0, GetParentEntity<T_SROMemberForm>().Id, FD_FilterPeriodFrom, FD_FilterPeriodTo, FD_FilterFeeTypeId);
         }
 
-        private void dgvSROMemberFellowList_GridViewSelectedIndexChanged(object sender, System.EventArgs e) { Controller.FilterMemberFellowDocumentHistory(); }
-        private void chkOS_CheckedChanged(object sender, System.EventArgs e) { Controller.FilterWorkers(); }
-        private void chkOSR_CheckedChanged(object sender, System.EventArgs e) { Controller.FilterWorkers(); }
-        private void lluSROStaff_SelectedValueChanged(object sender, System.EventArgs e) { Controller.FilterWorkers(); }
-        private void lluMemberCategory_SelectedValueChanged(object sender, System.EventArgs e) { Controller.FilterWorkers(); }
-        private void vktbWorkerFIO_TextChanged(object sender, System.EventArgs e) { Controller.FilterWorkers(); }
-        private void lluSROWorkerCalc_SelectedValueChanged(object sender, System.EventArgs e) { Controller.FilterWorkerCalcs(); }
-        private void cbMTBSRO_SelectedIndexChanged(object sender, System.EventArgs e) { Controller.FilterMTBByOrganization(); }
-        private void ncmbMTBPeriodId_SelectedIndexChanged(object sender, System.EventArgs e) { Controller.FilterMTBByOrganization(); }
-        private void lluMTBType_SelectedValueChanged(object sender, System.EventArgs e) { Controller.FilterMTBByOrganization(); }
+        private void dgvSROMemberFellowList_GridViewSelectedIndexChanged(object sender, System.EventArgs e) { if (IsServicesHistoryLoad) Controller.FilterMemberFellowDocumentHistory(); }
+        private void chkOS_CheckedChanged(object sender, System.EventArgs e) { if (IsWorkersLoad) Controller.FilterWorkers(); }
+        private void chkOSR_CheckedChanged(object sender, System.EventArgs e) { if (IsWorkersLoad) Controller.FilterWorkers(); }
+        private void lluSROStaff_SelectedValueChanged(object sender, System.EventArgs e) { if (IsWorkersLoad) Controller.FilterWorkers(); }
+        private void lluMemberCategory_SelectedValueChanged(object sender, System.EventArgs e) { if (IsWorkersLoad) Controller.FilterWorkers(); }
+        private void vktbWorkerFIO_TextChanged(object sender, System.EventArgs e) { if (IsWorkersLoad) Controller.FilterWorkers(); }
+        private void lluSROWorkerCalc_SelectedValueChanged(object sender, System.EventArgs e) { if (IsWorkersCalcLoad) Controller.FilterWorkerCalcs(); }
+        private void cbMTBSRO_SelectedIndexChanged(object sender, System.EventArgs e) { if (IsMTBLoad) Controller.FilterMTBByOrganization(); }
+        private void ncmbMTBPeriodId_SelectedIndexChanged(object sender, System.EventArgs e) { if (IsMTBLoad) Controller.FilterMTBByOrganization(); }
+        private void lluMTBType_SelectedValueChanged(object sender, System.EventArgs e) { if (IsMTBLoad) Controller.FilterMTBByOrganization(); }
         private void lluMTBServiceCategories_SelectedValueChanged(object sender, System.EventArgs e) { Controller.FilterMTBCategoryServices(); }
         private void dgvMTBServiceCategories_SelectionChanged(object sender, System.EventArgs e) { Controller.FilterMTBByCurrentServices(); }
 
@@ -253,7 +526,7 @@
         {
             if (CurrentMTBPageType == MTBSelectedPageType.OnServiceCategories)
                 Controller.FilterMTBByCurrentServices();
-            else
+            else if (IsMTBLoad)
                 Controller.FilterMTBByOrganization();
         }
 

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace TelreDor.UI.Core.Controls
 {
-    public class MaskedTextBoxColumn : DataGridViewColumn
+    public class MaskedTextBoxColumn : DataGridViewColumn, ISupportInitialize
     {
         public MaskedTextBoxColumn()
             : base(new MaskedTextBoxCell())
@@ -36,6 +36,13 @@ namespace TelreDor.UI.Core.Controls
             get { return DefaultCellStyle.Format; }
             set { DefaultCellStyle.Format = value; }
         }
+
+        /// <summary>
+        /// Designers bracket the column's setup with BeginInit/EndInit; nothing is deferred
+        /// </summary>
+        public void BeginInit() { }
+
+        public void EndInit() { }
 
         public override object Clone()
         {
