@@ -351,6 +351,9 @@ INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysob
 (76, 'Присоединенные документы (новый)', 5, 2, 9),
 (77, 'Журнал организаций', 2, 2, 102);
 
+-- Issue 10: the kinds of a member's promoters (the member card's "Учредители")
+INSERT INTO t_sys_partytype (id, value) VALUES (1, 'Юридическое лицо'), (2, 'Физическое лицо');
+
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
 INSERT INTO t_sys_permissions (id, permissionname, permissiontypeid, objectid) SELECT id, objectname, 1, id FROM t_sys_objects;

@@ -165,6 +165,17 @@ namespace TelreDor.UI.Core.Components
             }
             else if (result is StateEntity)
                 (result as StateEntity).Detach();
+            else if (result != null && detaching.IsDefined(typeof(DataContractAttribute), false))
+                // a data contract that carries entities (lists of them) in its members, as V_SROMemberLawJur does
+                foreach (PropertyInfo property in detaching.GetProperties().Where(p => p.GetIndexParameters().Length == 0))
+                {
+                    object value = property.GetValue(result, null);
+                    if (value is StateEntity)
+                        ((StateEntity)value).Detach();
+                    else if (value is IList)
+                        foreach (StateEntity entity in ((IList)value).OfType<StateEntity>())
+                            entity.Detach();
+                }
 
             return result;
         }
