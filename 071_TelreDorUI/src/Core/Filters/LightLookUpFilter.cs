@@ -12,7 +12,7 @@ namespace TelreDor.UI.Core.Filters
     private bool _silent;
     private bool _isClient;
     private string _name;
-    private LightLookUpOld _lookUp;
+    private LightLookUp _lookUp;
     private object _lastObject;
 
     #endregion
@@ -61,7 +61,7 @@ namespace TelreDor.UI.Core.Filters
       _name = name;
       _silent = silent;
       _isClient = isClient;
-      _lookUp = control as LightLookUpOld;
+      _lookUp = control as LightLookUp;
       if (_lookUp == null)
       {
         throw new NullReferenceException();
