@@ -353,6 +353,8 @@ INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysob
 
 -- Issue 10: the kinds of a member's promoters (the member card's "Учредители")
 INSERT INTO t_sys_partytype (id, value) VALUES (1, 'Юридическое лицо'), (2, 'Физическое лицо');
+-- and the kinds of a worker's education ("Карточка образования работника" asks for one)
+INSERT INTO t_sys_educationtrainingtype (id, name) VALUES (1, 'Очное'), (2, 'Заочное'), (3, 'Очно-заочное');
 
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
