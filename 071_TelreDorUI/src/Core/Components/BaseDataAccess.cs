@@ -165,17 +165,7 @@ namespace TelreDor.UI.Core.Components
             }
             else if (result is StateEntity)
                 (result as StateEntity).Detach();
-            else if (result != null && detaching.IsDefined(typeof(DataContractAttribute), false))
-                // a data contract that carries entities (lists of them) in its members, as V_SROMemberLawJur does
-                foreach (PropertyInfo property in detaching.GetProperties().Where(p => p.GetIndexParameters().Length == 0))
-                {
-                    object value = property.GetValue(result, null);
-                    if (value is StateEntity)
-                        ((StateEntity)value).Detach();
-                    else if (value is IList)
-                        foreach (StateEntity entity in ((IList)value).OfType<StateEntity>())
-                            entity.Detach();
-                }
+            DetachContractMembers(result);
 
             return result;
         }
@@ -194,6 +184,32 @@ namespace TelreDor.UI.Core.Components
                     ((StateEntity)value).Detach();
                 else if (value is IList)
                     foreach (StateEntity entity in ((IList)value).OfType<StateEntity>())
+                        entity.Detach();
+                DetachContractMembers(value);
+            }
+        }
+
+        /// <summary>
+        /// Entities that a data contract carries in plain lists or members (V_SROMemberLawJur, V_OperationGroup.OperationList,
+        /// S_ListModifications.ModifiedList)
+        /// </summary>
+        private static void DetachContractMembers(object contract)
+        {
+            if (contract == null || !contract.GetType().IsDefined(typeof(DataContractAttribute), false))
+                return;
+            foreach (PropertyInfo property in contract.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0))
+            {
+                Type type = property.PropertyType;
+                bool entityList = type.IsGenericType && type.GetGenericTypeDefinition() != typeof(System.Data.Linq.EntitySet<>) &&
+                    (typeof(IList).IsAssignableFrom(type) || type.GetGenericTypeDefinition() == typeof(IList<>)) &&
+                    typeof(StateEntity).IsAssignableFrom(type.GetGenericArguments()[0]);
+                if (!entityList && (contract is StateEntity || !typeof(StateEntity).IsAssignableFrom(type)))
+                    continue;
+                object value = property.GetValue(contract, null);
+                if (value is StateEntity)
+                    ((StateEntity)value).Detach();
+                else if (value is IEnumerable)
+                    foreach (StateEntity entity in ((IEnumerable)value).OfType<StateEntity>())
                         entity.Detach();
             }
         }
