@@ -37,10 +37,11 @@ namespace TelreDor.UI.Core.Controls
                     return;
                 }
 
-                this.Value = value.Value == DateTime.MinValue ? DateTime.Now : value.Value;
-                
+                // Checked first: ValueChanged, which the binding writes back on, then reads the date and not null
                 if (this.ShowCheckBox)
                     this.Checked = true;
+
+                this.Value = value.Value == DateTime.MinValue ? DateTime.Now : value.Value;
             }
         }
 
