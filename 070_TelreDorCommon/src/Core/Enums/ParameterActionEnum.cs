@@ -6,7 +6,7 @@ namespace TelreDor.Common.Core.Enums
         Add,
         Copy,
         Edit,
-        ViewModel,
+        ViewModel = Edit,
         New = Add,
         Unknown = None
     }
