@@ -53,6 +53,7 @@ namespace Tests.SROMember
                 ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/",
                 ConfigurationFile = configurationFile
             };
+            // not unloaded: Mono aborts (SIGSEGV in BindingList) when a second client domain binds its lists after the first is gone
             AppDomain client = AppDomain.CreateDomain("client", null, setup);
             ((Scenario)client.CreateInstanceAndUnwrap(scenario.Assembly.FullName, scenario.FullName)).Run();
         }
@@ -242,8 +243,9 @@ namespace Tests.SROMember
                 }
                 finally
                 {
-                    foreach (string file in Directory.GetFiles(Path.GetDirectoryName(passport), inn + "*.dat"))
-                        File.Delete(file);
+                    if (Directory.Exists(Path.GetDirectoryName(passport)))
+                        foreach (string file in Directory.GetFiles(Path.GetDirectoryName(passport), inn + "*.dat"))
+                            File.Delete(file);
                 }
             }
 
