@@ -191,21 +191,26 @@
         {
             switch (dataSourceName)
             {
-                case "T_SROMemberLicence": return new T_SROMemberLicence { SROId = 15 };
+                case "T_SROMemberLicence": return new T_SROMemberLicence();
                 case "T_SROMemberFormPromoter": return new T_SROMemberFormPromoter();
                 case "T_SROMemberInsurance": return new T_SROMemberInsurance { SROId = ID_FilterSROId, StartDate = System.DateTime.Today, EndDate = System.DateTime.Today.AddYears(1) };
                 case "T_SROMemberFormInformationDocument": return new T_SROMemberFormInformationDocument();
                 case "T_SROMemberFormDimensionGain": return new T_SROMemberFormDimensionGain { SROId = DG_SROId, GainTypeId = (int)WCFServer.DAL.Enums.GainType.SRO, Year = System.DateTime.Today.Year };
-                case "T_SROMemberLawActivityCategory": return new T_SROMemberLawActivityCategory { SROId = FilterSROLawActivityCategories };
-                case "T_SROMemberLawHistory": return new T_SROMemberLawHistory { SROId = FilterSROLawHistory };
-                case "T_SROMemberLawReorganization": return new T_SROMemberLawReorganization { SROId = FilterSROLawReorganizations };
-                case "T_SROMemberLawBranch": return new T_SROMemberLawBranch { SROId = FilterSROLawBranches };
-                case "T_SROMemberLawJurFunction": return new T_SROMemberLawJurFunction { SROId = FilterSROLawJur };
-                case "T_SROMemberLawJurWorker": return new T_SROMemberLawJurWorker { SROId = FilterSROLawJur };
-                case "T_SROMemberLawCourtCase": return new T_SROMemberLawCourtCase { SROId = FilterSROLawCourtCase };
-                case "T_SROMemberLawCourtCaseHistory": return new T_SROMemberLawCourtCaseHistory { SROId = FilterSROLawCourtCaseHistory };
+                case "T_SROMemberLawActivityCategory": return new T_SROMemberLawActivityCategory { SROId = SroOrNull(FilterSROLawActivityCategories) };
+                case "T_SROMemberLawHistory": return new T_SROMemberLawHistory { SROId = SroOrNull(FilterSROLawHistory) };
+                case "T_SROMemberLawReorganization": return new T_SROMemberLawReorganization { SROId = SroOrNull(FilterSROLawReorganizations) };
+                case "T_SROMemberLawBranch": return new T_SROMemberLawBranch { SROId = SroOrNull(FilterSROLawBranches) };
+                case "T_SROMemberLawJurFunction": return new T_SROMemberLawJurFunction { SROId = SroOrNull(FilterSROLawJur) };
+                case "T_SROMemberLawJurWorker": return new T_SROMemberLawJurWorker { SROId = SroOrNull(FilterSROLawJur) };
+                case "T_SROMemberLawCourtCase": return new T_SROMemberLawCourtCase { SROId = SroOrNull(FilterSROLawCourtCase) };
+                case "T_SROMemberLawCourtCaseHistory": return new T_SROMemberLawCourtCaseHistory { SROId = SroOrNull(FilterSROLawCourtCaseHistory) };
             }
             return base.CreateNew(dataSourceName);
+        }
+
+        private static int? SroOrNull(int sroId)
+        {
+            return sroId == 0 ? (int?)null : sroId;
         }
 
         /// <summary>
