@@ -15,6 +15,9 @@ using TelreDor.ZenraLin;
 using Xunit;
 using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.DataAccess;
 
+// The client's windows are drawn by Mono's libgdiplus, which aborts when two test classes draw at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests.SROMember
 {
     /// <summary>
