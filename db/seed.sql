@@ -436,6 +436,11 @@ INSERT INTO t_sys_filestereotypegroup (id, name) VALUES (1, 'InspectionDocuments
 INSERT INTO t_sys_filestereotypetogroup (groupid, stereotypeid) VALUES
 (1, 21), (1, 37), (1, 38), (1, 39), (1, 40), (1, 41), (1, 42), (1, 43), (1, 44), (1, 45), (2, 27);
 
+-- Issue 10: the kinds of a member's promoters (the member card's "Учредители")
+INSERT INTO t_sys_partytype (id, value) VALUES (1, 'Юридическое лицо'), (2, 'Физическое лицо');
+-- and the kinds of a worker's education ("Карточка образования работника" asks for one)
+INSERT INTO t_sys_educationtrainingtype (id, name) VALUES (1, 'Очное'), (2, 'Заочное'), (3, 'Очно-заочное');
+
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
 INSERT INTO t_sys_permissions (id, permissionname, permissiontypeid, objectid) SELECT id, objectname, 1, id FROM t_sys_objects;

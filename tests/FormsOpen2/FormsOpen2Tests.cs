@@ -20,18 +20,9 @@ using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.Dat
 namespace Tests.FormsOpen2
 {
     /// <summary>
-    /// Alone, after the others: Mono's windows in two application domains at once end in a crash of the X client
-    /// </summary>
-    [CollectionDefinition("FormsOpen2", DisableParallelization = true)]
-    public class FormsOpen2Collection
-    {
-    }
-
-    /// <summary>
     /// Forms that ended in the client's error box (issue 11): each opened by its key through MainPresenter as its menu item
     /// does, and the education cards reached and saved as their lists reach them (database of db/create.sh, under Xvfb).
     /// </summary>
-    [Collection("FormsOpen2")]
     public class FormsOpen2Tests
     {
         [Fact]

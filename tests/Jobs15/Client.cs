@@ -37,10 +37,9 @@ namespace Tests.Jobs15
         /// <summary>A member of an SRO with the e-mail its mail goes to; its id.</summary>
         public static int AddMember(string inn, string mail)
         {
-            return Convert.ToInt32(Sql(@"INSERT INTO t_sromemberform (id, changeuserid, changedate, name, shortname, fullname, juraddress, factaddress, inn,
+            return Convert.ToInt32(Sql(@"INSERT INTO t_sromemberform (changeuserid, changedate, name, shortname, fullname, juraddress, factaddress, inn,
                 ogrn, creationdate, isdeleted, isnotresident, gid, dzo, deliverymail)
-                SELECT coalesce(max(id), 0) + 1, 1, now(), @p0, @p0, @p0, 'Москва', 'Москва', @p1, '1', now(), false, false, gen_random_uuid(), false, @p2
-                FROM t_sromemberform RETURNING id", "ООО " + inn, inn, mail));
+                VALUES (1, now(), @p0, @p0, @p0, 'Москва', 'Москва', @p1, '1', now(), false, false, gen_random_uuid(), false, @p2) RETURNING id", "ООО " + inn, inn, mail));
         }
 
         /// <summary>

@@ -75,12 +75,11 @@ namespace Tests.Jobs15
             File.WriteAllText(bill, "bill");
             File.WriteAllText(bill + ".sig", "signature"); // what signing leaves beside the bill; signing itself does not run here
             int member = Client.AddMember(inn, mail);
-            Client.Sql(@"WITH o AS (INSERT INTO t_sromemberformoperation (id, changeuserid, changedate, date, sroid, operationtypeid, feetypeid,
-                    sromemberformid, amount, issend, gid) SELECT coalesce(max(id), 0) + 1, 1, now(), now(), 15, 1, 3, @p0, 1000, false, gen_random_uuid()
-                    FROM t_sromemberformoperation RETURNING id)
-                INSERT INTO t_feesignedbill (id, changeuserid, changedate, sromemberformoperationid, feesignedstatusid, filepath, filesignpath,
+            Client.Sql(@"WITH o AS (INSERT INTO t_sromemberformoperation (changeuserid, changedate, date, sroid, operationtypeid, feetypeid,
+                    sromemberformid, amount, issend, gid) VALUES (1, now(), now(), 15, 1, 3, @p0, 1000, false, gen_random_uuid()) RETURNING id)
+                INSERT INTO t_feesignedbill (changeuserid, changedate, sromemberformoperationid, feesignedstatusid, filepath, filesignpath,
                     billcreationdate, billsigndate, isdetachsign, gid)
-                SELECT (SELECT coalesce(max(id), 0) + 1 FROM t_feesignedbill), 1, now(), o.id, 3, @p1, @p2, now(), now(), true, gen_random_uuid() FROM o",
+                SELECT 1, now(), o.id, 3, @p1, @p2, now(), now(), true, gen_random_uuid() FROM o",
                 member, bill, bill + ".sig");
             string config = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
 

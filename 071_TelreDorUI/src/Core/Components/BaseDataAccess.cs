@@ -86,6 +86,18 @@ namespace TelreDor.UI.Core.Components
             }
         }
 
+        /// <summary>
+        /// Читает объект, сохранённый SaveToLocalPath в папку temp под именем name.dat
+        /// </summary>
+        public TObject LoadLocal<TObject>(string name)
+        {
+            var path = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "temp"), name + ".dat");
+            using (var rs = new FileStream(path, FileMode.Open, FileAccess.Read))
+            {
+                return (TObject)new DataContractSerializer(typeof(TObject)).ReadObject(rs);
+            }
+        }
+
         protected TService ProvideSingleService<TService>() where TService : IAdapter, new()
         {
             return _presenter.ProvideSingleService<TService>();
@@ -153,6 +165,7 @@ namespace TelreDor.UI.Core.Components
             }
             else if (result is StateEntity)
                 (result as StateEntity).Detach();
+            DetachContractMembers(result);
 
             return result;
         }
@@ -167,12 +180,36 @@ namespace TelreDor.UI.Core.Components
             foreach (FieldInfo field in closure.GetType().GetFields())
             {
                 object value = field.GetValue(closure);
-                if (value != null && value.GetType().IsGenericType && value.GetType().GetGenericTypeDefinition() == typeof(WCFServer.DataContracts.S_ListModifications<>))
-                    value = value.GetType().GetProperty("ModifiedList").GetValue(value);
                 if (value is StateEntity)
                     ((StateEntity)value).Detach();
                 else if (value is IList)
                     foreach (StateEntity entity in ((IList)value).OfType<StateEntity>())
+                        entity.Detach();
+                DetachContractMembers(value);
+            }
+        }
+
+        /// <summary>
+        /// Entities that a data contract carries in plain lists or members (V_SROMemberLawJur, V_OperationGroup.OperationList,
+        /// S_ListModifications.ModifiedList)
+        /// </summary>
+        private static void DetachContractMembers(object contract)
+        {
+            if (contract == null || !contract.GetType().IsDefined(typeof(DataContractAttribute), false))
+                return;
+            foreach (PropertyInfo property in contract.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0))
+            {
+                Type type = property.PropertyType;
+                bool entityList = type.IsGenericType && type.GetGenericTypeDefinition() != typeof(System.Data.Linq.EntitySet<>) &&
+                    (typeof(IList).IsAssignableFrom(type) || type.GetGenericTypeDefinition() == typeof(IList<>)) &&
+                    typeof(StateEntity).IsAssignableFrom(type.GetGenericArguments()[0]);
+                if (!entityList && (contract is StateEntity || !typeof(StateEntity).IsAssignableFrom(type)))
+                    continue;
+                object value = property.GetValue(contract, null);
+                if (value is StateEntity)
+                    ((StateEntity)value).Detach();
+                else if (value is IEnumerable)
+                    foreach (StateEntity entity in ((IEnumerable)value).OfType<StateEntity>())
                         entity.Detach();
             }
         }

@@ -37,6 +37,13 @@ namespace TelreDor.UI.Core.Controls
             set { DefaultCellStyle.Format = value; }
         }
 
+        /// <summary>
+        /// Designers bracket the column's setup with BeginInit/EndInit; nothing is deferred
+        /// </summary>
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         public override object Clone()
         {
             var column = (MaskedTextBoxColumn)base.Clone();
@@ -46,14 +53,6 @@ namespace TelreDor.UI.Core.Controls
             column.IncludeLiterals = IncludeLiterals;
             column.ValidatingType = ValidatingType;
             return column;
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
         }
     }
 
