@@ -1,12 +1,12 @@
 using System.Windows.Forms;
 using TelreDor.UI.Core.Controls.Base;
 
-namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember
+namespace TelreDor.UI.Core.Forms.WinForm
 {
     /// <summary>
     /// Раскладка диалогов параметров: подписи слева, поля справа, кнопки ОК/Отмена внизу.
     /// </summary>
-    internal static class DialogLayout
+    public static class DialogLayout
     {
         public static TableLayoutPanel Build(Form form, string[] captions, Control[] fields)
         {
