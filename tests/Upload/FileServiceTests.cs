@@ -93,7 +93,7 @@ namespace Tests.Upload
             string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "072_TelreDorWCFServer", "run.sh");
             Process server = Process.Start(new ProcessStartInfo("bash",
                 string.Format("-c 'exec bash \"{0}\" {1} {2} >/dev/null 2>&1'", script, Port, connection["Database"])) { UseShellExecute = false });
-            // the first request compiles the application
+            // the first request compiles the application; until the FastCGI server is up, nginx answers with an error page
             for (DateTime until = DateTime.Now.AddSeconds(120); ; Thread.Sleep(500))
             {
                 try
@@ -104,7 +104,7 @@ namespace Tests.Upload
                         return server;
                     }
                 }
-                catch (CommunicationException) when (DateTime.Now < until && !server.HasExited)
+                catch (Exception e) when ((e is CommunicationException || e is System.Xml.XmlException) && DateTime.Now < until && !server.HasExited)
                 {
                 }
             }
