@@ -2,6 +2,8 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 using TelreDor.UI.Core.Controls.Interfaces;
+using TelreDor.UI.Core.Forms.ContentAdapters.ContentEventArgs;
+using TelreDor.UI.Core.Forms.ContentAdapters.Enums;
 using TelreDor.UI.Core.Forms.Interfaces;
 using TelreDor.WCFServer.DataContracts.Base;
 
@@ -78,6 +80,27 @@ namespace TelreDor.UI.Core.Forms.ContentAdapters
             GetDataSource(dataSourceName).FakeUnDelete(JournalContent.DeleteColumnName, entity);
 
             JournalContent.OnUnDeleteItem(dataSourceName, entity);
+        }
+
+        /// <summary>
+        /// Журнал, сохраняющий после операции, сохраняет удаление и восстановление как кнопка "Сохранить"
+        /// </summary>
+        protected override void Delete(string dataSourceName)
+        {
+            base.Delete(dataSourceName);
+            SaveAfterOperation(dataSourceName);
+        }
+
+        protected override void UnDelete(string dataSourceName)
+        {
+            base.UnDelete(dataSourceName);
+            SaveAfterOperation(dataSourceName);
+        }
+
+        private void SaveAfterOperation(string dataSourceName)
+        {
+            if (JournalContent.SaveAfterOperation(dataSourceName))
+                OnToolBarAction(new DataSourceActionEventArgs(DataSourceActionType.Save, dataSourceName));
         }
 
         private void coreGridView_GridViewCellFormatting(object sender, EventArgs e)
