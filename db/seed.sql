@@ -441,6 +441,11 @@ INSERT INTO t_sys_partytype (id, value) VALUES (1, 'Юридическое ли�
 -- and the kinds of a worker's education ("Карточка образования работника" asks for one)
 INSERT INTO t_sys_educationtrainingtype (id, name) VALUES (1, 'Очное'), (2, 'Заочное'), (3, 'Очно-заочное');
 
+-- Issue 20: the documents of an object gathered from a group of stereotypes (the inspections' Документы cell,
+-- MainFileController.OpenDocumentMultiStereoForm), the list its card "(мультистерео)" (row 7) is opened from.
+INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
+(136, 1, 'Присоединенные документы (мультистерео)', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.FRMDocumentBindingListMultiStereo', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.dll');
+
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
 INSERT INTO t_sys_permissions (id, permissionname, permissiontypeid, objectid) SELECT id, objectname, 1, id FROM t_sys_objects;

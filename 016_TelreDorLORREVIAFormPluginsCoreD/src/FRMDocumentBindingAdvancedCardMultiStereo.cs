@@ -266,8 +266,9 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
 
         private void FRMDocumentBindingAdvancedCardMultiStereo_Shown(object sender, EventArgs e)
         {
+            // Mono raises Shown inside Show(): closed from the message loop, the list that opened the card hears of it
             if (_skipThisForm)
-                Close();
+                BeginInvoke(new MethodInvoker(Close));
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
