@@ -84,6 +84,7 @@ namespace TelreDor.WCFServer.DAL
 
                 if (!group.IsNew())
                 {
+                    dc.T_GroupPermisson.InsertAllOnSubmit(addedGroupPermissonList);
                     dc.T_GroupPermisson.AttachAll(updatedGroupPermissonList, true);
                     dc.T_GroupPermisson.DeleteAllOnSubmit(dc.T_GroupPermisson.Where(p => deletedGroupPermissonList.Select(q => q.Id).Contains(p.Id)));
                 }

@@ -93,6 +93,7 @@ namespace TelreDor.WCFServer.DAL
                 user.T_UserPermission.AddRange(addedUserPermissionList);
                 if (!user.IsNew()) 
                 {
+                    dataContext.T_UserPermission.InsertAllOnSubmit(addedUserPermissionList);
                     dataContext.T_UserPermission.AttachAll(updatedUserPermissionList, true);                
                     dataContext.T_UserPermission.DeleteAllOnSubmit(dataContext.T_UserPermission.Where(p => deletedUserPermissionList.Select(q => q.Id).Contains(p.Id)));
                 }                
@@ -112,6 +113,7 @@ namespace TelreDor.WCFServer.DAL
                 user.T_UserGroup.AddRange(addedUserGroupList);
                 if (!user.IsNew()) 
                 {
+                    dataContext.T_UserGroup.InsertAllOnSubmit(addedUserGroupList);
                     dataContext.T_UserGroup.AttachAll(updatedUserGroupList, true);                
                     dataContext.T_UserGroup.DeleteAllOnSubmit(dataContext.T_UserGroup.Where(p => deletedUserGroupList.Select(q => q.Id).Contains(p.Id)));
                 }                

@@ -322,7 +322,8 @@ namespace TelreDor.WCFServer.DataContracts.Base
             }
             PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(type);
             PropertyDescriptor hasLoadedOrAssignedValuesProperty = properties.Find("HasLoadedOrAssignedValues", false);
-            if (!(bool)hasLoadedOrAssignedValuesProperty.GetValue(set))
+            // A set still deferred to the data context (one the context changed without loading it) cannot load once it is disposed
+            if (!(bool)hasLoadedOrAssignedValuesProperty.GetValue(set) || (bool)properties.Find("IsDeferred", false).GetValue(set))
             {
                 return result;
             }
