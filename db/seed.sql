@@ -441,6 +441,11 @@ INSERT INTO t_sys_partytype (id, value) VALUES (1, 'Юридическое ли�
 -- and the kinds of a worker's education ("Карточка образования работника" asks for one)
 INSERT INTO t_sys_educationtrainingtype (id, name) VALUES (1, 'Очное'), (2, 'Заочное'), (3, 'Очно-заочное');
 
+-- Issue 18: the cards the users journal opens for the chosen user, his groups and his own rights (068).
+INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
+(133, 1, 'Группы пользователя', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions.FRMUserGroupAdvancedCard', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions.dll'),
+(134, 1, 'Доступы пользователя', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions.FRMUserPermissionsAdvancedCard', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions.dll');
+
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
 INSERT INTO t_sys_permissions (id, permissionname, permissiontypeid, objectid) SELECT id, objectname, 1, id FROM t_sys_objects;
