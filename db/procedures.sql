@@ -566,13 +566,14 @@ RETURNS TABLE (id integer, memberformid integer, memberfellowid integer, sroid i
 $$;
 
 -- The balance of members' operations by SRO and fee within dates: at the start, charged, paid (payments and reliefs), at the end;
--- feeperiodtypeid (FeePeriodType) keeps the insurance fee (2) or the others (1).
+-- feeperiodtypeid (FeePeriodType) keeps the insurance fee (2) or the others (1). Charges are stored negative, payments positive:
+-- the balances are the sums as stored, the charges come as a positive sum (V_OperationBalance: end = begin - (charged - paid)).
 CREATE FUNCTION dbo.sp_selectoperationbalance(sroid integer, datefrom timestamp, dateto timestamp, sromemberid integer, feetypeid integer,
   feeperiodtypeid integer)
 RETURNS TABLE (id integer, sroid integer, feetypeid integer, amountbegin numeric, amountcarge numeric, amountpayd numeric, amountend numeric)
 LANGUAGE sql STABLE AS $$
   SELECT o.sromemberformid, o.sroid, o.feetypeid, coalesce(sum(o.amount) FILTER (WHERE o.date < $2), 0),
-         coalesce(sum(o.amount) FILTER (WHERE o.operationtypeid = 1 AND o.date >= coalesce($2, o.date)), 0),
+         -coalesce(sum(o.amount) FILTER (WHERE o.operationtypeid = 1 AND o.date >= coalesce($2, o.date)), 0),
          coalesce(sum(o.amount) FILTER (WHERE o.operationtypeid <> 1 AND o.date >= coalesce($2, o.date)), 0), sum(o.amount)
   FROM t_sromemberformoperation o
   WHERE ($1 IS NULL OR o.sroid = $1) AND ($3 IS NULL OR o.date <= $3) AND ($4 IS NULL OR o.sromemberformid = $4)

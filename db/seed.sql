@@ -441,6 +441,12 @@ INSERT INTO t_sys_partytype (id, value) VALUES (1, 'Юридическое ли�
 -- and the kinds of a worker's education ("Карточка образования работника" asks for one)
 INSERT INTO t_sys_educationtrainingtype (id, name) VALUES (1, 'Очное'), (2, 'Заочное'), (3, 'Очно-заочное');
 
+-- Issue 19: the period of the classifier of works (T_ServiceCategoryPeriod), which no form creates: the members' journal and
+-- the cards take the newest (GetLatestPeriodId), the classifier (051) chooses among them; id 3 is ServiceCategoryPeriodEnum.New,
+-- the period the member card falls back on. Nothing reads DateTo or InUse.
+INSERT INTO t_servicecategoryperiod (id, name, datefrom, dateto, inuse) VALUES
+(3, 'Перечень видов работ', '2010-01-01', '9999-12-31', true);
+
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
 INSERT INTO t_sys_permissions (id, permissionname, permissiontypeid, objectid) SELECT id, objectname, 1, id FROM t_sys_objects;
