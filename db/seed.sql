@@ -451,6 +451,12 @@ INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) V
 INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
 (136, 1, 'Присоединенные документы (мультистерео)', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.FRMDocumentBindingListMultiStereo', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.dll');
 
+-- Issue 19: the period of the classifier of works (T_ServiceCategoryPeriod), which no form creates: the members' journal and
+-- the cards take the newest (GetLatestPeriodId), the classifier (051) chooses among them; id 3 is ServiceCategoryPeriodEnum.New,
+-- the period the member card falls back on. Nothing reads DateTo or InUse.
+INSERT INTO t_servicecategoryperiod (id, name, datefrom, dateto, inuse) VALUES
+(3, 'Перечень видов работ', '2010-01-01', '9999-12-31', true);
+
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
 INSERT INTO t_sys_permissions (id, permissionname, permissiontypeid, objectid) SELECT id, objectname, 1, id FROM t_sys_objects;
