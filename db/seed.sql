@@ -441,6 +441,10 @@ INSERT INTO t_sys_partytype (id, value) VALUES (1, 'Юридическое ли�
 -- and the kinds of a worker's education ("Карточка образования работника" asks for one)
 INSERT INTO t_sys_educationtrainingtype (id, name) VALUES (1, 'Очное'), (2, 'Заочное'), (3, 'Очно-заочное');
 
+-- Issue 20: the list of a record's attached documents (LinkedDocumentsController.OpenMultipleAttachDocuments), 015.
+INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
+(137, 1, 'Присоединенные документы', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBinding.FRMDocumentBindingList', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBinding.dll');
+
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
 INSERT INTO t_sys_permissions (id, permissionname, permissiontypeid, objectid) SELECT id, objectname, 1, id FROM t_sys_objects;

@@ -92,7 +92,6 @@ namespace TelreDor.BRATENIA.FormPlugins.Reference.AttachedWordTemplate
 			this.colAttachedDocumentName.ImageDisabled = ((System.Drawing.Image)(resources.GetObject("colAttachedDocumentName.ImageDisabled")));
 			this.colAttachedDocumentName.ImageEnabled = ((System.Drawing.Image)(resources.GetObject("colAttachedDocumentName.ImageEnabled")));
 			this.colAttachedDocumentName.Name = "colAttachedDocumentName";
-			this.colAttachedDocumentName.ReadOnly = true;
 			this.colAttachedDocumentName.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.colAttachedDocumentName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
 			this.colAttachedDocumentName.Width = 300;
