@@ -457,6 +457,10 @@ INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) V
 INSERT INTO t_servicecategoryperiod (id, name, datefrom, dateto, inuse) VALUES
 (3, 'Перечень видов работ', '2010-01-01', '9999-12-31', true);
 
+-- Issue 20: the list of a record's attached documents (LinkedDocumentsController.OpenMultipleAttachDocuments), 015.
+INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
+(137, 1, 'Присоединенные документы', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBinding.FRMDocumentBindingList', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBinding.dll');
+
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
 INSERT INTO t_sys_permissions (id, permissionname, permissiontypeid, objectid) SELECT id, objectname, 1, id FROM t_sys_objects;
