@@ -1,12 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.Mail;
 using System.Reflection;
 using System.Windows.Forms;
+using TelreDor.Common;
 using TelreDor.Common.Consts;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Helpers;
 using TelreDor.WCFServer.DAL;
+using TelreDor.WCFServer.Helpers;
 using TelreDor.ZenraLin;
 using Xunit;
 using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.DataAccess;
@@ -17,7 +21,8 @@ namespace Tests.LinkedDocuments
 
     /// <summary>
     /// Шаблоны документов (007): a saved template's document cell opens "Присоединенные документы" (015) through
-    /// LinkedDocumentsController; a file added there through its card is stored under the template, and the cell gets the count.
+    /// LinkedDocumentsController; a file added there through its card is stored under the template, and the cell gets the count;
+    /// a mass mailing that uses the template sends the file with its mail.
     /// </summary>
     public class LinkedDocumentsTests
     {
@@ -36,6 +41,15 @@ namespace Tests.LinkedDocuments
             Assert.Equal(File.ReadAllBytes(file), (byte[])Client.Sql(@"SELECT d.documentbody FROM t_linkeddocumentheader h
                 JOIN t_linkeddocumentdetail d ON d.documentheaderid = h.id WHERE h.linkstereotypeid = @p0 AND h.rowid = @p1 AND NOT h.isdeleted",
                 (int)DocumentStereotypes.AttachedWordTemplateDocuments, templateId));
+
+            int mailingId = Convert.ToInt32(Client.Sql(@"INSERT INTO t_massmailing (changeuserid, changedate, number, creationdate, name, statusid,
+                companyid, sendbymail, sendbyfax, attachedtemplateid, gid) VALUES (1, now(), @p0, now(), @p0, 1, 15, true, false, @p1, gen_random_uuid())
+                RETURNING id", caption, templateId));
+            using (var dc = new MainDataClassesDataContext(new UserContext { UserId = 1 }))
+            {
+                MailMessage mail = MessageHelper.MessageCast(dc, SendMessageType.SendMassMailing, new List<int> { mailingId })[mailingId];
+                Assert.Equal(Path.GetFileName(file), Assert.Single(mail.Attachments).Name);
+            }
             File.Delete(file);
         }
 

@@ -21,7 +21,7 @@ namespace TelreDor.WCFServer.Helpers
 
         /// <summary>
         /// Письмо на каждую запись: адресаты из параметра "MailTo" (иначе получатели рассылки),
-        /// вложения - документы записи
+        /// вложения - документы записи (у рассылки и документы её шаблона)
         /// </summary>
         public static Dictionary<int?, MailMessage> MessageCast(MainDataClassesDataContext dc, SendMessageType sendType, List<int> rowIds, FormParameterList parameters)
         {
@@ -33,6 +33,7 @@ namespace TelreDor.WCFServer.Helpers
             {
                 var message = new MailMessage { From = new MailAddress(from) };
                 List<string> recipients = mailTo;
+                IEnumerable<int> templateDetailIds = new int[0];
                 switch (sendType)
                 {
                     case SendMessageType.SendMassMailing:
@@ -41,6 +42,8 @@ namespace TelreDor.WCFServer.Helpers
                         message.Body = mailing.MailBody;
                         if (recipients.Count == 0)
                             recipients = mailing.T_MassMailingRecipient.Where(p => !string.IsNullOrEmpty(p.Email)).Select(p => p.Email).ToList();
+                        if (mailing.AttachedTemplateId.HasValue)
+                            templateDetailIds = GetDocumentDetailIds(dc, DocumentStereotypes.AttachedWordTemplateDocuments, mailing.AttachedTemplateId.Value);
                         break;
                     case SendMessageType.EntryApplicationRecomendation:
                         var recomendation = dc.T_EntryApplicationRecomendation.First(p => p.Id == rowId);
@@ -57,7 +60,7 @@ namespace TelreDor.WCFServer.Helpers
                 }
 
                 recipients.ForEach(message.To.Add);
-                IList<int> detailIds = GetDocumentDetailIds(dc, DocumentStereotypes.MassMailingDocuments, rowId);
+                IList<int> detailIds = GetDocumentDetailIds(dc, DocumentStereotypes.MassMailingDocuments, rowId).Concat(templateDetailIds).ToList();
                 foreach (var detail in dc.T_LinkedDocumentDetail.Where(p => Enumerable.Contains(detailIds, p.Id)))
                     message.Attachments.Add(new Attachment(new MemoryStream(detail.DocumentBody.ToArray()), detail.FileName + detail.FileExt));
 
