@@ -11,8 +11,13 @@ if [ -z "${DISPLAY:-}" ]; then   # the UI tests need an X server
   export DISPLAY=:97; sleep 1
 fi
 set +e
-timeout 1200 env MONO_IOMAP=all mono "$runner/xunit.console.exe" bin/Tests.dll -noshadow -xml bin/TestResults.xml
-status=$?
+for try in 1 2; do   # Mono 6.8 was seen to crash (SIGSEGV in its runtime) now and then before the first test ended: once more then
+  rm -f bin/TestResults.xml
+  timeout 1200 env MONO_IOMAP=all mono "$runner/xunit.console.exe" bin/Tests.dll -noshadow -xml bin/TestResults.xml
+  status=$?
+  [ $status -eq 134 ] && [ ! -f bin/TestResults.xml ] && [ $try -eq 1 ] || break
+  echo "the test runner crashed (status $status): running the tests again"
+done
 set -e
 python3 - bin/TestResults.xml <<'PY'
 import sys, xml.etree.ElementTree as ET
