@@ -334,9 +334,10 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
 
         private void FRMDocumentBindingAdvancedCard_Shown(object sender, EventArgs e)
         {
+            // Mono raises Shown inside Show(): closed from the message loop, the list that opened the card hears of it
             if (this._skipThisForm)
             {
-                this.Close();
+                this.BeginInvoke(new MethodInvoker(this.Close));
             }
         }
     }
