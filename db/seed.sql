@@ -447,8 +447,10 @@ INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) V
 (134, 1, 'Доступы пользователя', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions.FRMUserPermissionsAdvancedCard', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions.dll');
 
 -- Issue 20: the documents of an object gathered from a group of stereotypes (the inspections' Документы cell,
--- MainFileController.OpenDocumentMultiStereoForm), the list its card "(мультистерео)" (row 7) is opened from.
+-- MainFileController.OpenDocumentMultiStereoForm), the list its card "(мультистерео)" (row 7) is opened from; the choice of
+-- members the mass mailing card's recipients grid adds (038, FormKeys.FilteredMembersDialog).
 INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
+(135, 1, 'Выбор адресата', 'TelreDor.BRATENIA.FormPlugins.MassMailing.Dialogs.FRMFilteredMembersDialog', 'TelreDor.BRATENIA.FormPlugins.MassMailing.dll'),
 (136, 1, 'Присоединенные документы (мультистерео)', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.FRMDocumentBindingListMultiStereo', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.dll');
 
 -- Issue 19: the period of the classifier of works (T_ServiceCategoryPeriod), which no form creates: the members' journal and

@@ -222,6 +222,25 @@ namespace TelreDor.BRATENIA.FormPlugins.MassMailing
             }
         }
         /// <summary>
+        /// Обработка результата диалога выбора адресата: выбранные члены СРО добавляются в адресаты
+        /// </summary>
+        /// <param name="dataSourceName">Имя источника данных</param>
+        /// <param name="editEntity">Сущность, возвращённая формой редактирования</param>
+        /// <returns>Запись для добавления в список (адресаты уже добавлены контроллером)</returns>
+        public override StateEntity ConvertFromEditEntity(string dataSourceName, StateEntity editEntity)
+        {
+            switch (dataSourceName)
+            {
+                case "T_MassMailingRecipient":
+                    var dialogEntity = editEntity as FilteredDialogEntity;
+                    if (dialogEntity != null && dialogEntity.MemberIds != null)
+                        Controller.FillRecipients(dialogEntity.SROId, dialogEntity.MemberIds);
+                    break;
+            }
+
+            return null;
+        }
+        /// <summary>
         /// Получает запись из основного источника данных по его идентификатору
         /// </summary>
         /// <param name="id">Идентификатор сущности</param>
