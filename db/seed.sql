@@ -446,21 +446,19 @@ INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) V
 (133, 1, 'Группы пользователя', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions.FRMUserGroupAdvancedCard', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions.dll'),
 (134, 1, 'Доступы пользователя', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions.FRMUserPermissionsAdvancedCard', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions.dll');
 
--- Issue 20: the documents of an object gathered from a group of stereotypes (the inspections' Документы cell,
--- MainFileController.OpenDocumentMultiStereoForm), the list its card "(мультистерео)" (row 7) is opened from; the choice of
--- members the mass mailing card's recipients grid adds (038, FormKeys.FilteredMembersDialog).
-INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
-(135, 1, 'Выбор адресата', 'TelreDor.BRATENIA.FormPlugins.MassMailing.Dialogs.FRMFilteredMembersDialog', 'TelreDor.BRATENIA.FormPlugins.MassMailing.dll'),
-(136, 1, 'Присоединенные документы (мультистерео)', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.FRMDocumentBindingListMultiStereo', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.dll');
-
 -- Issue 19: the period of the classifier of works (T_ServiceCategoryPeriod), which no form creates: the members' journal and
 -- the cards take the newest (GetLatestPeriodId), the classifier (051) chooses among them; id 3 is ServiceCategoryPeriodEnum.New,
 -- the period the member card falls back on. Nothing reads DateTo or InUse.
 INSERT INTO t_servicecategoryperiod (id, name, datefrom, dateto, inuse) VALUES
 (3, 'Перечень видов работ', '2010-01-01', '9999-12-31', true);
 
--- Issue 20: the list of a record's attached documents (LinkedDocumentsController.OpenMultipleAttachDocuments), 015.
+-- Issue 20: the documents of an object gathered from a group of stereotypes (the inspections' Документы cell,
+-- MainFileController.OpenDocumentMultiStereoForm), the list its card "(мультистерео)" (row 7) is opened from; the choice of
+-- members the mass mailing card's recipients grid adds (038, FormKeys.FilteredMembersDialog); the list of a record's attached
+-- documents (LinkedDocumentsController.OpenMultipleAttachDocuments), 015.
 INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
+(135, 1, 'Выбор адресата', 'TelreDor.BRATENIA.FormPlugins.MassMailing.Dialogs.FRMFilteredMembersDialog', 'TelreDor.BRATENIA.FormPlugins.MassMailing.dll'),
+(136, 1, 'Присоединенные документы (мультистерео)', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.FRMDocumentBindingListMultiStereo', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.dll'),
 (137, 1, 'Присоединенные документы', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBinding.FRMDocumentBindingList', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBinding.dll');
 
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
