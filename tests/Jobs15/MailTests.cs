@@ -27,7 +27,7 @@ namespace Tests.Jobs15
         private const string Inbox = "/var/mail/backend/inbox/new";
 
         /// <summary>The messages delivered to the address, headers decoded.</summary>
-        private static List<string> Delivered(string address)
+        internal static List<string> Delivered(string address)
         {
             if (!Directory.Exists(Inbox)) return new List<string>();
             return Directory.GetFiles(Inbox).Select(File.ReadAllText)

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TelreDor.Common.Consts;
@@ -52,8 +51,7 @@ namespace Tests.MassMailingRecipients
 
         private static bool Delivered(string mail, string tag)
         {
-            return Directory.GetFiles("/var/mail/backend/inbox/new").Select(File.ReadAllText)
-                .Any(m => m.Contains("Delivered-To: " + mail + "\n") && m.Contains("Body " + tag));
+            return Jobs15.MailTests.Delivered(mail).Any(m => m.Contains("Body " + tag));
         }
 
         public class Scenario : MarshalByRefObject
