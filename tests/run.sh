@@ -10,6 +10,7 @@ if [ -z "${DISPLAY:-}" ]; then   # the UI tests need an X server
   trap 'kill $xvfb' EXIT
   export DISPLAY=:97; sleep 1
 fi
+mkdir -p "$HOME/Desktop"   # where Mono's file dialog opens when the folder it remembers is gone; it refuses to open a file elsewhere
 set +e
 for try in 1 2; do   # Mono 6.8 was seen to crash (SIGSEGV in its runtime) now and then before the first test ended: once more then
   rm -f bin/TestResults.xml
