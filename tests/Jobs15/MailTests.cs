@@ -63,6 +63,16 @@ namespace Tests.Jobs15
                 Assert.Contains("Subject: Subject " + tag + "\n", message);
                 Assert.Contains("Body " + tag, message);
             }
+
+            // a body never typed into: the message goes with an empty body, and its history row is written
+            string silent = "silent" + tag + "@corpmail.example";
+            int member = Client.AddMember(tag.Substring(tag.Length - 9) + "9", silent);
+            seen = Client.Run<Scenario>(Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
+                .SendMailing(new[] { member }, new[] { silent }, "Files only " + tag, null);
+            Assert.Contains("Рассылка сообщений выполнена", seen);
+            Client.WaitFor(() => Delivered(silent).Count > 0, 20);
+            Assert.Contains("Subject: Files only " + tag + "\n", Assert.Single(Delivered(silent)));
+            Assert.Equal("", Client.Sql("SELECT body FROM t_forwardedmail WHERE subject = @p0", "Files only " + tag));
         }
 
         [Fact]
@@ -124,7 +134,7 @@ namespace Tests.Jobs15
                 return presenter;
             }
 
-            /// <summary>A new card of the SRO with id 15 filled as a user fills it, and sent by its "Отправить".</summary>
+            /// <summary>A new card of the SRO with id 15 filled as a user fills it (the body left untouched when null), and sent by its "Отправить".</summary>
             public string[] SendMailing(int[] members, string[] recipients, string subject, string body)
             {
                 var card = (Form)LogIn().Show(new FormParameterList("Карточка рассылки", new[]
@@ -132,7 +142,8 @@ namespace Tests.Jobs15
                     new Parameter("SROId", 15), new Parameter("MailingHeader", subject), new Parameter("MailingType", MailingTypes.EMail)
                 }));
                 Client.Find(card, "vtbMailSubject").Text = subject;
-                Client.Find(card, "vtbMailBody").Text = body;
+                if (body != null)
+                    Client.Find(card, "vtbMailBody").Text = body;
                 for (int i = 0; i < members.Length; i++)
                     card.GetType().GetMethod("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(string), typeof(TelreDor.WCFServer.DataContracts.Base.StateEntity) }, null)
                         .Invoke(card, new object[] { "T_MassMailingRecipient", new T_MassMailingRecipient { SROMemberId = members[i], Email = recipients[i] } });

@@ -39,7 +39,7 @@ namespace TelreDor.WCFServer.Helpers
                     case SendMessageType.SendMassMailing:
                         var mailing = dc.T_MassMailing.First(p => p.Id == rowId);
                         message.Subject = mailing.MailSubject;
-                        message.Body = mailing.MailBody;
+                        message.Body = mailing.MailBody ?? "";
                         if (recipients.Count == 0)
                             recipients = mailing.T_MassMailingRecipient.Where(p => !string.IsNullOrEmpty(p.Email)).Select(p => p.Email).ToList();
                         if (mailing.AttachedTemplateId.HasValue)
@@ -53,7 +53,7 @@ namespace TelreDor.WCFServer.Helpers
                     case SendMessageType.SROMemberFormEntityRecommendation:
                         var recommendation = dc.T_SROMemberFormEntityRecommendation.First(p => p.Id == rowId);
                         message.Subject = string.Format("Замечания: {0}", recommendation.Organization);
-                        message.Body = recommendation.Value;
+                        message.Body = recommendation.Value ?? "";
                         break;
                     default:
                         throw new NotImplementedException();
