@@ -461,6 +461,11 @@ INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) V
 (136, 1, 'Присоединенные документы (мультистерео)', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.FRMDocumentBindingListMultiStereo', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.dll'),
 (137, 1, 'Присоединенные документы', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBinding.FRMDocumentBindingList', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBinding.dll');
 
+-- Issue 25: the grid constructor dialog (FormKeys.T_ReportGridParam) that ControllerHelper.SetNewGrid and
+-- ReportBlockContainer.AddGridBlock open for the table block of a prescription type (031) and of the inspection card (032).
+INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
+(140, 1, 'Диалог конструктора гриды', 'TelreDor.UI.Core.Dialogs.FRMReportGridParam', 'TelreDor.UI.dll');
+
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
 INSERT INTO t_sys_permissions (id, permissionname, permissiontypeid, objectid) SELECT id, objectname, 1, id FROM t_sys_objects;
