@@ -110,6 +110,29 @@ namespace Tests.Jobs15
             Directory.Delete(folder, true);
         }
 
+        [Fact]
+        public void AnketaRemarkOfAMemberOfTheChosenSROIsMailedFromTheRemarksJournal()
+        {
+            string tag = DateTime.Now.Ticks.ToString(), inn = tag.Substring(tag.Length - 10), mail = "remarks" + tag + "@corpmail.example";
+            int member = Client.AddMember(inn, mail);
+            // The member's applications to the SROs with ids 15 and 17; a remark on its anketa and one on its application to 17
+            Client.Sql(@"WITH a AS (INSERT INTO t_entryapplication (changeuserid, changedate, number, registrationdate, sroid, receiveuserid, statusid,
+                    sromemberid, entryapplicationdate, typeid, periodid, isdeleted, gid) VALUES (1, now(), '15', now(), 15, 1, 4, @p0, now(), 1, 1, false,
+                    gen_random_uuid()), (1, now(), '17', now(), 17, 1, 4, @p0, now(), 1, 1, false, gen_random_uuid()) RETURNING id, sroid),
+                r AS (INSERT INTO t_entityrecommendation (levelid, ismanual, value, isgeneral, gid) VALUES (3, false, 'Замечание', true, gen_random_uuid()) RETURNING id)
+                INSERT INTO t_sromemberformentityrecommendation (createdate, userid, entitystereotypeid, entitytypeid, entityrecommendationid, value,
+                    sromemberformid, entryapplicationid, ischecked, isclosed, isgeneral, ismanual, issent, organization, inn, gid)
+                SELECT now(), 1, x.s, x.s, r.id, x.v, @p0, (SELECT id FROM a WHERE a.sroid = x.sro), false, false, true, false, false, 'ООО ' || @p1, @p1,
+                    gen_random_uuid() FROM r, (VALUES (8, 'Анкета не подписана', NULL), (9, 'Заявка не подписана', 17)) AS x (s, v, sro)", member, inn);
+
+            string[] seen = Client.Run<Scenario>(Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).SendRemarks(inn);
+
+            Assert.Contains("Сообщение отправлено", seen);
+            Client.WaitFor(() => Delivered(mail).Count > 0, 20);
+            string message = Assert.Single(Delivered(mail));
+            Assert.Equal("Анкета не подписана", Encoding.UTF8.GetString(Convert.FromBase64String(message.Substring(message.IndexOf("\n\n") + 2))));
+        }
+
         public class Scenario : MarshalByRefObject
         {
             private MainPresenter LogIn()
@@ -154,6 +177,30 @@ namespace Tests.Jobs15
                 string[] seen = Client.Click(journal, "btnMailSign", DialogResult.Yes).ToArray();
                 Client.CloseAll();
                 return seen;
+            }
+
+            /// <summary>Журнал замечаний по анкете/заявке with the organization's INN, "Отправить по почте" with the SRO with id 15 chosen in its dialog.</summary>
+            public string[] SendRemarks(string inn)
+            {
+                var journal = (Form)LogIn().Show(new FormParameterList("Журнал замечаний по анкете/заявке"));
+                Client.Find(journal, "vtbINN").Text = inn;
+                var chooser = new Timer { Interval = 300 };
+                chooser.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "FRMSROMemberFormEntityRecommendationSendDialog");
+                    if (dialog == null) return;
+                    Client.Find(dialog, "lluSROId").GetType().GetProperty("SelectedValue").SetValue(Client.Find(dialog, "lluSROId"), 15);
+                    ((IButtonControl)Client.Find(dialog, "btnOK")).PerformClick();
+                };
+                chooser.Start();
+                using (var answerer = new Answerer())
+                {
+                    answerer.Start(DialogResult.OK, null);
+                    ((IButtonControl)Client.Find(Client.Find(journal, "tbbMail"), "btn")).PerformClick();
+                    chooser.Stop();
+                    Client.CloseAll();
+                    return answerer.Seen;
+                }
             }
         }
     }

@@ -91,13 +91,14 @@ namespace TelreDor.WCFServer.DAL
         if (parameters.HasValue("SROId"))
         {
           int sroId = parameters["SROId"].Parse<int>();
-          query = query.Where(p => p.T_EntryApplication.SROId == sroId);
+          query = query.Where(p => p.EntryApplicationId == null && p.T_SROMemberForm.T_EntryApplication.Any(q => q.SROId == sroId)
+            || p.T_EntryApplication.SROId == sroId);
         }
 
         if (parameters.HasValue("EntryApplicationType"))
         {
           int entryApplicationTypeId = (int)parameters["EntryApplicationType"].Parse<EntryApplicationTypes>();
-          query = query.Where(p => p.T_EntryApplication.TypeId == entryApplicationTypeId);
+          query = query.Where(p => p.EntryApplicationId == null || p.T_EntryApplication.TypeId == entryApplicationTypeId);
         }
 
         return query.OrderByDescending(p => p.CreateDate).ToList();
