@@ -4,7 +4,7 @@
  * which every table stands as one mark character, tables made of rows of cells, and each cell its
  * own story. Ranges, Find/Replace, copy and paste, tables and text work on that model. SaveAs (and
  * making the application visible) writes the document as RTF, so what the code put in can be read.
- * Documents opened from RTF files get their text; other formats (.doc/.dot templates) open empty.
+ * Documents opened from RTF files (templates too) get their text, header and tables; other formats open empty.
  * ExportAsFixedFormat makes a PDF through LibreOffice (soffice --headless, Debian's libreoffice-writer-nogui): from the
  * file the document was opened from while it is unchanged, else from the RTF of what the document holds.
  */
@@ -208,7 +208,8 @@ namespace Microsoft.Office.Interop.Word
         internal readonly List<_Document> DocumentList = new List<_Document>();
         internal Fragment Clipboard;
         internal Selection CurrentSelection;
-        internal int DocumentNumber;
+        /// <summary>New documents are numbered across the process, so each one shown keeps a file of its own.</summary>
+        internal static int DocumentNumber;
         private bool _visible;
 
         public _Application()
@@ -322,7 +323,7 @@ namespace Microsoft.Office.Interop.Word
 
         public Document Add(ref object Template, ref object NewTemplate, ref object DocumentType, ref object Visible)
         {
-            return Create("Document" + ++_application.DocumentNumber, Template as string);
+            return Create("Document" + ++_Application.DocumentNumber, Template as string);
         }
 
         public Document Open(ref object FileName, ref object ConfirmConversions, ref object ReadOnly, ref object AddToRecentFiles,
@@ -340,7 +341,7 @@ namespace Microsoft.Office.Interop.Word
             if (!string.IsNullOrEmpty(fileName) && File.Exists(fileName))
             {
                 string text = File.ReadAllText(fileName);
-                if (text.StartsWith(@"{\rtf")) document.Main.Text.Append(Rtf.ToText(text));
+                if (text.StartsWith(@"{\rtf")) RtfReader.Read(text, document);
                 document.SourceFile = Path.GetFullPath(fileName);
                 document.SourceRtf = document.ToRtf();
             }
