@@ -57,21 +57,55 @@ namespace TelreDor.WCFServer.DAL
         }
 
         /// <summary>
-        /// Поля члена СРО: по свидетельству ("MemberFellowDocumentHistoryId") или по анкете ("SROMemberFormId"), СРО - "SROId"
+        /// Поля члена СРО: по допуску ("MemberFellowId"), по заявлению ("EntryApplicationId"), по свидетельству
+        /// ("MemberFellowDocumentHistoryId") или по анкете ("SROMemberFormId", СРО - "SROId");
+        /// по заседанию Президиума ("PresidiumMeetingId") - документ на каждого члена, которому создан допуск
         /// </summary>
         private string GetMemberFormReport(MainDataClassesDataContext dc, FormParameterList parameters, string templateName)
         {
+            if (parameters.HasValue("PresidiumMeetingId"))
+            {
+                int meetingId = parameters["PresidiumMeetingId"].Parse<int>();
+                return new XElement("root", dc.T_PresidiumMeetingMember.Where(p => p.PresidiumMeetingId == meetingId && p.IsMemberFellowCreated)
+                    .Select(p => p.EntryApplicationId).ToList()
+                    .Select(id => XElement.Parse(GetMemberFormReport(dc, new FormParameterList { new Parameter("EntryApplicationId", id) }, templateName)))).ToString();
+            }
+
             T_MemberFellowDocumentHistory history = null;
+            T_MemberFellow fellow = null;
+            int sroMemberFormId = parameters.GetValue<int>("SROMemberFormId", 0);
+            int? sroId = parameters.GetValue<int?>("SROId", null);
             if (parameters.HasValue("MemberFellowDocumentHistoryId"))
             {
                 int historyId = parameters["MemberFellowDocumentHistoryId"].Parse<int>();
                 history = dc.T_MemberFellowDocumentHistory.First(p => p.Id == historyId);
+                fellow = history.T_MemberFellow;
             }
-            int sroMemberFormId = history != null ? history.T_MemberFellow.SROMemberFormId.Value : parameters["SROMemberFormId"].Parse<int>();
+            else if (parameters.HasValue("MemberFellowId"))
+            {
+                int fellowId = parameters["MemberFellowId"].Parse<int>();
+                fellow = dc.T_MemberFellow.First(p => p.Id == fellowId);
+            }
+            else if (parameters.HasValue("EntryApplicationId"))
+            {
+                int entryApplicationId = parameters["EntryApplicationId"].Parse<int>();
+                T_EntryApplication entryApplication = dc.T_EntryApplication.First(p => p.Id == entryApplicationId);
+                fellow = entryApplication.T_MemberFellow;
+                sroMemberFormId = entryApplication.SROMemberId;
+                sroId = entryApplication.SROId;
+            }
+
+            if (fellow != null)
+            {
+                sroMemberFormId = fellow.SROMemberFormId.Value;
+                sroId = fellow.SROId;
+            }
+            else
+            {
+                fellow = dc.T_MemberFellow.FirstOrDefault(p => p.SROMemberFormId == sroMemberFormId && !p.IsDeleted && (sroId == null || p.SROId == sroId));
+            }
+
             T_SROMemberForm form = dc.T_SROMemberForm.First(p => p.Id == sroMemberFormId);
-            int? sroId = history != null ? history.T_MemberFellow.SROId : parameters.GetValue<int?>("SROId", null);
-            T_MemberFellow fellow = history != null ? history.T_MemberFellow
-                : dc.T_MemberFellow.FirstOrDefault(p => p.SROMemberFormId == sroMemberFormId && !p.IsDeleted && (sroId == null || p.SROId == sroId));
             T_Company sro = fellow != null ? fellow.T_Company : dc.T_Company.FirstOrDefault(p => p.Id == sroId);
 
             var template = new XElement("template",
