@@ -15,12 +15,13 @@ DO $$ DECLARE c record; BEGIN
 INSERT INTO t_user (id, login, password, workstarteddate, isblocked, name, isorganization)
 VALUES (1, 'admin', '21232F297A57A5A743894A0E4A801FC3', getdate(), false, 'Администратор', false);
 
-INSERT INTO t_company (id, shortname, fullname, parentcompanyid, isroute, numbercurrentvalue, billday, memberfellownumber,
-  ispresidiummeetingrequired, isdefault, educationprogramsromemberformnotificationnumber, feesignedbillnumber) VALUES
-(14, 'Корневая', 'Корневая', NULL, true, 0, 1, 0, false, false, 0, 0),
-(15, 'СТРОЙ', 'СТРОЙ', 14, false, 0, 1, 0, false, false, 0, 0),
-(17, 'ГЕО', 'ГЕО', 14, false, 0, 1, 0, false, false, 0, 0),
-(18, 'ПРОЕКТ', 'ПРОЕКТ', 14, false, 0, 1, 0, false, false, 0, 0);
+INSERT INTO t_company (id, code, shortname, fullname, parentcompanyid, isroute, numbercurrentvalue, billday, memberfellownumber,
+  ispresidiummeetingrequired, isdefault, educationprogramsromemberformnotificationnumber, feesignedbillnumber, purposecompensation,
+  purposetax) VALUES
+(14, 'Корневая', 'Корневая', 'Корневая', NULL, true, 0, 1, 0, false, false, 0, 0, NULL, NULL),
+(15, 'СТРОЙ', 'СТРОЙ', 'СТРОЙ', 14, false, 0, 1, 0, false, false, 0, 0, 'Оплата компенсационного фонда', 'Оплата членского взноса'),
+(17, 'ГЕО', 'ГЕО', 'ГЕО', 14, false, 0, 1, 0, false, false, 0, 0, 'Оплата компенсационного фонда', 'Оплата членского взноса'),
+(18, 'ПРОЕКТ', 'ПРОЕКТ', 'ПРОЕКТ', 14, false, 0, 1, 0, false, false, 0, 0, 'Оплата компенсационного фонда', 'Оплата членского взноса');
 INSERT INTO t_usercompany (companyid, userid) VALUES (14, 1);
 
 INSERT INTO t_sys_parameters (sysname, name, type, value) VALUES
@@ -86,6 +87,7 @@ INSERT INTO t_sys_feesignedbillstatus (id, name) VALUES (1, 'Готово к ф�
   (8, 'Ошибка при формировании начисления. Сумма начисления равна нулю');
 INSERT INTO t_sys_feetype (id, name, shortname) VALUES (1, 'Вступительный взнос', 'ВВ'), (2, 'Компенсационный фонд', 'КФ'),
   (3, 'Членские взносы', 'ЧВ'), (4, 'Страховой взнос', 'СВ'), (5, 'Списание задолженности', 'СЗ');
+INSERT INTO t_sys_feeperiodsizetype (id, name) VALUES (1, 'Размеры сумм'), (2, 'В том числе работы');
 INSERT INTO t_sys_operationtype (id, name) VALUES (1, 'Начисление'), (2, 'Оплата'), (3, 'Возмещение ущерба');
 INSERT INTO t_sys_firmtype (id, value) VALUES (1, 'СРО'), (2, 'Сторонняя');
 INSERT INTO t_sys_gaintype (id, name) VALUES (1, 'Компенсационный фонд ОПО'), (2, 'Компенсационный фонд СРО'), (3, 'По категории услуг');
