@@ -10,6 +10,8 @@ using TelreDor.Common.Core.Interfaces;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Helpers;
 using TelreDor.UI.Core.Attributes;
+using TelreDor.UI.Core.Controls;
+using TelreDor.UI.Core.Controls.Base;
 using TelreDor.WCFServer.DAL;
 using TelreDor.ZenraLin;
 using Xunit;
@@ -31,15 +33,9 @@ namespace Tests.Cards
                 ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile
             };
             AppDomain client = AppDomain.CreateDomain("client", null, setup);
-            try
-            {
-                Scenario run = (Scenario)client.CreateInstanceAndUnwrap(typeof(Scenario).Assembly.FullName, typeof(Scenario).FullName);
-                run.Run(scenario);
-            }
-            finally
-            {
-                AppDomain.Unload(client);
-            }
+            // Left loaded: under Mono a domain made after an unloaded one aborts in the forms' generic code
+            Scenario run = (Scenario)client.CreateInstanceAndUnwrap(typeof(Scenario).Assembly.FullName, typeof(Scenario).FullName);
+            run.Run(scenario);
         }
 
         public class Scenario : MarshalByRefObject
@@ -111,6 +107,51 @@ namespace Tests.Cards
             UserContext admin = new AuthorizationManager(new UserContext()).LogIn("admin", HashHelper.ComputeHash("admin"));
             Assert.Single(new GroupsManager(admin).LoadGroupByFilter(), g => g.GroupName == name && !g.IsBlocked);
             list.Close();
+        }
+
+        [Fact]
+        public void SeededSROIsSavedThroughTheCompaniesCardWithAFeePeriodSize()
+        {
+            InClient(CompanyScenario);
+        }
+
+        private static void CompanyScenario(MainPresenter presenter)
+        {
+            Form card = (Form)presenter.Show(new FormParameterList("Компании"));
+            SourcableTreeView tree = (SourcableTreeView)Find(card, "stvCompanies");
+            tree.SelectedValue = 15;
+            Assert.Equal("СТРОЙ", tree.SelectedNode.Text);
+
+            TabControl tabs = (TabControl)Find(card, "vkTabControl1");
+            tabs.SelectedTab = (TabPage)Find(card, "_tpCompanyData");
+            Find(card, "vtbLeaderName").Text = "Иванов И.И.";
+            ((AddressLookup)Find(card, "lluJuridicalAddress")).Value = "Москва, ул. Тверская, 1";
+            ((AddressLookup)Find(card, "lluPostAddress")).Value = "Москва, ул. Тверская, 1";
+            Find(card, "vtbINN").Text = "7701000001";
+            Find(card, "vtbKPP").Text = "770101001";
+            Find(card, "vtbOGRN").Text = "1027700000001";
+            Find(card, "vtbOKPO").Text = "12345678";
+            ((LightLookUp)Find(card, "lluBIK")).SelectedValue = "044525225";
+            Find(card, "vtbBank").Text = "Банк";
+            Find(card, "vtbCorrespondingAccount").Text = "30101810400000000225";
+            Find(card, "vtbSettlementAccount").Text = "40702810000000000001";
+            tabs.SelectedTab = (TabPage)Find(card, "_tpAdditional");
+            Find(card, "vtbCompanyPrefix").Text = "С";
+            Find(card, "vtbRusEngineeringCode").Text = "001";
+            // Взносы, ЧВ: a period and a size row of it
+            tabs.SelectedTab = (TabPage)Find(card, "_tpServicesTaxes");
+            ((TabControl)Find(card, "tcFee")).SelectedTab = (TabPage)Find(card, "tpMemberFee");
+            Click(Find(Find(card, "tbChildFeePeriod"), "cmdAdd"));
+            ((DataGridView)Find(card, "dgvChildFeePeriod")).Rows[0].Selected = true;
+            Click(Find(Find(card, "tbChildFeePeriodSize"), "cmdAdd"));
+            Click(Find(Find(card, "dataToolbar1"), "cmdSave"));
+
+            UserContext admin = new AuthorizationManager(new UserContext()).LogIn("admin", HashHelper.ComputeHash("admin"));
+            T_Company sro = new CompaniesManager(admin).GetCompanyById(15);
+            Assert.Equal("С", sro.CompanyPrefix);
+            Assert.Equal("001", sro.RusEngineeringCode);
+            Assert.Contains(new CompaniesManager(admin).LoadFeePeriods(15), p => p.T_FeePeriodSize.Any(s => s.FeePeriodSizeTypeId == 1));
+            card.Close();
         }
 
         [Fact]
