@@ -173,7 +173,7 @@ namespace Tests.FormsOpen
             protected override void Steps()
             {
                 string inn = (DateTime.Now.Ticks % 10000000000).ToString("D10");
-                int memberId, positionId;
+                int memberId, positionId, generalCategoryId;
                 using (MainDataClassesDataContext dc = Data())
                 {
                     dc.ExecuteCommand("INSERT INTO t_sromemberform (timestamp, changeuserid, changedate, name, shortname, fullname, juraddress, factaddress, " +
@@ -189,6 +189,13 @@ namespace Tests.FormsOpen
                     dc.ExecuteCommand("INSERT INTO t_sromemberworker (timestamp, changeuserid, changedate, workerposition, experience, sromemberformid, sroid, " +
                         "membercategoryid, isgeneral, isos, isosr, lastname, firstname, gid) VALUES ({0}, 1, now(), '', 1, {1}, 15, {2}, false, false, false, {3}, '', {4})",
                         new byte[1], memberId, categoryId, "Работник " + inn, Guid.NewGuid());
+                    // A general category and the member's last entry application, for the staff calculation
+                    dc.ExecuteCommand("INSERT INTO t_sromembercategory (timestamp, gid, sroid, isgeneral, ishead, category, description) VALUES ({0}, {1}, 15, true, true, {2}, '')",
+                        new byte[1], Guid.NewGuid(), "Руководитель " + inn);
+                    generalCategoryId = dc.T_SROMemberCategory.Single(p => p.Category == "Руководитель " + inn).Id;
+                    dc.ExecuteCommand("INSERT INTO t_entryapplication (timestamp, changeuserid, changedate, number, registrationdate, sroid, receiveuserid, statusid, " +
+                        "sromemberid, entryapplicationdate, typeid, periodid, isdeleted, gid) VALUES ({0}, 1, now(), '1', now(), 15, 1, 1, {1}, now(), 1, 3, false, {2})",
+                        new byte[1], memberId, Guid.NewGuid());
                 }
 
                 // Журнал проверок -> Добавить: a new inspection of the member with its leading inspector is saved
@@ -218,6 +225,16 @@ namespace Tests.FormsOpen
                 Application.DoEvents();
                 using (MainDataClassesDataContext dc = Data())
                     Assert.True(dc.T_InspectionMemberWorker.Single(p => p.SROMemberInspectionId == inspection.Id).IsWorkerChecked);
+
+                // Расчёт on the last entry application: SRO 15's general rows are split by Is21 between the two "Генподряд" tables
+                TabPage calc = Find<TabPage>(check, "tpCalc");
+                ((TabControl)calc.Parent).SelectedTab = calc;
+                Find<RadioButton>(check, "rbEntryTypeLastEntry").Checked = true;
+                Find<Button>(check, "btnCalc").PerformClick();
+                Application.DoEvents();
+                Func<string, IEnumerable<T_InspectionMemberWorkerCalcResult>> rows = grid => (IEnumerable<T_InspectionMemberWorkerCalcResult>)Find<DataGridView>(check, grid).DataSource;
+                Assert.False(rows("dgvWorkCalcGeneral").Single(p => p.MemberCategoryId == generalCategoryId).Is21);
+                Assert.True(rows("dgvWorkCalc21").Single(p => p.MemberCategoryId == generalCategoryId).Is21);
                 check.Close();
                 card.Close();
             }

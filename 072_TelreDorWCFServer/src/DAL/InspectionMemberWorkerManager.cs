@@ -401,7 +401,7 @@ namespace TelreDor.WCFServer.DAL
 
                 switch (inspection.SROId)
                 {
-                    case (int)SROEnum.GEO:
+                    case (int)SROEnum.DEV:
                         {
                             List<Sp_calculategeneralpersonelonly21Result> generalOnly21Test = manager.CalculatePersonelOnly21(entry);
                             List<Sp_calculategeneralpersonelwithout21Result> generalWithout21Test = manager.CalculatePersonelWithout21(entry);
@@ -460,7 +460,7 @@ namespace TelreDor.WCFServer.DAL
 
                             break;
                         }
-                    case (int)SROEnum.DEV:
+                    case (int)SROEnum.GEO:
                     case (int)SROEnum.PRJ:
                         {
                             List<Sp_calculatefactpersonelResult> factCountTest = factCount.Count > 0 ? manager.CalculateFactPersonel(new List<T_EntryApplication>() { entry }, factCount, inspection.SROMemberFormId, inspection.SROId) : null;
@@ -550,7 +550,7 @@ namespace TelreDor.WCFServer.DAL
 
             switch (sroId)
             {
-                case (int)SROEnum.GEO:
+                case (int)SROEnum.DEV:
                     result.AddRange(categories.Where(p => p.IsGeneral == true).Select(s => new V_CalculatePersonelResult()
                     {
                         Id = 0,
@@ -577,7 +577,7 @@ namespace TelreDor.WCFServer.DAL
                         Fact = 0
                     }).ToList());
                     break;
-                case (int)SROEnum.DEV:
+                case (int)SROEnum.GEO:
                 case (int)SROEnum.PRJ:
                     result.AddRange(categories.Where(p => p.IsGeneral == true).Select(s => new V_CalculatePersonelResult()
                     {
