@@ -14,7 +14,8 @@ namespace Tests.Jobs15
 {
     /// <summary>
     /// The staff check of an inspection (032) turns the documents it has downloaded for a worker into PDF through 023's
-    /// ConvertToPDF.AnyToPDF: Word through Word (its stand-in hands the file to LibreOffice), images and PDF itself.
+    /// ConvertToPDF.AnyToPDF: Word through Word (its stand-in hands the file to LibreOffice), images and PDF itself, and writes
+    /// the worker's page that lists them.
     /// </summary>
     public class ConvertTests
     {
@@ -44,6 +45,12 @@ namespace Tests.Jobs15
             Assert.Equal(new[] { "Education", "PK", "TK" }, pdfs.Select(p => Path.GetFileName(Path.GetDirectoryName(p))).OrderBy(d => d));
             Assert.All(pdfs, p => Assert.StartsWith("%PDF", File.ReadAllText(p)));
             Assert.True(string.IsNullOrEmpty(worker.ChangeMessage), worker.ChangeMessage);
+
+            // The worker's page lists each file in its section: 1) Трудовая книжка, 2) Образование, 3) Повышение квалификации
+            string[] sections = File.ReadAllText(Path.Combine(basePath, "PDF", worker.ShortFIO, worker.ShortFIO.Replace(' ', '_') + ".html")).Split(new[] { "<b>" }, StringSplitOptions.None);
+            Assert.Contains(">Трудовая книжка.docx.pdf</a>", sections[1]);
+            Assert.Contains(">Диплом.png.pdf</a>", sections[2]);
+            Assert.Contains(">Удостоверение.pdf.pdf</a>", sections[3]);
             Directory.Delete(basePath, true);
         }
     }

@@ -245,7 +245,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
                 writer.WriteLine(@"        <div id=""menu"" class=""panel"">");
                 writer.WriteLine(@"            <p class=""pMenu"">");
                 writer.WriteLine(@"                <b>1) Трудовая книжка</b>");
-                var tkPairs = menuFilePairs.Where(p => p.FullPath.Contains(@"\TK\")).ToList();
+                var tkPairs = menuFilePairs.Where(p => p.FullPath.Replace(Path.DirectorySeparatorChar, '\\').Contains(@"\TK\")).ToList();
                 if (tkPairs.Count > 0)
                 {
                     writer.WriteLine(@"            <ul>");
@@ -262,7 +262,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
                 writer.WriteLine(@"            </p>");
                 writer.WriteLine(@"            <p class=""pMenu"">");
                 writer.WriteLine(@"                <b>2) Образование</b>");
-                var educationPairs = menuFilePairs.Where(p => p.FullPath.Contains(@"\Education\")).ToList();
+                var educationPairs = menuFilePairs.Where(p => p.FullPath.Replace(Path.DirectorySeparatorChar, '\\').Contains(@"\Education\")).ToList();
                 if (educationPairs.Count > 0)
                 {
                     writer.WriteLine(@"            <ul>");
@@ -279,7 +279,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
                 writer.WriteLine(@"            </p>");
                 writer.WriteLine(@"            <p class=""pMenu"">");
                 writer.WriteLine(@"                <b>3) Повышение квалификации</b>");
-                var pkPairs = menuFilePairs.Where(p => p.FullPath.Contains(@"\PK\")).ToList();
+                var pkPairs = menuFilePairs.Where(p => p.FullPath.Replace(Path.DirectorySeparatorChar, '\\').Contains(@"\PK\")).ToList();
                 if (pkPairs.Count > 0)
                 {
                     writer.WriteLine(@"            <ul>");
