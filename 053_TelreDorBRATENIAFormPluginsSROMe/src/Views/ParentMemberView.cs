@@ -467,6 +467,8 @@
 
         private void ParentMemberView_Load(object sender, System.EventArgs e)
         {
+            if (_parameterList.HasValue("FirstLevelTab"))
+                vtcMain.SelectedTab = vtcMain.TabPages[_parameterList["FirstLevelTab"].Parse<string>()] ?? vtcMain.SelectedTab;
             ReloadLazyTab();
         }
 
