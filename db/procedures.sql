@@ -406,7 +406,7 @@ $$;
 -- simple for fees by categories, else all); amount is the period's own amount.
 CREATE FUNCTION dbo.feeperiodsizevalues(memberformid integer, feetypeid integer, sroid integer, date timestamp)
 RETURNS TABLE (amount numeric, isgeneral boolean, isadvanced boolean, value numeric) LANGUAGE sql STABLE AS $$
-  WITH p AS (SELECT * FROM t_feeperiod WHERE companyid = $3 AND feetypeid = $2 AND datestart <= $4 AND (dateend IS NULL OR dateend >= $4)
+  WITH p AS (SELECT * FROM t_feeperiod WHERE companyid = $3 AND feetypeid = $2 AND datestart <= $4 AND (dateend IS NULL OR dateend >= $4::date)
              ORDER BY datestart DESC LIMIT 1),
        f AS (SELECT * FROM t_memberfellow WHERE sromemberformid = $1 AND sroid = $3 AND NOT isdeleted ORDER BY id DESC LIMIT 1),
        g AS (SELECT * FROM t_sromemberformdimensiongain WHERE sromemberformid = $1 AND sroid = $3 AND year <= extract(year FROM $4)

@@ -51,6 +51,23 @@ namespace Tests.Database
         }
 
         [Fact]
+        public void FeePeriodValidThroughTodayGivesTheFeeAllDay()
+        {
+            // the companies card gives a new period today as its start and its end ("Действует по...", that day included)
+            object periodId = Jobs15.Client.Sql(@"INSERT INTO t_feeperiod (changeuserid, changedate, feetypeid, companyid, datestart, dateend,
+                amount, gid) VALUES (1, now(), 1, 18, current_date, current_date, 50000, gen_random_uuid()) RETURNING id");
+            try
+            {
+                using (var dc = new MainDataClassesDataContext(LogInAdmin()))
+                    Assert.Equal(50000M, dc.CalculateFeeAmount(null, 1, 18));
+            }
+            finally
+            {
+                Jobs15.Client.Sql("DELETE FROM t_feeperiod WHERE id = @p0", periodId);
+            }
+        }
+
+        [Fact]
         public void PermissionsComeFromTheMappedFunction()
         {
             UserContext admin = LogInAdmin();
