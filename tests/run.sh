@@ -2,6 +2,7 @@
 # Builds the solution and the tests, runs them under Mono; the last line is "N passed, N failed".
 set -eu
 cd "$(dirname "$0")/.."
+export LANG=ru_RU.UTF-8; unset LC_ALL   # the Russian culture the client runs in (README: Start the client)
 dotnet build BackEnd.sln -v q -nologo
 dotnet build tests/Tests.csproj -v q -nologo
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472)
