@@ -17,11 +17,11 @@ VALUES (1, 'admin', '21232F297A57A5A743894A0E4A801FC3', getdate(), false, 'Ад�
 
 INSERT INTO t_company (id, code, shortname, fullname, parentcompanyid, isroute, numbercurrentvalue, billday, memberfellownumber,
   ispresidiummeetingrequired, isdefault, educationprogramsromemberformnotificationnumber, feesignedbillnumber, purposecompensation,
-  purposetax) VALUES
-(14, 'Корневая', 'Корневая', 'Корневая', NULL, true, 0, 1, 0, false, false, 0, 0, NULL, NULL),
-(15, 'СТРОЙ', 'СТРОЙ', 'СТРОЙ', 14, false, 0, 1, 0, false, false, 0, 0, 'Оплата компенсационного фонда', 'Оплата членского взноса'),
-(17, 'ГЕО', 'ГЕО', 'ГЕО', 14, false, 0, 1, 0, false, false, 0, 0, 'Оплата компенсационного фонда', 'Оплата членского взноса'),
-(18, 'ПРОЕКТ', 'ПРОЕКТ', 'ПРОЕКТ', 14, false, 0, 1, 0, false, false, 0, 0, 'Оплата компенсационного фонда', 'Оплата членского взноса');
+  purposetax, shortcode) VALUES
+(14, 'Корневая', 'Корневая', 'Корневая', NULL, true, 0, 1, 0, false, false, 0, 0, NULL, NULL, NULL),
+(15, 'СТРОЙ', 'СТРОЙ', 'СТРОЙ', 14, false, 0, 1, 0, false, false, 0, 0, 'Оплата компенсационного фонда', 'Оплата членского взноса', 'СТРОЙ'),
+(17, 'ГЕО', 'ГЕО', 'ГЕО', 14, false, 0, 1, 0, false, false, 0, 0, 'Оплата компенсационного фонда', 'Оплата членского взноса', 'ГЕО'),
+(18, 'ПРОЕКТ', 'ПРОЕКТ', 'ПРОЕКТ', 14, false, 0, 1, 0, false, false, 0, 0, 'Оплата компенсационного фонда', 'Оплата членского взноса', 'ПРОЕКТ');
 INSERT INTO t_usercompany (companyid, userid) VALUES (14, 1);
 
 INSERT INTO t_sys_parameters (sysname, name, type, value) VALUES
@@ -77,6 +77,8 @@ INSERT INTO t_sys_entitystereotype (id, value, verbosename, issromemberformrecom
 (9, 'EntryApplication', 'Рекомендации к заявке на вступление (приём)', false, true),
 (10, 'Insurance', 'Рекомендации к страхованию', true, false),
 (11, 'MTB', 'Рекомендации к МТБ', true, false);
+INSERT INTO t_entityrecommendation (id, entitystereotypeid, parentid, levelid, ismanual, value, isgeneral)
+SELECT id, id, NULL, 1, false, verbosename, false FROM t_sys_entitystereotype;
 INSERT INTO t_sys_entryapplicationstatus (id, value) VALUES (1, 'Новая'), (2, 'На рассмотрении'), (3, 'На утверждении'),
   (4, 'Утверждена'), (5, 'Не утверждена');
 INSERT INTO t_sys_entryapplicationtype (id, value) VALUES (1, 'Вступление в СРО'), (2, 'Расширение перечня выполняемых работ'),
