@@ -99,6 +99,14 @@ namespace Tests.FormsOpen2
                     "Справочник ВУЗов", "Журнал годового плана ПК", "Журнал формирования и проведения учебных потоков" })
                     Close(Open(new FormParameterList(key)));
 
+                // Классификатор замечаний по анкете/заявке opens on the anketa's stereotype, a seeded level-1 row; the others are there too
+                Form classifier = Open(new FormParameterList("Классификатор замечаний по анкете/заявке"));
+                LightLookUp stereotype = Find<LightLookUp>(classifier, "lluStereotype");
+                Assert.Equal("Рекомендации к анкете члена СРО", stereotype.SelectedText);
+                stereotype.SelectedValue = 9;
+                Assert.Equal("Рекомендации к заявке на вступление (приём)", stereotype.SelectedText);
+                Close(classifier);
+
                 int cityId, programId;
                 string name = "ВУЗ " + DateTime.Now.Ticks;
                 using (var dc = new MainDataClassesDataContext(new UserContext()))

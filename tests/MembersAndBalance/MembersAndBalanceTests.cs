@@ -42,6 +42,7 @@ namespace Tests.MembersAndBalance
             V_MemberFellowJournalItem item = Assert.Single(items);
             Assert.Equal(memberId, item.SROMemberFormId);
             Assert.Equal("ООО " + inn, item.MemberShortName);
+            Assert.Equal("СТРОЙ", item.SROName);   // the SRO's ShortCode
         }
 
         [Fact]
