@@ -68,6 +68,22 @@ namespace Tests.Database
         }
 
         [Fact]
+        public void NullableBitCoalescedWithFalseOrTrueIsReadBack()
+        {
+            // LINQ to SQL sends bool? ?? false as COALESCE([SMTPEnableSsl], @p0) with @p0 an int 0, as T-SQL takes a bit;
+            // an int column's ?? 1 beside it stays an int
+            using (var dc = new MainDataClassesDataContext(LogInAdmin()))
+            {
+                var company = dc.T_Company.Where(c => c.Id == 14)
+                    .Select(c => new { Ssl = c.SMTPEnableSsl ?? false, SslOrTrue = c.SMTPEnableSsl ?? true, Parent = c.ParentCompanyId ?? 1 }).Single();
+
+                Assert.False(company.Ssl);
+                Assert.True(company.SslOrTrue);
+                Assert.Equal(1, company.Parent);
+            }
+        }
+
+        [Fact]
         public void PermissionsComeFromTheMappedFunction()
         {
             UserContext admin = LogInAdmin();

@@ -32,6 +32,8 @@ namespace SqlServer
 
         private static readonly Regex CountAll = new Regex(@"\bCOUNT\(\*\)", RegexOptions.IgnoreCase);
 
+        private static readonly Regex CoalesceOrIsNull = new Regex(@"\b(COALESCE|ISNULL)\s*\(", RegexOptions.IgnoreCase);
+
         private static readonly Regex UnitWord = new Regex(@"\b(DATEADD|DATEDIFF|DATEPART)\s*\(\s*(\w+)\s*,", RegexOptions.IgnoreCase);
 
         private static readonly Dictionary<string, string> TypeNames = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
@@ -40,7 +42,8 @@ namespace SqlServer
             { "UniqueIdentifier", "uuid" }, { "Money", "numeric" }, { "Float", "float8" }, { "VarBinary", "bytea" }
         };
 
-        public static string Rewrite(string sql)
+        /// <param name="bitParameters">The parameters (@name) that are an int 0 or 1, as LINQ to SQL gives a bit.</param>
+        public static string Rewrite(string sql, ICollection<string> bitParameters)
         {
             // String literals are set aside while the rest is rewritten.
             List<string> literals = new List<string>();
@@ -68,6 +71,7 @@ namespace SqlServer
             sql = CountAll.Replace(sql, "CAST(COUNT(*) AS int)");
             sql = RewriteTops(sql);
             sql = RewriteConverts(sql);
+            sql = RewriteCoalesces(sql, bitParameters);
             return HiddenLiteral.Replace(sql, m => literals[int.Parse(m.Groups[1].Value)]);
         }
 
@@ -108,6 +112,28 @@ namespace SqlServer
                     value = arguments.Substring(comma + 1, style - comma - 1);
                 }
                 sql = sql.Substring(0, call.Index) + "CAST(" + value.Trim() + " AS " + PostgreSqlType(type) + sql.Substring(end);
+            }
+            return sql;
+        }
+
+        /// <summary>COALESCE or ISNULL of a bit parameter (bool? ?? false: COALESCE([t0].[X], @p0), @p0 an int 0) is an int,
+        /// as in T-SQL, where an int outranks a bit: each of its arguments becomes CAST(x AS integer).</summary>
+        private static string RewriteCoalesces(string sql, ICollection<string> bitParameters)
+        {
+            MatchCollection calls = CoalesceOrIsNull.Matches(sql);
+            for (int i = calls.Count - 1; i >= 0; i--)
+            {
+                List<string> arguments = new List<string>();
+                int start = calls[i].Index + calls[i].Length, end = start - 1;
+                do
+                {
+                    int next = EndOfExpression(sql, end + 1, true);
+                    arguments.Add(sql.Substring(end + 1, next - end - 1).Trim());
+                    end = next;
+                }
+                while (end < sql.Length && sql[end] == ',');
+                if (arguments.Exists(bitParameters.Contains))
+                    sql = sql.Substring(0, start) + string.Join(", ", arguments.ConvertAll(a => "CAST(" + a + " AS integer)")) + sql.Substring(end);
             }
             return sql;
         }

@@ -1,6 +1,7 @@
 // A stand-in for SQL Server's command, over PostgreSQL: it keeps the T-SQL it is given
 // and hands Npgsql its PostgreSQL form (SqlRewriter) when it runs; parameters and readers are Npgsql's.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using Npgsql;
@@ -95,6 +96,7 @@ namespace SqlServer
         private void Rewrite()
         {
             this.inner.CommandType = this.CommandType;
+            List<string> bitParameters = new List<string>();
             foreach (NpgsqlParameter parameter in this.inner.Parameters)
             {
                 // LINQ to SQL gives a binary parameter a size of 8000 whatever its length; Npgsql would cut the value to it.
@@ -103,8 +105,12 @@ namespace SqlServer
                 {
                     parameter.Size = 0;
                 }
+                if (parameter.Value is int && ((int)parameter.Value == 0 || (int)parameter.Value == 1))
+                {
+                    bitParameters.Add("@" + parameter.ParameterName.TrimStart('@'));
+                }
             }
-            string sql = SqlRewriter.Rewrite(this.CommandText);
+            string sql = SqlRewriter.Rewrite(this.CommandText, bitParameters);
             int rowCount = sql.IndexOf("@@ROWCOUNT", StringComparison.Ordinal);
             if (rowCount >= 0)
             {
