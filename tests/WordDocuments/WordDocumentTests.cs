@@ -2,14 +2,18 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using System.Xml.Linq;
 using TelreDor.Common;
+using TelreDor.Common.Consts;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Helpers;
 using TelreDor.UI.Reports.Word;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
+using TelreDor.ZenraLin;
 using Xunit;
+using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.DataAccess;
 
 namespace Tests.WordDocuments
 {
@@ -119,6 +123,67 @@ namespace Tests.WordDocuments
                     new FormParameterList { new Parameter { Name = call.Item2, Value = call.Item3 } })).DescendantsAndSelf("template").Single();
                 Assert.Equal(inn, (string)template.Element("INN"));
                 Assert.Equal("С-" + inn, (string)template.Element("MemberFellowNumber"));
+            }
+        }
+
+        /// <summary>
+        /// Журнал членов СРО, two members of the SRO with id 15 selected, "Решение президента о выдаче СоД" with "Номер СоД" left empty:
+        /// a decision is shown for each certificate of the two (the Word stand-in writes a shown document to the temporary folder).
+        /// </summary>
+        [Fact]
+        public void PresidentDecisionIsShownForEachCertificateOfTheChosenMembers()
+        {
+            string prefix = NewInn().Substring(1);
+            foreach (string inn in new[] { prefix + "1", prefix + "2" })
+            {
+                int memberId = Jobs15.Client.AddMember(inn, "member@localhost");
+                int fellowId = AddFellow(memberId, 15, "Р-" + inn, DateTime.Today);
+                Jobs15.Client.Sql(@"WITH a AS (INSERT INTO t_entryapplication (changeuserid, changedate, memberfellowid, number, registrationdate, sroid,
+                    receiveuserid, statusid, sromemberid, entryapplicationdate, typeid, periodid, isdeleted, gid)
+                    VALUES (1, now(), @p0, '1', now(), 15, 1, 1, @p1, now(), 1, 1, false, gen_random_uuid()) RETURNING id)
+                    INSERT INTO t_memberfellowdocumenthistory (changeuserid, changedate, memberfellowid, entryapplicationid, typeid, number, date,
+                    decisiondate, issuedate, decisionnumber, isexclude, gid)
+                    SELECT 1, now(), @p0, a.id, 1, @p2, now(), now(), now(), @p3, false, gen_random_uuid() FROM a", fellowId, memberId, "SD-" + inn, "RP-" + inn);
+            }
+            DateTime start = DateTime.Now.AddSeconds(-1);
+
+            Jobs15.Client.Run<Journal>(Jobs15.Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).PrintPresidentDecision(prefix);
+
+            string[] shown = Directory.GetFiles(Path.GetTempPath(), "Document*.rtf").Where(f => File.GetLastWriteTime(f) >= start).Select(File.ReadAllText).ToArray();
+            Assert.Single(shown, d => d.Contains("SD-" + prefix + "1") && d.Contains("RP-" + prefix + "1"));
+            Assert.Single(shown, d => d.Contains("SD-" + prefix + "2") && d.Contains("RP-" + prefix + "2"));
+        }
+
+        public class Journal : MarshalByRefObject
+        {
+            /// <summary>The members' journal of the SRO with id 15 filtered by INN, every row selected, the dialog's "Сформировать документ" pressed as it opens.</summary>
+            public void PrintPresidentDecision(string inn)
+            {
+                var presenter = new MainPresenter();
+                presenter.LogIn();
+                var access = presenter.ProvideSingleService<AuthorizationAccess>();
+                access.Login = "admin";
+                access.HashPassword = HashHelper.ComputeHash("admin");
+                access.Authentication();
+                presenter.Show(new FormParameterList(FormKeys.MainForm));
+                var journal = (Form)presenter.Show(new FormParameterList("Журнал членов СРО"));
+                Control sro = Jobs15.Client.Find(journal, "lluSROId");
+                sro.GetType().GetProperty("SelectedValue").SetValue(sro, 15);
+                Jobs15.Client.Find(journal, "vtbINN").Text = inn;
+                Jobs15.Client.Click(journal, "cmdRefresh", DialogResult.OK);
+                foreach (DataGridViewRow row in ((DataGridView)Jobs15.Client.Find(journal, "dgvItems")).Rows)
+                    row.Selected = true;
+                var printer = new Timer { Interval = 300 };
+                printer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "FRMPresidentDecision");
+                    if (dialog != null)
+                        ((IButtonControl)Jobs15.Client.Find(dialog, "btnPrint")).PerformClick();
+                };
+                printer.Start();
+                Jobs15.Client.Click(journal, "btnPresidentDecision", DialogResult.OK);
+                printer.Stop();
+                Jobs15.Client.CloseAll();
             }
         }
     }

@@ -94,7 +94,7 @@ namespace TelreDor.UI.Core.Dialogs
                 {
                     //получение списка решений для печати, если не выбран конкретный СОД
                     lluSODId.RefreshDataSource();
-                    foreach (var item in lluSODId.GetDataSource<LightLookUpView.LV_MemberFellowDocumentHistoryInfo>())
+                    foreach (var item in lluSODId.GetDataSource<LightLookUpView.Enums.LV_MemberFellowDocumentHistory>())
                     {
                         var parameters = new FormParameterList
                         {
