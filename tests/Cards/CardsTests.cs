@@ -117,6 +117,59 @@ namespace Tests.Cards
 
         private static void CompanyScenario(MainPresenter presenter)
         {
+            Form card = OpenSro(presenter);
+            TabControl tabs = (TabControl)Find(card, "vkTabControl1");
+            // Взносы, ЧВ: a period and a size row of it
+            tabs.SelectedTab = (TabPage)Find(card, "_tpServicesTaxes");
+            ((TabControl)Find(card, "tcFee")).SelectedTab = (TabPage)Find(card, "tpMemberFee");
+            Click(Find(Find(card, "tbChildFeePeriod"), "cmdAdd"));
+            ((DataGridView)Find(card, "dgvChildFeePeriod")).Rows[0].Selected = true;
+            Click(Find(Find(card, "tbChildFeePeriodSize"), "cmdAdd"));
+            Click(Find(Find(card, "dataToolbar1"), "cmdSave"));
+
+            UserContext admin = new AuthorizationManager(new UserContext()).LogIn("admin", HashHelper.ComputeHash("admin"));
+            T_Company sro = new CompaniesManager(admin).GetCompanyById(15);
+            Assert.Equal("С", sro.CompanyPrefix);
+            Assert.Equal("001", sro.RusEngineeringCode);
+            Assert.Contains(new CompaniesManager(admin).LoadFeePeriods(15), p => p.T_FeePeriodSize.Any(s => s.FeePeriodSizeTypeId == 1));
+            card.Close();
+        }
+
+        /// <summary>
+        /// Under Mono the grid edits a CalendarColumn's cell in a text box: a fee period's "Действует с..." and "Действует по..." typed
+        /// into their cells are saved.
+        /// </summary>
+        [Fact]
+        public void FeePeriodDatesTypedIntoTheirCellsAreSaved()
+        {
+            InClient(FeePeriodDatesScenario);
+        }
+
+        private static void FeePeriodDatesScenario(MainPresenter presenter)
+        {
+            DateTime from = new DateTime(2100, 1, 1).AddDays(DateTime.Now.Ticks % 30000), to = from.AddDays(30);
+            Form card = OpenSro(presenter);
+            ((TabControl)Find(card, "vkTabControl1")).SelectedTab = (TabPage)Find(card, "_tpServicesTaxes");
+            ((TabControl)Find(card, "tcFee")).SelectedTab = (TabPage)Find(card, "tpMemberFee");
+            Click(Find(Find(card, "tbChildFeePeriod"), "cmdAdd"));
+            DataGridView grid = (DataGridView)Find(card, "dgvChildFeePeriod");
+            foreach (var typed in new[] { Tuple.Create("colChildFeePeriodDateStart", from), Tuple.Create("colChildFeePeriodDateEnd", to) })
+            {
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[typed.Item1];
+                Assert.True(grid.BeginEdit(true));
+                grid.EditingControl.Text = typed.Item2.ToString("d");
+                Assert.True(grid.EndEdit());
+            }
+            Click(Find(Find(card, "dataToolbar1"), "cmdSave"));
+
+            UserContext admin = new AuthorizationManager(new UserContext()).LogIn("admin", HashHelper.ComputeHash("admin"));
+            Assert.Contains(new CompaniesManager(admin).LoadFeePeriods(15), p => p.DateStart == from && p.DateEnd == to);
+            card.Close();
+        }
+
+        /// <summary>The companies card on the seeded SRO with id 15, its details filled as the card requires them for saving.</summary>
+        private static Form OpenSro(MainPresenter presenter)
+        {
             Form card = (Form)presenter.Show(new FormParameterList("Компании"));
             SourcableTreeView tree = (SourcableTreeView)Find(card, "stvCompanies");
             tree.SelectedValue = 15;
@@ -138,20 +191,7 @@ namespace Tests.Cards
             tabs.SelectedTab = (TabPage)Find(card, "_tpAdditional");
             Find(card, "vtbCompanyPrefix").Text = "С";
             Find(card, "vtbRusEngineeringCode").Text = "001";
-            // Взносы, ЧВ: a period and a size row of it
-            tabs.SelectedTab = (TabPage)Find(card, "_tpServicesTaxes");
-            ((TabControl)Find(card, "tcFee")).SelectedTab = (TabPage)Find(card, "tpMemberFee");
-            Click(Find(Find(card, "tbChildFeePeriod"), "cmdAdd"));
-            ((DataGridView)Find(card, "dgvChildFeePeriod")).Rows[0].Selected = true;
-            Click(Find(Find(card, "tbChildFeePeriodSize"), "cmdAdd"));
-            Click(Find(Find(card, "dataToolbar1"), "cmdSave"));
-
-            UserContext admin = new AuthorizationManager(new UserContext()).LogIn("admin", HashHelper.ComputeHash("admin"));
-            T_Company sro = new CompaniesManager(admin).GetCompanyById(15);
-            Assert.Equal("С", sro.CompanyPrefix);
-            Assert.Equal("001", sro.RusEngineeringCode);
-            Assert.Contains(new CompaniesManager(admin).LoadFeePeriods(15), p => p.T_FeePeriodSize.Any(s => s.FeePeriodSizeTypeId == 1));
-            card.Close();
+            return card;
         }
 
         [Fact]

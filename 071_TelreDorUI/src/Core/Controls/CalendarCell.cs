@@ -45,6 +45,8 @@ namespace TelreDor.UI.Core.Controls
             base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             CalendarEditingControl ctl =
                 DataGridView.EditingControl as CalendarEditingControl;
+            if (ctl == null)
+                return;
 
             ctl.ShowCheckBox = ValueType.IsGenericType;
 
