@@ -15,7 +15,7 @@ namespace Tests.WordDocuments
 {
     /// <summary>
     /// Word documents as the callers make them: the data of MainDataManager.GetWordReportData filled by WordReportEngine into
-    /// the template of bin/Templates (through the Word stand-in) and saved, as the members' journals save theirs.
+    /// the template in the client's folder, bin/ (through the Word stand-in), and saved, as the members' journals save theirs.
     /// </summary>
     public class WordDocumentTests
     {

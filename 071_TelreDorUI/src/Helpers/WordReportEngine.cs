@@ -74,7 +74,7 @@ namespace TelreDor.UI.Reports.Word
         {
             var report = new WordReport();
             report.Create();
-            report.OpenTemplate(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates", template.Attributes["name"].InnerText));
+            report.OpenTemplate(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, template.Attributes["name"].InnerText));
 
             foreach (XmlNode node in template.ChildNodes)
             {
