@@ -4,7 +4,8 @@
  * which every table stands as one mark character, tables made of rows of cells, and each cell its
  * own story. Ranges, Find/Replace, copy and paste, tables and text work on that model. SaveAs (and
  * making the application visible) writes the document as RTF, so what the code put in can be read.
- * Documents opened from RTF files (templates too) get their text, header and tables; other formats open empty.
+ * Documents opened from RTF files (templates too) get their text, header and tables; other formats open empty; a file
+ * or template that isn't there is refused, as Word refuses it (COMException, Word's error 5174).
  * ExportAsFixedFormat makes a PDF through LibreOffice (soffice --headless, Debian's libreoffice-writer-nogui): from the
  * file the document was opened from while it is unchanged, else from the RTF of what the document holds.
  */
@@ -14,6 +15,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 
@@ -336,9 +338,11 @@ namespace Microsoft.Office.Interop.Word
 
         private Document Create(string name, string fileName)
         {
+            if (!string.IsNullOrEmpty(fileName) && !File.Exists(fileName))
+                throw new COMException("Sorry, we couldn't find your file. (" + fileName + ")", unchecked((int)0x800A1436));
             var document = new Document();
             document.Initialize(_application, name);
-            if (!string.IsNullOrEmpty(fileName) && File.Exists(fileName))
+            if (!string.IsNullOrEmpty(fileName))
             {
                 string text = File.ReadAllText(fileName);
                 if (text.StartsWith(@"{\rtf")) RtfReader.Read(text, document);
