@@ -404,6 +404,9 @@ INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) V
 (130, 1, 'Карточка ошибки импорта платежа', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.Payments.FRMPaymentsErrorAdvancedCard', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.Payments.dll'),
 (131, 1, 'Краткая информация о компании', 'TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal.FRMSROMemberFormShortInfoCard', 'TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal.dll'),
 (132, 1, 'Карточка судебного дела', 'TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.FRMSROMemberLawCourtCaseCard', 'TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.dll');
+-- Issue 37: the payouts card of "Управление компенсационным фондом" (row 105), FormKeys.T_CompensationFundExpenseCard.
+INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
+(141, 1, 'Внесение информации по выплатам из компенсационного фонда', 'TelreDor.BRATENIA.FormPlugins.CompensationFund.CompanyCompensationFundExpense.FRMCompensationFundExpenseCard', 'TelreDor.BRATENIA.FormPlugins.CompensationFund.CompanyCompensationFundExpense.dll');
 INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysobjectid) VALUES
 (78, 'Кластеры', 1, 2, 103),
 (79, 'Компании', 1, 2, 104),
