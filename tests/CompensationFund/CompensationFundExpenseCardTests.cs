@@ -1,0 +1,92 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using TelreDor.Common.Consts;
+using TelreDor.Common.Core.Parameters;
+using TelreDor.Common.Helpers;
+using TelreDor.UI.Core.Controls.Base;
+using TelreDor.ZenraLin;
+using Xunit;
+using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.DataAccess;
+
+namespace Tests.CompensationFund
+{
+    using Client = Jobs15.Client;
+
+    /// <summary>
+    /// "Управление компенсационным фондом" (012): a payout added through the payouts grid's Добавить and its card
+    /// ("Внесение информации по выплатам из компенсационного фонда"), saved by the grid's Сохранить, as the client runs it.
+    /// </summary>
+    public class CompensationFundExpenseCardTests
+    {
+        [Fact]
+        public void PayoutAddedThroughTheCardIsSavedForTheSROAndCountsInTheFigures()
+        {
+            string inn = (DateTime.Now.Ticks % 10000000000).ToString("D10");
+            int member = Client.AddMember(inn, "member@localhost");
+
+            var scenario = Client.Run<Scenario>(Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            decimal[] figures = scenario.AddPayout(member, inn, "1234");
+
+            Assert.Empty(scenario.Seen);
+            Assert.Equal(1234m, Convert.ToDecimal(Client.Sql(@"SELECT amount FROM t_companycompensationfundexpense WHERE companyid = 15
+                AND sromemberid = @p0 AND description = @p1 AND lawinfo = @p2 AND internalcompanyinfo = @p3 AND date = current_date",
+                member, "Ущерб " + inn, "Дело " + inn, "Записка " + inn)));
+            Assert.Equal(figures[0] + 1234, figures[2]); // Совокупный расход
+            Assert.Equal(figures[1] - 1234, figures[3]); // Фактический объем
+        }
+
+        public class Scenario : MarshalByRefObject
+        {
+            /// <summary>The message boxes the steps brought up.</summary>
+            public string[] Seen { get; private set; }
+
+            private static decimal Figure(Form list, string name)
+            {
+                return decimal.Parse(Client.Find(list, name).Text, NumberStyles.Number, CultureInfo.CurrentCulture);
+            }
+
+            /// <summary>
+            /// The SRO with id 15 chosen, a payout of the member entered in the card the payouts grid's Добавить opens, the grid
+            /// saved; the payouts and fact figures before and after.
+            /// </summary>
+            public decimal[] AddPayout(int member, string tag, string amount)
+            {
+                var presenter = new MainPresenter();
+                presenter.LogIn();
+                var access = presenter.ProvideSingleService<AuthorizationAccess>();
+                access.Login = "admin";
+                access.HashPassword = HashHelper.ComputeHash("admin");
+                Assert.True(access.Authentication());
+                presenter.Show(new FormParameterList(FormKeys.MainForm));
+
+                var list = (Form)presenter.Show(new FormParameterList("Управление компенсационным фондом"));
+                ((LightLookUp)Client.Find(list, "lluCompanyId")).SelectedValue = 15;
+                decimal payouts = Figure(list, "vtbTotalAmount"), fact = Figure(list, "vtbFactAmount");
+                ((TabControl)Client.Find(list, "vkTabControl1")).SelectedTab = (TabPage)Client.Find(list, "tabPageEX2");
+                Control toolbar = Client.Find(list, "dataToolbar1");
+                using (var answerer = new Jobs15.Answerer())
+                {
+                    answerer.Start(DialogResult.OK, null);
+                    ((IButtonControl)Client.Find(Client.Find(toolbar, "cmdAdd"), "btn")).PerformClick();
+                    Form card = Application.OpenForms.Cast<Form>().SingleOrDefault(f => f.GetType().Name == "FRMCompensationFundExpenseCard");
+                    if (card != null)
+                    {
+                        ((LightLookUp)Client.Find(card, "lluSROMemberId")).SelectedValue = member;
+                        Client.Find(card, "vtbDescription").Text = "Ущерб " + tag;
+                        Client.Find(card, "vtbLawInfo").Text = "Дело " + tag;
+                        Client.Find(card, "vtbInternalCompanyInfo").Text = "Записка " + tag;
+                        Client.Find(card, "vtbAmount").Text = amount;
+                        ((IButtonControl)Client.Find(card, "btnOK")).PerformClick();
+                    }
+                    ((IButtonControl)Client.Find(Client.Find(toolbar, "cmdSave"), "btn")).PerformClick();
+                    Seen = answerer.Seen;
+                }
+                decimal[] figures = { payouts, fact, Figure(list, "vtbTotalAmount"), Figure(list, "vtbFactAmount") };
+                Client.CloseAll();
+                return figures;
+            }
+        }
+    }
+}
