@@ -71,6 +71,8 @@ INSERT INTO t_sys_educationprogramstatus (id, name) VALUES (1, 'Запланир
 INSERT INTO t_sys_educationprogramstudenteducationstatus (id, name) VALUES (1, 'Не проходил обучение'), (2, 'Прошел обучение'),
   (3, 'Не завершил обучение');
 INSERT INTO t_sys_educationtype (id, value) VALUES (1, 'Высшее'), (2, 'Среднее профессиональное'), (3, 'Повышение квалификации');
+-- Issue 40: towns, which a university's city (T_EducationalOrganization.TownId) and the VUZ list's city filter name
+INSERT INTO t_sys_town (name) VALUES ('Москва'), ('Санкт-Петербург'), ('Казань'), ('Новосибирск');
 INSERT INTO t_sys_entitystereotype (id, value, verbosename, issromemberformrecommendation, isentryapplicationrecommendation) VALUES
 (5, 'Worker', 'Рекомендации к сотрудникам', true, false),
 (8, 'MemberForm', 'Рекомендации к анкете члена СРО', true, false),

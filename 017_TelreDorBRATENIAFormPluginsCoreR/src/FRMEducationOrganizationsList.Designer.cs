@@ -107,7 +107,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationOrganizations
             // 
             this.lluCity.BackColor = System.Drawing.SystemColors.Control;
             this.lluCity.Location = new System.Drawing.Point(219, 6);
-            this.lluCity.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.City;
+            this.lluCity.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Town;
             this.lluCity.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluCity.MaxLenght = 32767;
             this.lluCity.MinimumSize = new System.Drawing.Size(20, 20);
@@ -186,7 +186,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationOrganizations
             this.colEducationalOrganizationCity.DataPropertyName = "TownId";
             this.colEducationalOrganizationCity.GetOnlyMode = false;
             this.colEducationalOrganizationCity.HeaderText = "Город";
-            this.colEducationalOrganizationCity.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.City;
+            this.colEducationalOrganizationCity.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Town;
             this.colEducationalOrganizationCity.Name = "colEducationalOrganizationCity";
             this.colEducationalOrganizationCity.ReadOnly = true;
             this.colEducationalOrganizationCity.Resizable = System.Windows.Forms.DataGridViewTriState.True;

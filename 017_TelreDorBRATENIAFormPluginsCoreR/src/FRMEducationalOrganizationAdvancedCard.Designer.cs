@@ -153,7 +153,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationOrganizations
             this.lluCityId.BackColor = System.Drawing.SystemColors.Control;
             this.lluCityId.IsClearable = false;
             this.lluCityId.Location = new System.Drawing.Point(124, 7);
-            this.lluCityId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.City;
+            this.lluCityId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.Town;
             this.lluCityId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluCityId.MaxLenght = 32767;
             this.lluCityId.MinimumSize = new System.Drawing.Size(20, 20);
