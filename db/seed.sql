@@ -472,6 +472,10 @@ INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) V
 INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
 (140, 1, 'Диалог конструктора гриды', 'TelreDor.UI.Core.Dialogs.FRMReportGridParam', 'TelreDor.UI.dll');
 
+-- Issue 40: the choice of a university's specialities that its card's Специальности → Добавить opens (017, FormKeys.T_ProfessionDialog).
+INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
+(145, 1, 'Диалог выбора специальности', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationOrganizations.Dialogs.FRMProfessionDialog', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationOrganizations.dll');
+
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
 INSERT INTO t_sys_permissions (id, permissionname, permissiontypeid, objectid) SELECT id, objectname, 1, id FROM t_sys_objects;

@@ -132,6 +132,22 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationOrganizations
         }
 
         /// <summary>
+        /// Специальности, выбранные в диалоге выбора специальности, добавляются в список
+        /// </summary>
+        /// <param name="dataSourceName">DataSourceName связанных таблиц</param>
+        /// <param name="editEntity">Организация с выбранными специальностями</param>
+        /// <returns>null: специальности уже добавлены</returns>
+        public override StateEntity ConvertFromEditEntity(string dataSourceName, StateEntity editEntity)
+        {
+            var chosen = editEntity as T_EducationalOrganization;
+            if (dataSourceName == "T_EducationProfession" && chosen != null)
+                foreach (var profession in chosen.T_EducationProfession.ToList())
+                    Add(dataSourceName, profession);
+
+            return null;
+        }
+
+        /// <summary>
         /// Загрузка сущности
         /// </summary>
         /// <param name="id">Идентификатор сущности</param>
