@@ -71,6 +71,8 @@ INSERT INTO t_sys_educationprogramstatus (id, name) VALUES (1, 'Запланир
 INSERT INTO t_sys_educationprogramstudenteducationstatus (id, name) VALUES (1, 'Не проходил обучение'), (2, 'Прошел обучение'),
   (3, 'Не завершил обучение');
 INSERT INTO t_sys_educationtype (id, value) VALUES (1, 'Высшее'), (2, 'Среднее профессиональное'), (3, 'Повышение квалификации');
+-- Issue 40: towns, which a university's city (T_EducationalOrganization.TownId) and the VUZ list's city filter name
+INSERT INTO t_sys_town (name) VALUES ('Москва'), ('Санкт-Петербург'), ('Казань'), ('Новосибирск');
 INSERT INTO t_sys_entitystereotype (id, value, verbosename, issromemberformrecommendation, isentryapplicationrecommendation) VALUES
 (5, 'Worker', 'Рекомендации к сотрудникам', true, false),
 (8, 'MemberForm', 'Рекомендации к анкете члена СРО', true, false),
@@ -472,6 +474,10 @@ INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) V
 -- ReportBlockContainer.AddGridBlock open for the table block of a prescription type (031) and of the inspection card (032).
 INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
 (140, 1, 'Диалог конструктора гриды', 'TelreDor.UI.Core.Dialogs.FRMReportGridParam', 'TelreDor.UI.dll');
+
+-- Issue 40: the choice of a university's specialities that its card's Специальности → Добавить opens (017, FormKeys.T_ProfessionDialog).
+INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
+(145, 1, 'Диалог выбора специальности', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationOrganizations.Dialogs.FRMProfessionDialog', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationOrganizations.dll');
 
 -- A permission for every form (named as the form) and for the rights the forms ask for by name; the administrators'
 -- group holds them all with full access.
