@@ -222,7 +222,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             this.lluEducationProgramTypeId.BackColor = System.Drawing.SystemColors.Control;
             this.lluEducationProgramTypeId.IsMultiSelect = true;
             this.lluEducationProgramTypeId.Location = new System.Drawing.Point(99, 55);
-            this.lluEducationProgramTypeId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationProgramType;
+            this.lluEducationProgramTypeId.LookUpType = TelreDor.WCFServer.DataContracts.LightLookUpView.Enums.LookUpEnum.EducationProgramTypeInfo;
             this.lluEducationProgramTypeId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluEducationProgramTypeId.MaxLenght = 32767;
             this.lluEducationProgramTypeId.MinimumSize = new System.Drawing.Size(20, 20);

@@ -192,7 +192,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             this.lluEducationProgramTypeId.BackColor = System.Drawing.SystemColors.Control;
             this.lluEducationProgramTypeId.IsMultiSelect = true;
             this.lluEducationProgramTypeId.Location = new System.Drawing.Point(123, 85);
-            this.lluEducationProgramTypeId.LookUpType = LookUpEnum.EducationProgramType;
+            this.lluEducationProgramTypeId.LookUpType = LookUpEnum.EducationProgramTypeInfo;
             this.lluEducationProgramTypeId.MaximumSize = new System.Drawing.Size(200000, 20);
             this.lluEducationProgramTypeId.MaxLenght = 32767;
             this.lluEducationProgramTypeId.MinimumSize = new System.Drawing.Size(20, 20);
