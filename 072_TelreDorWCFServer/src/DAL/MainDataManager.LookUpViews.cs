@@ -313,9 +313,11 @@ namespace TelreDor.WCFServer.DAL
                 int sroId = parameterList["SROId"].Parse<int>();
                 query = query.Where(p => p.SROId == sroId);
             }
-            if (parameterList.HasValue("IsOutsideProgram"))
+            // a bool, or an Int32 as the course list's filter gives it: 1 not outside, 2 outside, any other all
+            object outside = parameterList.HasValue("IsOutsideProgram") ? parameterList["IsOutsideProgram"].Value : null;
+            if (outside is bool || (outside is int && ((int)outside == 1 || (int)outside == 2)))
             {
-                bool isOutsideProgram = parameterList["IsOutsideProgram"].Parse<bool>();
+                bool isOutsideProgram = outside is bool ? (bool)outside : (int)outside == 2;
                 query = query.Where(p => (p.IsOutsideProgram ?? false) == isOutsideProgram);
             }
             return LV_Select(query, parameterList, p => new LV_EducationProgram
