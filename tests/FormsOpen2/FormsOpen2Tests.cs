@@ -218,17 +218,11 @@ namespace Tests.FormsOpen2
             }
 
             /// <summary>
-            /// What adding a VUZ needs and no form enters: a city (the lookup) that is also a town (the key), and a specialty
+            /// What adding a VUZ needs and no form enters: a town (seeded) and a specialty
             /// </summary>
             private static int Prerequisites(MainDataClassesDataContext dc)
             {
-                string city = "Город " + DateTime.Now.Ticks % 100000000;
-                dc.ExecuteCommand("INSERT INTO T_SYS_AdressObjectType (Level, ShortName, FullName, Gid) SELECT 4, {0}, {1}, {2} " +
-                    "WHERE NOT EXISTS (SELECT 1 FROM T_SYS_AdressObjectType)", "г", "Город", Guid.NewGuid());
-                dc.ExecuteCommand("INSERT INTO T_SYS_City (Name, AddressTypeId, Gid) SELECT {0}, MIN(Id), {1} FROM T_SYS_AdressObjectType",
-                    city, Guid.NewGuid());
-                int id = dc.ExecuteQuery<int>("SELECT Id FROM T_SYS_City WHERE Name = {0}", city).Single();
-                dc.ExecuteCommand("INSERT INTO T_SYS_Town (Id, Name, Gid) VALUES ({0}, {1}, {2})", id, city, Guid.NewGuid());
+                int id = dc.ExecuteQuery<int>("SELECT MIN(Id) FROM T_SYS_Town").Single();
                 if (!dc.T_Profession.Any())
                 {
                     dc.T_Profession.InsertOnSubmit(new T_Profession { EducationTypeId = 2, CodeOKCO = "08.02.01", Name = "Строительство", Gid = Guid.NewGuid() });
