@@ -1102,3 +1102,21 @@ CREATE FUNCTION dbo.sp_memberworkertoinspectionmemberworkerload(inspectionid int
        i AS (UPDATE t_sromemberforminspection SET isinspectionmemberworkerreloadrequired = false WHERE id = $1)
   SELECT count(*)::integer FROM a
 $$;
+
+-- The history of the members (T_H_SROMemberForm, listed by Журнал изменений): HID, TransactionTypeId (HistoryTransactionEnum:
+-- 1 insert, 2 update, 3 delete), then the columns of t_sromemberform as the row stands after the insert or update, or before
+-- the delete. The mapping holds only the first two, so the table made from it is made again here. HID is the next number,
+-- not a sequence's: SCOPE_IDENTITY() is lastval() here (functions.sql), which must stay the member's id after the insert.
+DROP TABLE dbo.t_h_sromemberform;
+CREATE TABLE dbo.t_h_sromemberform (hid integer PRIMARY KEY, transactiontypeid integer NOT NULL, LIKE dbo.t_sromemberform);
+
+CREATE FUNCTION dbo.t_sromemberform_history() RETURNS trigger LANGUAGE plpgsql AS $$
+DECLARE
+  r dbo.t_sromemberform := CASE TG_OP WHEN 'DELETE' THEN OLD ELSE NEW END;
+BEGIN
+  LOCK TABLE dbo.t_h_sromemberform IN SHARE ROW EXCLUSIVE MODE;
+  INSERT INTO dbo.t_h_sromemberform
+  SELECT (SELECT coalesce(max(hid), 0) + 1 FROM dbo.t_h_sromemberform), CASE TG_OP WHEN 'INSERT' THEN 1 WHEN 'UPDATE' THEN 2 ELSE 3 END, (r).*;
+  RETURN NULL;
+END $$;
+CREATE TRIGGER history AFTER INSERT OR UPDATE OR DELETE ON dbo.t_sromemberform FOR EACH ROW EXECUTE FUNCTION dbo.t_sromemberform_history();

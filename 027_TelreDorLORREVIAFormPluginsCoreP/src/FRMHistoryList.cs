@@ -120,9 +120,10 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Permissions.HistoryAudit
                 this.dgvItems.AutoGenerateColumns = true;
                 this.dgvItems.DataSource = this.DataAccess.LoadHistoryByFilter(this.HistoryTableName, this.FilterDateFrom, this.FilterDateTo, this.FilterUserId);
 
-                this.dgvItems.Columns["HID"].Visible = false;
-                this.dgvItems.Columns["TransactionTypeId"].Visible = false;
-                this.dgvItems.Columns["Timestamp"].Visible = false;
+                Column("HID").Visible = false;
+                Column("TransactionTypeId").Visible = false;
+                if (Column("Timestamp") != null) // under Mono the grid makes no column of a byte[]
+                    Column("Timestamp").Visible = false;
 
                 foreach (DataGridViewColumn col in dgvItems.Columns)
                 {
@@ -140,7 +141,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Permissions.HistoryAudit
         #endregion
         private void dgvItems_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (e.ColumnIndex == dgvItems.Columns["ChangeUserId"].Index || e.ColumnIndex == dgvItems.Columns["ChangeDate"].Index)
+            if (e.ColumnIndex == Column("ChangeUserId").Index || e.ColumnIndex == Column("ChangeDate").Index)
                 return;
 
             //пропускаем строки заголовков
@@ -183,12 +184,14 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Permissions.HistoryAudit
                 return;
             }
 
-            if (dataSource.Columns[e.ColumnIndex].ColumnName.ToLower() != "changeuserid" &&
-                dataSource.Columns[e.ColumnIndex].ColumnName.ToLower() != "changedate" &&
-                dataSource.Columns[e.ColumnIndex].ColumnName.ToLower() != "transactiontypeid" &&
-                dataSource.Columns[e.ColumnIndex].ColumnName.ToLower() != "timestamp")
+            // by name: the grid's columns need not be the table's, one for one (under Mono none for the byte[] timestamp)
+            string columnName = dgvItems.Columns[e.ColumnIndex].DataPropertyName;
+            if (columnName.ToLower() != "changeuserid" &&
+                columnName.ToLower() != "changedate" &&
+                columnName.ToLower() != "transactiontypeid" &&
+                columnName.ToLower() != "timestamp")
             {
-                if (Convert.ToString(prevRow[e.ColumnIndex]) != Convert.ToString(currentRowView[e.ColumnIndex]))
+                if (Convert.ToString(prevRow[columnName]) != Convert.ToString(currentRowView[columnName]))
                 {
                     e.CellStyle.BackColor = Color.Red;
                 }
@@ -197,6 +200,15 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Permissions.HistoryAudit
                     e.CellStyle.BackColor = Color.White;
                 }
             }
+        }
+
+        /// <summary>
+        /// The grid's column of that name in any case: the database gives the names of "select *" in lower case, and under
+        /// Mono the grid's own lookup by name tells case apart.
+        /// </summary>
+        private DataGridViewColumn Column(string name)
+        {
+            return dgvItems.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase));
         }
 
         private void dataToolbar_RefreshClick(object sender, EventArgs e)

@@ -85,6 +85,7 @@ namespace TelreDor.WCFServer.DAL
 		public Table<T_ForwardedMail> T_ForwardedMail { get { return this.GetTable<T_ForwardedMail>(); } }
 		public Table<T_Group> T_Group { get { return this.GetTable<T_Group>(); } }
 		public Table<T_GroupPermisson> T_GroupPermisson { get { return this.GetTable<T_GroupPermisson>(); } }
+		public Table<T_H_SROMemberForm> T_H_SROMemberForm { get { return this.GetTable<T_H_SROMemberForm>(); } }
 		public Table<T_IncomingDocumentsType> T_IncomingDocumentsType { get { return this.GetTable<T_IncomingDocumentsType>(); } }
 		public Table<T_InfoPathReport> T_InfoPathReport { get { return this.GetTable<T_InfoPathReport>(); } }
 		public Table<T_InspectionFreeFormReports> T_InspectionFreeFormReports { get { return this.GetTable<T_InspectionFreeFormReports>(); } }
