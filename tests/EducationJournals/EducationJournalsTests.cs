@@ -85,13 +85,8 @@ namespace Tests.EducationJournals
                 using (var dc = new MainDataClassesDataContext(new UserContext()))
                 {
                     string city = "Город " + seeded.Code;
-                    dc.ExecuteCommand("INSERT INTO T_SYS_AdressObjectType (Level, ShortName, FullName, Gid) SELECT 4, {0}, {1}, {2} " +
-                        "WHERE NOT EXISTS (SELECT 1 FROM T_SYS_AdressObjectType)", "г", "Город", Guid.NewGuid());
-                    dc.ExecuteCommand("INSERT INTO T_SYS_City (Name, AddressTypeId, Gid) SELECT {0}, MIN(Id), {1} FROM T_SYS_AdressObjectType", city, Guid.NewGuid());
-                    int townId = dc.ExecuteQuery<int>("SELECT Id FROM T_SYS_City WHERE Name = {0}", city).Single();
-                    dc.ExecuteCommand("INSERT INTO T_SYS_Town (Id, Name, Gid) VALUES ({0}, {1}, {2})", townId, city, Guid.NewGuid());
                     var organization = new T_EducationalOrganization { ChangeUserId = 1, ChangeDate = DateTime.Now, EducationTypeId = 3, City = city,
-                        TownId = townId, Name = "УЦ " + seeded.Code, FullName = "УЦ " + seeded.Code, Gid = Guid.NewGuid() };
+                        T_SYS_Town = new T_SYS_Town { Name = city, Gid = Guid.NewGuid() }, Name = "УЦ " + seeded.Code, FullName = "УЦ " + seeded.Code, Gid = Guid.NewGuid() };
                     var alpha = new T_EducationProgramType { SROId = SROId, Code = seeded.Code, Name = "Альфа " + seeded.Code, IsActive = true, Gid = Guid.NewGuid() };
                     var beta = new T_EducationProgramType { SROId = SROId, Code = "B" + seeded.Code, Name = "Бета " + seeded.Code, IsActive = true, Gid = Guid.NewGuid() };
                     dc.T_EducationalOrganization.InsertOnSubmit(organization);
