@@ -19,8 +19,8 @@ namespace Tests.EducationJournals
 {
     /// <summary>
     /// The education journals (issue 41): the programme filter of the courses' and the students' journals, the course list of
-    /// "Перенос студентов в другой учебный поток"; each form opened as the client opens it, its lookups through their dialogs
-    /// (database of db/create.sh, under Xvfb)
+    /// "Перенос студентов в другой учебный поток" and the move; each form opened as the client opens it, its lookups through
+    /// their dialogs (database of db/create.sh, under Xvfb)
     /// </summary>
     public class EducationJournalsTests
     {
@@ -31,7 +31,7 @@ namespace Tests.EducationJournals
         }
 
         [Fact]
-        public void TransferDialogListsTheOutsideCoursesWhenTickedAndAllCoursesWhenNot()
+        public void TransferDialogListsTheOutsideCoursesWhenTickedAndAllCoursesWhenNotAndMovesTheStudent()
         {
             RunInClient(s => s.TransferCourses());
         }
@@ -72,12 +72,13 @@ namespace Tests.EducationJournals
             private readonly List<List<LV_EducationProgram>> _courseLists = new List<List<LV_EducationProgram>>();
             private MainPresenter _presenter;
             private Timer _modals;
-            private string _programme;
+            private KeyValuePair<string, string> _pick;
 
             /// <summary>
             /// Two programmes of one SRO: Альфа with a course, an outside course and a third course, Бета with a course; a member's
             /// operative request with a student on Альфа's course and one on Бета's (this year's dates, as the students' journal
-            /// opens on this year)
+            /// opens on this year; contacts empty rather than null, which the card's boxes write back as empty when its save
+            /// reloads it, leaving it modified)
             /// </summary>
             private static Seeded Seed()
             {
@@ -103,7 +104,8 @@ namespace Tests.EducationJournals
                     dc.GetTable<T_SROMemberForm>().InsertOnSubmit(member);
                     dc.SubmitChanges();
                     var request = new T_EducationProgramFormNumberTwoLocal { SROMemberFormId = member.Id, INN = member.INN, SubmitDate = DateTime.Now,
-                        Year = DateTime.Today.Year, ContactFIO = "Контакт", IsDeleted = false, Gid = Guid.NewGuid() };
+                        Year = DateTime.Today.Year, ContactFIO = "Контакт", OfficialEmail = "", ContactEmail = "", ContactPhone = "", ContactFax = "",
+                        IsDeleted = false, Gid = Guid.NewGuid() };
                     dc.T_EducationProgramFormNumberTwoLocal.InsertOnSubmit(request);
                     dc.SubmitChanges();
                     dc.GetTable<T_EducationProgramFormNumberTwoLocalDetail>().InsertAllOnSubmit(new[] { 0, 2 }.Select(i => new T_EducationProgramFormNumberTwoLocalDetail {
@@ -131,7 +133,7 @@ namespace Tests.EducationJournals
             {
                 Seeded seeded = Seed();
                 LogIn();
-                _programme = seeded.Alpha;
+                _pick = new KeyValuePair<string, string>("Name", seeded.Alpha);
 
                 Form courses = Open(new FormParameterList("Журнал формирования и проведения учебных потоков"));
                 PickProgrammeAndRefresh(courses);
@@ -150,12 +152,13 @@ namespace Tests.EducationJournals
 
             /// <summary>
             /// The request's card, a student chosen, "Перенос студентов в другой учебный поток": the course lookup's dialog with
-            /// "выездные" ticked, then not
+            /// "выездные" ticked, then not, then ticked again to pick the outside course; OK moves the student there and saves
             /// </summary>
             public void TransferCourses()
             {
                 Seeded seeded = Seed();
                 LogIn();
+                _pick = new KeyValuePair<string, string>("Id", seeded.Courses[1].ToString());
                 FormParameterList edit = new FormParameterList("Карточка оперативной заявки организации");
                 edit["Action"].Value = ParameterActionEnum.Edit;
                 edit["Id"].Value = seeded.RequestId;
@@ -168,10 +171,13 @@ namespace Tests.EducationJournals
 
                 Assert.Empty(_messages);
                 Assert.Empty(_errors);
-                Assert.Equal(2, _courseLists.Count);
+                Assert.Equal(3, _courseLists.Count);
                 Assert.Equal(new[] { seeded.Courses[1] }, _courseLists[0].Select(p => p.Id).Intersect(seeded.Courses));
                 Assert.All(_courseLists[0], p => Assert.True(p.IsOutsideProgram));
                 Assert.Equal(seeded.Courses.OrderBy(p => p), _courseLists[1].Select(p => p.Id).Intersect(seeded.Courses).OrderBy(p => p));
+                using (var dc = new MainDataClassesDataContext(new UserContext()))
+                    Assert.Equal(new[] { seeded.Courses[1], seeded.Courses[2] }, dc.GetTable<T_EducationProgramFormNumberTwoLocalDetail>()
+                        .Where(p => p.EducationProgramFormNumberTwoLocalId == seeded.RequestId).OrderBy(p => p.StudentFIO).Select(p => p.EducationProgramId));
             }
 
             private void PickProgrammeAndRefresh(Form journal)
@@ -209,8 +215,9 @@ namespace Tests.EducationJournals
 
             /// <summary>
             /// Each new modal form, once, after the timer's tick (a lookup opened from the transfer dialog runs its own loop):
-            /// a message is noted and closed; the programme lookup picks _programme; the course lookup notes its courses and is
-            /// cancelled; the transfer dialog opens its course lookup with "выездные" ticked, then not, and is cancelled
+            /// a message is noted and closed; the programme lookup picks _pick; the course lookup notes its courses and is
+            /// cancelled, the third time it picks _pick; the transfer dialog opens its course lookup with "выездные" ticked,
+            /// then not, then ticked, and is confirmed
             /// </summary>
             private void AnswerModals()
             {
@@ -247,14 +254,17 @@ namespace Tests.EducationJournals
                     if (listed.FirstOrDefault() is LV_EducationProgram)
                     {
                         _courseLists.Add(listed.Cast<LV_EducationProgram>().ToList());
-                        Find<Button>(modal, "btnCancel").PerformClick();
-                        return;
+                        if (_courseLists.Count < 3)
+                        {
+                            Find<Button>(modal, "btnCancel").PerformClick();
+                            return;
+                        }
                     }
-                    DataGridViewRow programme = items.Rows.Cast<DataGridViewRow>().First(r =>
-                        Convert.ToString(r.DataBoundItem.GetType().GetProperty("Name").GetValue(r.DataBoundItem)) == _programme);
+                    DataGridViewRow picked = items.Rows.Cast<DataGridViewRow>().First(r =>
+                        Convert.ToString(r.DataBoundItem.GetType().GetProperty(_pick.Key).GetValue(r.DataBoundItem)) == _pick.Value);
                     items.ClearSelection();
-                    items.CurrentCell = programme.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                    programme.Selected = true;
+                    items.CurrentCell = picked.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    picked.Selected = true;
                     Find<Button>(modal, "btnOK").PerformClick();
                 }
                 else if (modal.GetType().Name == "FRMChangeStudentEducationProgram")
@@ -265,7 +275,9 @@ namespace Tests.EducationJournals
                     courses.PerformClick();
                     outside.Checked = false;
                     courses.PerformClick();
-                    Find<Button>(modal, "btnCancel").PerformClick();
+                    outside.Checked = true;
+                    courses.PerformClick();
+                    Find<Button>(modal, "btnOK").PerformClick();
                 }
                 else
                     modal.Close();

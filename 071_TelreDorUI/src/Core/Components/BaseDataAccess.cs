@@ -1,7 +1,9 @@
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Data.Linq.Mapping;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -20,6 +22,9 @@ namespace TelreDor.UI.Core.Components
     {
         private bool _disposed;
         private readonly List<ICommunicationObject> _serviceList = new List<ICommunicationObject>();
+        // Per entity type: the parent references that are no data member, the data members that may hold entities
+        private static readonly ConcurrentDictionary<Type, FieldInfo[]> _parentReferences = new ConcurrentDictionary<Type, FieldInfo[]>();
+        private static readonly ConcurrentDictionary<Type, PropertyInfo[]> _referenceMembers = new ConcurrentDictionary<Type, PropertyInfo[]>();
 
         protected UserContext UserContext
         {
@@ -166,8 +171,57 @@ namespace TelreDor.UI.Core.Components
             else if (result is StateEntity)
                 (result as StateEntity).Detach();
             DetachContractMembers(result);
+            DropParentReferences(result);
 
             return result;
+        }
+
+        /// <summary>
+        /// A service call hands back no parent reference (no IsForeignKey association is a data member) but those its data
+        /// members set: a set's attach, the row's to the entity holding the set; an SP_ member, the one it wraps. Drop the
+        /// others the data layer loaded: the client cannot change the key of a loaded one (ForeignKeyReferenceAlreadyHasValueException)
+        /// </summary>
+        private static void DropParentReferences(object result)
+        {
+            var reached = new HashSet<object>();
+            var carried = new HashSet<Tuple<object, object>>();
+            Reach(result, null, reached, carried);
+            foreach (StateEntity entity in reached.OfType<StateEntity>())
+                foreach (FieldInfo storage in _parentReferences.GetOrAdd(entity.GetType(), type => type.GetProperties()
+                    .Select(p => new { p, association = (AssociationAttribute)Attribute.GetCustomAttribute(p, typeof(AssociationAttribute)) })
+                    .Where(a => a.association != null && a.association.IsForeignKey && !a.p.IsDefined(typeof(DataMemberAttribute), false))
+                    .Select(a => type.GetField(a.association.Storage, BindingFlags.NonPublic | BindingFlags.Instance)).ToArray()))
+                {
+                    object reference = storage.GetValue(entity);
+                    if ((bool)storage.FieldType.GetProperty("HasLoadedOrAssignedValue").GetValue(reference, null) &&
+                        !carried.Contains(Tuple.Create((object)entity, storage.FieldType.GetProperty("Entity").GetValue(reference, null))))
+                        storage.SetValue(entity, Activator.CreateInstance(storage.FieldType));
+                }
+        }
+
+        /// <summary>
+        /// The data contracts a serializer reaches from value through lists and data members (a set not loaded stays so); a
+        /// member and its holder are noted as carrying each other
+        /// </summary>
+        private static void Reach(object value, object holder, HashSet<object> reached, HashSet<Tuple<object, object>> carried)
+        {
+            if (value is IEnumerable<object>)
+            {
+                PropertyInfo deferred = value.GetType().GetProperty("IsDeferred");
+                if (deferred == null || !(bool)deferred.GetValue(value, null))
+                    foreach (object item in (IEnumerable<object>)value)
+                        Reach(item, holder, reached, carried);
+                return;
+            }
+            if (value == null || !value.GetType().IsDefined(typeof(DataContractAttribute), false))
+                return;
+            carried.Add(Tuple.Create(value, holder));
+            carried.Add(Tuple.Create(holder, value));
+            if (reached.Add(value))
+                foreach (PropertyInfo property in _referenceMembers.GetOrAdd(value.GetType(), type => type.GetProperties().Where(p =>
+                    !p.PropertyType.IsValueType && p.PropertyType != typeof(string) && p.GetIndexParameters().Length == 0 &&
+                    p.IsDefined(typeof(DataMemberAttribute), false)).ToArray()))
+                    Reach(property.GetValue(value, null), value, reached, carried);
         }
 
         /// <summary>
