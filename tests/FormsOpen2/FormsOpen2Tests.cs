@@ -37,6 +37,12 @@ namespace Tests.FormsOpen2
             RunInClient(s => s.Convert());
         }
 
+        [Fact]
+        public void ClassifierShowsTheSavedRemarksOfAFieldAndKeepsTheField()
+        {
+            RunInClient(s => s.Remarks());
+        }
+
         /// <summary>
         /// One application domain whose base folder ends with a separator, as MainPresenter needs to find the plugins; left
         /// loaded, since under Mono a domain made after an unloaded one crashes now and then
@@ -149,6 +155,33 @@ namespace Tests.FormsOpen2
                 using (var dc = new MainDataClassesDataContext(new UserContext()))
                     Assert.Equal(7, dc.T_EducationProgram.Single(p => p.Id == programId).PrintGroupNumber);
 
+            }
+
+            /// <summary>
+            /// A field of the anketa's stereotype with two saved remarks: the classifier lists them under it and refuses to delete it
+            /// </summary>
+            public void Remarks()
+            {
+                LogIn();
+                string field = "Поле " + DateTime.Now.Ticks;
+                using (var dc = new MainDataClassesDataContext(new UserContext()))
+                {
+                    T_EntityRecommendation saved = new T_EntityRecommendation { ParentId = 8, LevelId = 2, EntityStereotypeId = 8, Value = field, Gid = Guid.NewGuid() };
+                    for (int i = 1; i <= 2; i++)
+                        saved.T_EntityRecommendation_T_EntityRecommendation.Add(new T_EntityRecommendation { LevelId = 3, EntityStereotypeId = 8, Value = "Замечание " + i, Gid = Guid.NewGuid() });
+                    dc.T_EntityRecommendation.InsertOnSubmit(saved);
+                    dc.SubmitChanges();
+                }
+
+                Form classifier = Open(new FormParameterList("Классификатор замечаний по анкете/заявке"));
+                DataGridView fields = Find<DataGridView>(classifier, "dgvItems");
+                fields.CurrentCell = fields.Rows.Cast<DataGridViewRow>().Single(r => ((T_EntityRecommendation)r.DataBoundItem).Value == field)
+                    .Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Assert.Equal(new[] { "Замечание 1", "Замечание 2" }, Find<DataGridView>(classifier, "dgvRecommendations").Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.DataBoundItem).OfType<T_EntityRecommendation>().Select(r => r.Value).OrderBy(v => v));
+                Find<DataToolbar>(classifier, "dataToolbar1").DeleteButtonPerformClick();
+                Assert.Contains("Невозможно удалить поле", Assert.Single(_messages));
+                Close(classifier);
             }
 
             public void Convert()

@@ -561,7 +561,10 @@ namespace TelreDor.WCFServer.DAL
                     query = query.Where(p => p.ParentId == entityTypeId);
                 }
 
-                return query.OrderBy(q => q.Range ?? int.MaxValue).ThenBy(q => q.Id).ToList();
+                // the list reads each field's remarks from its child set once the context is gone
+                var list = query.OrderBy(q => q.Range ?? int.MaxValue).ThenBy(q => q.Id).ToList();
+                list.ForEach(p => p.T_EntityRecommendation_T_EntityRecommendation.Load());
+                return list;
             }
         }
 
