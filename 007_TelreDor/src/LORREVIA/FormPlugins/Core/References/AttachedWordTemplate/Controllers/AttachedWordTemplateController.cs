@@ -17,7 +17,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.References.AttachedWordTemplate.Con
 		{
 			var result = base.Validate(false, dataSourceNames);
 
-			return ShowResult(result);
+			return swowErrors ? ShowResult(result) : result;
 		}
 	}
 }
