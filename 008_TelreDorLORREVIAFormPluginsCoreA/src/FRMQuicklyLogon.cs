@@ -128,6 +128,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Authorization
             this.txtLogin.Name = "txtLogin";
             this.txtLogin.Size = new Size(148, 20);
             this.txtLogin.TabIndex = 1;
+            this.txtLogin.KeyPress += new KeyPressEventHandler(this.txtLogin_KeyPress);
             // 
             // FRMQuicklyLogon
             // 
