@@ -80,11 +80,12 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.References.Banks {
             var progress = new ProgressBarHandle();
 
             string filePath = System.Reflection.Assembly.GetExecutingAssembly().Location.Replace("Banks.dll", "bnkseek.txt");
+            bool fromDialog = false;
             try
             {
                 progress.Start("Загружаются данные о банках...");
                 WebClient client = new WebClient();
-                client.DownloadFile("http://cbrates.rbc.ru/bnk/bnk.exe", "bnk.exe");
+                client.DownloadFile("http://cbrates.rbc.ru/bnk/bnk.exe", System.Reflection.Assembly.GetExecutingAssembly().Location.Replace("Banks.dll", "bnk.exe"));
 
                 string command = System.Reflection.Assembly.GetExecutingAssembly().Location.Replace("Banks.dll", "bnk.exe -x");
                 progress.Start("Распаковка архива...");
@@ -97,6 +98,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.References.Banks {
                     if (openFileDialog.ShowDialog() == DialogResult.OK)
                     {
                         filePath = openFileDialog.FileName;
+                        fromDialog = true;
                     }
                     else { return; }
                 }
@@ -108,9 +110,19 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.References.Banks {
                 {
                     List<T_Bank> banks = new List<T_Bank>();
                     string line;
-                    while ((line = tr.ReadLine()) != null)
+                    try
                     {
-                        banks.Add(ParseBankLine(line));
+                        while ((line = tr.ReadLine()) != null)
+                        {
+                            if (line.Trim().Length == 0) { continue; }
+                            banks.Add(ParseBankLine(line));
+                        }
+                    }
+                    catch (ArgumentOutOfRangeException)
+                    {
+                        progress.Stop();
+                        ProvideMessageHelper().Information("Неверный формат файла классификатора банков.");
+                        return;
                     }
                     
                     progress.Start("Обновление данных");
@@ -119,7 +131,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.References.Banks {
 
                     ProvideMessageHelper().Information("Данные загружены успешно. Загружено новых записей: " + count);
                 }
-                File.Delete(filePath);
+                if (!fromDialog) { File.Delete(filePath); }
                 if (File.Exists(System.Reflection.Assembly.GetExecutingAssembly().Location.Replace("Banks.dll", "reg.txt")))
                 {
                     File.Delete(System.Reflection.Assembly.GetExecutingAssembly().Location.Replace("Banks.dll", "reg.txt"));
