@@ -127,7 +127,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies.Controllers
         {
             List<T_FeePeriodIntervalValue> feePeriodIntervalValues = new List<T_FeePeriodIntervalValue>();
 
-            foreach (T_FeePeriodInterval interval in GetFeePeriodIntervals())
+            foreach (T_FeePeriodInterval interval in GetFeePeriodIntervals() ?? new List<T_FeePeriodInterval>())
             {
                 feePeriodIntervalValues.Add(new T_FeePeriodIntervalValue()
                 {
