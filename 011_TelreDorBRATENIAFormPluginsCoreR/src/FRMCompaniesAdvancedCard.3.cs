@@ -289,7 +289,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
             if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
 
-            if (e.ColumnIndex == dgvChildFeePeriod.Columns["colChildFeePeriodAmount"].DisplayIndex)
+            if (e.ColumnIndex == dgvChildFeePeriod.Columns["colChildFeePeriodAmount"].Index)
             {
                 if (CurrentFeeType == FeeType.EnterFee)
                 {
