@@ -666,7 +666,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.Companies
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel3.Controls.Add(this.vtbPresidentPost, 0, 4);
+            this.tableLayoutPanel3.Controls.Add(this.vtbPresidentPost, 1, 4);
             this.tableLayoutPanel3.Controls.Add(this.label17, 0, 3);
             this.tableLayoutPanel3.Controls.Add(this.vtbPresidentFullName, 1, 3);
             this.tableLayoutPanel3.Controls.Add(this.lblCode, 0, 0);
