@@ -1075,6 +1075,9 @@ namespace TelreDor.BRATENIA.FormPlugins.CompensationFund.CompanyCompensationFund
             if (lluCompanyId.SelectedValue == null)
             {
                 _companyId = new int();
+                ReloadParentEntity(new V_CompensationFund());
+                ReloadDataSource("UnpaidFees", new List<V_SROMemberUnpaidFee>());
+                ReloadDataSource("CompensationFundExpenses", new List<TelreDor.WCFServer.DAL.T_CompanyCompensationFundExpense>());
             }
             else
             {
