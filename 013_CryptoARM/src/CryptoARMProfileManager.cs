@@ -20,7 +20,7 @@ namespace CryptoARM
       profilestore.Open(PROFILESTORETYPE.REGISTRY_STORE, "");
       internalProfiles = profilestore.Store;
 
-      var defaultProfileId = (internalProfiles.DefaultProfile as Profile).ID;
+      var defaultProfileId = (internalProfiles?.DefaultProfile as Profile)?.ID;
 
       if (internalProfiles != null && internalProfiles.Count > 0)
       {
