@@ -59,6 +59,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBinding.Controllers
                     if (process != null)
                         process.WaitForExit();
                 }
+                ProvidePresenter().ProvideSingleService<MessageHelper>().Information("Нажмите ОК после завершения работы с документом.");
                 file.Refresh();
                 if (lastWritten != file.LastWriteTime)
                 {
