@@ -87,7 +87,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBinding
                             new FileInfo(_fileName).Name.Length -new FileInfo(_fileName).Extension.Length):
                         new FileInfo(_fileName).Name,
                         ChangedUserId = ProvidePresenter().ProvideSingleService<UserContextService>().UserContext.UserId,
-                        Version = _initialized? GetParentEntity<T_LinkedDocumentHeader>().DocumentDetails.Count:0
+                        Version = _initialized? GetParentEntity<T_LinkedDocumentHeader>().DocumentDetails.Count + 1:0
                     };
                 default:
                     throw new NotImplementedException();                    
