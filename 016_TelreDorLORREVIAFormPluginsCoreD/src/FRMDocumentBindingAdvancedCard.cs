@@ -291,13 +291,17 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
                 return false;
             }
 
-            OpenFileDialog ofd = new OpenFileDialog();
-            if (ofd.ShowDialog() != DialogResult.OK)
+            String selectedFileName;
+            using (OpenFileDialog ofd = new OpenFileDialog())
             {
-                return false;
+                if (ofd.ShowDialog() != DialogResult.OK)
+                {
+                    return false;
+                }
+                selectedFileName = ofd.FileName;
             }
 
-            FileInfo fileInfo = new FileInfo(ofd.FileName);
+            FileInfo fileInfo = new FileInfo(selectedFileName);
             if (fileInfo.Length > 30*1024*1024) //30 Mb
             {
                 String warMessage = String.Format("Файлы объемом более 30 мегабайт не рекомендовано прикреплять из-за большого времени пересылки.\n Используйте архиватор или разбейте на несколько файлов.");
@@ -313,7 +317,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
                 return false;
             }
 
-            _addedFileName = ofd.FileName;
+            _addedFileName = selectedFileName;
 
             return true;
         }
