@@ -41,6 +41,8 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
 
         protected override void OnClosing(CancelEventArgs e)
         {
+            if (DialogResult == DialogResult.Cancel && !_skipThisForm)
+                return;
             if(_setDocumentVersionMethod != null)
             {
                 T_Main_FileHeader fileHeader = GetParentEntity<T_Main_FileHeader>();
@@ -201,12 +203,16 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
             {
                 return false;
             }
-            var dlg = new OpenFileDialog();
-            if (dlg.ShowDialog() != DialogResult.OK)
+            string fileName;
+            using (var dlg = new OpenFileDialog())
             {
-                return false;
+                if (dlg.ShowDialog() != DialogResult.OK)
+                {
+                    return false;
+                }
+                fileName = dlg.FileName;
             }
-            var fileInfo = new FileInfo(dlg.FileName);
+            var fileInfo = new FileInfo(fileName);
             if (fileInfo.Length > 30 * 1024 * 1024)
             {
                 var message = "Файлы объемом более 30 мегабайт не рекомендовано прикреплять из-за большого времени пересылки.\n Используйте архиватор или разбейте на несколько файлов.";
@@ -219,7 +225,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
                 ProvideMessageHelper().Error(message);
                 return false;
             }
-            _addedFileName = dlg.FileName;
+            _addedFileName = fileName;
             return true;
         }
 
