@@ -263,13 +263,16 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
                 return false;
             }
 
-            OpenFileDialog openFileDialog = new OpenFileDialog();
-
-            if (openFileDialog.ShowDialog() != DialogResult.OK)
+            string fileName;
+            using (OpenFileDialog openFileDialog = new OpenFileDialog())
             {
-                return false;
+                if (openFileDialog.ShowDialog() != DialogResult.OK)
+                {
+                    return false;
+                }
+                fileName = openFileDialog.FileName;
             }
-            FileInfo fi = new FileInfo(openFileDialog.FileName);
+            FileInfo fi = new FileInfo(fileName);
             if(fi.Length > 31457280 )
             {
                 const string warningMess = "Файлы объемом более 30 мегабайт не рекомендовано прикреплять из-за большого времени пересылки.\n Используйте архиватор или разбейте на несколько файлов.";
@@ -284,7 +287,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
                 return false;
             }
            
-            _addedFileName = openFileDialog.FileName;
+            _addedFileName = fileName;
             return true;
         }
 
