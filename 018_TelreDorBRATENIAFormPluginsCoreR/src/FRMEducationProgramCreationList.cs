@@ -617,6 +617,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             }
             catch (Exception)
             {
+                ProvidePresenter().HideProgress();
             }
         }
         public override void LoadData()
