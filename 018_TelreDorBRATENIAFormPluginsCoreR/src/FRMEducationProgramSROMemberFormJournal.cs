@@ -150,6 +150,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             }
             catch (Exception)
             {
+                this.ProvidePresenter().HideProgress();
             }
         }
         /// <summary>
