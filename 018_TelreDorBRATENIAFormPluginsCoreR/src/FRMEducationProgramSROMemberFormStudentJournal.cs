@@ -35,7 +35,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
         /// <summary>
         /// Фильтр - идентификатор СРО
         /// </summary>
-        private int FilterSROId { get { return (int)lluSROId.SelectedValue; } }
+        private int? FilterSROId { get { return (int?)lluSROId.SelectedValue; } }
 
         /// <summary>
         /// Фильтр - наименование организации
@@ -210,6 +210,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
             }
             catch (Exception)
             {
+                this.ProvidePresenter().HideProgress();
             }
 
         }
