@@ -93,13 +93,11 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EntityRecommendation
         #region  RefreshView
         public override void RefreshView(string dataSourceName)
         {
-            // Pending deletions are dropped on every refresh, even when the form is hidden and
-            // nothing is reloaded. Rows removed before a refresh are therefore never deleted from
-            // the database.
-            _deletedRecommendations.Clear();
-
             // проерка видимости формы
             if(!Visible) return; 
+
+            // Pending deletions are dropped only when the form is visible and the data is reloaded.
+            _deletedRecommendations.Clear();
 
             switch(dataSourceName)
             {
@@ -417,6 +415,8 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EntityRecommendation
         private void dataToolbar1_DeleteClick(object sender, EventArgs e)
         {
             T_EntityRecommendation currentItem = GetCurrentItem<T_EntityRecommendation>("");
+
+            if (currentItem == null) return;
 
             if (currentItem.IsGeneral)
             {
