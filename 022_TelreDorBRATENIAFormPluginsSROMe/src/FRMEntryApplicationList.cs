@@ -1059,7 +1059,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.EntryApplicationJournal
         private void lluSROId_SelectedValueChanged(object sender, EventArgs e)
         {
             lluServiceCategories.ClearFilter();
-            if (lluServiceCategoryPeriod.SelectedItem != null)
+            if (lluServiceCategories.SelectedItems != null)
                 lluServiceCategories.SelectItem(null);
         }
         #endregion
