@@ -59,6 +59,7 @@ namespace FileConverter
                 return _paths;
 
             KeyValuePair<int, int>[] paths = new KeyValuePair<int, int>[_threadCount];
+            bool timedOut = false;
 
             for (int i = 0; i < _paths.Count;)
             {
@@ -75,7 +76,7 @@ namespace FileConverter
                         }
                         else
                         {
-                            paths[j] = new KeyValuePair<int, int>(paths[j].Key, paths[j].Value + 1);
+                            paths[j] = new KeyValuePair<int, int>(paths[j].Key, timedOut ? paths[j].Value + 1 : paths[j].Value);
 
                             continue;
                         }
@@ -85,7 +86,10 @@ namespace FileConverter
 
                     ManualResetEvent doneEvent = new ManualResetEvent(false);
                     if (_doneEvents.Count > j)
+                    {
+                        _doneEvents[j].Close();
                         _doneEvents[j] = doneEvent;
+                    }
                     else
                         _doneEvents.Add(doneEvent);
 
@@ -103,6 +107,7 @@ namespace FileConverter
                 }
 
                 int result = WaitHandle.WaitAny(_doneEvents.ToArray(), _waitHandleTimeout);
+                timedOut = result == WaitHandle.WaitTimeout;
                 if (result == WaitHandle.WaitTimeout)
                 {
                     for (int j = 0; j < _threadCount; j++)
@@ -111,8 +116,8 @@ namespace FileConverter
                         {
                             if (!_doneEvents[j].WaitOne(0))
                             {
-                                _doneEvents[j].Close();
                                 _doneEvents[j] = new ManualResetEvent(false);
+                                paths[j] = new KeyValuePair<int, int>(paths[j].Key, _allowedMissedTimeouts + 1);
 
                                 _paths[paths[j].Key].Result = (int)FileConverter.Enums.EErrorCode.Timeout;
                             }
@@ -131,8 +136,6 @@ namespace FileConverter
                 {
                     if (!_doneEvents[j].WaitOne(0))
                     {
-                        _doneEvents[j].Close();
-
                         _paths[paths[j].Key].Result = (int)FileConverter.Enums.EErrorCode.Timeout;
                     }
                     else
