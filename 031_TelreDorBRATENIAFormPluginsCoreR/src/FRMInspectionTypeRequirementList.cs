@@ -13,6 +13,7 @@ using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.UI.Core.Components;
+using TelreDor.UI.Exceptions;
 using System.Text.RegularExpressions;
 
 namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
@@ -249,7 +250,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
 
             T_InspectionTypeRequirement requirement = GetCurrentItem<T_InspectionTypeRequirement>();
 
-            parameters.Add(new Parameter("SROId", (int)lluSROId.SelectedValue));
+            parameters.Add(new Parameter("SROId", FilterSROId));
             parameters.Add(new Parameter("RequirementTreeController", codeListController));
 
             return parameters;
@@ -313,20 +314,30 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
                 {
                     List<TypeRequirementLoadEntry> loadedEntries = LoadRequirementsFromFile(openDlg.FileName, parameters);
 
-                    ProgressBarHandle.Instanse.Start("Сохранение...");
-
                     if (loadedEntries == null) 
                         return;
 
-                    S_ListModifications<T_InspectionTypeRequirement> entries =
-                        ParseLoadedEntries(loadedEntries);
+                    ProgressBarHandle.Instanse.Start("Сохранение...");
+                    try
+                    {
+                        S_ListModifications<T_InspectionTypeRequirement> entries =
+                            ParseLoadedEntries(loadedEntries);
 
-                    DataAccess.SaveInspectionTypeRequirementList(entries);
-                    DataAccess.FillInspectionTypeRequirementsEmptyCodes();
+                        DataAccess.SaveInspectionTypeRequirementList(entries);
+                        DataAccess.FillInspectionTypeRequirementsEmptyCodes();
 
-                    RefreshView();
-
-                    ProgressBarHandle.Instanse.Stop();
+                        RefreshView();
+                    }
+                    catch (Exception ex)
+                    {
+                        if (!(ex is ServiceException))
+                            ProvideMessageHelper().Warning(ex.Message);
+                        return;
+                    }
+                    finally
+                    {
+                        ProgressBarHandle.Instanse.Stop();
+                    }
                     ProvideMessageHelper().Information("Загрузка из файла завершена");
                 }
             }
@@ -338,6 +349,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
         {
             List<TypeRequirementLoadEntry> loadedEntries = 
                 new List<TypeRequirementLoadEntry>();
+            ExcelHelper openedExcelHelper = null;
 
             try
             {
@@ -350,6 +362,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
 
                 ExcelHelper excelHelper = new ExcelHelper();
                 excelHelper.OpenDocument(fileName);
+                openedExcelHelper = excelHelper;
                 excelHelper.SetWorksheet(1);
 
                 int groupCol = ExcelHelper.ParseNumCol(chooserParams["ColGroup"].Parse<string>());
@@ -365,7 +378,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
 
                 int[] cols = new int[9]{groupCol, nameCol, violationTextCol, nonViolationText, lawItemCol, lawItemTextCol, lawItemCommentCol, serviceStringCol, actItemCol};
 
-                int minCol = cols.Min();
+                int minCol = cols.Where(c => c != -1).Min();
                 int maxCol = cols.Max();
                 
                 int lastRow = excelHelper.GetLastRowNumber();
@@ -425,12 +438,6 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
                         if (cellValueLawItemText != null) cellValueLawItemText = cellValueLawItemText.Trim();
                         if (cellValueLawItemComment != null) cellValueLawItemComment = cellValueLawItemComment.Trim();
 
-                        if (string.IsNullOrEmpty(cellValueLawItemName) && string.IsNullOrEmpty(cellValueLawItemText))
-                        {
-                            curRow++;
-                            continue;
-                        }
-
                         if (!isFirstCycle && !string.IsNullOrEmpty(cellValueGroup) && !string.IsNullOrEmpty(cellValueName))
                         {
                             curRow--;
@@ -439,6 +446,12 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
 
                         if (isFirstCycle)
                             isFirstCycle = false;
+
+                        if (string.IsNullOrEmpty(cellValueLawItemName) && string.IsNullOrEmpty(cellValueLawItemText))
+                        {
+                            curRow++;
+                            continue;
+                        }
 
                         LawItemLinkEntry linkEntry = new LawItemLinkEntry();
                         linkEntry.Item = cellValueLawItemName;
@@ -451,16 +464,16 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
 
                     loadedEntries.Add(entry);
                 }
-
-                excelHelper.CloseDocument();
             }
             catch (Exception ex)
             {
                 ProvideMessageHelper().Information(ex.Message);
-                return new List<TypeRequirementLoadEntry>();
+                return null;
             }
             finally
             {
+                if (openedExcelHelper != null)
+                    openedExcelHelper.CloseDocument();
                 ProgressBarHandle.Instanse.Stop();
             }
 
@@ -671,7 +684,8 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
                 {
                     leafs.AddRange(requirements.Where(p => p.Code.StartsWith(cur.Code)
                         && p.Code != cur.Code
-                        && !leafs.Contains(p)));
+                        && !leafs.Contains(p)
+                        && !selectedItems.Contains(p)));
                 }
 
                 selectedItems.AddRange(leafs);
