@@ -10,6 +10,7 @@ using TelreDor.UI.Core.Controls.Wizards;
 using TelreDor.UI.Core.Forms.ContentAdapters;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.UI.Helpers;
+using TelreDor.UI.Exceptions;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
@@ -224,7 +225,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
         {
             FormParameterList p = new FormParameterList();            
             T_InspectionTypeStandard code = GetCurrentItem<T_InspectionTypeStandard>();
-            p.Add(new Parameter("SROId", (int)lluSROId.SelectedValue));
+            p.Add(new Parameter("SROId", FilterSROId));
             p.Add(new Parameter("StandardTreeController", codeListController));
             return p;
         }
@@ -290,7 +291,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
 
                 List<T_InspectionTypeStandard> leafs = new List<T_InspectionTypeStandard>();
                 foreach (var cur in current)
-                    leafs.AddRange(all.Where(p => p.Code.StartsWith(cur.Code) && p.Code != cur.Code && !leafs.Contains(p)));
+                    leafs.AddRange(all.Where(p => p.Code.StartsWith(cur.Code) && p.Code != cur.Code && !leafs.Contains(p) && !current.Contains(p)));
 
                 current.AddRange(leafs);
                 current = current.Where(p => !all.Any(t => t.ParentId == p.Id) && !_existingIds.Contains(p.Id)).ToList();
@@ -368,14 +369,26 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
                 {
                     List<TypeStandardLoadEntry> loadedEntries = LoadStandardsFromFile(OpenFileDialog1.FileName, request);
                     ProgressBarHandle.Instanse.Start("Сохранение...");
-                    if (loadedEntries == null)
-                        return;
+                    try
+                    {
+                        if (loadedEntries == null)
+                            return;
 
-                    S_ListModifications<T_InspectionTypeStandard> mods = ParseLoadedEntries(loadedEntries);
-                    this.DataAccess.SaveInspectionTypeStandardList(mods);
-                    this.DataAccess.FillInspectionTypeStandardsEmptyCodes();
-                    RefreshView();
-                    ProgressBarHandle.Instanse.Stop();
+                        S_ListModifications<T_InspectionTypeStandard> mods = ParseLoadedEntries(loadedEntries);
+                        this.DataAccess.SaveInspectionTypeStandardList(mods);
+                        this.DataAccess.FillInspectionTypeStandardsEmptyCodes();
+                        RefreshView();
+                    }
+                    catch (Exception ex)
+                    {
+                        if (!(ex is ServiceException))
+                            ProvideMessageHelper().Warning(ex.Message);
+                        return;
+                    }
+                    finally
+                    {
+                        ProgressBarHandle.Instanse.Stop();
+                    }
                     ProvideMessageHelper().Information("Загрузка из файла завершена");
                 }
             }
@@ -427,6 +440,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
         private List<TypeStandardLoadEntry> LoadStandardsFromFile(string fileName, FormParameterList chooserParams)
         {
             List<TypeStandardLoadEntry> loadedEntries = new List<TypeStandardLoadEntry>();
+            ExcelHelper openedExcel = null;
 
             try
             {
@@ -435,6 +449,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
                 ProgressBarHandle.Instanse.Start(string.Format("Идёт обработка файла..."));
                 ExcelHelper ExcelHelper = new ExcelHelper();
                 ExcelHelper.OpenDocument(fileName);
+                openedExcel = ExcelHelper;
                 ExcelHelper.SetWorksheet(1);
 
                 int ColGroup = ExcelHelper.ParseNumCol(chooserParams["ColGroup"].Parse<string>());
@@ -450,7 +465,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
 
                 int[] colums = new int[] { ColGroup, ColName, ColViolation, ColNonViolation, ColLawItemName, ColLawItemText,
                                             ColLawItemComment, ColServiceString, ColActItem };
-                int minCol = colums.Min();
+                int minCol = colums.Where(c => c != -1).Min();
                 int maxCol = colums.Max();
 
                 int lastRow = ExcelHelper.GetLastRowNumber();
@@ -515,6 +530,12 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
 
                         if (string.IsNullOrEmpty(item) && string.IsNullOrEmpty(itemText))
                         {
+                            if (!firstStep && !string.IsNullOrEmpty(group) && !string.IsNullOrEmpty(name))
+                            {
+                                row--;
+                                break;
+                            }
+                            firstStep = false;
                             row++;
                             continue;
                         }
@@ -542,15 +563,16 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
                     loadedEntries.Add(curEntry);
                 }
 
-                ExcelHelper.CloseDocument();
             }
             catch (Exception ex)
             {
                 ProvideMessageHelper().Information(ex.Message);
-                return new List<TypeStandardLoadEntry>();
+                return null;
             }
             finally
             {
+                if (openedExcel != null)
+                    openedExcel.CloseDocument();
                 ProgressBarHandle.Instanse.Stop();
             }
             return loadedEntries;
