@@ -49,6 +49,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
             }
             int totalDocCount = workers.Sum(s => s.DocumentCount);
             int toatalDocDone = 0;
+            var writtenPaths = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             action(string.Format("Загружено 0 из {0}...", totalDocCount));
             foreach (var worker in workers
                 .Where(w => w.DocumentInfoList != null))
@@ -104,6 +105,13 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
 
                     if (!string.IsNullOrEmpty(documentPath))
                     {
+                        var uniquePath = documentPath;
+                        int copy = 1;
+                        while (!writtenPaths.Add(uniquePath))
+                        {
+                            uniquePath = Path.Combine(Path.GetDirectoryName(documentPath), string.Format("{0} ({1}){2}", Path.GetFileNameWithoutExtension(documentPath), copy++, Path.GetExtension(documentPath)));
+                        }
+                        documentPath = uniquePath;
                         using (var stream = new FileStream(documentPath, FileMode.Create, FileAccess.Write))
                         {
                             stream.Write(body, 0, body.Length);
@@ -451,7 +459,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
             sroOrganization = sroOrganization.Trim().Replace("\"", "").Replace("«", "").Replace("»", "");
             if (sroOrganization.Length > 50)
             {
-                sroOrganization = sroOrganization.Substring(0, sroOrganization.Substring(0, 50).LastIndexOf(" "));
+                var cut = sroOrganization.Substring(0, 50).LastIndexOf(" ");
+                sroOrganization = sroOrganization.Substring(0, cut > 0 ? cut : 50);
             }
             var inspectionPath = Path.Combine(sroPath, string.Format("{0} {1}", inspectionId, sroOrganization));
             if (!Directory.Exists(inspectionPath))
