@@ -753,7 +753,18 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 
         internal byte[] GetDocumentBody(Guid headerId, Guid? detailId)
         {
-            return this._streamedModeCustomServiceClient.GetDocumentBody(headerId, detailId);
+            try
+            {
+                return this._streamedModeCustomServiceClient.GetDocumentBody(headerId, detailId);
+            }
+            finally
+            {
+                if (this._streamedModeCustomServiceClient.State == System.ServiceModel.CommunicationState.Faulted)
+                    this._streamedModeCustomServiceClient.Abort();
+                else
+                    this._streamedModeCustomServiceClient.Close();
+                this._streamedModeCustomServiceClient = new StreamedModeCustomServiceClient();
+            }
         }
 
         internal T_InspectionMemberWorkerCalcEntryApplicationInfo CalculatePersonelForInspection(int inspectionId, bool isSodEntry, List<int> workerIds)
