@@ -248,11 +248,11 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 30F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this.tableLayoutPanel1.Controls.Add(this.lblSROId, 0, 0);
-            this.tableLayoutPanel1.Controls.Add(this.lblOrganizationId, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.lblOrganizationId, 3, 1);
             this.tableLayoutPanel1.Controls.Add(this.lluOrganizationId, 4, 1);
             this.tableLayoutPanel1.Controls.Add(this.lluSROId, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.lblReportDateFrom, 5, 0);
-            this.tableLayoutPanel1.Controls.Add(this.lblAuthorId, 3, 1);
+            this.tableLayoutPanel1.Controls.Add(this.lblAuthorId, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.lblReportDateTo, 3, 0);
             this.tableLayoutPanel1.Controls.Add(this.vdtpReportDateTo, 6, 0);
             this.tableLayoutPanel1.Controls.Add(this.vdtpReportDateFrom, 4, 0);
