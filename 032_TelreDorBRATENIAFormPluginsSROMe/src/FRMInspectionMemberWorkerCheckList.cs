@@ -34,6 +34,7 @@ using File = System.IO.File;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Properties;
 using TelreDor.UI.Core.Forms;
 using TelreDor.UI.Core.Attributes;
+using TelreDor.UI.Exceptions;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 {
@@ -203,8 +204,10 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                     DocumentReload();
                 }
             }
-            catch (Exception)
+            catch (Exception m)
             {
+                if (!(m is ServiceException))
+                    ProvideMessageHelper().Error(string.Format("При загрузке данных произошла ошибка: {0}", m.Message));
             }
             finally
             {
