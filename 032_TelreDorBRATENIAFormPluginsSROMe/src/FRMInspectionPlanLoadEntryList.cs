@@ -131,6 +131,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
         private S_ListModifications<T_InspectionPlanLoadEntry> LoadEntriesFromFile(string fileName, FormParameterList chooserParams)
         {
             var listModifications = new S_ListModifications<T_InspectionPlanLoadEntry>();
+            ExcelHelper excelHelper = null;
 
             try
             {
@@ -140,8 +141,9 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 
                 ProgressBarHandle.Instanse.Start(string.Format("Идёт обработка файла...", new object[0]));
 
-                ExcelHelper excelHelper = new ExcelHelper();
-                excelHelper.OpenDocument(fileName);
+                ExcelHelper helper = new ExcelHelper();
+                helper.OpenDocument(fileName);
+                excelHelper = helper;
 
                 int colname = ExcelHelper.ParseNumCol(chooserParams["ColOrgName"].Parse<String>());
                 int colregion = ExcelHelper.ParseNumCol(chooserParams["ColRegionName"].Parse<String>());
@@ -266,19 +268,20 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                     }
 
                 }
-                excelHelper.CloseDocument();
 
             }
 
             catch (Exception e)
             {
                 ProvideMessageHelper().Information(e.Message);
-                return new S_ListModifications<T_InspectionPlanLoadEntry>();
+                return null;
             }
 
             finally
             {
                 ProgressBarHandle.Instanse.Stop();
+                if (excelHelper != null)
+                    excelHelper.CloseDocument();
             }
 
             return listModifications;
@@ -299,14 +302,20 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                     return;
 
                 S_ListModifications<T_InspectionPlanLoadEntry> listModif = LoadEntriesFromFile(openFileDialog.FileName, chooserParams);
-                ProgressBarHandle.Instanse.Start("Сохранение...");
 
                 if (listModif == null)
                     return;
 
-                DataAccess.SaveInspectionPlanLoadEntryLists(listModif);
-                RefreshView();
-                ProgressBarHandle.Instanse.Stop();
+                ProgressBarHandle.Instanse.Start("Сохранение...");
+                try
+                {
+                    DataAccess.SaveInspectionPlanLoadEntryLists(listModif);
+                    RefreshView();
+                }
+                finally
+                {
+                    ProgressBarHandle.Instanse.Stop();
+                }
                 ProvideMessageHelper().Information("Загрузка из файла завершена");
             }
         }
