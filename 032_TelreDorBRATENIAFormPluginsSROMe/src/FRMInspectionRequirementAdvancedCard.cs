@@ -921,6 +921,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
         #region Button handlers
         protected override void OnShown(EventArgs e)
         {
+            base.OnShown(e);
             _isLoadFinished = true;
         }
 
