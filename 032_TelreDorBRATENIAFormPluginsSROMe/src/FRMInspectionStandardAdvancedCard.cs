@@ -318,6 +318,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
         /// <param name="e">Параметры события.</param>
         protected override void OnShown(EventArgs e)
         {
+            base.OnShown(e);
             _isLoadFinished = true;
         }
     }
