@@ -77,7 +77,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 						stage.SetError("DateFrom", "Дата начала не может быть больше даты окончания.");
 						e.AddErrorResult();
 					}
-                    if (stage.InspectionObjectId == 0)
+                    if (stage.InspectionObjectId == null || stage.InspectionObjectId == 0)
 					{
 						stage.SetError(
 							"InspectionObjectId",
