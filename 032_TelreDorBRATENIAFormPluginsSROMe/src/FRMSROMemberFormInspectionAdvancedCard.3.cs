@@ -307,7 +307,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                 {
                     Name = "Приказ об исключении",
                     Date = DateTime.Now,
-                    DocTypeId = (int)EInspectionDocType.ExclusionOrder
+                    DocTypeId = (int)EInspectionDocType.ExclusionOrder,
+                    Number = DocNumber
                 });
         }
 
@@ -416,6 +417,11 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
         {
             var dialogParameters = new FormParameterList();
             dialogParameters["FormKey"].Value = "Справочник \"Соответствие требованиям\"";
+            if (!FilterSROId.HasValue)
+            {
+                ProvideMessageHelper().Warning("Сначала укажите СРО!");
+                return;
+            }
             dialogParameters["SROId"].Value = FilterSROId.Value;
             dialogParameters["FromInspectionCard"].Value = true;
             dialogParameters["ExistingIds"].Value = GetCurrentList<T_InspectionRequirement>("T_InspectionRequirement")
@@ -445,6 +451,11 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             if (!memberId.HasValue)
             {
                 ProvideMessageHelper().Warning("Сначала укажите компанию!");
+                return;
+            }
+            if (!FilterSROId.HasValue)
+            {
+                ProvideMessageHelper().Warning("Сначала укажите СРО!");
                 return;
             }
             var sroId = FilterSROId.Value;
@@ -515,6 +526,11 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
         {
             var dialogParameters = new FormParameterList();
             dialogParameters["FormKey"].Value = "Справочник \"Соответствие стандартам\"";
+            if (!FilterSROId.HasValue)
+            {
+                ProvideMessageHelper().Warning("Сначала укажите СРО!");
+                return;
+            }
             dialogParameters["SROId"].Value = FilterSROId.Value;
             dialogParameters["FromInspectionCard"].Value = true;
             dialogParameters["ExistingIds"].Value = GetCurrentList<T_InspectionStandard>("T_InspectionStandard")
@@ -543,6 +559,11 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             if (!memberId.HasValue)
             {
                 ProvideMessageHelper().Warning("Сначала укажите компанию!");
+                return;
+            }
+            if (!FilterSROId.HasValue)
+            {
+                ProvideMessageHelper().Warning("Сначала укажите СРО!");
                 return;
             }
             var sroId = FilterSROId.Value;
