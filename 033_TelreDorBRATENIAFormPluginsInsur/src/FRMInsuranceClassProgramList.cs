@@ -140,7 +140,7 @@ namespace TelreDor.BRATENIA.FormPlugins.InsuranceClassProgram.InsuranceClassProg
 
         private int FilterCompany
         {
-            get { return (int)lluCompany.SelectedValue; }
+            get { return (int)(lluCompany.SelectedValue ?? 0); }
         }
 
         private DataAccess DataAccess
