@@ -27,16 +27,18 @@ namespace Mailing
             MailResult result = new MailResult();
             try
             {
-                SmtpClient client = new SmtpClient
+                using (SmtpClient client = new SmtpClient
                 {
                     Host = settings.Host,
                     Credentials = new NetworkCredential(settings.Login, settings.Password)
-                };
-                if (settings.Port.HasValue)
-                    client.Port = settings.Port.Value;
-                if (settings.EnableSsl.HasValue)
-                    client.EnableSsl = settings.EnableSsl.Value;
-                client.Send(message);
+                })
+                {
+                    if (settings.Port.HasValue)
+                        client.Port = settings.Port.Value;
+                    if (settings.EnableSsl.HasValue)
+                        client.EnableSsl = settings.EnableSsl.Value;
+                    client.Send(message);
+                }
             }
             catch (Exception e)
             {
