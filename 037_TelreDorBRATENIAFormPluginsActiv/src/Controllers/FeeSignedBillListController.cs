@@ -36,9 +36,10 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge.Controller
         public bool GenerateBillToExcel(T_Company company, V_FeeSignedBill bill, string baseDirectoryPath, bool isVisible)
         {
             bool result = true;
+            ExcelHelper excelHelper = null;
             try
             {
-                ExcelHelper excelHelper = ProvidePresenter().ProvideSingleService<ExcelHelper>();
+                excelHelper = ProvidePresenter().ProvideSingleService<ExcelHelper>();
                 excelHelper.NewDocumentFromTemplate(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Шаблон счета на оплату взносов.xls"));
 
                 excelHelper.SetValue(5, 1, string.Format("{0} Г. МОСКВА", company.Bank.ToUpper()));
@@ -119,7 +120,9 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge.Controller
                     Directory.CreateDirectory(yearDirectoryPath);
                 }
 
-                string sroDirectoryPath = System.IO.Path.Combine(yearDirectoryPath, bill.SROName);
+                string sroName = bill.SROName ?? string.Empty;
+                foreach (char invalidChar in System.IO.Path.GetInvalidFileNameChars()) sroName = sroName.Replace(invalidChar.ToString(), "");
+                string sroDirectoryPath = System.IO.Path.Combine(yearDirectoryPath, sroName.Trim());
 
                 if (!Directory.Exists(sroDirectoryPath))
                 {
@@ -132,6 +135,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge.Controller
                 if (string.IsNullOrEmpty(fileNameOrganizationName)) fileNameOrganizationName = "Без названия";
 
                 fileNameOrganizationName = fileNameOrganizationName.Trim().Replace("\"", "").Replace("«", "").Replace("»", "");
+                foreach (char invalidChar in System.IO.Path.GetInvalidFileNameChars()) fileNameOrganizationName = fileNameOrganizationName.Replace(invalidChar.ToString(), "");
 
                 if (fileNameOrganizationName.Length > 50)
                 {
@@ -156,10 +160,21 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge.Controller
                     excelHelper.Visible = true;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 result = false;
-                throw ex;
+                if (excelHelper != null)
+                {
+                    try
+                    {
+                        excelHelper.CloseDocument();
+                        excelHelper.CloseApplication();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                throw;
             }
 
             return result;
