@@ -38,6 +38,8 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge.Controller
             List<T_Temp_SROMemberFormOperationByMax> list = new List<T_Temp_SROMemberFormOperationByMax>();
             ExcelHelper excelHelper = new ExcelHelper();
             excelHelper.OpenDocument(path);
+            try
+            {
 
             bool isEndCell = false;
 
@@ -90,8 +92,12 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge.Controller
 
             }
 
-            excelHelper.CloseDocument();
-            excelHelper.CloseApplication();
+            }
+            finally
+            {
+                excelHelper.CloseDocument();
+                excelHelper.CloseApplication();
+            }
             return list;
         }
     }
