@@ -987,7 +987,8 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge
                 splashScreenManager.SetWaitFormDescription(String.Format("Сгенерировано счетов: {0} из {1}", i + 1, billsToGenerate.Count));
             }
             splashScreenManager.SetWaitFormDescription("Счета сгенерированы. Сохранение данных...");
-            Save();
+            if (!Save())
+                isError = true;
             splashScreenManager.CloseWaitForm();
             if (!isError)
                 ProvideMessageHelper().Information("Генерация завершена успешно!");
@@ -1052,7 +1053,8 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge
                 splashScreenManager.SetWaitFormDescription(String.Format("Создано ЭЦП: {0} из {1}", i + 1, billsToGenerate.Count));
             }
             splashScreenManager.SetWaitFormDescription("ЭЦП созданы. Сохранение данных...");
-            Save();
+            if (!Save())
+                isError = true;
             splashScreenManager.CloseWaitForm();
             if (!isError)
                 ProvideMessageHelper().Information("Создание ЭЦП завершено успешно!");
@@ -1131,7 +1133,8 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge
                 splashScreenManager.SetWaitFormDescription(String.Format("Отправка по E-mail: {0} из {1}", i + 1, billsToGenerate.Count));
             }
             splashScreenManager.SetWaitFormDescription("E-mail'ы отправлены. Сохранение данных...");
-            Save();
+            if (!Save())
+                isError = true;
             splashScreenManager.CloseWaitForm();
             if (!isError)
                 ProvideMessageHelper().Information("Отправка счетов по E-mail завершена успешно!");
