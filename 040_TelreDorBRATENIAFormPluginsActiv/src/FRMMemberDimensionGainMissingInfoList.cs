@@ -6,6 +6,7 @@ using TelreDor.Common.Core.Enums;
 using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Events;
+using TelreDor.UI.Exceptions;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
@@ -117,7 +118,11 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDimensionGainMissi
             {
                 ReloadDataSource(DataAccess.LoadMemberDimensionGainMissingInfoByFilter(FilterSROId, FilterOrganization, FilterINN, FilterYearPeriodFrom, FilterYearPeriodTo));
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                if (!(ex is ServiceException))
+                    ProvideMessageHelper().Error(ex.Message);
+            }
         }
 
         /// <summary>
