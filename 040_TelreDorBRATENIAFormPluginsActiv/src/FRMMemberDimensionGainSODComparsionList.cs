@@ -172,6 +172,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDimensionGainMissi
             {
                 // не хочется смущать простого пользователя,
                 // поэтому ошибки загрузки обрабатываем тихо
+                this.ProvidePresenter().HideProgress();
             }
         }
 
