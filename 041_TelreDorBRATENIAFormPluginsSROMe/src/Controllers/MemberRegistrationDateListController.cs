@@ -57,6 +57,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal.Contro
 
             var excelHelper = new ExcelHelper();
             excelHelper.OpenDocument(path);
+            try
+            {
 
             var ended = false;
             var rowIndex = 3;
@@ -114,8 +116,12 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal.Contro
 
             }
 
-            excelHelper.CloseDocument();
-            excelHelper.CloseApplication();
+            }
+            finally
+            {
+                excelHelper.CloseDocument();
+                excelHelper.CloseApplication();
+            }
 
             return registrations;
         }
@@ -140,6 +146,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal.Contro
 
             var excelHelper = new ExcelHelper();
             excelHelper.OpenDocument(path);
+            try
+            {
 
             var ended = false;
             var rowIndex = 2;
@@ -185,8 +193,12 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal.Contro
 
             }
 
-            excelHelper.CloseDocument();
-            excelHelper.CloseApplication();
+            }
+            finally
+            {
+                excelHelper.CloseDocument();
+                excelHelper.CloseApplication();
+            }
 
             return registrations;
         }
