@@ -163,6 +163,11 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal
         {
             get
             {
+                if (!IsGainFind)
+                {
+                    return null;
+                }
+
                 var tempValue = 0m;
 
                 if(!decimal.TryParse(vtbGainFrom.Text, out tempValue))
@@ -179,6 +184,11 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.MemberFellowJournal
         {
             get
             {
+                if (!IsGainFind)
+                {
+                    return null;
+                }
+
                 var tempValue = 0m;
 
                 if (!decimal.TryParse(vtbGainTo.Text, out tempValue))
