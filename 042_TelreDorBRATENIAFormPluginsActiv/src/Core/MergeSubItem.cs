@@ -378,6 +378,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core
                 {
                     mergeEntity = Activator.CreateInstance(destinationEntity.GetType()) as StateEntity;
                     StateEntity.EntityRefEntity(mergeEntityReferenceObject.GetType()).SetValue(mergeEntityReferenceObject, mergeEntity); 
+                    this.PropertyInfo.Property.SetValue(parentDestination, mergeEntityReferenceObject);
                 }
 
                 if (this.MergeItemList.Count == 0 || this.MergeItemList.Count > 1)
@@ -540,7 +541,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly.Core
         {
             StateEntity sourceEntity = null;
             StateEntity destinationEntity = null;
-            if (this.PropertyInfo.Property.PropertyType.GetGenericTypeDefinition() == typeof(EntityRef<>))
+            if (this.PropertyInfo.Property.PropertyType.IsGenericType && this.PropertyInfo.Property.PropertyType.GetGenericTypeDefinition() == typeof(EntityRef<>))
             {
                 Object referenceObject = null;
                 if (this.Source != null)
