@@ -52,10 +52,14 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly
         //Cashируемые перечисления
         private Dictionary<string, RepositoryItem> sourceCash = new Dictionary<string, RepositoryItem>(); 
 
+        //Шрифт выделенных строк
+        private Font _specialRowFont;
+
         public FRMSROMemberFormQuicklyMerge()
         {
             InitializeComponent();
             dgvMerge_DefaultViewChanged(gridView1, EventArgs.Empty);
+            Disposed += (s, a) => { if (_specialRowFont != null) _specialRowFont.Dispose(); };
         }
 
         #endregion
@@ -399,7 +403,12 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberFormQuickly
 
             if (item.IsSpecial)
             {
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                if (_specialRowFont == null || _specialRowFont.Name != e.Appearance.Font.Name || _specialRowFont.Size != e.Appearance.Font.Size)
+                {
+                    if (_specialRowFont != null) _specialRowFont.Dispose();
+                    _specialRowFont = new Font(e.Appearance.Font, FontStyle.Bold);
+                }
+                e.Appearance.Font = _specialRowFont;
             }
         }
 
