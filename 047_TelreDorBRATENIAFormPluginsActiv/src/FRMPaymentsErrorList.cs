@@ -222,6 +222,11 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Payments
             RefreshView();
 
             ProvideMessageHelper().Information(String.Format("Успешно загружены {0} из {1}", successCount, paymentsCount));
+
+            if (!String.IsNullOrEmpty(errorMessage))
+            {
+                ProvideMessageHelper().Warning(errorMessage);
+            }
         }
     }
 }
