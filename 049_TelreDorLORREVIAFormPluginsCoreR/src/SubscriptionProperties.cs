@@ -284,6 +284,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports
                     _extensionParams[5].Name = "Priority"; 
                     _extensionParams[5].Value = "NORMAL"; 
                 }
+                _extensionParams[0].Value = EMail;
                 return this._extensionParams; 
             }
         }
@@ -358,6 +359,16 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports
                 out eventType, 
                 out scheduleXml,
                 out _values);
+
+            if (extensionSettings != null && extensionSettings.ParameterValues != null)
+            {
+                foreach (object item in extensionSettings.ParameterValues)
+                {
+                    ParameterValue pv = item as ParameterValue;
+                    if (pv != null && pv.Name == "TO")
+                        this.EMail = pv.Value;
+                }
+            }
 
             ScheduleDefinition scheduleDefinition = this.GetScheduleFromXml(scheduleXml);
             LoadScheduleDefinition(scheduleDefinition);
