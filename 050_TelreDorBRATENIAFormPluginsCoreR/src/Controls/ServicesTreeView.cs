@@ -87,8 +87,11 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.RequirementWorker.Control
                 }
 
                 _findTextBox = value;
-                _findTextBox.TextChanged -= new EventHandler(_findTextBox_TextChanged);
-                _findTextBox.TextChanged += _findTextBox_TextChanged;
+                if (_findTextBox != null)
+                {
+                    _findTextBox.TextChanged -= new EventHandler(_findTextBox_TextChanged);
+                    _findTextBox.TextChanged += _findTextBox_TextChanged;
+                }
             }
         }
 
