@@ -385,13 +385,19 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember
         /// <returns>Экземпляр загруженной сущности</returns>
         public override StateEntity GetById(int id)
         {
-            Presenter.ShowProgress("Ожидайте...");
-            var entity = DataAccess.GetSROMemberFormById(id, _isQuickly) as T_SROMemberForm;
-           
-            InitBasePassportParams(entity);
-            Presenter.HideProgress();
-            
-            return entity;
+            try
+            {
+                Presenter.ShowProgress("Ожидайте...");
+                var entity = DataAccess.GetSROMemberFormById(id, _isQuickly) as T_SROMemberForm;
+               
+                InitBasePassportParams(entity);
+                
+                return entity;
+            }
+            finally
+            {
+                Presenter.HideProgress();
+            }
         }
 
         
@@ -856,6 +862,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember
             }
             finally
             {
+                _assignToCandidates = false;
                 Presenter.HideProgress();
             }
 
