@@ -419,7 +419,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
 
         private void lluSROMemberFormId_BeforeLookUpFilter(object sender, DictionaryEventArgs e)
         {
-            if (_init)
+            if (_init && lluSROId.SelectedValue != null)
             {
                 int id = (int)lluSROId.SelectedValue;
 
