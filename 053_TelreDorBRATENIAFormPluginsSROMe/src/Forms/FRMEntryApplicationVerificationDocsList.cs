@@ -283,6 +283,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
         {
             //так как существует ситуации, когда фильтр по СРО не задан, а фильтр формы по СРО задан -
             //делаем фильтр проще - всегда по СРО формы
+            if (lluSROId.SelectedValue == null)
+                return;
             var val = (int)lluSROId.SelectedValue;
             e.FormParametrList.Add(new Parameter() { Name = "SROId", Value = val });
         }
