@@ -75,7 +75,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
         {
             get
             {
-                return (int)lluMTB.SelectedValue;
+                return (int?)lluMTB.SelectedValue ?? 0;
             }
         }
 
