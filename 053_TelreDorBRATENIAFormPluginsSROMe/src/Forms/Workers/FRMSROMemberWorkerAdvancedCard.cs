@@ -315,6 +315,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
                 case "IsOSR":
                     RefreshSROMemberCategoryFilter();
                     SetMemberDivisionVisibility();
+                    ClearWorkerService();
                     break;
                 default:
                     break;
@@ -624,14 +625,13 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
                 parameters.Add(new Parameter { Name = "IsGeneral", Value = _isGeneral });
 
             // устанавливаем фильтр
-            _entryApplication = null;
+            if (_entryApplication != null && _entryApplication.SROId != this.FilterSROId)
+                _entryApplication = null;
             colWorkerService.PeriodId = GetLatestPeriodId;
             colWorkerService.SROId = this.FilterSROId;
             colWorkerService.IsOS = chkOS.Checked;
             colWorkerService.IsOSR = chkOSR.Checked;
             colWorkerService.EntryApplicationId = EntryApplication == null ? (int?)null : EntryApplication.Id;
-
-            DeleteItemsSilent("T_SROMemberWorkerService", GetCurrentList<T_SROMemberWorkerService>("T_SROMemberWorkerService"));
 
             lluMemberCategoryId.RefreshFilters(parameters);
         }
