@@ -121,7 +121,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                 string notLoaded = string.Empty;
                 string notFound = string.Empty;
                 //теперь пройдем по ним в цикле
-                for (int i = 0; i < matches.Count - 1; i++)
+                for (int i = 0; i < matches.Count; i++)
                 {
                     //формируем параграф
                     string id = matches[i].Value.Replace("\r", "").Replace("\n", "");
