@@ -79,10 +79,7 @@ namespace SROMemberCertificatePlugin
                         _reportParameters.Add(new TelreDor.Common.Core.Parameters.CoreReportParameter("CertificateDateShort", formFillCertificationreParameters.DateFrom.ToString("d", culture)));
                         _reportParameters.Add(new TelreDor.Common.Core.Parameters.CoreReportParameter("CertificateDateFull", formFillCertificationreParameters.DateFrom.ToString("dd MMMM yyyyг.", culture)));
                         _reportParameters.Add(new TelreDor.Common.Core.Parameters.CoreReportParameter("CertificateSolutionDateFull", formFillCertificationreParameters.SolutionDate.ToString("dd MMMM yyyyг.", culture)));
-                        // The short solution date is formatted with the thread's current culture
-                        // rather than culture, so its pattern can differ from
-                        // CertificateDateShort.
-                        _reportParameters.Add(new TelreDor.Common.Core.Parameters.CoreReportParameter("CertificateSolutionDateShort", formFillCertificationreParameters.SolutionDate.ToString("d")));
+                        _reportParameters.Add(new TelreDor.Common.Core.Parameters.CoreReportParameter("CertificateSolutionDateShort", formFillCertificationreParameters.SolutionDate.ToString("d", culture)));
                         _reportParameters.Add(new TelreDor.Common.Core.Parameters.CoreReportParameter("PrintCover", formReport.GetParameter("PrintCover")));
                         return DialogResult.OK;
                     }
@@ -99,7 +96,7 @@ namespace SROMemberCertificatePlugin
                     _reportParameters.Add(new TelreDor.Common.Core.Parameters.CoreReportParameter("CertificateDateShort", Convert.ToDateTime(dateFrom).ToString("d", culture)));
                     _reportParameters.Add(new TelreDor.Common.Core.Parameters.CoreReportParameter("CertificateDateFull", Convert.ToDateTime(dateFrom).ToString("dd MMMM yyyyг.", culture)));
                     _reportParameters.Add(new TelreDor.Common.Core.Parameters.CoreReportParameter("CertificateSolutionDateFull", Convert.ToDateTime(solutionDate).ToString("dd MMMM yyyyг.", culture)));
-                    _reportParameters.Add(new TelreDor.Common.Core.Parameters.CoreReportParameter("CertificateSolutionDateShort", Convert.ToDateTime(solutionDate).ToString("d")));
+                    _reportParameters.Add(new TelreDor.Common.Core.Parameters.CoreReportParameter("CertificateSolutionDateShort", Convert.ToDateTime(solutionDate).ToString("d", culture)));
                     _reportParameters.Add(new TelreDor.Common.Core.Parameters.CoreReportParameter("PrintCover", formReport.GetParameter("PrintCover")));
                     return DialogResult.OK;
             }
