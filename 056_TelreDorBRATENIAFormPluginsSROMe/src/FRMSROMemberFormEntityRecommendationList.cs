@@ -742,7 +742,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormEntityRecomme
 
         private void vkclRecommendationList_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            var item = vkclRecommendationList.SelectedItem;
+            var item = vkclRecommendationList.Items[e.Index];
             if (item != null)
             {
                 CLB_RecommendationType clbItem = (CLB_RecommendationType)item;
@@ -760,7 +760,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormEntityRecomme
 
         private void tbbMail_ButtonClick(object sender, EventArgs e)
         {
-            if (Member == null)
+            if (_isJournalLoad || Member == null)
             {
                 _member = DataAccess.FindOnlyMemberByInnOrOrganizationName(GetFilterParameterList());
             }
