@@ -25,15 +25,27 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal.Contr
         private void PrintWordReport(InfoPathTypes documentType, FormParameterList parameters)
         {
             ProvidePresenter().ShowProgress("Производится подготовка печатной формы...");
-            ((IProvider)ProvidePresenter()).ProvideSingleService<WordReportEngine>().FillTemplate(GetDataAccess<DataAccess>().GetWordReportData((int)documentType, parameters));
-            ProvidePresenter().HideProgress();
+            try
+            {
+                ((IProvider)ProvidePresenter()).ProvideSingleService<WordReportEngine>().FillTemplate(GetDataAccess<DataAccess>().GetWordReportData((int)documentType, parameters));
+            }
+            finally
+            {
+                ProvidePresenter().HideProgress();
+            }
         }
 
         private void SaveWordReport(InfoPathTypes documentType, FormParameterList parameters, string path, string fileName)
         {
             ProvidePresenter().ShowProgress("Производится подготовка печатной формы...");
-            ((IProvider)ProvidePresenter()).ProvideSingleService<WordReportEngine>().SaveTemplate(GetDataAccess<DataAccess>().GetWordReportData((int)documentType, parameters), path, fileName);
-            ProvidePresenter().HideProgress();
+            try
+            {
+                ((IProvider)ProvidePresenter()).ProvideSingleService<WordReportEngine>().SaveTemplate(GetDataAccess<DataAccess>().GetWordReportData((int)documentType, parameters), path, fileName);
+            }
+            finally
+            {
+                ProvidePresenter().HideProgress();
+            }
         }
 
         public void PrintGeneralMeetingImplementationDecisionStroy(List<V_SROMemberFormView> members, int? sroId)
