@@ -236,6 +236,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
 			get
 			{
 				decimal val;
+				if(!IsGainFind) return null;
 				if(!decimal.TryParse(vtbGainFrom.Text, out val))
 				{
 					vtbGainFrom.Text = "";
@@ -250,6 +251,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
 			get
 			{
 				decimal val;
+				if(!IsGainFind) return null;
 				if(!decimal.TryParse(vtbGainTo.Text, out val))
 				{
 					vtbGainTo.Text = "";
