@@ -29,7 +29,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal.Cont
                         ShortName = GetCurrentItem<T_SROMemberForm>().ShortName,
                         DateAction = DateTime.Today,
                         ActivityStatusId = GetDataAccess<DataAccess>().GetActivityStatus().First().Id,
-                        TimeAction = DateTime.Today
+                        TimeAction = DateTime.Now
                     });
                     break;
                 default:
