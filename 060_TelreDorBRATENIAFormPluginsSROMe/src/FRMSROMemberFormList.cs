@@ -185,13 +185,13 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal
         /// <returns>True если подходит, False иначе</returns>
         private bool FilterActivity(T_SROMemberFormActivity activity)
         {
-            if (FilterMessageDateFrom != null && activity.DateAction.Date < FilterMessageDateFrom.Value.Date)
+            if (FilterBeginDate != null && activity.DateAction.Date < FilterBeginDate.Value.Date)
             {
                 return false;
             }
-            if (FilterMessageDateTo != null)
+            if (FilterEndDate != null)
             {
-                return activity.DateAction.Date <= FilterMessageDateTo.Value.Date;
+                return activity.DateAction.Date <= FilterEndDate.Value.Date;
             }
             return true;
         }
