@@ -170,7 +170,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
             return new T_PresidiumMeetingMember
             {
                 Yes = _presidiumUserCount == 0 ? 0 : 1,
-                Abstention = _presidiumUserCount - _presidiumUserCount == 0 ? 0 : 1,
+                Abstention = _presidiumUserCount - (_presidiumUserCount == 0 ? 0 : 1),
                 SROId = _sroId
             };
         }
