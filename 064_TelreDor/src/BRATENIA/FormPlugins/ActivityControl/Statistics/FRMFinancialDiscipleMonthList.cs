@@ -141,9 +141,14 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
 
             splashScreenManager.ShowWaitForm();
 
-            FillData();
-
-            splashScreenManager.CloseWaitForm();
+            try
+            {
+                FillData();
+            }
+            finally
+            {
+                splashScreenManager.CloseWaitForm();
+            }
         }
 
         private void FillStatusIds()
