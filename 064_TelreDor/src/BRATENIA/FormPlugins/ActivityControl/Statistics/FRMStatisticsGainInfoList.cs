@@ -154,11 +154,14 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
             {
                 ProvidePresenter().ShowProgress("Запрос формируется. Ожидайте...");
                 ReloadDataSource(DataAccess.LoadStatisticsGainInfoByFilter(FilterParameters));
-                ProvidePresenter().HideProgress();
             }
             catch (Exception)
             {
 
+            }
+            finally
+            {
+                ProvidePresenter().HideProgress();
             }
         }
 
