@@ -240,6 +240,11 @@ namespace UpdateLauncher.Helpers
 					client.DownloadFile(fileInfo.GetDownLoadFullPath(currentDownloadPath), text);
 					GZipHelper.Decompress(new FileInfo(text), tempPath);
 					File.Delete(text);
+					string downloadedFileName = tempPath + fileInfo.Name;
+					if (!ComprareHash(downloadedFileName, fileInfo.Hash))
+					{
+						throw new Exception($"Не найдена {downloadedFileName} с хешем {fileInfo.Hash}");
+					}
 					if (this.FileProcessEnd != null)
 					{
 						this.FileProcessEnd(this, EventArgs.Empty);
@@ -264,6 +269,7 @@ namespace UpdateLauncher.Helpers
 				}
 				catch (IOException)
 				{
+					throw;
 				}
 			}
 		}
