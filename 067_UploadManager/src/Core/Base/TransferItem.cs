@@ -340,9 +340,11 @@ namespace UploadManager.Core.Base
             finally
             {
                 aMutex.ReleaseMutex();
+                aMutex.Close();
             }
             
-            this.State = TransferStateEnum.Cancel;
+            if (this.State != TransferStateEnum.Pause)
+                this.State = TransferStateEnum.Cancel;
 
             _started = false;
             while (_threadCount > 0)
@@ -386,6 +388,7 @@ namespace UploadManager.Core.Base
                     finally
                     {
                         aMutex.ReleaseMutex();
+                        aMutex.Close();
                     }
                 }
             }
