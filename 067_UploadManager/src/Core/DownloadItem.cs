@@ -182,9 +182,22 @@ namespace UploadManager.Core
                 Thread.Sleep(ThreadSleepingTime);
                 if (ForcedThreadClosing == false)
                 {
-                    BeginTransfer();
-                    if (State != TransferStateEnum.Pause)
-                        DecThreadCount();
+                    Monitor.Enter(this);
+                    try
+                    {
+                        if (State != TransferStateEnum.Pause)
+                        {
+                            DecThreadCount();
+                            break;
+                        }
+                        BeginTransfer();
+                        if (State != TransferStateEnum.Pause)
+                            DecThreadCount();
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
