@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ServiceModel;
 using System.Threading;
 using TelreDor.Common;
 using TelreDor.Common.Consts;
@@ -75,7 +76,13 @@ namespace UploadManager {
         protected virtual void Dispose(bool disposing) {
             if (!_disposed) {
                 if (disposing) {
-                    _client.Close();
+                    try {
+                        _client.Close();
+                    } catch (CommunicationException) {
+                        _client.Abort();
+                    } catch (TimeoutException) {
+                        _client.Abort();
+                    }
                     _client = null;
                 }
                 _disposed = true;
