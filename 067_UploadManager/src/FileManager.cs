@@ -455,8 +455,8 @@ namespace UploadManager
         {
             try
             {
-                _resetEvent = new ManualResetEvent(false);//Создаем ResetEvent. Событие останавливает поток и устанавливается при закрытии формы.
-                while (!_resetEvent.WaitOne(5000, false))
+                var resetEvent = (ManualResetEvent)obj;//ResetEvent останавливает поток и устанавливается при закрытии формы.
+                while (!resetEvent.WaitOne(5000, false))
                 {
                     Invoke(new ThreadStart(StartTransfer));
                 }
@@ -560,7 +560,8 @@ namespace UploadManager
 
             if (_resetEvent == null)
             {
-                ThreadPool.QueueUserWorkItem(TransferStartThread, null);
+                _resetEvent = new ManualResetEvent(false);//Создаем ResetEvent. Событие останавливает поток и устанавливается при закрытии формы.
+                ThreadPool.QueueUserWorkItem(TransferStartThread, _resetEvent);
             }
         }
 
@@ -592,6 +593,7 @@ namespace UploadManager
             if (_resetEvent != null)
             {
                 _resetEvent.Set();
+                _resetEvent.Close();
                 _resetEvent = null;
             }
         }
@@ -1065,6 +1067,11 @@ namespace UploadManager
         private void fileUploadStatusBackground_DoWork(object sender, DoWorkEventArgs e)
         {
             var files = GetFileUploadStatuses();
+            if (files == null)
+            {
+                return;
+            }
+            var items = new List<ListViewItem>();
             foreach (var file in files)
             {
                 var item = new ListViewItem();
@@ -1085,8 +1092,9 @@ namespace UploadManager
 
                 item.SubItems.Add(subItem);
                 item.UseItemStyleForSubItems = false;
-                lvFileStatus.Items.Add(item);
+                items.Add(item);
             }
+            e.Result = items;
 
 
         }
@@ -1095,6 +1103,16 @@ namespace UploadManager
             fileStatusProgressBar.Visible = false;
             fileStatusProgressBar.Style = ProgressBarStyle.Continuous;
             fileStatusProgressBar.MarqueeAnimationSpeed = 0;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "Информация по загруженным файлам", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            var items = e.Result as List<ListViewItem>;
+            if (items != null)
+            {
+                lvFileStatus.Items.AddRange(items.ToArray());
+            }
         }
 
         private void lvFileStatus_ColumnClick(object sender, ColumnClickEventArgs e)
