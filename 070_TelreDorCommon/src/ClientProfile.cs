@@ -101,7 +101,7 @@ namespace TelreDor.Common
             List<string> quickButtons = new List<string>();
             foreach (XmlNode childNode in SelectSingleToken(doc, QuickPanelToken).ChildNodes)
             {
-                quickButtons.Add(childNode.InnerXml);
+                quickButtons.Add(childNode.InnerText);
             }
             return quickButtons;
         }
@@ -110,7 +110,7 @@ namespace TelreDor.Common
         {
             var doc = GetXmlDocument();
             XmlNode node = AddTokenChild(doc, QuickPanelToken, name);
-            node.InnerXml = value;
+            node.InnerText = value;
             SaveDocument(doc);
         }
 
