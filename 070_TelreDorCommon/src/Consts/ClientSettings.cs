@@ -296,17 +296,22 @@ namespace TelreDor.Common.Consts
                     {
                         // The text is passed through unchanged and without trimming, so the entry
                         // must hold a color name such as LightGreen.
-                        return Color.FromName(ConfigurationManager.AppSettings[InspectionPrescriptionExecutedColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[InspectionPrescriptionExecutedColorField]));
                     }
                     catch
                     {
                     }
                 }
 
-                // White is returned only when the key is missing or the lookup inside the try
-                // throws.
+                // White is returned when the key is missing, the lookup inside the try throws, or
+                // the text is not a known color name.
                 return Color.White;
             }
+        }
+
+        private static Color KnownColorOrWhite(Color color)
+        {
+            return color.IsKnownColor ? color : Color.White;
         }
 
         public static Color InspectionPrescriptionNotExecutedColor
@@ -317,7 +322,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[InspectionPrescriptionNotExecutedColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[InspectionPrescriptionNotExecutedColorField]));
                     }
                     catch
                     {
@@ -342,7 +347,7 @@ namespace TelreDor.Common.Consts
                     // ends up at the White return below.
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[InspectionConclusionConclusionColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[InspectionConclusionConclusionColorField]));
                     }
                     catch
                     {
@@ -361,7 +366,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[InspectionConclusionDocPackColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[InspectionConclusionDocPackColorField]));
                     }
                     catch
                     {
@@ -380,7 +385,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[InspectionConclusionWarningColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[InspectionConclusionWarningColorField]));
                     }
                     catch
                     {
@@ -399,7 +404,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[InspectionConclusionExclusionOrderColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[InspectionConclusionExclusionOrderColorField]));
                     }
                     catch
                     {
@@ -418,7 +423,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[InspectionConclusionSoDStopNotificationColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[InspectionConclusionSoDStopNotificationColorField]));
                     }
                     catch
                     {
@@ -440,7 +445,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[EducationProgramIsOutsideProgramColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[EducationProgramIsOutsideProgramColorField]));
                     }
                     catch
                     {
@@ -459,7 +464,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[EducationProgramWasPublishedColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[EducationProgramWasPublishedColorField]));
                     }
                     catch
                     {
@@ -478,7 +483,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[EducationProgramFactEducationAddedColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[EducationProgramFactEducationAddedColorField]));
                     }
                     catch
                     {
@@ -497,7 +502,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[EducationProgramSROMemberFormJournalTotalColumnColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[EducationProgramSROMemberFormJournalTotalColumnColorField]));
                     }
                     catch
                     {
@@ -516,7 +521,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[EducationProgramSROMemberFormJournalLocalColumnColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[EducationProgramSROMemberFormJournalLocalColumnColorField]));
                     }
                     catch
                     {
@@ -535,7 +540,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[EducationProgramSROMemberFormJournalFactColumnColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[EducationProgramSROMemberFormJournalFactColumnColorField]));
                     }
                     catch
                     {
@@ -554,7 +559,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[EducationProgramStatusSucceedColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[EducationProgramStatusSucceedColorField]));
                     }
                     catch
                     {
@@ -573,7 +578,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[EducationProgramStatusCanceledColorField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[EducationProgramStatusCanceledColorField]));
                     }
                     catch
                     {
@@ -596,7 +601,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillReadyToCreateBillField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillReadyToCreateBillField]));
                     }
                     catch
                     {
@@ -615,7 +620,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillBillCreatedReadyForSignField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillBillCreatedReadyForSignField]));
                     }
                     catch
                     {
@@ -634,7 +639,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillSignCreatedReadyForMailField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillSignCreatedReadyForMailField]));
                     }
                     catch
                     {
@@ -653,7 +658,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillSuccessField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillSuccessField]));
                     }
                     catch
                     {
@@ -672,7 +677,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillErrorExcelGenerationField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillErrorExcelGenerationField]));
                     }
                     catch
                     {
@@ -691,7 +696,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillErrorSignField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillErrorSignField]));
                     }
                     catch
                     {
@@ -710,7 +715,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillErrorMailField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillErrorMailField]));
                     }
                     catch
                     {
@@ -729,7 +734,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillErrorFeeField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[FeeSignedBillErrorFeeField]));
                     }
                     catch
                     {
@@ -751,7 +756,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[InspectionMemberWorkerCorrectField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[InspectionMemberWorkerCorrectField]));
                     }
                     catch
                     {
@@ -770,7 +775,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[InspectionMemberWorkerFailedField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[InspectionMemberWorkerFailedField]));
                     }
                     catch
                     {
@@ -791,7 +796,7 @@ namespace TelreDor.Common.Consts
                 {
                     try
                     {
-                        return Color.FromName(ConfigurationManager.AppSettings[InspectionMemberWorkerFailedWithChangeMessageField]);
+                        return KnownColorOrWhite(Color.FromName(ConfigurationManager.AppSettings[InspectionMemberWorkerFailedWithChangeMessageField]));
                     }
                     catch
                     {
