@@ -39,11 +39,16 @@ namespace TelreDor.Common.Core.Parameters
                 {
                     if (p.Name.ToLower() == name.ToLower())
                     {
-                        p.Value = value;
+                        p.Value = value.Value;
 
                         return;
                     }
                 }
+
+                Parameter parameter = new Parameter();
+                parameter.Name = name;
+                parameter.Value = value.Value;
+                Add(parameter);
             }
         }
 
@@ -56,7 +61,7 @@ namespace TelreDor.Common.Core.Parameters
         {
             foreach (Parameter parameter in this)
             {
-                if (parameter.Name == name)
+                if (parameter.Name.ToLower() == name.ToLower())
                 {
                     return true;
                 }
@@ -95,7 +100,7 @@ namespace TelreDor.Common.Core.Parameters
 
         public void AddOrUpdateValue(string name, object value)
         {
-            if (HasValue(name))
+            if (ContainsKey(name))
             {
                 this[name].Value = value;
             }
