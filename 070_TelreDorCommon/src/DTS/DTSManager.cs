@@ -26,7 +26,9 @@ namespace TelreDor.Common.DTS
 
             string commandFilter = string.Format(commandLine, path);
 
-            System.Diagnostics.Process.Start(dtsPath, commandFilter);
+            using (System.Diagnostics.Process.Start(dtsPath, commandFilter))
+            {
+            }
         }
     }
 }
