@@ -37,7 +37,7 @@ namespace TelreDor.Common.Helpers
                 }
 
                 Int32 i;
-                for (i = 0; i < bytes.Length - 1; i++)
+                for (i = 0; i < bytes.Length; i++)
                 {
                     if (bytes[i] > 0x7F)
                     {
