@@ -110,7 +110,7 @@ namespace TelreDor.Common.Helpers
             for(int i = 0; i < count; i++)
             {
                 object item = sourceList[i];
-                object clonedItem = item.Clone();
+                object clonedItem = item is ValueType ? item : item.Clone();
                 clone.Add(clonedItem);
             }
 
@@ -223,7 +223,10 @@ namespace TelreDor.Common.Helpers
                         {
                             string val = reader.ReadString();
                             var conv = TypeDescriptor.GetConverter(type);
-                            list[count] = conv.ConvertFromInvariantString(val);
+                            if (list.GetType().IsArray)
+                                list[count] = conv.ConvertFromInvariantString(val);
+                            else
+                                list.Add(conv.ConvertFromInvariantString(val));
                             count++;
                         }
                         else
