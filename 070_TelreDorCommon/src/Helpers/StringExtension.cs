@@ -67,11 +67,11 @@ namespace TelreDor.Common.Helpers
             string quot2 = "»";
             int index = 0;
 
-            //заменяем все кавычки на отрывающие кавычки-ёлочки «
+            //заменяем кавычку после начала строки, пробела или « на открывающую «, остальные на закрывающую »
             while (input.Contains('"'))
             {
                 index = input.IndexOf('"');
-                input = input.Insert(index, quot1);
+                input = input.Insert(index, index == 0 || Char.IsWhiteSpace(input[index - 1]) || input[index - 1] == '«' ? quot1 : quot2);
                 input = input.Remove(index + 1, 1);
             }
             
