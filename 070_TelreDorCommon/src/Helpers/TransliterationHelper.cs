@@ -104,7 +104,8 @@ namespace TelreDor.Common.Helpers
             for (int i = 0; i <= rules.GetUpperBound(0); i++)
             {
                 string[] parts = rules[i].Split('-');
-                EngRus[parts[1].Trim()] = parts[0].Trim();
+                if (!EngRus.ContainsKey(parts[1].Trim()))
+                    EngRus[parts[1].Trim()] = parts[0].Trim();
             }
         }
 
@@ -224,11 +225,12 @@ namespace TelreDor.Common.Helpers
                 if (i < snew.Length - 1 && i > 0)
                 {
                     char ch1 = snew[i];
-                    if (ch1.ToString().ToLower() == "ь")
+                    if (ch1.ToString().ToLower() == "'")
                     {
                         if (snew[i + 1].ToString() == "e")
                         {
                             result += "ie";
+                            i++;
                         }
                         else
                             result += snew[i];
@@ -271,9 +273,9 @@ namespace TelreDor.Common.Helpers
                     char ch1 = snew[i];
                     if (ch1.ToString().ToLower() == "s")
                     {
-                        if (VowelFranc.IndexOf(snew[i + 1].ToString()) > 0)
+                        if (VowelFranc.IndexOf(snew[i + 1].ToString()) >= 0)
                         {
-                            if (VowelFranc.IndexOf(snew[i - 1].ToString()) > 0)
+                            if (VowelFranc.IndexOf(snew[i - 1].ToString()) >= 0)
                             {
                                 result += snew[i].ToString() + "s";
                                 continue;
