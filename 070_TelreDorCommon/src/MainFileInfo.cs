@@ -51,7 +51,7 @@ namespace TelreDor.Common
                 rezult.CRC = FindAndGetInnerText<String>(upRoot, CRCField);
                 rezult.FileStereotype = FindAndGetInnerText<DocumentStereotypes>(upRoot, FileStereotypeField);
                 rezult.FileTransferType = FindAndGetInnerText<FileTransferType>(upRoot, FileTransferTypeField);
-                rezult.Offset = FindAndGetInnerText<Int32?>(upRoot, OffsetField);
+                rezult.Offset = FindAndGetInnerText<Int64?>(upRoot, OffsetField);
                 rezult.UploadPercent = FindAndGetInnerText<String>(upRoot, UploadPercentField);
                 rezult.State = FindAndGetInnerText<TransferStateEnum>(upRoot, StateField);
                 rezult.IsTransferError = FindAndGetInnerText<Boolean>(upRoot, IsTransferErrorField);
