@@ -64,23 +64,24 @@ namespace TelreDor.Common
             }
 
             Int32 iSkip = pageRowCount*(currentPage - 1);
-            if (iSkip >= maxRowCount)
+            if (iSkip >= maxRowCount || iSkip < 0)
             {
                 currentPage = 1;
                 iSkip = pageRowCount * (currentPage - 1);
                 parameterList.AddOrUpdateValue("CurrentPage", currentPage);
             }
+            Int32 takeCount = pageRowCount;
             // Если надо выводится всех строк меньше, чем размер окна
             if ((iSkip + pageRowCount) > maxRowCount)
             {
-                pageRowCount = maxRowCount - iSkip;
+                takeCount = maxRowCount - iSkip;
             }
 
             return new PagingResult<TResult>
             {
                 CurrentPage = currentPage,
                 PageRowCount = pageRowCount,
-                Result = pageRowCount == 0 ? query.ToList() : query.Skip(iSkip).Take(pageRowCount).ToList(),
+                Result = pageRowCount == 0 ? query.ToList() : query.Skip(iSkip).Take(takeCount).ToList(),
                 TotalCount = maxRowCount
             };
         }
@@ -119,23 +120,24 @@ namespace TelreDor.Common
             }
 
             Int32 iSkip = pageRowCount * (currentPage - 1);
-            if (iSkip >= maxRowCount)
+            if (iSkip >= maxRowCount || iSkip < 0)
             {
                 currentPage = 1;
                 iSkip = pageRowCount * (currentPage - 1);
                 parameterList.AddOrUpdateValue("CurrentPage", currentPage);
             }
+            Int32 takeCount = pageRowCount;
             // Если надо выводится всех строк меньше, чем размер окна
             if ((iSkip + pageRowCount) > maxRowCount)
             {
-                pageRowCount = maxRowCount - iSkip;
+                takeCount = maxRowCount - iSkip;
             }
 
             return new PagingResult<TResult>
             {
                 CurrentPage = currentPage,
                 PageRowCount = pageRowCount,
-                Result = pageRowCount == 0 ? entities : entities.Skip(iSkip).Take(pageRowCount).ToList(),
+                Result = pageRowCount == 0 ? entities : entities.Skip(iSkip).Take(takeCount).ToList(),
                 TotalCount = maxRowCount
             };
         }
