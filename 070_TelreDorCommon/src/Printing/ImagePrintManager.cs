@@ -92,8 +92,16 @@ namespace TelreDor.Common.Printing
 
         private void NewInit()
         {
+            if (_image != null)
+            {
+                _image.Dispose();
+            }
             _image = null;
             _isValid = false;
+            if (_printDocument != null)
+            {
+                _printDocument.Dispose();
+            }
             _printDocument = new PrintDocument();
             _iCurrent = 0;
             _printProcessing = false;
