@@ -15,11 +15,12 @@ namespace TelreDor.Common
         {
             if(_adapter == null)
             {
-                _adapter = new TService();
-                if (_adapter.IsSingle)
+                var adapter = new TService();
+                if (adapter.IsSingle)
                 {
                     throw new ArgumentOutOfRangeException("Its single adapter");
                 }
+                _adapter = adapter;
                 _adapter.SetPresenter(presenter);
             }
             else if(_adapter.GetType() != typeof(TService))
@@ -28,6 +29,7 @@ namespace TelreDor.Common
             }
             var sponsor = new Sponsor<TService>((TService)_adapter);
             sponsor.EndOfSubscription += new EventHandler(sponsor_EndOfSubscription);
+            _sponsorList.Add(sponsor);
             return sponsor;
         }
 
