@@ -189,12 +189,16 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
                 return false;
             }
 
-            var openFileDialog = new OpenFileDialog();
-            if (openFileDialog.ShowDialog() != DialogResult.OK)
+            string fileName;
+            using (var openFileDialog = new OpenFileDialog())
             {
-                return false;
+                if (openFileDialog.ShowDialog() != DialogResult.OK)
+                {
+                    return false;
+                }
+                fileName = openFileDialog.FileName;
             }
-            if (new FileInfo(openFileDialog.FileName).Length > 30 * 1024 * 1024)
+            if (new FileInfo(fileName).Length > 30 * 1024 * 1024)
             {
                 ProvideMessageHelper().Warning("Файлы объемом более 30 мегабайт не рекомендовано прикреплять из-за большого времени пересылки.\n Используйте архиватор или разбейте на несколько файлов.");
                 return false;
@@ -214,7 +218,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
             }
 
             _addingDialogResult = dialogResult;
-            _addedFileName = openFileDialog.FileName;
+            _addedFileName = fileName;
             return true;
         }
 
