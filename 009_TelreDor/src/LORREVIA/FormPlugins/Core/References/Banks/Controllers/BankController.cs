@@ -27,7 +27,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.References.Banks.Controllers {
                 result.AddErrorResult(string.Format("Сохранение невозможно, повторяются следующие БИК:\r\n{0}", errors));
             }
 
-            return base.ShowResult(result);
+            return swowErrors ? base.ShowResult(result) : result;
         }
 
     }
