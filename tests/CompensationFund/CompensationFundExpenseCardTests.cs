@@ -37,8 +37,43 @@ namespace Tests.CompensationFund
             Assert.Equal(figures[1] - 1234, figures[3]); // Фактический объем
         }
 
+        [Fact]
+        public void ClearedSROKeepsNoFiguresOfTheOneChosenBefore()
+        {
+            int member = Client.AddMember((DateTime.Now.Ticks % 10000000000).ToString("D10"), "member@localhost");
+            Client.Sql(@"INSERT INTO t_companycompensationfundexpense (changeuserid, changedate, amount, date, iscancelled, sromemberid, companyid, gid)
+                VALUES (1, now(), 1234, now(), false, @p0, 15, gen_random_uuid())", member);
+
+            string[] payouts = Client.Run<Scenario>(Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).ChooseAndClear();
+
+            Assert.NotEqual(payouts[0], payouts[1]);
+            Assert.Equal(payouts[0], payouts[2]);
+        }
+
         public class Scenario : MarshalByRefObject
         {
+            /// <summary>The payouts figure before an SRO is chosen, with the SRO with id 15, and once the choice is cleared.</summary>
+            public string[] ChooseAndClear()
+            {
+                var presenter = new MainPresenter();
+                presenter.LogIn();
+                var access = presenter.ProvideSingleService<AuthorizationAccess>();
+                access.Login = "admin";
+                access.HashPassword = HashHelper.ComputeHash("admin");
+                Assert.True(access.Authentication());
+                presenter.Show(new FormParameterList(FormKeys.MainForm));
+
+                var list = (Form)presenter.Show(new FormParameterList("Управление компенсационным фондом"));
+                var company = (LightLookUp)Client.Find(list, "lluCompanyId");
+                string before = Client.Find(list, "vtbTotalAmount").Text;
+                company.SelectedValue = 15;
+                string chosen = Client.Find(list, "vtbTotalAmount").Text;
+                company.SelectedValue = null;
+                string[] payouts = { before, chosen, Client.Find(list, "vtbTotalAmount").Text };
+                Client.CloseAll();
+                return payouts;
+            }
+
             /// <summary>The message boxes the steps brought up.</summary>
             public string[] Seen { get; private set; }
 
