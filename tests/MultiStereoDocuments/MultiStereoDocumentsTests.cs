@@ -37,6 +37,39 @@ namespace Tests.MultiStereoDocuments
             }
         }
 
+        [Fact]
+        public void NumberTypedInTheCardAndCancelledIsNotShownInTheList()
+        {
+            Client.Run<CancelScenario>(Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Run();
+        }
+
+        public class CancelScenario : InspectionAndDocumentFormsTests.Scenario
+        {
+            /// <summary>A document's card opened from the list, its number typed over and the card's Отмена pressed.</summary>
+            protected override void Steps()
+            {
+                Guid rowId = Guid.NewGuid();
+                Client.Sql(@"INSERT INTO t_main_fileheader (id, filecaption, fileext, stereotypeid, rowid, creationdate, isdeleted, pagecount, name, gid)
+                    VALUES (gen_random_uuid(), 'act.txt', '.txt', @p0, @p1, now(), false, 0, 'АКТ-1', gen_random_uuid())", (int)DocumentStereotypes.InspectionAct, rowId);
+                Presenter.ProvideSingleService<MainFileController>().OpenDocumentMultiStereoForm(new FormParameterList
+                {
+                    new Parameter("RowId", rowId),
+                    new Parameter("GroupId", (int)DocumentStereotypeGroup.InspectionDocuments),
+                    new Parameter("SetDocumentCountMethod", (Action<Guid?, Guid, int, int>)((headerId, row, documents, pages) => { }))
+                });
+                Form list = Application.OpenForms.Cast<Form>().Last();
+                Assert.Empty(Client.Click(list, "cmdEdit", DialogResult.OK));
+                Form card = Application.OpenForms.Cast<Form>().Last();
+                Assert.Equal("FRMDocumentBindingAdvancedCardMultiStereo", card.GetType().Name);
+                Find<TextBox>(card, "tbDocNumber").Text = "АКТ-2";
+                Client.Click(card, "btnCancel", DialogResult.No);
+                for (int i = 0; i < 5; i++) Application.DoEvents();
+
+                Assert.Equal("АКТ-1", ((T_Main_FileHeader)Find<DataGridView>(list, "dgvItems").Rows.Cast<DataGridViewRow>().Single().DataBoundItem).Name);
+                list.Close();
+            }
+        }
+
         public class AttachScenario : InspectionAndDocumentFormsTests.Scenario
         {
             protected override void Steps()
