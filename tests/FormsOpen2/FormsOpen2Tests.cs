@@ -43,6 +43,12 @@ namespace Tests.FormsOpen2
             RunInClient(s => s.Remarks());
         }
 
+        [Fact]
+        public void ClassifierDeleteOnAStereotypeWithoutFieldsDoesNothing()
+        {
+            RunInClient(s => s.DeleteWithoutFields());
+        }
+
         /// <summary>
         /// One application domain whose base folder ends with a separator, as MainPresenter needs to find the plugins; left
         /// loaded, since under Mono a domain made after an unloaded one crashes now and then
@@ -181,6 +187,20 @@ namespace Tests.FormsOpen2
                     .Select(r => r.DataBoundItem).OfType<T_EntityRecommendation>().Select(r => r.Value).OrderBy(v => v));
                 Find<DataToolbar>(classifier, "dataToolbar1").DeleteButtonPerformClick();
                 Assert.Contains("Невозможно удалить поле", Assert.Single(_messages));
+                Close(classifier);
+            }
+
+            /// <summary>
+            /// The МТБ stereotype has no fields: Удалить of the fields' toolbar finds no current field and leaves the classifier as it is
+            /// </summary>
+            public void DeleteWithoutFields()
+            {
+                LogIn();
+                Form classifier = Open(new FormParameterList("Классификатор замечаний по анкете/заявке"));
+                Find<LightLookUp>(classifier, "lluStereotype").SelectedValue = 11;
+                Assert.Equal(0, Find<DataGridView>(classifier, "dgvItems").Rows.Count);
+                Find<DataToolbar>(classifier, "dataToolbar1").DeleteButtonPerformClick();
+                Assert.Empty(_messages);
                 Close(classifier);
             }
 
