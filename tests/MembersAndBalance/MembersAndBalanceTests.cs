@@ -1,13 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using TelreDor.Common;
+using TelreDor.Common.Consts;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Helpers;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts;
+using TelreDor.ZenraLin;
 using Xunit;
+using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.DataAccess;
 
 namespace Tests.MembersAndBalance
 {
@@ -45,6 +49,23 @@ namespace Tests.MembersAndBalance
             Assert.Equal("СТРОЙ", item.SROName);   // the SRO's ShortCode
         }
 
+        /// <summary>
+        /// Журнал членов СРО: revenue bounds entered, then the revenue search unchecked; Обновить lists the admitted member, as
+        /// the bounds are not sent while the search is off (like the revenue's type and year)
+        /// </summary>
+        [Fact]
+        public void JournalSendsNoRevenueBoundsWhileTheRevenueSearchIsOff()
+        {
+            string inn = NewInn();
+            int memberId = Jobs15.Client.AddMember(inn, "member@localhost");
+            Jobs15.Client.Sql(@"INSERT INTO t_memberfellow (changeuserid, changedate, sroid, registrationdate, number, decisiontypeid, decisiondate,
+                decisionuserid, isdeleted, sromemberformid, isexclude, gid, isregistrationdateautomaticrecovery, isregistrationdateapproved)
+                VALUES (1, now(), 15, now(), '00001', @p0, now(), 1, false, @p1, false, gen_random_uuid(), false, false)", (int)DecisionType.Assign, memberId);
+
+            Assert.Equal(1, Jobs15.Client.Run<MembersJournal>(Jobs15.Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
+                .RowsAfterRevenueSearchTurnedOff(inn));
+        }
+
         [Fact]
         public void ReportEndBalanceIsTheStartLessChargesPlusPaymentsAndStartsTheNextPeriod()
         {
@@ -73,6 +94,33 @@ namespace Tests.MembersAndBalance
             V_OperationBalance enterFee = year2024.Single(p => p.FeeTypeId == (int)FeeType.EnterFee);
             Assert.Equal(new[] { 0m, 7000m, 7000m, 0m }, new[] { enterFee.AmountBegin, enterFee.AmountCarge, enterFee.AmountPayd, enterFee.AmountEnd });
             Assert.Equal(memberFee.AmountBegin, year2023.Single(p => p.FeeTypeId == (int)FeeType.MemberFee).AmountEnd);
+        }
+
+        public class MembersJournal : MarshalByRefObject
+        {
+            /// <summary>The journal of the SRO with id 15 filtered by INN, a lower revenue bound entered and the revenue search turned off; its rows after Обновить.</summary>
+            public int RowsAfterRevenueSearchTurnedOff(string inn)
+            {
+                var presenter = new MainPresenter();
+                presenter.LogIn();
+                var access = presenter.ProvideSingleService<AuthorizationAccess>();
+                access.Login = "admin";
+                access.HashPassword = HashHelper.ComputeHash("admin");
+                access.Authentication();
+                presenter.Show(new FormParameterList(FormKeys.MainForm));
+                var journal = (Form)presenter.Show(new FormParameterList("Журнал членов СРО"));
+                Control sro = Jobs15.Client.Find(journal, "lluSROId");
+                sro.GetType().GetProperty("SelectedValue").SetValue(sro, 15);
+                Jobs15.Client.Find(journal, "vtbINN").Text = inn;
+                var revenueSearch = (CheckBox)Jobs15.Client.Find(journal, "vchkGainFind");
+                revenueSearch.Checked = true;
+                Jobs15.Client.Find(journal, "vtbGainFrom").Text = "1000000";
+                revenueSearch.Checked = false;
+                Jobs15.Client.Click(journal, "cmdRefresh", DialogResult.OK);
+                int rows = ((DataGridView)Jobs15.Client.Find(journal, "dgvItems")).Rows.Count;
+                Jobs15.Client.CloseAll();
+                return rows;
+            }
         }
     }
 }
