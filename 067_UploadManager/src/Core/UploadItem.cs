@@ -107,6 +107,7 @@ namespace UploadManager.Core {
         public override void EndTransfer() {
             try {
                 base.EndTransfer();
+                if (MainInfo.State == TransferStateEnum.Pause) { return; }
 
                 if (MainInfo.State == TransferStateEnum.Cancel) {
                     DataAccess.EndUpload(MainInfo.FileStereotype, MainInfo.HeaderId, MainInfo.RowId, MainInfo.Version, MainInfo.FileCaption, MainInfo.FileExt, MainInfo.UserId);
@@ -120,6 +121,7 @@ namespace UploadManager.Core {
                 }
                 finally {
                     mutex.ReleaseMutex();
+                    mutex.Close();
                 }
 
             }
@@ -202,8 +204,11 @@ namespace UploadManager.Core {
                     return;
                 }
 
-                BeginTransfer();
-                if (State != TransferStateEnum.ErrorTransfer) { DecThreadCount(); }
+                lock (this) {
+                    if (State != TransferStateEnum.ErrorTransfer) { DecThreadCount(); break; }
+                    BeginTransfer();
+                    if (State != TransferStateEnum.ErrorTransfer) { DecThreadCount(); }
+                }
             }
 
         }
