@@ -30,6 +30,7 @@ namespace TelreDor.UI.Helpers
 
             if (!createNew)
                 GC.KeepAlive(mutex);
+            mutex.Close();
             
             return !createNew;
         }
