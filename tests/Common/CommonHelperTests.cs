@@ -75,5 +75,23 @@ namespace Tests.Common
             Assert.Equal(1, beyond.GetValue("CurrentPage", 0));
             Assert.Equal(3, new PagingResult<int> { PageRowCount = 10, TotalCount = 25 }.PageCount);
         }
+
+        [Fact]
+        public void PagingKeepsThePageSizeOnTheLastPage()
+        {
+            PagingResult<int> last = PagingResult<int>.SelectPage(Enumerable.Range(1, 25).AsQueryable(), new FormParameterList { new Parameter("PageRowCount", 10), new Parameter("CurrentPage", 3) });
+            Assert.Equal(10, last.PageRowCount);
+            Assert.Equal(3, last.PageCount);
+        }
+
+        [Fact]
+        public void FormParameterListStoresAValueForAParameterReadBeforeItWasSet()
+        {
+            FormParameterList list = new FormParameterList("FRMBanks");
+            Assert.Null(list["CurrentPage"].Value);
+            list.AddOrUpdateValue("CurrentPage", 2);
+
+            Assert.Equal(2, list.GetValue("CurrentPage", 0));
+        }
     }
 }
