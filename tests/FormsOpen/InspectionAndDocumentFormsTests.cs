@@ -279,5 +279,45 @@ namespace Tests.FormsOpen
                 card.Close();
             }
         }
+
+        [Fact]
+        public void InspectionStageWithoutItsObjectIsNotSaved()
+        {
+            InClient(typeof(StageScenario));
+        }
+
+        public class StageScenario : Scenario
+        {
+            protected override void Steps()
+            {
+                string inn = (DateTime.Now.Ticks % 10000000000).ToString("D10");
+                using (MainDataClassesDataContext dc = Data())
+                {
+                    dc.ExecuteCommand("INSERT INTO t_sromemberform (timestamp, changeuserid, changedate, name, shortname, fullname, juraddress, factaddress, " +
+                        "inn, ogrn, creationdate, isdeleted, isnotresident, gid, dzo) VALUES ({0}, 1, now(), {1}, {1}, {1}, '', '', {2}, '', now(), false, false, {3}, false)",
+                        new byte[1], "Этапы " + inn, inn, Guid.NewGuid());
+                    dc.ExecuteCommand("INSERT INTO t_typeposition (timestamp, changeuserid, changedate, name, gid) VALUES ({0}, 1, now(), {1}, {2})",
+                        new byte[1], "Инспектор " + inn, Guid.NewGuid());
+                }
+
+                // Карточка проверки -> Этапы проверки -> Добавить, no object chosen -> Сохранить: the stage is refused, not saved
+                Form card = (Form)Show("Карточка проверки", "FRMSROMemberFormInspectionAdvancedCard", new Parameter("Action", ParameterActionEnum.New));
+                T_SROMemberFormInspection inspection = (T_SROMemberFormInspection)((IView)card).ResultParams["EditEntity"].Value;
+                var lists = ((TelreDor.UI.Core.Forms.WinForm.BaseForm)card).ProvideController<TelreDor.UI.Core.Forms.ContentAdapters.ParentEditContentAdapter>().ListContentAdapter;
+                using (MainDataClassesDataContext dc = Data())
+                {
+                    inspection.SROMemberFormId = dc.T_SROMemberForm.Single(p => p.INN == inn).Id;
+                    lists.Add("T_Inspector", new T_Inspector { UserName = "Руководитель " + inn, PositionId = dc.T_TypePosition.Single(p => p.Name == "Инспектор " + inn).Id, IsLeader = true });
+                }
+                inspection.TypeId = 1;
+                lists.Add("T_SROMemberFormInspectionStage", new T_SROMemberFormInspectionStage { DateFrom = DateTime.Today, DateTo = DateTime.Today });
+                object saved = card.GetType().GetMethod("SaveChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic,
+                    null, new[] { typeof(bool) }, null).Invoke(card, new object[] { false });
+                Assert.NotEqual(DialogResult.Yes, (DialogResult)saved);
+                using (MainDataClassesDataContext dc = Data())
+                    Assert.False(dc.T_SROMemberFormInspection.Any(p => p.SROMemberFormId == inspection.SROMemberFormId));
+                card.Close();
+            }
+        }
     }
 }
