@@ -423,7 +423,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 
         private void lluSROMemberFormId_BeforeLookUpFilter(object sender, UI.Core.Components.Events.DictionaryEventArgs e)
         {
-            if (_init)
+            if (_init && lluSROId.SelectedValue != null)
             {
                 int sroId = (int)lluSROId.SelectedValue;
                 e.FormParametrList.Add(new Parameter
