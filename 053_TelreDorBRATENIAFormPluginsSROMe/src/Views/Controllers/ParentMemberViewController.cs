@@ -1200,23 +1200,35 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
             if (parameters.HasValue("ListOfParameters"))
             {
                 ProvidePresenter().ShowProgress("Производится подготовка печатной формы...");
-                var listOfParameters = parameters["ListOfParameters"].Parse<object>() as List<FormParameterList>;
-                List<string> data = new List<string>();
-                foreach (FormParameterList item in listOfParameters)
+                try
                 {
-                    string rep = GetDataAccess<DataAccess>().GetWordReportData((int) documentType, item);
-                    data.Add(rep);
+                    var listOfParameters = parameters["ListOfParameters"].Parse<object>() as List<FormParameterList>;
+                    List<string> data = new List<string>();
+                    foreach (FormParameterList item in listOfParameters)
+                    {
+                        string rep = GetDataAccess<DataAccess>().GetWordReportData((int) documentType, item);
+                        data.Add(rep);
+                    }
+                    ProvidePresenter().ProvideSingleService<TelreDor.UI.Reports.Word.WordReportEngine>().FillTemplates(data);
                 }
-                ProvidePresenter().ProvideSingleService<TelreDor.UI.Reports.Word.WordReportEngine>().FillTemplates(data);
-                ProvidePresenter().HideProgress();
+                finally
+                {
+                    ProvidePresenter().HideProgress();
+                }
             }
         }
         void PrintWordReport(InfoPathTypes documentType, FormParameterList parameters)
         {
             ProvidePresenter().ShowProgress("Производится подготовка печатной формы...");
-            string data = GetDataAccess<DataAccess>().GetWordReportData((int)documentType, parameters);
-            ProvidePresenter().ProvideSingleService<TelreDor.UI.Reports.Word.WordReportEngine>().FillTemplate(data);
-            ProvidePresenter().HideProgress();
+            try
+            {
+                string data = GetDataAccess<DataAccess>().GetWordReportData((int)documentType, parameters);
+                ProvidePresenter().ProvideSingleService<TelreDor.UI.Reports.Word.WordReportEngine>().FillTemplate(data);
+            }
+            finally
+            {
+                ProvidePresenter().HideProgress();
+            }
         }
 
         private bool FilterEmpty(T_SROMemberFormMTB mtb)
