@@ -82,7 +82,7 @@ namespace TelreDor.Common
         {
             if(_resultList.Count > 0)
             {
-                string res = string.Empty;
+                string res = _result == ValidateType.NotSuccess ? _errorMessage : string.Empty;
                 foreach (var resValue in _resultList)
                 {
                     res += resValue.GetCriticalMessages();
