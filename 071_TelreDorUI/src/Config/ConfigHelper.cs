@@ -411,9 +411,8 @@ namespace TelreDor.UI.Config
         /// </summary>
         public void RestoreFilter()
         {
-            // Every step runs inside one try. The first exception, such as a cast of a stored
-            // value of another type, ends the restore, leaves the later controls as they are and
-            // is not passed to the caller.
+            // Every step runs inside one try. The first exception ends the restore, leaves the
+            // later controls as they are and is not passed to the caller.
             try
             {
                 if (_groupBox != null)
@@ -448,10 +447,10 @@ namespace TelreDor.UI.Config
                 {
                     foreach (System.Windows.Forms.ComboBox cb in ComboBoxList)
                     {
-                        if (_config[ComboBoxFilter, cb.Name] != null)
+                        if (_config[ComboBoxFilter, cb.Name] is int)
                         {
-                            // The stored value must be a boxed int here; any other type throws
-                            // into the outer catch and ends the restore.
+                            // Only a stored boxed int is restored; an entry of any other type
+                            // is skipped and the combo keeps its selection.
                             id = (int?)_config[ComboBoxFilter, cb.Name];
                             List<StateEntity> sst = cb.Items.OfType<StateEntity>().ToList();
                             List<DictionaryProperty> prop = cb.Items.OfType<DictionaryProperty>().ToList();
