@@ -33,7 +33,7 @@ namespace TelreDor.UI.Config
         public GridStateHelper(ConfigType conftype)
         {
             string type = Enum.GetName(typeof(ConfigType), conftype);
-            string fname = Application.StartupPath + "\\" + "ololo" + ".Grid"+type+".xml";
+            string fname = "ololo" + ".Grid"+type+".xml";
             config = new ConfigInfo(fname);
         }
 
