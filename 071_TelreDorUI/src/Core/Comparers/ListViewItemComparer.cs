@@ -7,7 +7,7 @@ namespace TelreDor.UI.Core.Comparers
     public class ListViewItemComparer : IComparer
     {
         private int _column;
-        private SortOrder _sortOrder;
+        private SortOrder _sortOrder = SortOrder.Ascending;
 
         public ListViewItemComparer()
         {
