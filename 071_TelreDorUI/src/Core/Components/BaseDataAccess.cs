@@ -340,7 +340,14 @@ namespace TelreDor.UI.Core.Components
                 {
                     foreach (var service in _serviceList)
                     {
-                        service.Close();
+                        try
+                        {
+                            service.Close();
+                        }
+                        catch
+                        {
+                            service.Abort();
+                        }
                     }
                 }
                 _serviceList.Clear();
