@@ -103,6 +103,12 @@ namespace TelreDor.UI.Core.Components
         private bool _notifyDisabled;
 
         /// <summary>
+        /// Событие по умолчанию элемента управления и его обработчик
+        /// </summary>
+        private EventInfo _defaultEventInfo;
+        private Delegate _defaultEventHandler;
+
+        /// <summary>
         /// Событие вывода сообщения об ошибке
         /// </summary>
         public event DataBindingErrorHandler ErrorEvent;
@@ -148,7 +154,10 @@ namespace TelreDor.UI.Core.Components
             else
             {
                 var eventInfo = _control.GetType().GetEvent(eventAttribute.Name);
-                eventInfo.AddEventHandler(_control, new EventHandler(listControl_SelectedValueChanged));
+                EventHandler handler = listControl_SelectedValueChanged;
+                _defaultEventInfo = eventInfo;
+                _defaultEventHandler = Delegate.CreateDelegate(eventInfo.EventHandlerType, this, handler.Method);
+                eventInfo.AddEventHandler(_control, _defaultEventHandler);
             }
 
             ReloadObject(obj);
@@ -173,11 +182,19 @@ namespace TelreDor.UI.Core.Components
         {
             _control.Validating -= control_Validating;
             _control.Validated -= control_Validated;
+            _control.KeyPress -= _control_KeyPress;
+            var listControl = _control as ListControl;
+            if (listControl != null)
+                listControl.SelectedValueChanged -= listControl_SelectedValueChanged;
+            if (_defaultEventInfo != null)
+                _defaultEventInfo.RemoveEventHandler(_control, _defaultEventHandler);
             _obj.PropertyChanged -= _obj_PropertyChanged;
         }
 
         public void ReloadObject(INotifyPropertyChanged obj)
         {
+            if (_obj != null)
+                _obj.PropertyChanged -= _obj_PropertyChanged;
             _obj = obj;
             _obj.PropertyChanged -= _obj_PropertyChanged;
             _obj.PropertyChanged += _obj_PropertyChanged;
@@ -372,7 +389,7 @@ namespace TelreDor.UI.Core.Components
                 }
                 else if (_objDescriptor.PropertyType == typeof(decimal?))
                 {
-                    if (value == null)
+                    if (value == null || string.IsNullOrEmpty(Convert.ToString(value)))
                         return;
 
                     Convert.ToDecimal(value).ToString();
