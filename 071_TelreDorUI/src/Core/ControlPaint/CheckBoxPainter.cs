@@ -59,15 +59,16 @@ namespace TelreDor.UI.Core.ControlPaint
         {
             var checkBox = (CheckBox)sender;
 
-            e.Graphics.FillRectangle(new SolidBrush(checkBox.FindForm().BackColor), new Rectangle(0, checkBox.Padding.Top, 14, 14));
+            using (var backBrush = new SolidBrush(checkBox.FindForm().BackColor))
+            {
+                e.Graphics.FillRectangle(backBrush, new Rectangle(0, checkBox.Padding.Top, 14, 14));
+            }
 
             if (checkBox.Enabled)
             {   
                 var displayRectangle = checkBox.ClientRectangle;
 
-                displayRectangle.Offset(checkBox.Location);
-
-                displayRectangle.Offset(checkBox.FindForm().Location);
+                displayRectangle.Offset(checkBox.PointToScreen(Point.Empty));
 
                 if (displayRectangle.Contains(Cursor.Position))
                 {
