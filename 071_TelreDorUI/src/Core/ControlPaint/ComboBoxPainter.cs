@@ -39,7 +39,10 @@ namespace TelreDor.UI.Core.ControlPaint
 			Rectangle rectangle = new Rectangle(0, 0, comboBox.Width, comboBox.Height);
 			if (comboBox.Enabled)
 			{
-				e.Graphics.FillRectangle(new SolidBrush((comboBox.Focused ? this.FocusedBackColor : this.BackColor)), new Rectangle(1, 1, comboBox.Width - 22, comboBox.Height - 2));
+				using (SolidBrush backBrush = new SolidBrush((comboBox.Focused ? this.FocusedBackColor : this.BackColor)))
+				{
+					e.Graphics.FillRectangle(backBrush, new Rectangle(1, 1, comboBox.Width - 22, comboBox.Height - 2));
+				}
 				e.Graphics.DrawString(comboBox.Text, comboBox.Font, this.foreBrush, 2f, 3f);
 				e.Graphics.DrawImage(this.Simple, comboBox.Width - 21, 0);
 				System.Windows.Forms.ControlPaint.DrawBorder(e.Graphics, rectangle, (comboBox.Focused ? this.FocusedBorderColor : this.BorderColor), ButtonBorderStyle.Solid);
@@ -54,7 +57,10 @@ namespace TelreDor.UI.Core.ControlPaint
 				{
 					this.DisabledBackColor = ColorSchema.DefaultDisabledBackColor;
 				}
-				e.Graphics.FillRectangle(new SolidBrush(this.DisabledBackColor), new Rectangle(1, 1, comboBox.Width - 22, comboBox.Height - 2));
+				using (SolidBrush backBrush = new SolidBrush(this.DisabledBackColor))
+				{
+					e.Graphics.FillRectangle(backBrush, new Rectangle(1, 1, comboBox.Width - 22, comboBox.Height - 2));
+				}
 				e.Graphics.DrawString(comboBox.Text, comboBox.Font, this.disabledBrush, 2f, 3f);
 				e.Graphics.DrawImage(this.Disabled, comboBox.Width - 21, 0);
 				System.Windows.Forms.ControlPaint.DrawBorder(e.Graphics, rectangle, (comboBox.Focused ? this.FocusedBorderColor : this.BorderColor), ButtonBorderStyle.Solid);
