@@ -35,15 +35,12 @@ namespace TelreDor.UI.Core.ControlPaint
 			RadioButton rb = (RadioButton)sender;
 			// Clears a 14 by 14 square at the origin with the form's back color so the previous
 			// image does not show through, then draws the chosen image at that same origin.
-			e.Graphics.FillRectangle(new SolidBrush(rb.FindForm().BackColor), new Rectangle(0, 0, 14, 14));
+			using (SolidBrush brush = new SolidBrush(rb.FindForm().BackColor)) e.Graphics.FillRectangle(brush, new Rectangle(0, 0, 14, 14));
 			if (rb.Enabled)
 			{
-				// The client rectangle is shifted by the button's location and then by the form's
-				// location before being tested against the cursor's screen position. For example,
-				// a button at (10, 20) on a form at (100, 50) is tested starting from (110, 70).
-				Rectangle r = rb.ClientRectangle;
-				r.Offset(rb.Location);
-				r.Offset(rb.FindForm().Location);
+				// The client rectangle is converted to screen coordinates before being tested
+				// against the cursor's screen position.
+				Rectangle r = rb.RectangleToScreen(rb.ClientRectangle);
 				if (r.Contains(System.Windows.Forms.Cursor.Position))
 				{
 					if (rb.Checked)
