@@ -42,6 +42,8 @@ namespace TelreDor.UI.Core.ControlPaint
             }
             set
             {
+                if (borderPen != null)
+                    borderPen.Dispose();
                 borderPen = new Pen(value, 1);
             }
         }
