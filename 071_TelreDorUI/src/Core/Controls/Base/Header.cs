@@ -51,9 +51,9 @@ namespace TelreDor.UI.Core.Controls.Base
 			btnMaximize = new HeaderButton(Resources.maximize, Resources.maximizehover);
 			btnClose = new HeaderButton(Resources.close, Resources.closehover);
 
-			btnMinimize.WantRedraw += new EventHandler((a, e) => { btnMinimize.Draw(form.CreateGraphics()); });
-			btnMaximize.WantRedraw += new EventHandler((a, e) => { btnMaximize.Draw(form.CreateGraphics()); });
-			btnClose.WantRedraw += new EventHandler((a, e) => { btnClose.Draw(form.CreateGraphics()); });
+			btnMinimize.WantRedraw += new EventHandler((a, e) => { using (Graphics gr = form.CreateGraphics()) btnMinimize.Draw(gr); });
+			btnMaximize.WantRedraw += new EventHandler((a, e) => { using (Graphics gr = form.CreateGraphics()) btnMaximize.Draw(gr); });
+			btnClose.WantRedraw += new EventHandler((a, e) => { using (Graphics gr = form.CreateGraphics()) btnClose.Draw(gr); });
 		}
 
 		Image _img;
@@ -70,6 +70,8 @@ namespace TelreDor.UI.Core.Controls.Base
 
 		private void ReloadImage()
 		{
+			if (_img != null)
+				_img.Dispose();
 			_img = new Bitmap(width, height);
 			Graphics g = Graphics.FromImage(_img);
 			
@@ -84,9 +86,11 @@ namespace TelreDor.UI.Core.Controls.Base
             g.DrawImage(Resources.topleft, 0, 1);
 
             g.DrawImage(Icon, 7, 7);
-            g.DrawString(form.Text, new Font(FontFamily.GenericSansSerif, 8), blackBrush, Resources.topleft.Width, 4);
+            using (Font font = new Font(FontFamily.GenericSansSerif, 8))
+                g.DrawString(form.Text, font, blackBrush, Resources.topleft.Width, 4);
 
 			DrawButtons(g);
+			g.Dispose();
 		}
 
         public void Draw(Graphics gr)
@@ -126,7 +130,8 @@ namespace TelreDor.UI.Core.Controls.Base
             if (form.Visible)
             {
                 ReloadImage();
-                Draw(form.CreateGraphics());
+                using (Graphics gr = form.CreateGraphics())
+                    Draw(gr);
             }
         }
 		
@@ -160,7 +165,8 @@ namespace TelreDor.UI.Core.Controls.Base
 			btnMinimize.CheckHover(Point.Empty);
 			btnMaximize.CheckHover(Point.Empty);
 			btnClose.CheckHover(Point.Empty);
-			DrawButtons(form.CreateGraphics());
+			using (Graphics gr = form.CreateGraphics())
+				DrawButtons(gr);
 		}
 	}	
 }
