@@ -294,7 +294,7 @@ namespace TelreDor.UI.Core.Controls.Base
 
         public void EnabledMastHaveNullableValue()
         {
-            _mastHaveNullableValue = true;
+            MustHaveNullableValue = true;
             SelectItem(null);
         }
 
@@ -317,13 +317,15 @@ namespace TelreDor.UI.Core.Controls.Base
         public virtual void SelectFirst()
         {
             //Виды выборки по первой записи
-            SelectItem(GetDataSource(new FormParameterList(new Parameter { Name = "Take", Value = 1 })).FirstOrDefault());
+            List<object> items = GetDataSource(new FormParameterList(new Parameter { Name = "Take", Value = 1 }));
+            SelectItem(items == null ? null : items.FirstOrDefault());
         }
 
         public virtual void SelectByKey(object key)
         {
             ClearDataSource();
-            SelectItem(GetDataSource(new FormParameterList(new Parameter { Name = "Id", Value = key })).FirstOrDefault());
+            List<object> items = GetDataSource(new FormParameterList(new Parameter { Name = "Id", Value = key }));
+            SelectItem(items == null ? null : items.FirstOrDefault());
         }
 
         public virtual DialogResult ShowDialog()
@@ -372,7 +374,7 @@ namespace TelreDor.UI.Core.Controls.Base
             #region IsMultiSelect
             if (IsMultiSelect && (item == null || item is IList))
             {
-                _selectedItems = item == null ? new List<object>() : (IList<object>)item;
+                _selectedItems = item == null ? new List<object>() : (item as IList<object> ?? ((IList)item).Cast<object>().ToList());
                 if (_selectedItems.Count == 0)
                     vtbLookUpText.Text = MustHaveNullableValue ? NullableValueString : string.Empty;
                 else
@@ -387,6 +389,7 @@ namespace TelreDor.UI.Core.Controls.Base
                     }
                     vtbLookUpText.Text = vtbLookUpText.Text.Substring(0, vtbLookUpText.Text.Length - 2);
                 }
+                _innerTextChange = false;
                 OnSelectedChanged();
 
                 RaiseSelectedValueChanged();
@@ -501,7 +504,8 @@ namespace TelreDor.UI.Core.Controls.Base
                 {
                     FormParameterList parameterList = new FormParameterList();
                     parameterList["Id"].Value = _selectedValue;
-                    item = GetDataSource(parameterList).FirstOrDefault();
+                    List<object> items = GetDataSource(parameterList);
+                    item = items == null ? null : items.FirstOrDefault();
                 }
                 else
                 {
