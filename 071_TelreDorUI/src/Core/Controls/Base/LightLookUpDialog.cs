@@ -314,7 +314,7 @@ namespace TelreDor.UI.Core.Controls.Base
         {
             if (dgvItems.SelectedCells.Count == 0) return;
             var selectedIndex = dgvItems.SelectedCells[0].RowIndex - 1;
-            if (selectedIndex == -1) return;
+            if (selectedIndex == -1) selectedIndex = dgvItems.Rows.Count - 1;
 
             for (int i = selectedIndex; i > -1; i--)
             {
@@ -354,7 +354,7 @@ namespace TelreDor.UI.Core.Controls.Base
             if (dgvItems.SelectedCells.Count > 0)
             {
                 selectedIndex = dgvItems.SelectedCells[0].RowIndex + 1;
-                if (selectedIndex == dgvItems.Rows.Count) return;
+                if (selectedIndex == dgvItems.Rows.Count) selectedIndex = 0;
             }
              
             for (int i = selectedIndex; i < dgvItems.Rows.Count; i++)
@@ -523,6 +523,15 @@ namespace TelreDor.UI.Core.Controls.Base
                     }
                 }
                 return;
+            }
+
+            foreach (DataGridViewRow row in dgvItems.Rows)
+            {
+                if (Equals(row.DataBoundItem, _selectedItem))
+                {
+                    dgvItems.CurrentCell = row.Cells[0];
+                    return;
+                }
             }
 
             foreach (DataGridViewRow row in dgvItems.Rows)
