@@ -612,6 +612,16 @@ namespace TelreDor.UI.Core.Controls.Base
 
             internal virtual object GetByValueTypeKey(DataAccess dataAccess, FormParameterList formParameterList, object valueTypeKey)
             {
+                if (valueTypeKey != null && !(valueTypeKey is int))
+                {
+                    foreach (object lookUpItem in GetDataSource(dataAccess, formParameterList))
+                    {
+                        PropertyDescriptor pd = TypeDescriptor.GetProperties(lookUpItem).Find(ValueMember, true);
+                        if (pd != null && Convert.ToString(pd.GetValue(lookUpItem)) == Convert.ToString(valueTypeKey))
+                            return lookUpItem;
+                    }
+                    return null;
+                }
                 return dataAccess.GetLookupItemById((int?)valueTypeKey, formParameterList, GetLookUpItemType());
             }
 
@@ -1392,7 +1402,7 @@ namespace TelreDor.UI.Core.Controls.Base
                 if (item == null)
                     _selectedItems = new List<object>();
                 else
-                    _selectedItems = (IList<object>)item;
+                    _selectedItems = (item as IList<object>) ?? ((System.Collections.IList)item).Cast<object>().ToList();
 
                 if (_selectedItems.Count == 0)
                 {
@@ -1404,7 +1414,6 @@ namespace TelreDor.UI.Core.Controls.Base
                     {
                         vtbLookUpText.Text = string.Empty;
                     }
-                    return;
                 }
                 else
                 {
@@ -1420,6 +1429,7 @@ namespace TelreDor.UI.Core.Controls.Base
 
                     vtbLookUpText.Text = vtbLookUpText.Text.Substring(0, vtbLookUpText.Text.Length - 2);
                 }
+                _innerTextChange = false;
                 OnSelectedChanged();
                 RaiseSelectedValueChanged();
                 return;
