@@ -75,7 +75,7 @@ namespace TelreDor.UI.Core.Controls.Base
             if (_dataSource == null)
                 RefreshDataSource(dataAccess, formParameterList);
 
-            if (_clientFilter != null) return GetClientFilteredDataSource();
+            if (_clientFilter != null && _dataSource != null) return GetClientFilteredDataSource();
 
             return _dataSource;
         }
