@@ -231,6 +231,8 @@ namespace TelreDor.UI.Core.Controls.Base
                     break;
                 }
             }
+            itemFont.Dispose();
+            g.Dispose();
             return i;
         }
 
