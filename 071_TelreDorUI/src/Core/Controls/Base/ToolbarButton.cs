@@ -52,6 +52,12 @@ namespace TelreDor.UI.Core.Controls.Base
 
                     toolTip.Active = true;
                 }
+                else
+                {
+                    _tooltip = string.Empty;
+
+                    toolTip.Active = false;
+                }
             }
         }
         #endregion
@@ -117,7 +123,7 @@ namespace TelreDor.UI.Core.Controls.Base
 
         public void PerformClick()
         {
-            OnClick(System.EventArgs.Empty);
+            InvokeOnClick(btn, System.EventArgs.Empty);
         }
         #endregion
 
