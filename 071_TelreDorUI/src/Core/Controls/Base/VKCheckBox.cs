@@ -37,10 +37,12 @@ namespace TelreDor.UI.Core.Controls.Base
                 case 0x14: //WM_ERASEBKGND
                 case 0x0F: //WM_PAINT
                     {
-                        Graphics gr = CreateGraphics();
-                        ControlPainter painter = ColorSchema.GetPainter(typeof(CheckBox));
-                        if (painter != null)
-                            painter.Paint(this, new PaintEventArgs(gr, new Rectangle(0, 0, Width, Height)));
+                        using (Graphics gr = CreateGraphics())
+                        {
+                            ControlPainter painter = ColorSchema.GetPainter(typeof(CheckBox));
+                            if (painter != null)
+                                painter.Paint(this, new PaintEventArgs(gr, new Rectangle(0, 0, Width, Height)));
+                        }
                         break;
                     }
             }
