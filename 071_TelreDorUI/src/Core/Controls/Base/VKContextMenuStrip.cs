@@ -60,6 +60,7 @@ namespace TelreDor.UI.Core.Controls.Base
                 {
                     painter.Paint(this, new PaintEventArgs(g, new Rectangle(0, 0, Width, Height)));
                 }
+                g.Dispose();
             }
         }
     }
