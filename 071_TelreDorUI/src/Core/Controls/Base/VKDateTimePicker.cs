@@ -32,6 +32,8 @@ namespace TelreDor.UI.Core.Controls.Base
                 {
                     this._toDateTimePicker.ValueChanged -= 
                         new EventHandler(this._toDateTimePicker_ValueChanged);
+                    this.ValueChanged -= 
+                        new EventHandler(this._toDateTimePicker.fromDateTimePicker_ValueChanged);
                 }
 
                 this._toDateTimePicker = value;
@@ -82,6 +84,7 @@ namespace TelreDor.UI.Core.Controls.Base
 
                 if(painter != null) 
                     painter.Paint(this,new PaintEventArgs(g,new System.Drawing.Rectangle(0,0,this.Width,this.Height)));
+                g.Dispose();
             }
         }
     }
