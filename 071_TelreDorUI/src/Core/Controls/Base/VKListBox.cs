@@ -34,6 +34,7 @@ namespace TelreDor.UI.Core.Controls.Base
 				var painter = ColorSchema.GetPainter(typeof(ListBox));
 				if (painter != null)
                     painter.Paint(this, new PaintEventArgs(g, new System.Drawing.Rectangle(0, 0, this.Width, this.Height)));
+				g.Dispose();
                 return;
              }
             if (message.Msg == WM_VSCROLL || message.Msg == WM_HSCROLL)
