@@ -30,12 +30,14 @@ namespace TelreDor.UI.Core.Controls.Base
             base.WndProc(ref message);
             if (message.Msg == WM_NCPAINT || message.Msg == WM_ERASEBKGND || message.Msg == WM_PAINT)
             {
-                Graphics g = CreateGraphics();
-                ControlPainter painter = ColorSchema.GetPainter(typeof(TextBoxBase));
-                PaintEventArgs e = new PaintEventArgs(g, new Rectangle(0, 0, Width, Height));
-                if (painter != null)
+                using (Graphics g = CreateGraphics())
                 {
-                    painter.Paint(this, e);
+                    ControlPainter painter = ColorSchema.GetPainter(typeof(TextBoxBase));
+                    PaintEventArgs e = new PaintEventArgs(g, new Rectangle(0, 0, Width, Height));
+                    if (painter != null)
+                    {
+                        painter.Paint(this, e);
+                    }
                 }
             }
         }
