@@ -26,6 +26,7 @@ namespace TelreDor.UI.Core.Controls.Base
                 ControlPainter _fontpainter = ColorSchema.GetPainter(typeof(MenuStrip)) as ControlPainter;
                 if (_fontpainter != null)
                     _fontpainter.Paint(this, new PaintEventArgs(graph, new System.Drawing.Rectangle(0, 0, this.Width, this.Height)));                
+                graph.Dispose();
             }
         }
     }
