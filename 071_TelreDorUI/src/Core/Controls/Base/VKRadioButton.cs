@@ -40,11 +40,13 @@ namespace TelreDor.UI.Core.Controls.Base
 					{
 						// The painter draws straight onto the control through CreateGraphics and
 						// is given a clip rectangle covering the whole control.
-						var graphics = CreateGraphics();
-						var painter = ColorSchema.GetPainter(typeof(RadioButton));
-						if (painter != null)
+						using (var graphics = CreateGraphics())
 						{
-							painter.Paint(this, new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+							var painter = ColorSchema.GetPainter(typeof(RadioButton));
+							if (painter != null)
+							{
+								painter.Paint(this, new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+							}
 						}
 					}
 				}
