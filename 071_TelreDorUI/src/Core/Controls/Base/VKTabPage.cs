@@ -52,6 +52,10 @@ namespace TelreDor.UI.Core.Controls.Base
             {
                 BaseForm.SetReadOnly(true, Controls);
             }
+            else
+            {
+                BaseForm.SetReadOnly(false, Controls);
+            }
         }
     }
 }
