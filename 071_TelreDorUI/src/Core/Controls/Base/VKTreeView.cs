@@ -28,6 +28,7 @@ namespace TelreDor.UI.Core.Controls.Base
                 {
                     pts.Paint(this, new PaintEventArgs(gr, new Rectangle(0, 0, Width, Height)));
                 }
+                gr.Dispose();
             }
             else
             {
