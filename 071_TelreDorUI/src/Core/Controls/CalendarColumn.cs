@@ -28,6 +28,8 @@ namespace TelreDor.UI.Core.Controls
     {
       CalendarColumn clone = (CalendarColumn)base.Clone();
       clone.ShowCheckBox = this.ShowCheckBox;
+      clone.UseTime = this.UseTime;
+      clone.UseDetailedTime = this.UseDetailedTime;
       return clone;
     }
     public override DataGridViewCell CellTemplate
@@ -50,7 +52,7 @@ namespace TelreDor.UI.Core.Controls
       }
       set
       {
-        if (value != null && !value.GetType().IsAssignableFrom(typeof(CalendarCell)))
+        if (value != null && !typeof(CalendarCell).IsAssignableFrom(value.GetType()))
         {
           throw new System.InvalidCastException("Must be a CalendarCell");
         }
