@@ -223,15 +223,17 @@ namespace TelreDor.UI.Core.Controls.Columns.Adapters
                 return null;
             }
 
-            var openFileDialog = new OpenFileDialog();
-            // A cancelled dialog returns null without any server call, the same result as a
-            // refused upload.
-            if (openFileDialog.ShowDialog() != DialogResult.OK)
+            using (var openFileDialog = new OpenFileDialog())
             {
-                return null;
-            }
+                // A cancelled dialog returns null without any server call, the same result as a
+                // refused upload.
+                if (openFileDialog.ShowDialog() != DialogResult.OK)
+                {
+                    return null;
+                }
 
-            return UploadFile(stereotype, headerId, rowId, version, openFileDialog.FileName, isCheckFileExtension);
+                return UploadFile(stereotype, headerId, rowId, version, openFileDialog.FileName, isCheckFileExtension);
+            }
         }
 
         /// <summary>
@@ -365,8 +367,10 @@ namespace TelreDor.UI.Core.Controls.Columns.Adapters
                 {
                     // An accepted edit is stored as the next version, for example 3 becomes 4, and
                     // that new number is returned to the caller.
-                    version = version + 1;
-                    UploadFile(info.FileStereotype, headerId, rowId, version, fileInfo.FullName, isCheckFileExtension);
+                    if (UploadFile(info.FileStereotype, headerId, rowId, version + 1, fileInfo.FullName, isCheckFileExtension) != null)
+                    {
+                        version = version + 1;
+                    }
                 }
             }
             else
