@@ -277,6 +277,11 @@ namespace TelreDor.UI.Core.Controls.Columns
             IList containerPropertyList = _additionalPropertyContainerDescriptor.GetValue(dataBoundItem) as IList;
             if (containerPropertyList == null)
             {
+                if (_additionalPropertyContainerDescriptor.GetValue(dataBoundItem) == null)
+                {
+                    return false;
+                }
+
                 // The container property must hold an IList; any other value type throws here.
                 throw new InvalidCastException();
             }
@@ -348,6 +353,11 @@ namespace TelreDor.UI.Core.Controls.Columns
             }
 
             object additionalObject = GetObject(dataBoundItem, containerPropertyList);
+
+            if (additionalObject == null)
+            {
+                return false;
+            }
 
             // The value is written to the child object, not to the row's bound item.
             _additionalPropertyDescriptor.SetValue(additionalObject, value);
