@@ -55,7 +55,10 @@ namespace TelreDor.UI.Core.Controls.Columns.CaseColumn
         {
             VKDeclensionCaseTableItemTextBox control = this.DataGridView.EditingControl as VKDeclensionCaseTableItemTextBox;
 
-            if ((control != null) && (string.IsNullOrEmpty(control.Text) == false))
+            if ((control != null) && this.DataGridView.IsCurrentCellInEditMode
+                && (this.DataGridView.CurrentCellAddress.X == this.ColumnIndex)
+                && (this.DataGridView.CurrentCellAddress.Y == rowIndex)
+                && (string.IsNullOrEmpty(control.Text) == false))
                 _formattedValue = control.Text;
             else
                 _formattedValue = value;
