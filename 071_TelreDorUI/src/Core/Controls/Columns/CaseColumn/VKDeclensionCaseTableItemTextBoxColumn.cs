@@ -28,7 +28,7 @@ namespace TelreDor.UI.Core.Controls.Columns.CaseColumn
             set
             {
                 if (value != null &&
-                    !value.GetType().IsAssignableFrom(typeof(VKDeclensionCaseTableItemTextBoxCell)))
+                    !typeof(VKDeclensionCaseTableItemTextBoxCell).IsAssignableFrom(value.GetType()))
                 {
                     string message = "Cell type is not based upon the VKDeclensionCaseTableItemTextBoxCell.";
                     throw new InvalidCastException(message);
