@@ -181,8 +181,9 @@ namespace TelreDor.UI.Core.Controls.Columns
             TypeConverter converter = TypeDescriptor.GetConverter(_wrap.ValueType);
 
             //Установить значение
+            string text = Convert.ToString(value);
             return _wrap.CellColumn.SetAdditionalObjectValue(rowIndex
-                , converter.ConvertFromString(Convert.ToString(value)));
+                , string.IsNullOrEmpty(text) ? null : converter.ConvertFromString(text));
         }
     }
 
