@@ -67,8 +67,8 @@ namespace TelreDor.UI.Core.Controls.Columns
             base.Paint(graphics, clipBounds, cellBounds, rowIndex, elementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
 
             var text = Convert.ToString(base.GetValue(rowIndex));
-            var font = new Font(FontFamily.GenericSerif, 10, FontStyle.Bold);
-            graphics.DrawString(text, font, Brushes.DodgerBlue, cellBounds.X + cellBounds.Width / 2, cellBounds.Y + cellBounds.Height / 2 - 9);
+            using (var font = new Font(FontFamily.GenericSerif, 10, FontStyle.Bold))
+                graphics.DrawString(text, font, Brushes.DodgerBlue, cellBounds.X + cellBounds.Width / 2, cellBounds.Y + cellBounds.Height / 2 - 9);
         }
 
         protected override object GetValue(int rowIndex)
