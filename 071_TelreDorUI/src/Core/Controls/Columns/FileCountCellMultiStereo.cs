@@ -105,7 +105,10 @@ namespace TelreDor.UI.Core.Controls.Columns
             // SetDocumentCount, not the image returned by the override below. The text is drawn in
             // a 10-point bold serif font, starting at the horizontal centre and 9 pixels above the
             // vertical middle.
-            graphics.DrawString(Convert.ToString(base.GetValue(rowIndex)), new Font(FontFamily.GenericSerif, 10f, FontStyle.Bold), Brushes.DodgerBlue, cellBounds.X + cellBounds.Width / 2, (cellBounds.Y + cellBounds.Height / 2) - 9);
+            using (Font font = new Font(FontFamily.GenericSerif, 10f, FontStyle.Bold))
+            {
+                graphics.DrawString(Convert.ToString(base.GetValue(rowIndex)), font, Brushes.DodgerBlue, cellBounds.X + cellBounds.Width / 2, (cellBounds.Y + cellBounds.Height / 2) - 9);
+            }
         }
 
         protected override object GetValue(int rowIndex)
