@@ -186,7 +186,10 @@ namespace TelreDor.UI.Core.Controls.Columns
         {
             FileVersionColumn fileVersionColumn = (FileVersionColumn)base.Clone();
             if (fileVersionColumn != null)
+            {
                 fileVersionColumn.FileStereotype = FileStereotype;
+                fileVersionColumn.CheckFileExtension = CheckFileExtension;
+            }
             return fileVersionColumn;
         }
 
