@@ -371,6 +371,7 @@ namespace TelreDor.UI.Core.Controls.Columns
                 if (this.Value is List<MultiLinkColumnCustomData>)
                 {
                     var mdcd = (List<MultiLinkColumnCustomData>)this.Value;
+                    PointF next = this.DisplayRectangle.Location;
 
                     for (int i = 0, count = mdcd.Count; i < count; i++)
                     {
@@ -387,16 +388,10 @@ namespace TelreDor.UI.Core.Controls.Columns
                             
                         };
 
-                        if (rowIndex > 0)
-                        {
-                            link.Location = this.GetLinkBounds(graphics, link).Location;
-                        }
-                        else if (link.Index > 0)
-                        {
-                            link.Location = new PointF(0, this.GetLinkBounds(graphics, this.GetLinks(graphics, rowIndex - 1).Last()).Bottom);
-                        }
+                        link.Location = next;
 
                         link.Bounds = this.GetLinkBounds(graphics, link);
+                        next = new PointF(next.X, link.Bounds.Bottom);
 
                         yield return link;
                     }
@@ -410,6 +405,7 @@ namespace TelreDor.UI.Core.Controls.Columns
                         this.Value.GetType().GetGenericArguments().Any(a => a.IsSubclassOf(typeof (StateEntity)))))
                     {
                         var i = 0;
+                        PointF next = this.DisplayRectangle.Location;
 
                         foreach (StateEntity entity in this.Value as System.Collections.IEnumerable)
                         {
@@ -428,17 +424,10 @@ namespace TelreDor.UI.Core.Controls.Columns
                                 RowGuid = entity1.WrappedRowGuid
                             };
 
-                            if (rowIndex > 0)
-                            {
-                                link.Location = this.GetLinkBounds(graphics, link).Location;
-                            }
-                            else if (link.Index > 0)
-                            {
-                                link.Location = new PointF(0,
-                                                           this.GetLinkBounds(graphics, this.GetLinks(graphics, rowIndex - 1).Last()).Bottom);
-                            }
+                            link.Location = next;
 
                             link.Bounds = this.GetLinkBounds(graphics, link);
+                            next = new PointF(next.X, link.Bounds.Bottom);
 
                             yield return link;
 
@@ -526,6 +515,8 @@ namespace TelreDor.UI.Core.Controls.Columns
 
                 graphics.DrawString(link.Text, font, brush, link.Bounds, StringFormat.GenericDefault);
             }
+
+            underFont.Dispose();
         }
 
         #endregion
