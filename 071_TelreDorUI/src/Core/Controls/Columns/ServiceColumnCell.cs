@@ -77,6 +77,7 @@ namespace TelreDor.UI.Core.Controls.Columns
             catch
             {
                 _isChanged = false;
+                throw;
             }
 
             return serviceControl.Key;
