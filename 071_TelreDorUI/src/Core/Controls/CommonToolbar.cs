@@ -111,6 +111,7 @@ namespace TelreDor.UI.Core.Controls
             set
             {
                 _exitVisible = value;
+                cmdExit.Visible = value;
             }
         }
         
@@ -125,6 +126,7 @@ namespace TelreDor.UI.Core.Controls
             set
             {
                 _printVisible = value;
+                cmdPrint.Visible = value;
             }
         }
         
@@ -139,6 +141,7 @@ namespace TelreDor.UI.Core.Controls
             set
             {
                 _exportToExcelVisible = value;
+                cmdExportToExcel.Visible = value && cmdExportToExcel.ExportedDataGrid != null;
             }
         }
         
@@ -153,6 +156,7 @@ namespace TelreDor.UI.Core.Controls
             set
             {
                 _superchargesVisible = value;
+                cmdSupercharges.Visible = value;
             }
         }
         
@@ -167,6 +171,7 @@ namespace TelreDor.UI.Core.Controls
             set
             {
                 _exportToWordVisible = value;
+                cmdExportToWord.Visible = value;
             }
         }
        
@@ -179,6 +184,7 @@ namespace TelreDor.UI.Core.Controls
             set
             {
                 cmdExportToExcel.ExportedDataGrid = value;
+                cmdExportToExcel.Visible = _exportToExcelVisible && value != null;
             }
         }
 
