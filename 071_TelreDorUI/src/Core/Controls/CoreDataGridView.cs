@@ -371,7 +371,7 @@ namespace TelreDor.UI.Core.Controls
             foreach (DataGridViewColumn column in Columns)
             {
                 if (string.IsNullOrEmpty(column.HeaderText))
-                    return;
+                    continue;
                 ToolStripMenuItem item = new ToolStripMenuItem();
                 item.CheckOnClick = true;
                 item.Checked = column.Visible;
@@ -400,7 +400,7 @@ namespace TelreDor.UI.Core.Controls
                 SuspendLayout();
                 //дабы не перевычислялись размеры колонок
                 _lastColumnMode = AutoSizeColumnsMode;
-                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.ColumnHeader;
+                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             }
         }
         public void EnableRender()
@@ -510,7 +510,7 @@ namespace TelreDor.UI.Core.Controls
 
         public object GetCellValue(int rowIndex, int columnIndex)
         {
-            return Rows[rowIndex].Cells[columnIndex];
+            return Rows[rowIndex].Cells[columnIndex].Value;
         }
 
         public object GetCellFormattedValue(int rowIndex, int columnIndex)
@@ -561,6 +561,7 @@ namespace TelreDor.UI.Core.Controls
 
         public void SaveSelectedForExportToExcelColumns(List<KeyValuePair<string, string>> selectedColumns)
         {
+            _selectedForExportToExcelColumns.Clear();
             foreach (var pair in selectedColumns)
             {
                 _selectedForExportToExcelColumns.Add(pair.Value);
