@@ -382,7 +382,7 @@ namespace TelreDor.UI.Core.Controls
                 #region carsi basa tum componentleri aliyor.
                 foreach (Control subControl in _container.Controls)
                 {
-                    if (subControl is CoreDataGridView && !(subControl is Button))
+                    if (!(subControl is Button))
                     {
                         #region if first
                         if (_formLineList.Count == 0)
