@@ -82,6 +82,20 @@ namespace TelreDor.UI.Core.Controls.LightLookupColumn
         }
 
         /// <summary>
+        /// Отключение элемента редактирования от ячейки
+        /// </summary>
+        public override void DetachEditingControl()
+        {
+            TelreDor.UI.Core.Controls.Base.LightLookUp control = this.DataGridView == null ? null : this.DataGridView.EditingControl as TelreDor.UI.Core.Controls.Base.LightLookUp;
+            if (control != null)
+            {
+                control.BeforeLookUpFilter -= new DictionaryEventHandler(lookupControl_BeforeLookUpFilter);
+            }
+
+            base.DetachEditingControl();
+        }
+
+        /// <summary>
         /// Парсит входные данные при выходе из состояния редактирования ячейки
         /// </summary>
         /// <param name="formattedValue"></param>
