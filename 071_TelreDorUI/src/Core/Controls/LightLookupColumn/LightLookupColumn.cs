@@ -144,8 +144,8 @@ namespace TelreDor.UI.Core.Controls.LightLookupColumn
             }
             set
             {
-                if (value != null && !value.GetType().
-                    IsAssignableFrom(typeof(LightLookupCell)))
+                if (value != null && !typeof(LightLookupCell).
+                    IsAssignableFrom(value.GetType()))
                 {
                     string exceptionMessage = "Cell type is not based upon the LightLookupCell.";
                     throw new InvalidCastException(exceptionMessage);
@@ -208,6 +208,9 @@ namespace TelreDor.UI.Core.Controls.LightLookupColumn
                 clone.NullableValueType = this.NullableValueType;
                 clone.NullableValueInt = this.NullableValueInt;
                 clone.BeforeLookUpFilter = BeforeLookUpFilter;
+                clone.GetOnlyMode = this.GetOnlyMode;
+                clone._adapter = this._adapter;
+                clone._parametrList = this._parametrList;
             }
 
             return clone;
