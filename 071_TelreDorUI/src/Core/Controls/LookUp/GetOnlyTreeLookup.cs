@@ -34,6 +34,10 @@ namespace TelreDor.UI.Core.Controls.LookUp
             {
                 components.Dispose();
             }
+            if (disposing && this._lightLookup != null)
+            {
+                this._lightLookup.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -140,9 +144,11 @@ namespace TelreDor.UI.Core.Controls.LookUp
                 this.SetBindProperty(this._controls[control], control, this._lightLookup.SelectedItem);
             }
 
-            // Every TextBox in this dictionary is filled, whatever flag was stored for it.
+            // Only TextBoxes whose stored flag is true are filled.
             foreach (var control in this._controlsWithDefault.Keys)
             {
+                if (!this._controlsWithDefault[control])
+                    continue;
                 this.SetBindProperty(this._lightLookup.DisplayMember, control, this._lightLookup.SelectedItem);
             }
         }
