@@ -24,6 +24,7 @@ namespace TelreDor.UI.Core.Controls
 
         protected override void OnControlAdded(ControlEventArgs e)
         {
+            base.OnControlAdded(e);
             pnlBody.SendToBack();
             pnlDescription.BringToFront();
         }
