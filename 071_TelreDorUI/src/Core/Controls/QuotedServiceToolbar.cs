@@ -9,6 +9,11 @@ namespace TelreDor.UI.Core.Controls
     public partial class QuotedServiceToolbar : UserControl
     {
         private PartStatus _partStatus;
+        private PartStatus _partnerStatus;
+        private PartStatus _additional1Status;
+        private PartStatus _additional2Status;
+        private PartStatus _clientStatus;
+        private PartStatus _quotaInformationStatus;
 
         public QuotedServiceToolbar()
         {
@@ -46,10 +51,10 @@ namespace TelreDor.UI.Core.Controls
         }       
         public PartStatus btnPartnerStatus
         {
-            get { return _partStatus; }
+            get { return _partnerStatus; }
             set
             {
-                _partStatus = value;
+                _partnerStatus = value;
                 switch (value)
                 {
                     case PartStatus.Active:
@@ -68,10 +73,10 @@ namespace TelreDor.UI.Core.Controls
         }
         public PartStatus btnAdditional1Status
         {
-            get { return _partStatus; }
+            get { return _additional1Status; }
             set
             {
-                _partStatus = value;
+                _additional1Status = value;
                 switch (value)
                 {
                     case PartStatus.Active:
@@ -90,10 +95,10 @@ namespace TelreDor.UI.Core.Controls
         }
         public PartStatus btnAdditional2Status
         {
-            get { return _partStatus; }
+            get { return _additional2Status; }
             set
             {
-                _partStatus = value;
+                _additional2Status = value;
                 switch (value)
                 {
                     case PartStatus.Active:
@@ -112,10 +117,10 @@ namespace TelreDor.UI.Core.Controls
         }
         public PartStatus btnClientStatus
         {
-            get { return _partStatus; }
+            get { return _clientStatus; }
             set
             {
-                _partStatus = value;
+                _clientStatus = value;
                 switch (value)
                 {
                     case PartStatus.Active:
@@ -134,10 +139,10 @@ namespace TelreDor.UI.Core.Controls
         }
         public PartStatus btnQuotaInformationStatus
         {
-            get { return _partStatus; }
+            get { return _quotaInformationStatus; }
             set
             {
-                _partStatus = value;
+                _quotaInformationStatus = value;
                 switch (value)
                 {
                     case PartStatus.Active:
