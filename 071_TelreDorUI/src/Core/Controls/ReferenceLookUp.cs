@@ -96,7 +96,7 @@ namespace TelreDor.UI.Core.Controls
                 {
                     value = 0;
                 }
-                if (_value != value)
+                if (!object.Equals(_value, value))
                 {
                     object oldValue = _value;
                     // The new value is stored before Validating is raised, so handlers that read
@@ -191,12 +191,12 @@ namespace TelreDor.UI.Core.Controls
                 foreach (var item in DataSource)
                 {
                     // ValueMember must name a public property on every item. The first item whose
-                    // value has the same hash code as the current value is returned, and an item
+                    // value equals the current value is returned, and an item
                     // with a null value matches a null current value.
                     PropertyInfo pi = item.GetType().GetProperty(ValueMember);
                     object value = pi.GetValue(item, null);
                     if (value != null && _value != null
-                        && value.GetHashCode() == _value.GetHashCode())
+                        && value.Equals(_value))
                     {
                         return item;
                     }
@@ -277,17 +277,19 @@ namespace TelreDor.UI.Core.Controls
         /// <param name="e"></param>
         private void cmdOpen_Click(object sender, EventArgs e)
         {
-            var dialog = new TelreDor.UI.Core.Dialogs.ReferenceSelect(_columns, this.DataSource);
-            // Falls back to the default prompt when Caption is unset.
-            dialog.Text = this.Caption ?? "Выберите значение";
-            System.Windows.Forms.DialogResult result = dialog.ShowDialog();
-            // Any result other than OK leaves Value untouched.
-            if (result != DialogResult.OK)
-                return;
-            PropertyInfo pi = dialog.SelectedValue.GetType().GetProperty(this.ValueMember);
-            // Assigns through the Value setter, so the choice is still validated and can be
-            // rejected.
-            this.Value = pi.GetValue(dialog.SelectedValue, null);
+            using (var dialog = new TelreDor.UI.Core.Dialogs.ReferenceSelect(_columns, this.DataSource))
+            {
+                // Falls back to the default prompt when Caption is unset.
+                dialog.Text = this.Caption ?? "Выберите значение";
+                System.Windows.Forms.DialogResult result = dialog.ShowDialog();
+                // Any result other than OK leaves Value untouched.
+                if (result != DialogResult.OK)
+                    return;
+                PropertyInfo pi = dialog.SelectedValue.GetType().GetProperty(this.ValueMember);
+                // Assigns through the Value setter, so the choice is still validated and can be
+                // rejected.
+                this.Value = pi.GetValue(dialog.SelectedValue, null);
+            }
         }
 
         /// <summary>
