@@ -29,6 +29,7 @@ namespace TelreDor.UI.Core.Controls
 		private Color _categoryForeColor;
 		private Color _categoryBackColor;
 		private Font _categoryFont;
+		private Font _ownCategoryFont;
 
 		private Color _serviceForeColor;
 		private Color _serviceBackColor;
@@ -158,8 +159,9 @@ namespace TelreDor.UI.Core.Controls
 			
 			this.CategoryForeColor = System.Drawing.Color.Blue;
 			this.CategoryBackColor = this.DefaultCellStyle.BackColor;
-			this.CategoryFont = new System.Drawing.Font(this.DefaultCellStyle.Font, 
+			this._ownCategoryFont = new System.Drawing.Font(this.DefaultCellStyle.Font, 
 				this.DefaultCellStyle.Font.Style | System.Drawing.FontStyle.Bold);
+			this.CategoryFont = this._ownCategoryFont;
 
 			this.ServiceForeColor = this.DefaultCellStyle.ForeColor;
 			this.ServiceBackColor = this.DefaultCellStyle.BackColor;
@@ -431,6 +433,11 @@ namespace TelreDor.UI.Core.Controls
 				components.Dispose();
 			}
 			base.Dispose(disposing);
+			if (disposing && (_ownCategoryFont != null))
+			{
+				_ownCategoryFont.Dispose();
+				_ownCategoryFont = null;
+			}
 		}
 		#endregion
 
