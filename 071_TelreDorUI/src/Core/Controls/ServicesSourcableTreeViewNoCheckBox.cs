@@ -223,7 +223,7 @@ namespace TelreDor.UI.Core.Controls
                         Func<object, bool?> getIsCheckedAdvanced = item => (bool?)CheckAdvancedPropertyInfo.GetValue(item, null);
 
                         exposition = childrenNodes.Count(i => getIsCheckedAdvanced(i) != null && getIsCheckedAdvanced(i).Value);
-						nexposition = 0;
+						nexposition = childrenNodes.Count(i => getIsCheckedAdvanced(i) != true);
 					}
 					else
 					{
