@@ -32,8 +32,8 @@ namespace TelreDor.UI.Core.Controls
                 SimpleLookupColumn dataGridViewColumn = column as SimpleLookupColumn;
                 ctl.ReadOnly = dataGridViewColumn.ReadOnly;
             }
-            // The cast requires the cell value to be a string or null.
-            ctl.InitText((string)this.Value);
+            // A null cell value is passed as null; any other value is converted to its string form.
+            ctl.InitText(this.Value == null ? null : Convert.ToString(this.Value));
         }
     }
 }
