@@ -2,7 +2,7 @@
  * A grid column whose cells edit through SimpleLookupControl and which re-raises the editing
  * control's button clicks and value changes as column events. SimpleLookupCell reaches this column
  * through OwningColumn and calls the internal Rasise methods. Both events report the row and
- * column of the grid's first selected cell, not of the cell that sent them.
+ * column of the grid's current cell, which is the cell being edited.
  */
 using System;
 using System.ComponentModel;
@@ -38,7 +38,7 @@ namespace TelreDor.UI.Core.Controls
         #region Internal methods
 
         /// <summary>
-        /// Requires the column to belong to a grid with at least one selected cell; it passes the
+        /// Requires the column to belong to a grid and reports its current cell; it passes the
         /// column's ReadOnly flag along so handlers can refuse edits.
         /// </summary>
         internal void RasiseOpenButtonClick(object sender)
@@ -49,12 +49,12 @@ namespace TelreDor.UI.Core.Controls
                 //pass the parameters.
                 LookupButtonClick(sender,
                     new LookupButtonClickEventArgs(ReadOnly,
-                        this.DataGridView.SelectedCells[0].RowIndex, this.DataGridView.SelectedCells[0].ColumnIndex));
+                        this.DataGridView.CurrentCellAddress.Y, this.DataGridView.CurrentCellAddress.X));
             }
         }
 
         /// <summary>
-        /// The same selected-cell lookup as the button event, carrying the new text supplied by the
+        /// The same current-cell lookup as the button event, carrying the new text supplied by the
         /// editing control.
         /// </summary>
         internal void RasiseSelectedValueChanged(object sender, string newValue)
@@ -64,7 +64,7 @@ namespace TelreDor.UI.Core.Controls
                 //raise the event if its being listened---don't forget to
                 //pass the parameters.
                 CellValueChanged(sender,
-                                    new CellValueChangedEventArgs(this.DataGridView.SelectedCells[0].RowIndex, this.DataGridView.SelectedCells[0].ColumnIndex, newValue));
+                                    new CellValueChangedEventArgs(this.DataGridView.CurrentCellAddress.Y, this.DataGridView.CurrentCellAddress.X, newValue));
             }
         }
         #endregion
@@ -83,7 +83,7 @@ namespace TelreDor.UI.Core.Controls
             {
                 // Ensure that the cell used for the template is a SimpleLookupCell.
                 if (value != null &&
-                    !value.GetType().IsAssignableFrom(typeof(SimpleLookupCell)))
+                    !typeof(SimpleLookupCell).IsAssignableFrom(value.GetType()))
                 {
                     string message = "Cell type is not based upon the SimpleLookupCell.";
                     throw new InvalidCastException(message);
