@@ -187,7 +187,7 @@ namespace TelreDor.UI.Core.Controls
         public bool Enabled
         {
             get { return _enabled; }
-            set { txtLookupText.ReadOnly = value; btnOpenLookup.Enabled = value; _enabled = value; }
+            set { txtLookupText.ReadOnly = !value; btnOpenLookup.Enabled = value; _enabled = value; }
         }
 
         private void btnOpenLookup_Click(object sender, EventArgs e)
@@ -260,7 +260,16 @@ namespace TelreDor.UI.Core.Controls
         public bool EditingControlWantsInputKey(
             Keys keyData, bool dataGridViewWantsInputKey)
         {
-            return false;
+            switch (keyData & Keys.KeyCode)
+            {
+                case Keys.Left:
+                case Keys.Right:
+                case Keys.Home:
+                case Keys.End:
+                    return true;
+                default:
+                    return !dataGridViewWantsInputKey;
+            }
         }
 
         // Implements the IDataGridViewEditingControl.PrepareEditingControlForEdit 
