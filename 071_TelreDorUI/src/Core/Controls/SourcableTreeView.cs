@@ -155,6 +155,7 @@ namespace TelreDor.UI.Core.Controls
                     return;
                 }
                 SelectedNode = null;
+                SelectedItem = null;
             }
         }
 
@@ -190,9 +191,12 @@ namespace TelreDor.UI.Core.Controls
                 var valueProp = TypeDescriptor.GetProperties( SelectedItem ).Find( ValueMember, false );
                 if (valueProp == null)
                 {
-                    return;
+                    _selectedValue = null;
                 }
-                _selectedValue = valueProp.GetValue( SelectedItem );
+                else
+                {
+                    _selectedValue = valueProp.GetValue( SelectedItem );
+                }
             }
 
             if (prevItem != null)
