@@ -211,9 +211,9 @@ namespace TelreDor.UI.Core.Controls
 
         private void btnClear_Click(object sender, EventArgs e)
         {
-            // Goes through the SelectedValue setter, so the tree's selection is reset before
+            // Resets the tree's selection directly, so the tree's selection is reset before
             // SelectedNode is read below.
-            SelectedValue = null;
+            _treeView.SelectedValue = null;
             if (_treeView.SelectedNode == null)
             {
                 vkPath.Text = string.Empty;
