@@ -102,7 +102,7 @@ namespace TelreDor.UI.Core.Controls.TypedComboBoxColumn
             {
                 //Ensure that the cell used for the template is a TypedComboBoxCell.
                 if ((value != null) &&
-                    !value.GetType().IsAssignableFrom( typeof( TypedComboBoxCell ) ))
+                    !typeof( TypedComboBoxCell ).IsAssignableFrom( value.GetType() ))
                 {
                     const string message = "Cell type is not based upon the TypedComboBoxCell.";
                     throw new InvalidCastException( message );
@@ -155,6 +155,9 @@ namespace TelreDor.UI.Core.Controls.TypedComboBoxColumn
             {
                 clone.ComboBoxType = ComboBoxType;
                 clone.NullableValueString = NullableValueString;
+                clone.GetOnlyMode = GetOnlyMode;
+                clone._adapter = _adapter;
+                clone._parametrList = _parametrList;
             }
             return clone;
         }
