@@ -25,7 +25,7 @@ namespace TelreDor.UI.Core.Controls.TypedComboBoxColumn
 
         public object GetEditingControlFormattedValue(DataGridViewDataErrorContexts context)
         {
-            return SelectedText;
+            return Text;
         }
 
         public void PrepareEditingControlForEdit(bool selectAll)
