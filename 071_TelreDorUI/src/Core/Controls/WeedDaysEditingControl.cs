@@ -118,7 +118,7 @@ namespace TelreDor.UI.Core.Controls
              switch (keyData & Keys.KeyCode)
              {
                  case Keys.Right:
-                     if (SelectionLength == 0 && SelectionStart == this.ToString().Length)
+                     if (SelectionLength == 0 && SelectionStart == this.Text.Length)
                      {
                          return !dataGridViewWantsInputKey;
                      }
@@ -131,7 +131,7 @@ namespace TelreDor.UI.Core.Controls
                      return true;
                  case Keys.Home:
                  case Keys.End:
-                     if (SelectionLength == (this.ToString().Length))
+                     if (SelectionLength == (this.Text.Length))
                      {
                          return !dataGridViewWantsInputKey;
                      }
@@ -144,7 +144,7 @@ namespace TelreDor.UI.Core.Controls
                      }
                      return true;
                  case Keys.Delete:
-                     if (SelectionLength <= 0 && SelectionStart >= this.ToString().Length)
+                     if (SelectionLength <= 0 && SelectionStart >= this.Text.Length)
                      {
                          return !dataGridViewWantsInputKey;
                      }
