@@ -151,6 +151,7 @@ namespace TelreDor.UI.Core.Controls.Wizards
                 {
                     //возникает при отмене
                     _adapter.ProvidePresenter().ProvideSingleService<MessageHelper>().Error("Произошла ошибка.");
+                    return;
                 }
                 ReportGridParam.ApplyParametersToGrid(curBlock.DataGridView, newParam);
                 if (blockData != null)
@@ -189,6 +190,10 @@ namespace TelreDor.UI.Core.Controls.Wizards
         private BaseTreeCodeListController _codeController;
         public void ReFillControls()
         {
+            for (int i = plWorkArea.Controls.Count - 1; i >= 0; i--)
+            {
+                plWorkArea.Controls[i].Dispose();
+            }
             plWorkArea.Controls.Clear();
             _count = 0;
             if (ListContent != null)
@@ -198,7 +203,7 @@ namespace TelreDor.UI.Core.Controls.Wizards
                     IReportBlockData bm = item as IReportBlockData;
                     if (item != null)
                     {
-                        if (!bm.IsGrid)
+                        if (bm == null || !bm.IsGrid)
                         {
                             AddBlock(item);
                         }
