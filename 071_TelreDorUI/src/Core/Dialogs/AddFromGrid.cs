@@ -50,7 +50,7 @@ namespace TelreDor.UI.Core.Dialogs
 
         private void dgvItems_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if ((e.ColumnIndex != -1) && (e.ColumnIndex != -1))
+            if ((e.ColumnIndex != -1) && (e.RowIndex != -1))
             {
                 Result = dgvItems.Rows[e.RowIndex].DataBoundItem;
                 DialogResult = DialogResult.OK;
