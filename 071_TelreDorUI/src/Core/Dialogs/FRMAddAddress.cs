@@ -144,6 +144,11 @@ namespace TelreDor.UI.Core.Dialogs
                     addressParts.Add((llpCity.SelectedItem as CityLookUpItem).TypeCode + ". " +
                                      (llpCity.SelectedItem as CityLookUpItem).Name);
                 }
+                if (llpSettlement.SelectedItem is SettlementLookUpItem)
+                {
+                    addressParts.Add((llpSettlement.SelectedItem as SettlementLookUpItem).TypeCode + ". " +
+                                     (llpSettlement.SelectedItem as SettlementLookUpItem).Name);
+                }
                 if (llpStreet.SelectedItem is StreetLookUpItem)
                 {
                     addressParts.Add((llpStreet.SelectedItem as StreetLookUpItem).TypeCode + ". " +
@@ -264,7 +269,7 @@ namespace TelreDor.UI.Core.Dialogs
                                          Name = value,
                                      };
                 }
-                llpRegion.SelectItem(regionItem);
+                llpRegion.SelectItem(value == null ? null : regionItem);
             }
         }
 
