@@ -100,7 +100,7 @@ namespace TelreDor.UI.Core.Dialogs
                         {
                             new Parameter() { Name = "MemberFellowDocumentHistoryId", Value = item.Id },
                             new Parameter() { Name = "SROId", Value = FilterSROId },
-                            new Parameter() { Name = "SROMemberFormId", Value = _defaultSROMemberFormId }
+                            new Parameter() { Name = "SROMemberFormId", Value = FilterMemberId }
                         };
                         listOfParams.Add(parameters);
                     }
@@ -111,7 +111,7 @@ namespace TelreDor.UI.Core.Dialogs
                         {
                             new Parameter() { Name = "MemberFellowDocumentHistoryId", Value = FilterSODId },
                             new Parameter() { Name = "SROId", Value = FilterSROId },
-                            new Parameter() { Name = "SROMemberFormId", Value = _defaultSROMemberFormId }
+                            new Parameter() { Name = "SROMemberFormId", Value = FilterMemberId }
                         };
                     listOfParams.Add(parameters);
                 }
