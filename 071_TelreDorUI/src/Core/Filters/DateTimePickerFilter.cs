@@ -131,11 +131,17 @@ namespace TelreDor.UI.Core.Filters
             // FilterChanged; it is attached again afterwards, so the number of subscriptions stays
             // the same.
             _dateTimePicker.ValueChanged -= _dateTimePicker_ValueChanged;
-            _dateTimePicker.Value = _lastValue;
-            // The checked state is written back only when the checkbox is shown.
-            if(_dateTimePicker.ShowCheckBox)
-                _dateTimePicker.Checked = _lastChecked;
-            _dateTimePicker.ValueChanged += _dateTimePicker_ValueChanged;
+            try
+            {
+                _dateTimePicker.Value = _lastValue;
+                // The checked state is written back only when the checkbox is shown.
+                if(_dateTimePicker.ShowCheckBox)
+                    _dateTimePicker.Checked = _lastChecked;
+            }
+            finally
+            {
+                _dateTimePicker.ValueChanged += _dateTimePicker_ValueChanged;
+            }
         }
 
         #endregion
