@@ -26,7 +26,7 @@ namespace TelreDor.UI.Core.Filters
 
 		public string Name
 		{
-			get { return _lastText; }
+			get { return _name; }
 		}
 
 		public void Initialize(string name, object control, bool silent, bool isClient)
