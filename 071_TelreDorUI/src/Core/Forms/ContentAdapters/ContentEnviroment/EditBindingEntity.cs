@@ -153,6 +153,11 @@ namespace TelreDor.UI.Core.Forms.ContentAdapters.ContentEnviroment
                 throw new ArgumentNullException();
             }
 
+            if (_parentEntity != null)
+            {
+                _parentEntity.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(_parentEntity_PropertyChanged);
+            }
+
             _parentEntity = parentEntity;
             if (!_parentEntity.IsNew())
             {
@@ -257,6 +262,11 @@ namespace TelreDor.UI.Core.Forms.ContentAdapters.ContentEnviroment
 
         public virtual void ReloadAllBindings()
         {
+            if (_bindingList == null)
+            {
+                return;
+            }
+
             foreach (DataBinding binding in _bindingList)
             {
                 binding.ReloadObject(_parentEntity);
@@ -306,6 +316,11 @@ namespace TelreDor.UI.Core.Forms.ContentAdapters.ContentEnviroment
 
         public IEnumerable<DataBinding> GetBindingList()
         {
+            if (_bindingList == null)
+            {
+                return Enumerable.Empty<DataBinding>();
+            }
+
             return _bindingList.AsReadOnly();
         }
     }
