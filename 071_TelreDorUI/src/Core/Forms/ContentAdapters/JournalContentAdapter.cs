@@ -113,9 +113,11 @@ namespace TelreDor.UI.Core.Forms.ContentAdapters
 
         private PropertyInfo GetDeletedInfo(string dataSourceName)
         {
-            if (_isDeletedInfo == null)
+            Type elementType = GetDataSource(dataSourceName).GetDataSourceElementType();
+
+            if (_isDeletedInfo == null || _isDeletedInfo.ReflectedType != elementType)
             {
-                _isDeletedInfo = GetDataSource(dataSourceName).GetDataSourceElementType().GetProperty(JournalContent.DeleteColumnName);
+                _isDeletedInfo = elementType.GetProperty(JournalContent.DeleteColumnName);
 
                 if (_isDeletedInfo == null)
                 {
