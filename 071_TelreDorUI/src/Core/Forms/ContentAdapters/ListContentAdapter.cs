@@ -240,9 +240,10 @@ namespace TelreDor.UI.Core.Forms.ContentAdapters
                 if (editEntityAssignedList == null)
                 {
                     editEntityAssignedList = Activator.CreateInstance(descriptor.PropertyType) as System.Collections.IList;
+                    descriptor.SetValue(editEntity, editEntityAssignedList);
                 }
-                PropertyDescriptor loadOrAssignDescriptor = TypeDescriptor.GetProperties(descriptor.GetValue(editEntity)).Find("HasLoadedOrAssignedValues", true);
-                if (loadOrAssignDescriptor != null && !(bool)loadOrAssignDescriptor.GetValue(descriptor.GetValue(editEntity)))
+                PropertyDescriptor loadOrAssignDescriptor = TypeDescriptor.GetProperties(editEntityAssignedList).Find("HasLoadedOrAssignedValues", true);
+                if (loadOrAssignDescriptor != null && !(bool)loadOrAssignDescriptor.GetValue(editEntityAssignedList))
                 {
                     descriptor.SetValue(editEntity, editEntityAssignedList);
                 }
