@@ -154,7 +154,7 @@ namespace TelreDor.UI.Core.Forms.ContentAdapters
                 {
                     case ValidateType.MustBeCorrected:
                         ParentEditContent.ShowValidateErrorQuestion(validateResult);
-                        return new ValidateResult();
+                        return validateResult;
                     case ValidateType.MaybeCorrect:
                         if (ParentEditContent.ShowValidateErrorQuestion(validateResult) == DialogResult.Yes)
                             return new ValidateResult();
