@@ -279,7 +279,7 @@ namespace TelreDor.UI.Core.Forms.WinForm
         {
             base.DestroyHandle();
 
-            if (_adapter != null)
+            if (_adapter != null && !RecreatingHandle)
             {
                 _adapter.Dispose();
             }
@@ -555,12 +555,17 @@ namespace TelreDor.UI.Core.Forms.WinForm
 
         #endregion
 
+        /// <summary>
+        /// The table layout is written when the form closes, modal or not, while its grids still exist.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            SaveGridsConfiguration();
+            base.OnFormClosed(e);
+        }
+
         protected override void Dispose(bool disposing)
         {
-            // Runs on every Dispose call, whatever disposing is, so the table layout is written
-            // whenever the form is disposed.
-            SaveGridsConfiguration();
-            
             if (disposing && (components != null))
             {
                 components.Dispose();
