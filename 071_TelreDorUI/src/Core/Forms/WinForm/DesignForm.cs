@@ -127,6 +127,7 @@ namespace TelreDor.UI.Core.Forms.WinForm
 
         protected override void OnTextChanged(EventArgs e)
         {
+            base.OnTextChanged(e);
             this.Title = Text;
         }
 
@@ -257,7 +258,9 @@ namespace TelreDor.UI.Core.Forms.WinForm
             gp.AddArc(width - border.Width - angleDiameter - 1, border.Height, angleDiameter, angleDiameter, 270, 90);
 
             // return framed clip
-            return new Region(gp);
+            Region region = new Region(gp);
+            gp.Dispose();
+            return region;
         }
 
         /// <summary>
@@ -397,6 +400,10 @@ namespace TelreDor.UI.Core.Forms.WinForm
             if (WindowState != FormWindowState.Maximized && MouseInGrip(e.Location))
             {
                 Cursor = Cursors.SizeNWSE;
+            }
+            else if (!((Control)sender).Capture)
+            {
+                Cursor = Cursors.Default;
             }
         }
 
