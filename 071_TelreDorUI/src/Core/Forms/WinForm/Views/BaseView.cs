@@ -4,8 +4,8 @@
  * must run first. ProvideController, ProvidePresenter, the message prompts and
  * InitializeControlsAdapter all reach the presenter and its services through that adapter. Filters
  * live in a FilterList built on first use, and each change passes through two cancellable hooks
- * before it is accepted or undone. Grid layouts are restored on request and saved on every
- * Dispose, to a file keyed by the concrete view type. Subclasses override the empty virtual hooks
+ * before it is accepted or undone. Grid layouts are restored on request and saved on an
+ * explicit Dispose, to a file keyed by the concrete view type. Subclasses override the empty virtual hooks
  * to supply loading, saving and refreshing.
  */
 using System;
@@ -467,12 +467,13 @@ namespace TelreDor.UI.Core.Forms.WinForm.Views {
 
 
 		/// <summary>
-		/// The adapter is disposed right after the window handle is destroyed. The null check
-		/// covers views whose InitializeParams never ran.
+		/// The adapter is disposed right after the window handle is destroyed, unless the handle
+		/// is only being recreated. The null check covers views whose InitializeParams never ran.
 		/// </summary>
 		protected override void DestroyHandle() {
+			bool recreating = this.RecreatingHandle || (this.FindForm() != null && this.FindForm().RecreatingHandle);
 			base.DestroyHandle();
-			if (_adapter != null) {
+			if (_adapter != null && !recreating) {
 				_adapter.Dispose();
 			}
 		}
@@ -544,8 +545,10 @@ namespace TelreDor.UI.Core.Forms.WinForm.Views {
 
 		protected override void Dispose(bool disposing) {
 			// The layout is saved before base.Dispose disposes the child controls, while the grids
-			// still exist.
-			this.SaveGridsConfiguration();
+			// still exist. The finalizer (disposing false) leaves the controls alone.
+			if (disposing) {
+				this.SaveGridsConfiguration();
+			}
 			if (disposing && (components != null)) {
 				components.Dispose();
 			}
