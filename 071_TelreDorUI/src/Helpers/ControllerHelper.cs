@@ -36,6 +36,7 @@ namespace TelreDor.UI.Helpers
 				if (editEntity == null)
 				{
 					presenter.ProvideSingleService<MessageHelper>().Error("Произошла ошибка получения параметров для создание табличного блока.");
+					return false;
 				}
 				
 				ReportGridParam.ApplyParametersToGrid(rgb.DataGridView, editEntity);
