@@ -33,7 +33,8 @@ namespace TelreDor.UI.Helpers
                     {
 
                         Object o = prop.GetValue(entity);
-                        TEntProp.SetValue(res, o, null);
+                        if (o == null || TEntProp.PropertyType.IsInstanceOfType(o))
+                            TEntProp.SetValue(res, o, null);
                     }
 
                 
