@@ -48,7 +48,7 @@ namespace TelreDor.UI.Helpers
             xlPaperLetterSmall = 2,
             xlPaper10x14 = 16,
             xlPaper11x17 = 17,
-            xlPaperA3 = 9,
+            xlPaperA3 = 8,
             xlPaperB4 = 12,
             xlPaperB5 = 13,
             xlPaperExecutive = 7,
@@ -323,7 +323,9 @@ namespace TelreDor.UI.Helpers
         //сохранение документа
         public void SaveDocument(string name)
         {
-            if (System.IO.File.Exists(name))
+            if (System.IO.File.Exists(name)
+                && string.Equals(Convert.ToString(WorkBook.GetType().InvokeMember("FullName", BindingFlags.GetProperty, null, WorkBook, null)),
+                    System.IO.Path.GetFullPath(name), StringComparison.OrdinalIgnoreCase))
             {
                 WorkBook.GetType().InvokeMember(
                        "Save",
@@ -1143,7 +1145,7 @@ namespace TelreDor.UI.Helpers
                              WorkSheet,
                              new object[] { range });
 
-            object[] objParam = { 1 };
+            object[] objParam = { Style };
 
             object ER = Range.GetType().InvokeMember(
                     "Borders",
@@ -1545,7 +1547,16 @@ namespace TelreDor.UI.Helpers
 
         public void Dispose()
         {
-            Marshal.ReleaseComObject(oExcel);
+            if (_oExcel == null)
+            {
+                return;
+            }
+            if (!Convert.ToBoolean(_oExcel.GetType().InvokeMember("Visible", BindingFlags.GetProperty, null, _oExcel, null)))
+            {
+                _oExcel.GetType().InvokeMember("Quit", BindingFlags.InvokeMethod, null, _oExcel, null);
+            }
+            Marshal.ReleaseComObject(_oExcel);
+            _oExcel = null;
             GC.GetTotalMemory(true);
         }
 
