@@ -25,73 +25,73 @@ namespace TelreDor.UI.Helpers
         public void Information(string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            new UIMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Information).ShowDialog();
+            using (UIMessage msg = new UIMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Information)) msg.ShowDialog();
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Information(string title,string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            new UIMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Information).ShowDialog();
+            using (UIMessage msg = new UIMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Information)) msg.ShowDialog();
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Error(string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            new UIMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Error).ShowDialog();
+            using (UIMessage msg = new UIMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Error)) msg.ShowDialog();
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Error(string title, string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            new UIMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Error).ShowDialog();
+            using (UIMessage msg = new UIMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Error)) msg.ShowDialog();
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Warning(string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            new UIMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Warning).ShowDialog();
+            using (UIMessage msg = new UIMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Warning)) msg.ShowDialog();
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
         }
 
         public void Warning(string title, string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            new UIMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Warning).ShowDialog();
+            using (UIMessage msg = new UIMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Warning)) msg.ShowDialog();
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
         }
 
         public DialogResult Question(string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res = new UIMessage(Title, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question).ShowDialog();
+            DialogResult res; using (UIMessage msg = new UIMessage(Title, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question)) res = msg.ShowDialog();
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
         public DialogResult Question(string title, string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res = new UIMessage(title, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question).ShowDialog();
+            DialogResult res; using (UIMessage msg = new UIMessage(title, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question)) res = msg.ShowDialog();
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
         public DialogResult QuestionCancel(string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res = new UIMessage(Title, message, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question).ShowDialog();
+            DialogResult res; using (UIMessage msg = new UIMessage(Title, message, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question)) res = msg.ShowDialog();
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
         public DialogResult QuestionCancel(string title, string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res = new UIMessage(title, message, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question).ShowDialog();
+            DialogResult res; using (UIMessage msg = new UIMessage(title, message, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question)) res = msg.ShowDialog();
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
         public DialogResult OKCancel(string title, string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res = new UIMessage(title, message, MessageBoxButtons.OKCancel, MessageBoxIcon.Question).ShowDialog();
+            DialogResult res; using (UIMessage msg = new UIMessage(title, message, MessageBoxButtons.OKCancel, MessageBoxIcon.Question)) res = msg.ShowDialog();
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
