@@ -200,8 +200,9 @@ namespace TelreDor.UI.Helpers
                     new object[] { true });
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Title, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
