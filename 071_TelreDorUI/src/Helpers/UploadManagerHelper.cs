@@ -30,6 +30,8 @@ namespace TelreDor.UI.Helpers
 
             if (!createNew)
                 GC.KeepAlive(mutex);
+            else
+                mutex.ReleaseMutex();
             mutex.Close();
             
             return !createNew;
