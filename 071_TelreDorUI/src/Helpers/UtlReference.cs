@@ -253,12 +253,18 @@ namespace TelreDor.UI.Helpers
                 col = new DataGridViewTextBoxColumn();
                 col.Name = column.Name;
                 col.HeaderText = column.HeaderText;
-                col.DisplayIndex = column.DisplayIndex;
                 col.Width = column.Width;
                 col.DataPropertyName = column.DataPropertyName;
                 col.Visible = column.Visible;
 
                 view2.Columns.Add(col);
+            }
+
+            DataGridViewColumn source = view1.Columns.GetFirstColumn(DataGridViewElementStates.None);
+            while (source != null)
+            {
+                view2.Columns[source.Index].DisplayIndex = source.DisplayIndex;
+                source = view1.Columns.GetNextColumn(source, DataGridViewElementStates.None, DataGridViewElementStates.None);
             }
         }
 
