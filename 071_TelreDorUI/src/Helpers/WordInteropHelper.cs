@@ -72,6 +72,11 @@ namespace TelreDor.UI.Helpers
             object _isVisible = isVisible;
             if (this._templateDocument == null || (!string.IsNullOrEmpty(fileName) && fileName != this._templatePath))
             {
+                if (this._templateDocument != null)
+                {
+                    object _saveOption = WdSaveOptions.wdDoNotSaveChanges;
+                    ((_Document)this._templateDocument).Close(ref _saveOption, ref missing, ref missing);
+                }
                 this._templatePath = fileName;
                 this._templateDocument = ((_Application)this._app).Documents.Add(
                         ref _template,
@@ -111,10 +116,11 @@ namespace TelreDor.UI.Helpers
                 return;
             }
             object _saveOption = WdSaveOptions.wdDoNotSaveChanges;
+            Document _previousDocument = this._currentDocument;
             this.OpenTemplate(fileName);
             this.PasteAllFromTo(this._currentDocument, this._templateDocument, true, false);
             ((_Document)this._currentDocument).Close(ref _saveOption, ref missing, ref missing);
-            this._currentDocument = null;
+            this._currentDocument = _previousDocument;
         }
 
 
@@ -348,8 +354,10 @@ namespace TelreDor.UI.Helpers
             object _saveOption = WdSaveOptions.wdDoNotSaveChanges;
 
             ((_Document)this._templateDocument).Close(ref _saveOption, ref missing, ref missing);
+            this._templateDocument = null;
 
             ((_Document)this._sourceDocument).Close(ref _saveOption, ref missing, ref missing);
+            this._sourceDocument = null;
             this.IsWordWindowVisible = true;
         }
 
