@@ -147,7 +147,7 @@ namespace TelreDor.UI.Reports.Word
                                 rowCellTable = Convert.ToInt32(cellNode.Attributes["row"].InnerText);
                             }
 
-                            Cell ce = _currentTable.Cell(rowCellTable == 0 ? (i + startIndex) : ((i * endRowRange) + startIndex + rowCellTable - 1),
+                            Cell ce = _currentTable.Cell(rowCellTable == 0 ? ((i * endRowRange) + startIndex) : ((i * endRowRange) + startIndex + rowCellTable - 1),
                                 colCellTable == 0 ? (j + 1) : colCellTable);
 
                             _currentTable = ce.Tables[tableNumber];
@@ -467,9 +467,10 @@ namespace TelreDor.UI.Reports.Word
 
             if (pathName.Length > 254)
             {
-                if (fileName.Length > pathName.Length - 254)
+                string nameOnly = IO.Path.GetFileNameWithoutExtension(fileName);
+                if (nameOnly.Length > pathName.Length - 254)
                 {
-                    pathName = IO.Path.Combine(path, fileName.Substring(0, fileName.Length - (pathName.Length - 254)));
+                    pathName = IO.Path.Combine(path, nameOnly.Substring(0, nameOnly.Length - (pathName.Length - 254)) + IO.Path.GetExtension(fileName));
                 }
                 else
                 {
@@ -580,7 +581,7 @@ namespace TelreDor.UI.Reports.Word
 
                             Type typeInfo = wordSelection.GetType();
 
-                            typeInfo.InvokeMember("Paste", BindingFlags.InvokeMethod, null, wordSelection, new object[] { replaceRtf });
+                            typeInfo.InvokeMember("Paste", BindingFlags.InvokeMethod, null, wordSelection, new object[0]);
 
                             Clipboard.Clear();
                         }
@@ -668,6 +669,7 @@ namespace TelreDor.UI.Reports.Word
             {
                 object falseObj = false;
                 _application.Quit(ref falseObj, ref _missing, ref _missing);
+                _application = null;
             }
         }
 
@@ -758,6 +760,11 @@ namespace TelreDor.UI.Reports.Word
 
         public void Dispose()
         {
+            if (_application != null && !_application.Visible)
+            {
+                Clear();
+            }
+
             if (_releaseMachine != null)
             {
                 _releaseMachine.Dispose();
