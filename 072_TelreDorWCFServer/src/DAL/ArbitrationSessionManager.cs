@@ -74,6 +74,8 @@ namespace TelreDor.WCFServer.DAL
                 db.LoadOptions = dataLoadOptions;
 
                 var res = db.T_ArbitrationCase.FirstOrDefault(p => p.Id == id);
+                if (res == null)
+                    return null;
 
                 ACaseFormat(res);
 
