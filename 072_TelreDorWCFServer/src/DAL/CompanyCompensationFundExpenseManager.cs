@@ -26,6 +26,21 @@ namespace TelreDor.WCFServer.DAL
                 var sroMembersQuery = dc.T_SROMemberForm.Where(p => p.T_EntryApplication.Count(q => q.MemberFellowId != null && q.TypeId == 1 && q.SROId == companyId) > 0
                                             && !resultQuery.Select(q => q.SROMemberFormId).Contains((int?)p.Id));
 
+                if (!string.IsNullOrEmpty(sroMemberName))
+                {
+                    sroMembersQuery = sroMembersQuery.Where(w => w.Name.Contains(sroMemberName));
+                }
+
+                if (!string.IsNullOrEmpty(directorName))
+                {
+                    sroMembersQuery = sroMembersQuery.Where(w => w.DirectorName.Contains(directorName) || w.DirectorMiddleName.Contains(directorName) || w.DirectorSurname.Contains(directorName));
+                }
+
+                if (!string.IsNullOrEmpty(inn))
+                {
+                    sroMembersQuery = sroMembersQuery.Where(w => w.INN == inn);
+                }
+
                 result.AddRange(sroMembersQuery.Select(p => new V_SROMemberUnpaidFee
                 {
                     DirectorName = p.DirectorSurname + " "
