@@ -111,7 +111,10 @@ namespace TelreDor.WCFServer.DAL
         {
             using (MainDataClassesDataContext dc = CreateDataContext())
             {
+                dc.T_Main_FileHeader.InsertAllOnSubmit(addedList);
                 dc.T_Main_FileHeader.AttachAll(updatedList, true);
+                dc.T_Main_FileHeader.AttachAll(deletedList);
+                dc.T_Main_FileHeader.DeleteAllOnSubmit(deletedList);
                 MainDataClassestHelper.SubmitChangesAndProcessConflicts(dc);
 
                 return true;
@@ -468,7 +471,7 @@ namespace TelreDor.WCFServer.DAL
 
                 documentHeader.DeletedUserId = isLock ? userId : null;
 
-                dc.T_Main_FileHeader.Attach(documentHeader, true);
+                MainDataClassestHelper.SubmitChangesAndProcessConflicts(dc);
                 return true;
             }
             finally
