@@ -82,7 +82,7 @@ namespace TelreDor.WCFServer.DAL
                 }
                 else
                 {
-                    dc.T_LinkedDocumentHeader.Attach(header);
+                    dc.T_LinkedDocumentHeader.Attach(header, true);
                 }
                 MainDataClassestHelper.SubmitChangesAndProcessConflicts(dc);
             }
@@ -228,7 +228,7 @@ namespace TelreDor.WCFServer.DAL
                         Version = s1.Version,
                         CreationDate = s1.CreationDate,
                         ChangedUserId = s1.ChangeUserId,
-                        DocumentHeaderId = s1.Id
+                        DocumentHeaderId = s1.DocumentHeaderId
                     }) 
                 });
 
@@ -336,7 +336,7 @@ namespace TelreDor.WCFServer.DAL
             using (var dc = CreateDataContext())
             {
                 int version = dc.T_LinkedDocumentDetail.Where(documentDetail => documentDetail.DocumentHeaderId == document.DocumentHeaderId).Select(documentDetail => documentDetail.Version).Max();
-                dc.T_LinkedDocumentDetail.InsertOnSubmit(new T_LinkedDocumentDetail { DocumentHeaderId = document.DocumentHeaderId, ChangeUserId = document.ChangedUserId, DocumentBody = document.DocumentBody, FileName = document.FileName, FileExt = document.FileExt, Version = document.Version, CreationDate = DateTime.Now, ChangeDate = DateTime.Now });
+                dc.T_LinkedDocumentDetail.InsertOnSubmit(new T_LinkedDocumentDetail { DocumentHeaderId = document.DocumentHeaderId, ChangeUserId = document.ChangedUserId, DocumentBody = document.DocumentBody, FileName = document.FileName, FileExt = document.FileExt, Version = version + 1, CreationDate = DateTime.Now, ChangeDate = DateTime.Now });
                 dc.SubmitChanges();
                 return true;
             }
