@@ -98,6 +98,10 @@ namespace TelreDor.WCFServer.DAL
                 var isOutsideProgramIds = mainContext.T_EducationProgram.Where(p => (p.IsOutsideProgram ?? false)).Select(s => s.Id).ToList();
 
                 var result = mainContext.T_EducationProgramFormNumberTwoLocal.FirstOrDefault(p => p.Id == id);
+                if (result == null)
+                {
+                    return null;
+                }
                 result.OrganizationName = result.T_SROMemberForm.ShortName;
                 result.StudentCount = result.T_EducationProgramFormNumberTwoLocalDetail.Where(a => !(a.IsDeleted ?? false)).Count();
                 result.IsOutsideProgram = false;
