@@ -89,6 +89,10 @@ namespace TelreDor.WCFServer.DAL
                 db.LoadOptions = dbLoadOptions;
 
                 var entity = db.T_EducationProgramFormNumberTwoTotal.FirstOrDefault(p => p.Id == id);
+                if (entity == null)
+                {
+                    return null;
+                }
 
                 entity.OrganizationName = entity.T_SROMemberForm.ShortName;
                 entity.StudentCount = entity.T_EducationProgramFormNumberTwoTotalDetail.Where(p => !p.IsDeleted.HasValue || p.IsDeleted.HasValue && !p.IsDeleted.Value).Sum(s => s.StudentCount) ?? 0;
