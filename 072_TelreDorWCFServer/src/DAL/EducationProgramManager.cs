@@ -75,6 +75,10 @@ namespace TelreDor.WCFServer.DAL
                 dataContext.LoadOptions = loadOptions;
 
                 var program = dataContext.T_EducationProgram.FirstOrDefault(p => p.Id == id);
+                if (program == null)
+                {
+                    return null;
+                }
 
                 List<V_EducationProgramStudent> educationProgramStudentList = new List<V_EducationProgramStudent>();
                 educationProgramStudentList.AddRange(dataContext.Sp_EducationProgramStudentsForEducationGroup(program.Id)
@@ -387,6 +391,10 @@ namespace TelreDor.WCFServer.DAL
                 }
 
                 var result = dataContext.EducationProgramFormNumberTwoTotalCheck(sroMemberFormINN, currentYear).FirstOrDefault();
+                if (result == null)
+                {
+                    return new V_EducationProgramFormNumberTwoTotalCheck { Status = (int)EEducationProgramFormNumberTwoCheckStatuses.OrganizationNotFound, Year = currentYear };
+                }
                 List<int> sroIdList = dataContext.T_MemberFellow
                     .Where(p => p.SROMemberFormId == result.SROMemberFormId && !p.IsExclude)
                     .Select(s => s.SROId)
@@ -554,7 +562,7 @@ namespace TelreDor.WCFServer.DAL
                     var educationProgram = dataContext.T_EducationProgram.Where(p => p.Id == histories.First().EducationProgramId).FirstOrDefault();
                     if (educationProgram != null)
                     {
-                        var educationOrganization = dataContext.T_Company.Where(p => p.Id == (educationProgram.SROId ?? 0)).FirstOrDefault();
+                        var educationOrganization = dataContext.T_Company.Where(p => p.Id == (educationProgram.SROId ?? 14)).FirstOrDefault();
                         if (educationOrganization != null)
                         {
                             if (educationOrganization.EducationProgramSROMemberFormNotificationNumber < maxPrintNumber)
