@@ -84,6 +84,8 @@ namespace TelreDor.WCFServer.DAL
 			using (var dataContext = CreateDataContext())
 			{
 				var educationProgramType = dataContext.T_EducationProgramType.FirstOrDefault(p => p.Id == id);
+				if (educationProgramType == null)
+					return null;
 				var serviceIdList = new List<int>();
 				foreach (var educationProgramTypeDetail in educationProgramType.T_EducationProgramTypeDetail)
 				{
