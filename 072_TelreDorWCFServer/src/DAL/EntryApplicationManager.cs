@@ -596,8 +596,8 @@ namespace TelreDor.WCFServer.DAL
                 //получаем по БИК наименование банка и корреспондентский счет
                 var search1 = dc.T_Bank.Where(w => w.BIK == bik).ToList();
                 var search2 = search1.Select(s => new { sFullName = s.FullName, sAccordNumber = s.CorrAccount }).SingleOrDefault();
-                parametrs.Add(search2.sFullName);
-                parametrs.Add(search2.sAccordNumber);
+                parametrs.Add(search2 == null ? null : search2.sFullName);
+                parametrs.Add(search2 == null ? null : search2.sAccordNumber);
                 return parametrs;
             }
         }
@@ -653,7 +653,7 @@ namespace TelreDor.WCFServer.DAL
             {
                 using (MainDataClassesDataContext dc = CreateDataContext())
                 {
-                    var entry = dc.T_IUD_EntryApplication.First(p => p.Id == entryApplicationId);
+                    var entry = dc.T_IUD_EntryApplication.FirstOrDefault(p => p.Id == entryApplicationId);
 
                     if (entry == null)
                     {
@@ -693,7 +693,7 @@ namespace TelreDor.WCFServer.DAL
             {
                 using (MainDataClassesDataContext dc = CreateDataContext())
                 {
-                    var entry = dc.T_IUD_EntryApplication.First(p => p.Id == entryApplicationId);
+                    var entry = dc.T_IUD_EntryApplication.FirstOrDefault(p => p.Id == entryApplicationId);
 
                     if (entry == null)
                     {
