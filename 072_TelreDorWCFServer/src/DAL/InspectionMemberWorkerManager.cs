@@ -239,7 +239,7 @@ namespace TelreDor.WCFServer.DAL
             
             if (isSOD)
             {
-                entryApplicationId = dc.T_MemberFellowDocumentHistory.Where(p => p.MemberFellowId == fellow.Id && p.IsExclude == false).Max(m => m.EntryApplicationId);
+                entryApplicationId = dc.T_MemberFellowDocumentHistory.Where(p => p.MemberFellowId == fellow.Id && p.IsExclude == false).Max(m => (int?)m.EntryApplicationId) ?? 0;
             }
             else
             {
@@ -248,7 +248,7 @@ namespace TelreDor.WCFServer.DAL
                     : new List<int>();
                 entryApplicationId = dc.T_EntryApplication.Where(p => p.SROId == inspection.SROId
                                                                 && p.SROMemberId == inspection.SROMemberFormId
-                                                                && excludedEntryApplicationIds.Contains(p.Id) == false).Max(m => m.Id);
+                                                                && excludedEntryApplicationIds.Contains(p.Id) == false).Max(m => (int?)m.Id) ?? 0;
             }
             
             
@@ -352,7 +352,7 @@ namespace TelreDor.WCFServer.DAL
                 
                 if (isSodEntry)
                 {
-                    entryApplicationId = dc.T_MemberFellowDocumentHistory.Where(p => p.MemberFellowId == fellow.Id && p.IsExclude == false).Max(m => m.EntryApplicationId);
+                    entryApplicationId = dc.T_MemberFellowDocumentHistory.Where(p => p.MemberFellowId == fellow.Id && p.IsExclude == false).Max(m => (int?)m.EntryApplicationId) ?? 0;
                 }
                 else
                 {
@@ -361,7 +361,7 @@ namespace TelreDor.WCFServer.DAL
                         : new List<int>();
                     entryApplicationId = dc.T_EntryApplication.Where(p => p.SROId == inspection.SROId
                                                                     && p.SROMemberId == inspection.SROMemberFormId
-                                                                    && excludedEntryApplicationIds.Contains(p.Id) == false).Max(m => m.Id);
+                                                                    && excludedEntryApplicationIds.Contains(p.Id) == false).Max(m => (int?)m.Id) ?? 0;
                 }
                 
                 
