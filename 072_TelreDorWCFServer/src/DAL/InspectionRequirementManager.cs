@@ -26,7 +26,8 @@ namespace TelreDor.WCFServer.DAL
 				context.LoadOptions = opt;
 
 				var result = context.T_InspectionRequirement.FirstOrDefault(p => p.Id == id);
-				result.SROId = result.T_SROMemberFormInspection.SROId;
+				if (result != null)
+					result.SROId = result.T_SROMemberFormInspection.SROId;
 				return result;
 			}
 		}
