@@ -435,8 +435,7 @@ namespace TelreDor.WCFServer.DAL
                     var options = current.T_SROMFInspectionActivity;
                     if (options != null && options.Count > 0)
                     {
-                        var violationRules = options.FirstOrDefault(p => p != null && p.T_SROMFIAViolationRule != null && p.T_SROMFIAViolationRule.Count > 0);
-                        if (violationRules != null)
+                        foreach (var violationRules in options.Where(p => p != null && p.T_SROMFIAViolationRule != null && p.T_SROMFIAViolationRule.Count > 0))
                         {
                             var typeViolationIdsList = violationRules.T_SROMFIAViolationRule.Where(p => p.TypeViolationId.HasValue).Select(s => s.TypeViolationId != null ? (int)s.TypeViolationId : 0).ToList();
                             var currentTypeViolation = context.T_TypeViolation.Where(p => typeViolationIdsList.Contains(p.Id)).ToList();
@@ -788,8 +787,6 @@ namespace TelreDor.WCFServer.DAL
                 int lastCategoryId = selectedServices.Min(p => p.CategoryId) - 1;
                 foreach (var curEntryService in selectedServices)
                 {
-                    groupedEntryService.Add(curEntryService);
-
                     if (curEntryService.CategoryId > lastCategoryId)
                     {
                         lastCategoryId = curEntryService.CategoryId;
@@ -799,6 +796,8 @@ namespace TelreDor.WCFServer.DAL
                             ServiceId = null
                         });
                     }
+
+                    groupedEntryService.Add(curEntryService);
                 }
                 foreach (var curEntryService in groupedEntryService)
                 {
