@@ -35,6 +35,11 @@ namespace TelreDor.WCFServer.DAL
                 dataContext.LoadOptions = loadOptions;
 
                 T_InspectionStandard inspectionStandard = dataContext.T_InspectionStandard.FirstOrDefault(p => p.Id == id);
+                if (inspectionStandard == null)
+                {
+                    return null;
+                }
+
                 inspectionStandard.SROId = inspectionStandard.T_SROMemberFormInspection.SROId;
                 return inspectionStandard;
             }
