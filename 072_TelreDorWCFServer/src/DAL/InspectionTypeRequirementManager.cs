@@ -225,7 +225,7 @@ namespace TelreDor.WCFServer.DAL
                         }
                     }
                 }
-               return null;
+               return parameterList.HasValue("FullPath") ? null : query.FirstOrDefault();
             }
         }
 
