@@ -187,9 +187,10 @@ namespace TelreDor.WCFServer.DAL
                             if (returnCur)
                             { return cur; }
                         }
+                        return null;
                     }
                 }
-                return null;
+                return query.FirstOrDefault();
             }
         }
 
