@@ -171,6 +171,11 @@ namespace TelreDor.WCFServer.DAL
                             });
                         else
                             paymentError.IsResolved = false;
+                        if (!payment2.IsNew()) //Старое движение существовавшего платежа устарело
+                            dataContext.T_SROMemberFormOperation.DeleteAllOnSubmit(
+                                dataContext
+                                .T_SROMemberFormOperation
+                                .Where(p => p.PaymentId == payment2.Id));
                         continue;
                     }
                     else
@@ -243,6 +248,8 @@ namespace TelreDor.WCFServer.DAL
                                 appliedOperations.AddRange(dataContext.T_SROMemberFormOperation
                                     .Where(p => p.SROId == payment2.SROId && p.SROMemberFormId == payment2.SROMemberFormId && p.FeeTypeId == (int)FeeType.MemberFee));
                             }
+                            if (!payment2.IsNew()) //Старое движение платежа удаляется и не учитывается
+                                appliedOperations.RemoveAll(p => p.PaymentId == payment2.Id);
                             
                             foreach (var operation in appliedOperations.Where(p => p.SROId == payment2.SROId
                                 && p.SROMemberFormId == payment2.SROMemberFormId && p.FeeTypeId == (int)FeeType.MemberFee)
