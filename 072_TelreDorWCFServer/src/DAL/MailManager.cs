@@ -87,18 +87,19 @@ namespace TelreDor.WCFServer.DAL
 
                 try
                 {
-                    if (messageRow.Value == null) return null;
+                    if (messageRow.Value == null) continue;
                     #region Отправки письма
 
                     try
                     {
-                        SmtpClient client = new SmtpClient
+                        using (SmtpClient client = new SmtpClient
                         {
                             Host = host,
                             Credentials = new NetworkCredential(login, password)
-                        };
-
-                        client.Send(messageRow.Value);
+                        })
+                        {
+                            client.Send(messageRow.Value);
+                        }
                     }
                     catch
                     {
