@@ -1432,7 +1432,7 @@ namespace TelreDor.WCFServer.DAL
                 if (this.T_SROMFInspectionActivity == null || this.T_SROMFInspectionActivity.Count == 0)
                     return result;
 
-                return this.T_SROMFInspectionActivity.Any(p => p.IsModified);
+                return result || this.T_SROMFInspectionActivity.Any(p => p.IsModified);
             }
         }
         #endregion
