@@ -149,6 +149,10 @@ namespace TelreDor.WCFServer.DAL
                                     mc.Resolve(RefreshMode.KeepChanges); // Текущие изменения перезаписывают чужие
                                 }
                             }
+                            else if (!oc.IsResolved)
+                            {
+                                oc.Resolve(RefreshMode.KeepChanges);
+                            }
                         }
 
                         hasConflict = true;
