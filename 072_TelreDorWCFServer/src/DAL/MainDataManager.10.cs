@@ -129,9 +129,9 @@ namespace TelreDor.WCFServer.DAL
                 emailStr = string.Format("e-mail: {0}", member.DeliveryMail.Trim().Trim(new char[] { '-' }));          
 
             var feeOperation = dc.T_FeePeriodOperation.Where(p =>
-            p.DateFrom >= new DateTime(2013, DateTime.Today.Month, 1)
+            p.DateFrom >= new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1)
             &&
-            p.DateFrom <= new DateTime(2013, DateTime.Today.Month, 28)).FirstOrDefault();
+            p.DateFrom <= new DateTime(DateTime.Today.Year, DateTime.Today.Month, 28)).FirstOrDefault();
 
             var mediumMonthAmount = 0M;
             var inWords = string.Empty;
