@@ -244,6 +244,8 @@ namespace TelreDor.WCFServer.DAL
             return result;
         }
 
+        private static readonly object CreateNextNumberSync = new object();
+
         public string CreateNextNumber(TelreDor.WCFServer.DAL.Enums.EnumeratorType type, int? sroMemberId, string opt)
         {
             string result;
@@ -252,13 +254,17 @@ namespace TelreDor.WCFServer.DAL
                 switch (type)
                 {
                     case EnumeratorType.SROMember:
-                        var identity = this.GetOrCreateIdentity(dc, "EntryApplicationNumberIdentity");
-                        int keyValue = 0;
-                        int.TryParse(identity.Value, out keyValue);
-                        keyValue++;
-                        identity.Value = keyValue.ToString();
-                        dc.SubmitChanges();
-                        result = keyValue.ToString();
+                        lock (CreateNextNumberSync)
+                        {
+                            var identity = this.GetOrCreateIdentity(dc, "EntryApplicationNumberIdentity");
+                            int keyValue = 0;
+                            int.TryParse(identity.Value, out keyValue);
+                            keyValue++;
+                            identity.Value = keyValue.ToString();
+                            dc.SubmitChanges();
+                            result = keyValue.ToString();
+                        }
+
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
