@@ -235,6 +235,7 @@ namespace TelreDor.WCFServer.DAL
 			{
 				System.Data.Linq.DataLoadOptions dlo = new System.Data.Linq.DataLoadOptions();
 				dlo.LoadWith<T_SYS_Menu>(p => p.SysObjectName);
+				dc.LoadOptions = dlo;
 
 				return dc.T_SYS_Menu.ToList();
 			}
