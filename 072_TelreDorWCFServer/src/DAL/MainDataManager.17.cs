@@ -377,7 +377,7 @@ namespace TelreDor.WCFServer.DAL
                 // loop passes are included, so each new code follows the one just assigned.
                 var curSearchList = from q in entities
                                     where q.ParentId == curEntity.ParentId &&
-                                          q.LevelId == curEntity.LevelId && q.Code != null
+                                          q.LevelId == curEntity.LevelId && !string.IsNullOrEmpty(q.Code)
                                     select q;
 
                 var enumerable = curSearchList.ToList();
