@@ -97,6 +97,11 @@ namespace TelreDor.WCFServer.DAL
                     IsRoute = p.IsRoute
                 });
 
+                if (!withFilials)
+                {
+                    res = res.Where(p => p.ParentCompanyId == null);
+                }
+
                 resList = res.OrderByDescending(p => p.IsRoute)
                     .ToList();
             }
