@@ -135,8 +135,8 @@ namespace TelreDor.WCFServer.DAL
                 throw new NullReferenceException();
             }
 
-            string directorName = form.DirectorName[0] + ". " +
-                                  form.DirectorMiddleName[0] + ". " +
+            string directorName = (string.IsNullOrEmpty(form.DirectorName) ? string.Empty : form.DirectorName[0] + ". ") +
+                                  (string.IsNullOrEmpty(form.DirectorMiddleName) ? string.Empty : form.DirectorMiddleName[0] + ". ") +
                                   dc.GetCaseValue("DirectorSurname", sroMemberFormId, (int)CaseTypes.Genitive);
 
             string templateName = string.Empty;
