@@ -154,9 +154,9 @@ namespace TelreDor.WCFServer.DAL
                                 return item;
                             }).ToList();
                 if (!string.IsNullOrEmpty(orderNumber))
-                    list = list.Where(w => w.OrderNumber.Contains(orderNumber)).ToList();
+                    list = list.Where(w => w.OrderNumber != null && w.OrderNumber.Contains(orderNumber)).ToList();
                 if (!string.IsNullOrEmpty(certificateNumber))
-                    list = list.Where(w => w.CertificateNumber.Contains(certificateNumber)).ToList();
+                    list = list.Where(w => w.CertificateNumber != null && w.CertificateNumber.Contains(certificateNumber)).ToList();
 
                 if (serviceCategoryPeriodId != null)
                     list = list.Where(p => dc.T_EntryApplication.Any(q => q.SROMemberId == p.Id && q.PeriodId == serviceCategoryPeriodId.Value && !q.IsDeleted)).ToList();
