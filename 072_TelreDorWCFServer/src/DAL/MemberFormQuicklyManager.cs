@@ -61,10 +61,10 @@ namespace TelreDor.WCFServer.DAL
                                                                        IsDummyQuickly = false
                                                                    })
                                                                .ToList();
-                List<string> sroMemberINNs = result.Select(s => s.INN).ToList();
+                HashSet<string> sroMemberINNs = new HashSet<string>(result.Select(s => s.INN));
 
 
-                var query = dc.T_SROMemberForm.Where(p => !sroMemberINNs.Contains(p.INN));
+                var query = dc.T_SROMemberForm.AsQueryable();
                 if (!string.IsNullOrEmpty(iNN))
                     query = query.Where(p => p.INN == iNN);
                 if (!string.IsNullOrEmpty(kPP))
@@ -73,7 +73,7 @@ namespace TelreDor.WCFServer.DAL
                     query = query.Where(p => p.ShortName.Contains(shortName));
                 if (statusId == null || statusId == 3)
                 {
-                    var sroMemberForms = query.Where(p => !sroMemberINNs.Contains(p.INN)).ToList();
+                    var sroMemberForms = query.AsEnumerable().Where(p => !sroMemberINNs.Contains(p.INN)).ToList();
                     var dummiQuickly =
                         sroMemberForms.Select(s => new T_SROMemberFormQuickly()
                                                        {
