@@ -42,6 +42,10 @@ namespace TelreDor.WCFServer.DAL
                     {
                         q = q.Where(p => p.SROMemberFormId == member.Id );
                     }
+                    else
+                    {
+                        return new List<T_Payments>();
+                    }
                 }
                 if (dateFrom.HasValue)
                     q = q.Where(p => p.Date.Date >= dateFrom.Value.Date);
