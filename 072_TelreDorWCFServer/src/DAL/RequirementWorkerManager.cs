@@ -123,6 +123,11 @@ namespace TelreDor.WCFServer.DAL
             {
                 T_RequirementWorker requirementWorker = dc.T_RequirementWorker.FirstOrDefault(p => p.Id == id);
 
+                if (requirementWorker == null)
+                {
+                    return null;
+                }
+
                 requirementWorker.T_RequirementWorkerService.Clear();
                 requirementWorker.T_RequirementWorkerMemberCategory.Clear();
 
