@@ -247,7 +247,7 @@ namespace TelreDor.WCFServer.DAL
                                     EducationDirectedId = directId,
                                     BeginDate = dateplan,
                                     EducationalOrganizationId = edorg.Id,
-                                    EducationProgramВуDetailId = educationProgram.T_EducationProgramDetail.First().Id
+                                    EducationProgramВуDetailId = educationProgram.T_EducationProgramDetail.First(e => e.EducationProgramTypeId == educationProgramTypeId).Id
 
                                 };
                                 this.SaveEntity<T_EducationMember>(context, memberEducation, true, false);
