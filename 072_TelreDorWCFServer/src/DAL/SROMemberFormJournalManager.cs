@@ -350,6 +350,11 @@ namespace TelreDor.WCFServer.DAL
                 {
                     query = query.Where(p => p.SROId == sROId);
                 }
+
+                if (periodId.HasValue)
+                {
+                    query = query.Where(p => p.PeriodId == periodId);
+                }
                 return query.ToList();
             }
         }
