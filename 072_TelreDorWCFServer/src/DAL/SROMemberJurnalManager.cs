@@ -122,7 +122,7 @@ namespace TelreDor.WCFServer.DAL
 
 				var finalList = result.ToList();
 
-				foreach (var fellow in context.T_MemberFellow.Where(p => !p.IsExclude && (sROMemberFormId == null || p.SROMemberFormId == sROMemberFormId)))
+				foreach (var fellow in context.T_MemberFellow.Where(p => !p.IsExclude && filterClusterId == null && (sROMemberFormId == null || p.SROMemberFormId == sROMemberFormId) && (filterSROId == null || p.SROId == filterSROId)))
 				{
 					var item = finalList.Where(p => p.SROMemberFormId == fellow.SROMemberFormId && p.SROId == fellow.SROId).FirstOrDefault();
 					if (item == null)
