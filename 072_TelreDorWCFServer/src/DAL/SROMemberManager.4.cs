@@ -42,7 +42,7 @@ namespace TelreDor.WCFServer.DAL
                 }
 
                 var cats = context.T_SROMemberCategory.ToList()
-                    .Where(p => result.All(o => o.CategoryId != p.Id)).ToList();
+                    .Where(p => !p.IsGeneral && result.All(o => o.CategoryId != p.Id)).ToList();
 
                 result.AddRange(cats.Select(p => new T_SROMemberWorkerCalc
                     {
