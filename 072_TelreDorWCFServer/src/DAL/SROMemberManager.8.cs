@@ -132,6 +132,7 @@ namespace TelreDor.WCFServer.DAL
             {
             var lo = new DataLoadOptions();
             lo.LoadWith<T_SROMemberFormPromoter>(p => p.T_SROMemberFormPromoterAffiliate);
+            ctx.LoadOptions = lo;
             var items = ctx.T_SROMemberFormPromoter.Where(p => p.SROMemberFormId == memberId).ToList();
 
             return items;
