@@ -161,7 +161,7 @@ namespace TelreDor.WCFServer.DAL
                     {
                         dataContext.Sp_OldPassportFileSynchronization(resultString);
                     }
-                    catch { }
+                    catch { return false; }
                 }
 
                 return true;
