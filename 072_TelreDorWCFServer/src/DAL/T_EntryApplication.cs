@@ -93,7 +93,7 @@ namespace TelreDor.WCFServer.DAL
 		/// record is loaded; RegistrationDateFrom and RegistrationDateTo name no member of this
 		/// class.
 		/// </summary>
-		public const string SROCodeField = "SROCodeField";
+		public const string SROCodeField = "SROCode";
 		public const string RegistratorField = "Registrator";
 		public const string ProcessUserNameField = "ProcessUserName";
 		public const string CompanyNameField = "CompanyName";
@@ -110,8 +110,8 @@ namespace TelreDor.WCFServer.DAL
 
 		/// <summary>
 		/// With no services loaded, or an empty set, this returns the base flag; otherwise it
-		/// returns true only when at least one service row reports itself modified, and the base
-		/// flag is not consulted.
+		/// returns true when the base flag is set or at least one service row reports itself
+		/// modified.
 		/// </summary>
 		public override bool IsModified
 		{
@@ -126,7 +126,7 @@ namespace TelreDor.WCFServer.DAL
 					return modifiedItem;
 				}
 
-				return this._T_EntryApplicationService.Any(p => p.IsModified);
+				return modifiedItem || this._T_EntryApplicationService.Any(p => p.IsModified);
 			}
 		}
 
