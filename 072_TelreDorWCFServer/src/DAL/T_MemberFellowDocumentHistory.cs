@@ -808,7 +808,7 @@ namespace TelreDor.WCFServer.DAL
         /// </summary>
         public EntitySet<T_EntryApplicationService> T_EntryApplicationService
         {
-            get { return this.T_EntryApplication.T_EntryApplicationService; }
+            get { return this.T_EntryApplication == null ? null : this.T_EntryApplication.T_EntryApplicationService; }
         }
         #endregion
     }
