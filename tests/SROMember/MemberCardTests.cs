@@ -30,6 +30,12 @@ namespace Tests.SROMember
         }
 
         [Fact]
+        public void ChargeTypedAndErasedInTheCourtCaseCardIsNoCharge()
+        {
+            RunInClient(typeof(CourtCaseScenario), AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+        }
+
+        [Fact]
         public void QuickClientOpensTheMembersOwnCardAndRefusesAWrongPassword()
         {
             string config = Path.GetTempFileName();
@@ -184,6 +190,25 @@ namespace Tests.SROMember
                 card.Close();
 
                 Assert.Equal("Представитель " + inn, new SROMemberManager(admin).GetSROMemberFormByINN(inn).Representative);
+            }
+        }
+
+        public class CourtCaseScenario : Scenario
+        {
+            protected override void Body()
+            {
+                MainPresenter presenter = LogInAdmin();
+                // Судебные дела, Добавить: the card opens by its key with Action New
+                Form card = (Form)presenter.Show(new FormParameterList(FormKeys.T_SROMemberFormCourtCaseCard,
+                    new[] { new Parameter { Name = "Action", Value = ParameterActionEnum.New } }));
+                Control charge = Find<Control>(card, "vtbCharge");
+                charge.Text = "1500";
+                charge.Text = string.Empty;
+                T_SROMemberLawCourtCase courtCase = (T_SROMemberLawCourtCase)card.GetType().GetMethod("GetParentEntity",
+                    System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .MakeGenericMethod(typeof(T_SROMemberLawCourtCase)).Invoke(card, null);
+                Assert.Null(courtCase.Charge);
+                WhileModal(card.Close, form => { });
             }
         }
 
