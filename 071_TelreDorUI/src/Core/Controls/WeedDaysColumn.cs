@@ -20,7 +20,7 @@ namespace TelreDor.UI.Core.Controls
             }
             set
             {
-                if (value != null && !value.GetType().IsAssignableFrom(typeof(WeedDaysCell)))
+                if (value != null && !typeof(WeedDaysCell).IsAssignableFrom(value.GetType()))
                 {
                     string s = "Cell type is not based upon the WeedDaysCell.";
                     throw new InvalidCastException(s);
