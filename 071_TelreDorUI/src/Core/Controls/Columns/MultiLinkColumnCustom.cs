@@ -59,7 +59,7 @@ namespace TelreDor.UI.Core.Controls.Columns
 			get => base.CellTemplate;
 			set
 			{
-				if (value != null && !value.GetType().IsAssignableFrom(typeof(MultiLinkCellCustom)))
+				if (value != null && !typeof(MultiLinkCellCustom).IsAssignableFrom(value.GetType()))
 				{
 					throw new System.InvalidCastException("Must be a "
 						+ typeof(MultiLinkCellCustom).Name);
