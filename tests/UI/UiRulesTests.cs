@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
 using BLL.Declension;
 using FSLib.Declension;
 using DeclensionCase = BLL.Declension.DeclensionCase;
 using TelreDor.UI.Core.Attributes.ValidationAttributes;
+using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Controls.Base;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Filters;
@@ -50,6 +53,27 @@ namespace Tests.UI
 
             Assert.Equal(new[] { "Name" }, changes);
             Assert.Equal("ООО", box.Text);
+        }
+
+        [Fact]
+        public void GridColumnMenuAndExportChoiceCoverEveryTitledColumn()
+        {
+            using (var form = new Form())
+            {
+                var grid = new CoreDataGridView { Name = "dgvItems", IsAllowChangeColumnsVisible = true };
+                form.Controls.Add(grid);
+                grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = "Check", HeaderText = "" });
+                grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "Name", HeaderText = "Наименование", DataPropertyName = "Name" });
+                grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "INN", HeaderText = "ИНН", DataPropertyName = "INN" });
+
+                grid.ContextMenuInitialize();
+                Assert.Equal(new[] { "Наименование", "ИНН" }, grid.ContextMenuStrip.Items.OfType<ToolStripMenuItem>().Where(i => i.Tag is DataGridViewColumn).Select(i => i.Text));
+
+                grid.SaveSelectedForExportToExcelColumns(new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("Наименование", "Name"), new KeyValuePair<string, string>("ИНН", "INN") });
+                grid.SaveSelectedForExportToExcelColumns(new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("ИНН", "INN") });
+                Assert.False(grid.GetColumnSettings("Name").IsSelectedForExportToExcel);
+                Assert.True(grid.GetColumnSettings("INN").IsSelectedForExportToExcel);
+            }
         }
     }
 }
