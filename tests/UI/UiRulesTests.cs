@@ -6,7 +6,9 @@ using BLL.Declension;
 using FSLib.Declension;
 using DeclensionCase = BLL.Declension.DeclensionCase;
 using TelreDor.UI.Core.Attributes.ValidationAttributes;
+using TelreDor.Common.Helpers;
 using TelreDor.UI.Core.Controls;
+using TelreDor.UI.Core.Controls.Columns;
 using TelreDor.UI.Core.Controls.Base;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Filters;
@@ -73,6 +75,25 @@ namespace Tests.UI
                 grid.SaveSelectedForExportToExcelColumns(new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("ИНН", "INN") });
                 Assert.False(grid.GetColumnSettings("Name").IsSelectedForExportToExcel);
                 Assert.True(grid.GetColumnSettings("INN").IsSelectedForExportToExcel);
+            }
+        }
+
+        [Fact]
+        public void LinksOfTheFirstRowArePaintedUnderTheMouse()
+        {
+            using (var form = new Form { Width = 400, Height = 300 })
+            {
+                var grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false };
+                grid.Columns.Add(new MultiLinkColumnCustom { Width = 300 });
+                form.Controls.Add(grid);
+                form.Show();
+                grid.Rows.Add();
+                grid.Rows[0].Height = 60;
+                grid.Rows[0].Cells[0].Value = new List<MultiLinkColumnCustomData> { new MultiLinkColumnCustomData("Диплом", Guid.NewGuid()), new MultiLinkColumnCustomData("Удостоверение", Guid.NewGuid()) };
+                Cursor.Position = grid.PointToScreen(grid.GetCellDisplayRectangle(0, 0, true).Location + new System.Drawing.Size(5, 5));
+
+                grid.Refresh();
+                Application.DoEvents();
             }
         }
     }
