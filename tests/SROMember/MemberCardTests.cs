@@ -29,6 +29,15 @@ namespace Tests.SROMember
             RunInClient(typeof(CardScenario), AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
         }
 
+        /// <summary>
+        /// A new member whose ОГРН was typed and then cleared: Сохранить всё shows the view's message and saves nothing.
+        /// </summary>
+        [Fact]
+        public void MemberWithAnEmptyRequiredFieldIsNotSaved()
+        {
+            RunInClient(typeof(EmptyFieldScenario), AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+        }
+
         [Fact]
         public void ChargeTypedAndErasedInTheCourtCaseCardIsNoCharge()
         {
@@ -209,6 +218,30 @@ namespace Tests.SROMember
                     .MakeGenericMethod(typeof(T_SROMemberLawCourtCase)).Invoke(card, null);
                 Assert.Null(courtCase.Charge);
                 WhileModal(card.Close, form => { });
+            }
+        }
+
+        public class EmptyFieldScenario : Scenario
+        {
+            protected override void Body()
+            {
+                MainPresenter presenter = LogInAdmin();
+                UserContext admin = presenter.ProvideSingleService<UserContextService>().UserContext;
+                string inn = NewInn();
+                Form card = (Form)presenter.Show(new FormParameterList(FormKeys.T_SROMemberCard,
+                    new[] { new Parameter { Name = "Action", Value = ParameterActionEnum.New } }));
+                FillMember(card, inn);
+                Find<Control>(card, "vtbOGRN").Text = "";
+                string message = null;
+                WhileModal(() => Find<Button>(card, "btnSaveAll").PerformClick(), form =>
+                {
+                    if (form.GetType().Name != "UIMessage") return;
+                    message = message ?? Descendants(form).Select(c => c.Text).FirstOrDefault(t => t.Contains("не может быть пустым"));
+                    form.BeginInvoke((Action)form.Close);
+                });
+
+                Assert.Contains("Данное поле не может быть пустым", message);
+                Assert.Null(new SROMemberManager(admin).GetSROMemberFormByINN(inn));
             }
         }
 
