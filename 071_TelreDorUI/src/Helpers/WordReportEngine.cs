@@ -73,23 +73,31 @@ namespace TelreDor.UI.Reports.Word
         private static WordReport Fill(XmlNode template)
         {
             var report = new WordReport();
-            report.Create();
-            report.OpenTemplate(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, template.Attributes["name"].InnerText));
-
-            foreach (XmlNode node in template.ChildNodes)
+            try
             {
-                if (node.Name == "table")
+                report.Create();
+                report.OpenTemplate(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, template.Attributes["name"].InnerText));
+
+                foreach (XmlNode node in template.ChildNodes)
                 {
-                    report.SetCurrentTable(Convert.ToInt32(node.Attributes["number"].InnerText));
-                    int rowRange = node.Attributes["endrowrange"] == null ? 1 : Convert.ToInt32(node.Attributes["endrowrange"].InnerText);
-                    bool isChangeCellBorderVisible = node.Attributes["IsChangeCellBorderVisible"] != null && Convert.ToBoolean(node.Attributes["IsChangeCellBorderVisible"].InnerText);
-                    int startRow = report.CopyEndRows(rowRange, node.ChildNodes.Count);
-                    report.FindAndReplaceInTable(node.ChildNodes, startRow, rowRange, isChangeCellBorderVisible);
+                    if (node.Name == "table")
+                    {
+                        report.SetCurrentTable(Convert.ToInt32(node.Attributes["number"].InnerText));
+                        int rowRange = node.Attributes["endrowrange"] == null ? 1 : Convert.ToInt32(node.Attributes["endrowrange"].InnerText);
+                        bool isChangeCellBorderVisible = node.Attributes["IsChangeCellBorderVisible"] != null && Convert.ToBoolean(node.Attributes["IsChangeCellBorderVisible"].InnerText);
+                        int startRow = report.CopyEndRows(rowRange, node.ChildNodes.Count);
+                        report.FindAndReplaceInTable(node.ChildNodes, startRow, rowRange, isChangeCellBorderVisible);
+                    }
+                    else if (node.NodeType == XmlNodeType.Element)
+                    {
+                        report.FindAndReplace(string.Format("[{0}]", node.Name), node.InnerText);
+                    }
                 }
-                else if (node.NodeType == XmlNodeType.Element)
-                {
-                    report.FindAndReplace(string.Format("[{0}]", node.Name), node.InnerText);
-                }
+            }
+            catch
+            {
+                report.Dispose();
+                throw;
             }
 
             return report;
