@@ -38,6 +38,15 @@ namespace Tests.SROMember
             RunInClient(typeof(EmptyFieldScenario), AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
         }
 
+        /// <summary>
+        /// A saved member whose legal address has a settlement: the address dialog of the card, OK, gives an address with it.
+        /// </summary>
+        [Fact]
+        public void AddressConfirmedInItsDialogKeepsTheSettlement()
+        {
+            RunInClient(typeof(SettlementScenario), AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+        }
+
         [Fact]
         public void ChargeTypedAndErasedInTheCourtCaseCardIsNoCharge()
         {
@@ -242,6 +251,43 @@ namespace Tests.SROMember
 
                 Assert.Contains("Данное поле не может быть пустым", message);
                 Assert.Null(new SROMemberManager(admin).GetSROMemberFormByINN(inn));
+            }
+        }
+
+        public class SettlementScenario : Scenario
+        {
+            protected override void Body()
+            {
+                MainPresenter presenter = LogInAdmin();
+                UserContext admin = presenter.ProvideSingleService<UserContextService>().UserContext;
+                string inn = NewInn();
+                Form card = (Form)presenter.Show(new FormParameterList(FormKeys.T_SROMemberCard,
+                    new[] { new Parameter { Name = "Action", Value = ParameterActionEnum.New } }));
+                FillMember(card, inn);
+                Find<Button>(card, "btnSaveAll").PerformClick();
+                card.Close();
+                int id;
+                using (MainDataClassesDataContext dc = new MainDataClassesDataContext(admin))
+                {
+                    T_SROMemberForm member = dc.T_SROMemberForm.Single(p => p.INN == inn);
+                    member.SettlementJur = "Выселки";
+                    dc.SubmitChanges();
+                    id = member.Id;
+                }
+
+                card = (Form)presenter.Show(new FormParameterList(FormKeys.T_SROMemberCard, new[]
+                    {
+                        new Parameter { Name = "Action", Value = ParameterActionEnum.Edit },
+                        new Parameter("Id", id)
+                    }));
+                AddressLookup address = Find<AddressLookup>(card, "alJurAddress");
+                WhileModal(() => Find<Button>(address, "btnOpen").PerformClick(), form =>
+                {
+                    if (form.GetType().Name == "FRMAddAddress")
+                        form.BeginInvoke((Action)Find<Button>(form, "btnOK").PerformClick);
+                });
+
+                Assert.Contains("Выселки", address.Value);
             }
         }
 
