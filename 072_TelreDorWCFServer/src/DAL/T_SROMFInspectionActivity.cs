@@ -1046,9 +1046,8 @@ namespace TelreDor.WCFServer.DAL
                 // empty one leaves the base result unchanged.
                 if (this.T_SROMFIAViolationRule == null || this.T_SROMFIAViolationRule.Count == 0)
                     return result;
-                // Otherwise the answer comes from the violations alone: true as soon as one of
-                // them reports IsModified.
-                return this.T_SROMFIAViolationRule.Any(p => p.IsModified);
+                // Otherwise the activity's own flag or any violation that reports IsModified.
+                return result || this.T_SROMFIAViolationRule.Any(p => p.IsModified);
             }
         }
 
