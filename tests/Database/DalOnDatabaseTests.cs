@@ -68,6 +68,26 @@ namespace Tests.Database
         }
 
         [Fact]
+        public void NotificationNumbersOfAProgrammeWithoutSROGoOnAfterTheSave()
+        {
+            // the programme card's notification print: numbers handed out, the history saved, the next member's number after them
+            string tag = System.DateTime.Now.Ticks.ToString(), inn = tag.Substring(tag.Length - 10);
+            int first = Jobs15.Client.AddMember(inn, "first" + tag + "@corpmail.example"), second = Jobs15.Client.AddMember(inn, "second" + tag + "@corpmail.example");
+            int programme = System.Convert.ToInt32(Jobs15.Client.Sql(@"WITH t AS (INSERT INTO t_educationprogramtype (code, name, isactive, gid)
+                VALUES (@p0, @p0, true, gen_random_uuid()) RETURNING id), o AS (INSERT INTO t_educationalorganization (changeuserid,
+                changedate, educationtypeid, townid, name, fullname, gid) VALUES (1, now(), 1, 1, @p0, @p0, gen_random_uuid()) RETURNING id)
+                INSERT INTO t_educationprogram (educationalprogramtypeid, educationalorganizationid, datebegin, dateend, ispublic, statusid, gid)
+                SELECT t.id, o.id, now(), now(), false, 1, gen_random_uuid() FROM t, o RETURNING id", "Программа " + tag));
+            EducationProgramManager manager = new EducationProgramManager(LogInAdmin());
+
+            var printed = manager.GetEducationProgramSROMemberFormNotificationPrintNumbers(programme, new List<int> { first });
+            Assert.True(manager.SaveEducationProgramSROMemberFormNotificationHistory(printed));
+
+            var next = manager.GetEducationProgramSROMemberFormNotificationPrintNumbers(programme, new List<int> { second });
+            Assert.Equal(Assert.Single(printed).PrintNumber + 1, Assert.Single(next).PrintNumber);
+        }
+
+        [Fact]
         public void NullableBitCoalescedWithFalseOrTrueIsReadBack()
         {
             // LINQ to SQL sends bool? ?? false as COALESCE([SMTPEnableSsl], @p0) with @p0 an int 0, as T-SQL takes a bit;
