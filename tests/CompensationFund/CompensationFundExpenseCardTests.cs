@@ -50,6 +50,26 @@ namespace Tests.CompensationFund
             Assert.Equal(payouts[0], payouts[2]);
         }
 
+        [Fact]
+        public void UnpaidFeeSearchByNameLeavesOutTheOtherMembersWithoutCharges()
+        {
+            // the "Неоплаченные взносы" search of the management form: members of the SRO without any charge operation
+            string tag = (DateTime.Now.Ticks % 10000000000).ToString("D10");
+            int[] members = { Client.AddMember(tag, "member@localhost"), Client.AddMember("1" + tag, "member@localhost") };
+            foreach (int member in members)
+                Client.Sql(@"WITH f AS (INSERT INTO t_memberfellow (changeuserid, changedate, sroid, registrationdate, number, decisiontypeid, decisiondate,
+                    decisionuserid, isdeleted, sromemberformid, isexclude, gid, isregistrationdateautomaticrecovery, isregistrationdateapproved)
+                    VALUES (1, now(), 15, now(), 'С-' || @p0, 2, now(), 1, false, @p0, false, gen_random_uuid(), false, false) RETURNING id)
+                    INSERT INTO t_entryapplication (changeuserid, changedate, memberfellowid, number, registrationdate, sroid, receiveuserid, statusid,
+                    sromemberid, entryapplicationdate, typeid, periodid, isdeleted, gid)
+                    SELECT 1, now(), f.id, '1', now(), 15, 1, 1, @p0, now(), 1, 1, false, gen_random_uuid() FROM f", member);
+            var admin = new TelreDor.WCFServer.DAL.AuthorizationManager(new TelreDor.Common.UserContext()).LogIn("admin", HashHelper.ComputeHash("admin"));
+
+            var found = new TelreDor.WCFServer.DAL.CompanyCompensationFundExpenseManager(admin).LoadSROMemberUnpaidFee(15, "ООО " + tag, null, null);
+
+            Assert.Equal(new[] { members[0] }, found.Select(f => f.Id));
+        }
+
         public class Scenario : MarshalByRefObject
         {
             /// <summary>The payouts figure before an SRO is chosen, with the SRO with id 15, and once the choice is cleared.</summary>
