@@ -37,6 +37,20 @@ namespace Tests.FormsOpen
             InClient(typeof(InspectionScenario));
         }
 
+        [Fact]
+        public void InspectionEditedInTheJournalIsSentWithItsUnchangedActivity()
+        {
+            // the journal's Save sends only the rows whose Truncate() is true (ListDataSource.TruncateDataSources)
+            var activity = new T_SROMFInspectionActivity { Id = 2 };
+            var inspection = new T_SROMemberFormInspection { Id = 3 };
+            inspection.T_SROMFInspectionActivity.Add(activity);
+            activity.ResetModified();
+            inspection.ResetModified();
+            inspection.SetAsModified();
+
+            Assert.True(inspection.Truncate());
+        }
+
         private static void InClient(Type scenario)
         {
             // MainPresenter loads plugins from the client's folder, whose path ends with a separator; the runner's does not.
