@@ -49,6 +49,22 @@ namespace Tests.MembersAndBalance
             Assert.Equal("СТРОЙ", item.SROName);   // the SRO's ShortCode
         }
 
+        [Fact]
+        public void JournalFilteredByOrderNumberPassesOverFellowsWithoutOne()
+        {
+            string[] inns = { NewInn(), "1" + NewInn() };
+            foreach (string inn in inns)
+                Jobs15.Client.Sql(@"INSERT INTO t_memberfellow (changeuserid, changedate, sroid, registrationdate, number, decisiontypeid, decisiondate,
+                    decisionuserid, isdeleted, sromemberformid, isexclude, gid, isregistrationdateautomaticrecovery, isregistrationdateapproved, ordernumber)
+                    VALUES (1, now(), 15, now(), '00001', @p0, now(), 1, false, @p1, false, gen_random_uuid(), false, false, @p2)",
+                    (int)DecisionType.Assign, Jobs15.Client.AddMember(inn, "member@localhost"), inn == inns[0] ? null : "П-" + inn);
+
+            List<V_MemberFellowJournalItem> items = new MemberFellowJournalManager(LogInAdmin()).LoadMemberFellowJournalItemByFilter(
+                new FormParameterList { new Parameter { Name = "SROId", Value = 15 }, new Parameter { Name = "OrderNumber", Value = "П-" + inns[1] } });
+
+            Assert.Equal("ООО " + inns[1], Assert.Single(items).MemberShortName);
+        }
+
         /// <summary>
         /// Журнал членов СРО: revenue bounds entered, then the revenue search unchecked; Обновить lists the admitted member, as
         /// the bounds are not sent while the search is off (like the revenue's type and year)
