@@ -65,6 +65,16 @@ namespace Tests.MembersAndBalance
             Assert.Equal("ООО " + inns[1], Assert.Single(items).MemberShortName);
         }
 
+        [Fact]
+        public void PaymentsOfAPayerInnThatNoMemberHasAreNone()
+        {
+            string inn = NewInn();
+            Jobs15.Client.Sql(@"INSERT INTO t_payments (changeuserid, changedate, number, date, amount, ischanged, gid, payerinn, sromemberformid)
+                VALUES (1, now(), '1', now(), 100, false, gen_random_uuid(), @p0, @p1)", inn, Jobs15.Client.AddMember(inn, "member@localhost"));
+
+            Assert.Empty(new PaymentsManager(LogInAdmin()).LoadPaymentsByFilter(null, null, null, null, "9" + inn, null, null, null, null, null, false, null, null));
+        }
+
         /// <summary>
         /// Журнал членов СРО: revenue bounds entered, then the revenue search unchecked; Обновить lists the admitted member, as
         /// the bounds are not sent while the search is off (like the revenue's type and year)
