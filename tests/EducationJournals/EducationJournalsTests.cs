@@ -36,6 +36,12 @@ namespace Tests.EducationJournals
             RunInClient(s => s.TransferCourses());
         }
 
+        [Fact]
+        public void SendToTrainingTakesTheCourseDetailOfTheChosenProgramme()
+        {
+            RunInClient(s => s.SendToTraining());
+        }
+
         /// <summary>
         /// One application domain whose base folder ends with a separator, as MainPresenter needs to find the plugins; left
         /// loaded, since under Mono a domain made after an unloaded one crashes now and then
@@ -178,6 +184,40 @@ namespace Tests.EducationJournals
                 using (var dc = new MainDataClassesDataContext(new UserContext()))
                     Assert.Equal(new[] { seeded.Courses[1], seeded.Courses[2] }, dc.GetTable<T_EducationProgramFormNumberTwoLocalDetail>()
                         .Where(p => p.EducationProgramFormNumberTwoLocalId == seeded.RequestId).OrderBy(p => p.StudentFIO).Select(p => p.EducationProgramId));
+            }
+
+            /// <summary>
+            /// "Отправить на обучение" (058's workers' list) on Бета for a worker of the member, whose organisation's course of
+            /// Альфа also holds a Бета detail after its Альфа one: the student's record takes the Бета detail
+            /// </summary>
+            public void SendToTraining()
+            {
+                Seeded seeded = Seed();
+                T_EducationProgramDetail beta;
+                T_SROMemberWorker worker;
+                T_EducationProgram course;
+                var directed = new T_SYS_EducationDirected { Value = "Д", Gid = Guid.NewGuid() };
+                using (var dc = new MainDataClassesDataContext(new UserContext()))
+                {
+                    course = dc.T_EducationProgram.Single(p => p.Id == seeded.Courses[0]);
+                    beta = new T_EducationProgramDetail { EducationProgramId = course.Id, Gid = Guid.NewGuid(),
+                        EducationProgramTypeId = dc.T_EducationProgram.Single(p => p.Id == seeded.Courses[2]).EducationalProgramTypeId };
+                    worker = new T_SROMemberWorker { ChangeUserId = 1, ChangeDate = DateTime.Now, WorkerPosition = "Инженер", Gid = Guid.NewGuid(),
+                        SROMemberFormId = dc.GetTable<T_SROMemberForm>().Single(p => p.INN == seeded.Code).Id };
+                    dc.GetTable<T_EducationProgramDetail>().InsertOnSubmit(new T_EducationProgramDetail { EducationProgramId = course.Id,
+                        EducationProgramTypeId = course.EducationalProgramTypeId, Gid = Guid.NewGuid() });
+                    dc.SubmitChanges();
+                    dc.GetTable<T_EducationProgramDetail>().InsertOnSubmit(beta);
+                    dc.GetTable<T_SROMemberWorker>().InsertOnSubmit(worker);
+                    dc.GetTable<T_SYS_EducationDirected>().InsertOnSubmit(directed);
+                    dc.SubmitChanges();
+                }
+                UserContext admin = new AuthorizationManager(new UserContext()).LogIn("admin", HashHelper.ComputeHash("admin"));
+
+                Assert.True(new SROMemberEducationJournalManager(admin).SendToTraining(new List<T_SROMemberWorker> { new T_SROMemberWorker { Id = worker.Id } },
+                    beta.EducationProgramTypeId, course.EducationalOrganizationId, directed.Id, DateTime.Today));
+                using (var dc = new MainDataClassesDataContext(new UserContext()))
+                    Assert.Equal(beta.Id, dc.T_EducationMember.Single(p => p.SROMemberWorkerId == worker.Id).EducationProgramВуDetailId);
             }
 
             private void PickProgrammeAndRefresh(Form journal)
