@@ -49,6 +49,32 @@ namespace Tests.MembersAndBalance
             Assert.Equal("СТРОЙ", item.SROName);   // the SRO's ShortCode
         }
 
+        [Fact]
+        public void JournalFilteredByOrderNumberPassesOverFellowsWithoutOne()
+        {
+            string[] inns = { NewInn(), "1" + NewInn() };
+            foreach (string inn in inns)
+                Jobs15.Client.Sql(@"INSERT INTO t_memberfellow (changeuserid, changedate, sroid, registrationdate, number, decisiontypeid, decisiondate,
+                    decisionuserid, isdeleted, sromemberformid, isexclude, gid, isregistrationdateautomaticrecovery, isregistrationdateapproved, ordernumber)
+                    VALUES (1, now(), 15, now(), '00001', @p0, now(), 1, false, @p1, false, gen_random_uuid(), false, false, @p2)",
+                    (int)DecisionType.Assign, Jobs15.Client.AddMember(inn, "member@localhost"), inn == inns[0] ? null : "П-" + inn);
+
+            List<V_MemberFellowJournalItem> items = new MemberFellowJournalManager(LogInAdmin()).LoadMemberFellowJournalItemByFilter(
+                new FormParameterList { new Parameter { Name = "SROId", Value = 15 }, new Parameter { Name = "OrderNumber", Value = "П-" + inns[1] } });
+
+            Assert.Equal("ООО " + inns[1], Assert.Single(items).MemberShortName);
+        }
+
+        [Fact]
+        public void PaymentsOfAPayerInnThatNoMemberHasAreNone()
+        {
+            string inn = NewInn();
+            Jobs15.Client.Sql(@"INSERT INTO t_payments (changeuserid, changedate, number, date, amount, ischanged, gid, payerinn, sromemberformid)
+                VALUES (1, now(), '1', now(), 100, false, gen_random_uuid(), @p0, @p1)", inn, Jobs15.Client.AddMember(inn, "member@localhost"));
+
+            Assert.Empty(new PaymentsManager(LogInAdmin()).LoadPaymentsByFilter(null, null, null, null, "9" + inn, null, null, null, null, null, false, null, null));
+        }
+
         /// <summary>
         /// Журнал членов СРО: revenue bounds entered, then the revenue search unchecked; Обновить lists the admitted member, as
         /// the bounds are not sent while the search is off (like the revenue's type and year)

@@ -29,6 +29,30 @@ namespace Tests.SROMember
             RunInClient(typeof(CardScenario), AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
         }
 
+        /// <summary>
+        /// A new member whose ОГРН was typed and then cleared: Сохранить всё shows the view's message and saves nothing.
+        /// </summary>
+        [Fact]
+        public void MemberWithAnEmptyRequiredFieldIsNotSaved()
+        {
+            RunInClient(typeof(EmptyFieldScenario), AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+        }
+
+        /// <summary>
+        /// A saved member whose legal address has a settlement: the address dialog of the card, OK, gives an address with it.
+        /// </summary>
+        [Fact]
+        public void AddressConfirmedInItsDialogKeepsTheSettlement()
+        {
+            RunInClient(typeof(SettlementScenario), AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+        }
+
+        [Fact]
+        public void ChargeTypedAndErasedInTheCourtCaseCardIsNoCharge()
+        {
+            RunInClient(typeof(CourtCaseScenario), AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+        }
+
         [Fact]
         public void QuickClientOpensTheMembersOwnCardAndRefusesAWrongPassword()
         {
@@ -184,6 +208,86 @@ namespace Tests.SROMember
                 card.Close();
 
                 Assert.Equal("Представитель " + inn, new SROMemberManager(admin).GetSROMemberFormByINN(inn).Representative);
+            }
+        }
+
+        public class CourtCaseScenario : Scenario
+        {
+            protected override void Body()
+            {
+                MainPresenter presenter = LogInAdmin();
+                // Судебные дела, Добавить: the card opens by its key with Action New
+                Form card = (Form)presenter.Show(new FormParameterList(FormKeys.T_SROMemberFormCourtCaseCard,
+                    new[] { new Parameter { Name = "Action", Value = ParameterActionEnum.New } }));
+                Control charge = Find<Control>(card, "vtbCharge");
+                charge.Text = "1500";
+                charge.Text = string.Empty;
+                T_SROMemberLawCourtCase courtCase = (T_SROMemberLawCourtCase)card.GetType().GetMethod("GetParentEntity",
+                    System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .MakeGenericMethod(typeof(T_SROMemberLawCourtCase)).Invoke(card, null);
+                Assert.Null(courtCase.Charge);
+                WhileModal(card.Close, form => { });
+            }
+        }
+
+        public class EmptyFieldScenario : Scenario
+        {
+            protected override void Body()
+            {
+                MainPresenter presenter = LogInAdmin();
+                UserContext admin = presenter.ProvideSingleService<UserContextService>().UserContext;
+                string inn = NewInn();
+                Form card = (Form)presenter.Show(new FormParameterList(FormKeys.T_SROMemberCard,
+                    new[] { new Parameter { Name = "Action", Value = ParameterActionEnum.New } }));
+                FillMember(card, inn);
+                Find<Control>(card, "vtbOGRN").Text = "";
+                string message = null;
+                WhileModal(() => Find<Button>(card, "btnSaveAll").PerformClick(), form =>
+                {
+                    if (form.GetType().Name != "UIMessage") return;
+                    message = message ?? Descendants(form).Select(c => c.Text).FirstOrDefault(t => t.Contains("не может быть пустым"));
+                    form.BeginInvoke((Action)form.Close);
+                });
+
+                Assert.Contains("Данное поле не может быть пустым", message);
+                Assert.Null(new SROMemberManager(admin).GetSROMemberFormByINN(inn));
+            }
+        }
+
+        public class SettlementScenario : Scenario
+        {
+            protected override void Body()
+            {
+                MainPresenter presenter = LogInAdmin();
+                UserContext admin = presenter.ProvideSingleService<UserContextService>().UserContext;
+                string inn = NewInn();
+                Form card = (Form)presenter.Show(new FormParameterList(FormKeys.T_SROMemberCard,
+                    new[] { new Parameter { Name = "Action", Value = ParameterActionEnum.New } }));
+                FillMember(card, inn);
+                Find<Button>(card, "btnSaveAll").PerformClick();
+                card.Close();
+                int id;
+                using (MainDataClassesDataContext dc = new MainDataClassesDataContext(admin))
+                {
+                    T_SROMemberForm member = dc.T_SROMemberForm.Single(p => p.INN == inn);
+                    member.SettlementJur = "Выселки";
+                    dc.SubmitChanges();
+                    id = member.Id;
+                }
+
+                card = (Form)presenter.Show(new FormParameterList(FormKeys.T_SROMemberCard, new[]
+                    {
+                        new Parameter { Name = "Action", Value = ParameterActionEnum.Edit },
+                        new Parameter("Id", id)
+                    }));
+                AddressLookup address = Find<AddressLookup>(card, "alJurAddress");
+                WhileModal(() => Find<Button>(address, "btnOpen").PerformClick(), form =>
+                {
+                    if (form.GetType().Name == "FRMAddAddress")
+                        form.BeginInvoke((Action)Find<Button>(form, "btnOK").PerformClick);
+                });
+
+                Assert.Contains("Выселки", address.Value);
             }
         }
 
