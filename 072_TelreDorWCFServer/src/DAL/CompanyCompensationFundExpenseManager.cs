@@ -25,21 +25,7 @@ namespace TelreDor.WCFServer.DAL
 
                 var sroMembersQuery = dc.T_SROMemberForm.Where(p => p.T_EntryApplication.Count(q => q.MemberFellowId != null && q.TypeId == 1 && q.SROId == companyId) > 0
                                             && !resultQuery.Select(q => q.SROMemberFormId).Contains((int?)p.Id));
-
-                if (!string.IsNullOrEmpty(sroMemberName))
-                {
-                    sroMembersQuery = sroMembersQuery.Where(w => w.Name.Contains(sroMemberName));
-                }
-
-                if (!string.IsNullOrEmpty(directorName))
-                {
-                    sroMembersQuery = sroMembersQuery.Where(w => w.DirectorName.Contains(directorName) || w.DirectorMiddleName.Contains(directorName) || w.DirectorSurname.Contains(directorName));
-                }
-
-                if (!string.IsNullOrEmpty(inn))
-                {
-                    sroMembersQuery = sroMembersQuery.Where(w => w.INN == inn);
-                }
+                sroMembersQuery = FilterSROMembers(sroMembersQuery, sroMemberName, directorName, inn);
 
                 result.AddRange(sroMembersQuery.Select(p => new V_SROMemberUnpaidFee
                 {
@@ -60,20 +46,7 @@ namespace TelreDor.WCFServer.DAL
                                       .Select(s => s.SROMemberFormId).ToList();
                 var sroMembers = dc.T_SROMemberForm.Where(w => sroMemberIds.Contains((int?)w.Id));
 
-                if(!string.IsNullOrEmpty(sroMemberName))
-                {
-                    sroMembers = sroMembers.Where(w => w.Name.Contains(sroMemberName));
-                }
-
-                if (!string.IsNullOrEmpty(directorName))
-                {
-                    sroMembers = sroMembers.Where(w => w.DirectorName.Contains(directorName) || w.DirectorMiddleName.Contains(directorName) || w.DirectorSurname.Contains(directorName));
-                }
-
-                if (!string.IsNullOrEmpty(inn))
-                {
-                    sroMembers = sroMembers.Where(w => w.INN == inn);
-                }
+                sroMembers = FilterSROMembers(sroMembers, sroMemberName, directorName, inn);
                 var sroMembersList = sroMembers.ToList();
 
                 result.AddRange(resultQuery.Where(w => sroMembersList.Select(s => s.Id).ToList().Contains(w.SROMemberFormId ?? 0)).Select(s => 
@@ -93,6 +66,29 @@ namespace TelreDor.WCFServer.DAL
                 }).ToList());
                 return result;
             }
+        }
+
+        /// <summary>
+        /// The members whose name, director's name or INN match the filters that are given.
+        /// </summary>
+        private static IQueryable<T_SROMemberForm> FilterSROMembers(IQueryable<T_SROMemberForm> sroMembers, string sroMemberName, string directorName, string inn)
+        {
+            if (!string.IsNullOrEmpty(sroMemberName))
+            {
+                sroMembers = sroMembers.Where(w => w.Name.Contains(sroMemberName));
+            }
+
+            if (!string.IsNullOrEmpty(directorName))
+            {
+                sroMembers = sroMembers.Where(w => w.DirectorName.Contains(directorName) || w.DirectorMiddleName.Contains(directorName) || w.DirectorSurname.Contains(directorName));
+            }
+
+            if (!string.IsNullOrEmpty(inn))
+            {
+                sroMembers = sroMembers.Where(w => w.INN == inn);
+            }
+
+            return sroMembers;
         }
 
         public List<T_CompanyCompensationFundExpense> LoadCompanyCompensationFundExpense(int companyId)
