@@ -466,6 +466,7 @@ namespace TelreDor.WCFServer.DAL
             set
             {
                 SendPropertyChanging();
+                ProfessionId = value;
                 SendPropertyChanged(QualificationIdField);
             }
         }
