@@ -3808,7 +3808,7 @@ namespace TelreDor.WCFServer.DAL
                 case JurAddressField:
                     return "Юр. Адрес";            
                 case FactAddressField:
-                    return "Почтовый адрес";
+                    return "Фактический адрес";
                 case INNField:
                     return "ИНН";
                 case KPPField:
