@@ -613,7 +613,8 @@ namespace TelreDor.WCFServer.DAL
 				this.DateAction = this.DateAction.Date
 					.AddHours(this._timeAction.Hour)
 					.AddMinutes(this._timeAction.Minute)
-					.AddSeconds(this._timeAction.Second);
+					.AddSeconds(this._timeAction.Second)
+					.AddMilliseconds(this._timeAction.Millisecond);
 				this.SendPropertyChanged(TimeActionField);
 			}
 		}
