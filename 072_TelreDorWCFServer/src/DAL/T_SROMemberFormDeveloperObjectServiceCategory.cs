@@ -434,7 +434,7 @@ namespace TelreDor.WCFServer.DAL
                 case ServiceCategoryIdField:
                     atrInfo.IsFK = true;
                     atrInfo.LookUpType = LookUpSourceType.ServiceCategory;
-                    atrInfo.FilterList["CompanyId"].Value = this.T_SROMemberFormDeveloperObject.SROId;
+                    atrInfo.FilterList["CompanyId"].Value = this.T_SROMemberFormDeveloperObject != null ? this.T_SROMemberFormDeveloperObject.SROId : this.SROId;
                     break;
             }
 
