@@ -834,7 +834,7 @@ namespace TelreDor.WCFServer.DAL
 				{
 					_isApprovedRow = value;
 
-					SendPropertyChanged(IsApprovedRowsField);
+					SendPropertyChanged("IsApprovedRow");
 				}
 			}
 		}
