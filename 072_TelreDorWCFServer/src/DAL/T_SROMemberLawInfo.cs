@@ -195,6 +195,9 @@ namespace TelreDor.WCFServer.DAL
             base.SendPropertyChanged(propertyName);
             if (propertyName == T_ParticipantAgreementField)
             {
+                if (_participantAgreement != null)
+                    _participantAgreement.PropertyChanged -= new PropertyChangedEventHandler(T_ParticipantAgreement_PropertyChanged);
+                _participantAgreement = T_ParticipantAgreement;
                 if (T_ParticipantAgreement != null)
                 {
                     T_ParticipantAgreement.PropertyChanged -= new PropertyChangedEventHandler(T_ParticipantAgreement_PropertyChanged);
