@@ -488,7 +488,7 @@ using TelreDor.WCFServer.DAL.Enums;
 
                 this.SendPropertyChanging();
                 this.DateEnd = newValue;
-                this.SendPropertyChanged(DateEndField);
+                this.SendPropertyChanged(EndYearField);
             }
         }
 
@@ -549,7 +549,7 @@ using TelreDor.WCFServer.DAL.Enums;
         public override bool DBEquals(StateEntity objEntity)
         {
             T_SROMemberWorkerEducation obj = objEntity as T_SROMemberWorkerEducation;
-            return base.DBEquals(objEntity) || (obj != null && this.CertificateNumber == obj.CertificateNumber);
+            return base.DBEquals(objEntity) || (obj != null && !string.IsNullOrEmpty(this.CertificateNumber) && this.CertificateNumber == obj.CertificateNumber);
         }
 	}
 }
