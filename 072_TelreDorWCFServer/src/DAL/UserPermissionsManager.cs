@@ -76,6 +76,8 @@ namespace TelreDor.WCFServer.DAL
                 options.LoadWith<T_User>(p => p.T_Group);
                 dataContext.LoadOptions = options;
                 T_User result = dataContext.T_User.FirstOrDefault(p => p.Id == id);
+                if (result == null)
+                    return null;
                 result.T_Group.Clear();
                 result.T_Group.AddRange(dataContext.T_Group.Where(p => p.IsBlocked == false));                               
                 return result;
