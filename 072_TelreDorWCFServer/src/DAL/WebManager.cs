@@ -41,6 +41,7 @@ namespace TelreDor.WCFServer.DAL
             {
                 result.Success = false;
                 result.Message = "Поля не заполнены";
+                return result;
             }
 
             try
@@ -76,6 +77,7 @@ namespace TelreDor.WCFServer.DAL
                     {
                         result.Success = false;
                         result.Message = String.Format("Пользователь {0} не создан. Нет группы с ИД = 32", login);
+                        return result;
                     }
                     result.Success = true;
                 }
@@ -138,7 +140,7 @@ namespace TelreDor.WCFServer.DAL
                     }
 
                     /*Получаем информацию о заявке*/
-                    app = ctx.T_EntryApplication.FirstOrDefault(p => p.Id == appNumber);
+                    app = ctx.T_EntryApplication.FirstOrDefault(p => p.Id == appNumber && p.SROMemberId == sroMemberId);
                     if (app == null)
                     {
                         result.ResultCode = EntryApplicationErrorCodes.GeneralError;
