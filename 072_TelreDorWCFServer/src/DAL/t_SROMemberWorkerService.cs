@@ -252,7 +252,8 @@ namespace TelreDor.WCFServer.DAL
 				case CategoryIdField:
 					epInfo.IsFK = true;
 					epInfo.LookUpType = LookUpSourceType.ServiceCategory;
-					epInfo.FilterList["CompanyId"].Value = this.T_SROMemberWorker.SROId;
+					if (this.T_SROMemberWorker != null)
+						epInfo.FilterList["CompanyId"].Value = this.T_SROMemberWorker.SROId;
 					break;
 				case ServiceIdField:
 					{
