@@ -459,7 +459,7 @@ namespace TelreDor.WCFServer.DAL
 		public override bool DBEquals(StateEntity objEntity)
 		{
 			var tEntity = objEntity as T_SROMemberWorkerTraining;
-			return base.DBEquals(objEntity) || (tEntity != null && CertificateNumber == tEntity.CertificateNumber);
+			return base.DBEquals(objEntity) || (tEntity != null && !string.IsNullOrEmpty(CertificateNumber) && CertificateNumber == tEntity.CertificateNumber);
 		}
 
 		#endregion методы класса для получения описаний свойств и др.
