@@ -33,7 +33,13 @@ namespace TelreDor.WCFServer.DataContracts.Base.Info
             if (info == null)
                 return false;
 
-            return Id.Equals(info.Id) && EntitySetName == info.EntitySetName;
+            return object.Equals(Id, info.Id) && EntitySetName == info.EntitySetName;
+        }
+
+        public override int GetHashCode()
+        {
+            int hash = Id == null ? 0 : Id.GetHashCode();
+            return hash * 31 + (EntitySetName == null ? 0 : EntitySetName.GetHashCode());
         }
 
         #region Свойства
