@@ -162,7 +162,7 @@ namespace TelreDor.WCFServer.DataContracts.Base
         #region Property DBEquals
         public virtual bool DBEquals(StateEntity objEntity)
         {
-            return objEntity != null && GetType() == objEntity.GetType() && !IsNew() && !objEntity.IsNew() && GetIdObject<int>() == objEntity.GetIdObject<int>();
+            return objEntity != null && GetType() == objEntity.GetType() && !IsNew() && !objEntity.IsNew() && Equals(GetIdObject<object>(), objEntity.GetIdObject<object>());
         }
         #endregion
 
@@ -241,11 +241,12 @@ namespace TelreDor.WCFServer.DataContracts.Base
                                         StateEntity currentSource = sourceEntity;
                                         StateEntity destinationEntity =
                                             destinationList.OfType<StateEntity>().FirstOrDefault(
-                                                p => p.GetIdObject<int>() == currentSource.GetIdObject<int>());
+                                                p => Equals(p.GetIdObject<object>(), currentSource.GetIdObject<object>()));
                                         if (destinationEntity != null)
                                         {
                                             destinationEntity.Merge(sourceEntity);
-                                            destinationList.Add(destinationEntity);
+                                            if (!destinationList.Contains(destinationEntity))
+                                                destinationList.Add(destinationEntity);
                                         }
                                     }
                                 }
@@ -403,16 +404,19 @@ namespace TelreDor.WCFServer.DataContracts.Base
 
         private static FieldInfo[] GetSpecializedEntityProperties(Type type)
         {
-            KeyValuePair<Type, FieldInfo[]> result =
-                _typeSpecializedInfoList.FirstOrDefault(p => p.Key == type);
-            if (result.Key == null)
+            lock (_typeSpecializedInfoList)
             {
-                result = new KeyValuePair<Type, FieldInfo[]>(type, type.GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(p => p.FieldType.IsGenericType && (
-                                                               (p.FieldType.GetGenericTypeDefinition() == typeof(EntityRef<>))
-                                                               || (p.FieldType.GetGenericTypeDefinition() == typeof(EntitySet<>)))).ToArray());
-                _typeSpecializedInfoList.Add(result);
+                KeyValuePair<Type, FieldInfo[]> result =
+                    _typeSpecializedInfoList.FirstOrDefault(p => p.Key == type);
+                if (result.Key == null)
+                {
+                    result = new KeyValuePair<Type, FieldInfo[]>(type, type.GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(p => p.FieldType.IsGenericType && (
+                                                                   (p.FieldType.GetGenericTypeDefinition() == typeof(EntityRef<>))
+                                                                   || (p.FieldType.GetGenericTypeDefinition() == typeof(EntitySet<>)))).ToArray());
+                    _typeSpecializedInfoList.Add(result);
+                }
+                return result.Value;
             }
-            return result.Value;
         }
 
         private static List<KeyValuePair<Type, FieldInfo[]>> _typeSpecializedInfoList = new List<KeyValuePair<Type, FieldInfo[]>>();
@@ -677,16 +681,24 @@ namespace TelreDor.WCFServer.DataContracts.Base
 
         private static Binary GetTimestamp(DataContext dc, Type table, object id)
         {
-            DbCommand dbCommand = dc.Connection.CreateCommand();
-            dc.Connection.Open();
-            dbCommand.CommandText = String.Format("select timestamp from {0} where id = @id", table.Name);
-            DbParameter idParameter = dbCommand.CreateParameter();
-            idParameter.ParameterName = "@id";
-            idParameter.Value = id ?? DBNull.Value;
-            dbCommand.Parameters.Add(idParameter);
-            byte[] result = (byte[])dbCommand.ExecuteScalar();
-            dc.Connection.Close();
-            return new Binary(result);
+            using (DbCommand dbCommand = dc.Connection.CreateCommand())
+            {
+                dc.Connection.Open();
+                try
+                {
+                    dbCommand.CommandText = String.Format("select timestamp from {0} where id = @id", table.Name);
+                    DbParameter idParameter = dbCommand.CreateParameter();
+                    idParameter.ParameterName = "@id";
+                    idParameter.Value = id ?? DBNull.Value;
+                    dbCommand.Parameters.Add(idParameter);
+                    byte[] result = dbCommand.ExecuteScalar() as byte[];
+                    return result == null ? null : new Binary(result);
+                }
+                finally
+                {
+                    dc.Connection.Close();
+                }
+            }
         }
 
         private void ResetTimestamp(Type tableType)
@@ -1090,15 +1102,20 @@ namespace TelreDor.WCFServer.DataContracts.Base
 
         private void FillHybridDictionary(object obj, PropertyInfo[] propertiesInfo, HybridDictionary state, int level)
         {
+            FillHybridDictionary(obj, propertiesInfo, state, level, string.Empty);
+        }
+
+        private void FillHybridDictionary(object obj, PropertyInfo[] propertiesInfo, HybridDictionary state, int level, string path)
+        {
             foreach (PropertyInfo info in propertiesInfo)
             {
                 if (info.CanRead && info.CanWrite && info.PropertyType.IsSerializable && info.GetIndexParameters().Length == 0)
                 {
                     if (info.PropertyType.IsValueType || (info.PropertyType == typeof(String)))
                     {
-                        if (!state.Contains(string.Format("{0}:level {1}", info.Name, level)))
+                        if (!state.Contains(string.Format("{0}{1}:level {2}", path, info.Name, level)))
                         {
-                            state.Add(string.Format("{0}:level {1}", info.Name, level), info.GetValue(obj, null));
+                            state.Add(string.Format("{0}{1}:level {2}", path, info.Name, level), info.GetValue(obj, null));
                         }
                     }
                     else
@@ -1106,9 +1123,9 @@ namespace TelreDor.WCFServer.DataContracts.Base
                         object value = info.GetValue(obj, null);
                         if (value != null)
                         {
-                            state.Add(string.Format("{0}:level {1}: Assembly", info.Name, level), value.GetType().Assembly.FullName);
-                            state.Add(string.Format("{0}:level {1}: Type", info.Name, level), value.GetType().FullName);
-                            FillHybridDictionary(value, value.GetType().GetProperties(), state, level + 1);
+                            state.Add(string.Format("{0}{1}:level {2}: Assembly", path, info.Name, level), value.GetType().Assembly.FullName);
+                            state.Add(string.Format("{0}{1}:level {2}: Type", path, info.Name, level), value.GetType().FullName);
+                            FillHybridDictionary(value, value.GetType().GetProperties(), state, level + 1, path + info.Name + ".");
                         }
                     }
                 }
@@ -1117,18 +1134,23 @@ namespace TelreDor.WCFServer.DataContracts.Base
 
         private void GetFromHybridDictionary(object obj, PropertyInfo[] propertiesInfo, HybridDictionary state, int level)
         {
+            GetFromHybridDictionary(obj, propertiesInfo, state, level, string.Empty);
+        }
+
+        private void GetFromHybridDictionary(object obj, PropertyInfo[] propertiesInfo, HybridDictionary state, int level, string path)
+        {
             foreach (PropertyInfo info in propertiesInfo)
             {
                 if (info.CanRead && info.CanWrite && info.PropertyType.IsSerializable)
                 {
                     if (info.PropertyType.IsValueType || (info.PropertyType == typeof(String)))
                     {
-                        info.SetValue(obj, state[string.Format("{0}:level {1}", info.Name, level)], null);
+                        info.SetValue(obj, state[string.Format("{0}{1}:level {2}", path, info.Name, level)], null);
                     }
                     else
                     {
-                        string assembly = string.Format("{0}:level {1}: Assembly", info.Name, level);
-                        string type = string.Format("{0}:level {1}: Type", info.Name, level);
+                        string assembly = string.Format("{0}{1}:level {2}: Assembly", path, info.Name, level);
+                        string type = string.Format("{0}{1}:level {2}: Type", path, info.Name, level);
                         if (state.Contains(assembly) && state.Contains(type))
                         {
                             string typeString = Convert.ToString(state[type]);
@@ -1144,7 +1166,7 @@ namespace TelreDor.WCFServer.DataContracts.Base
                                 if (constructorInfo.GetParameters().Length == 0)
                                 {
                                     object innerObj = constructorInfo.Invoke(null);
-                                    GetFromHybridDictionary(innerObj, innerObj.GetType().GetProperties(), state, level + 1);
+                                    GetFromHybridDictionary(innerObj, innerObj.GetType().GetProperties(), state, level + 1, path + info.Name + ".");
                                     info.SetValue(obj, innerObj, null);
                                     break;
                                 }
@@ -1242,8 +1264,8 @@ namespace TelreDor.WCFServer.DataContracts.Base
             }
 
             PropertyDescriptor[] propertyList = TypeDescriptor.GetProperties(source).OfType<PropertyDescriptor>().Where(
-                p => (p.PropertyType.GetCustomAttributes(typeof(ColumnAttribute), true).Count() == 0) ||
-                    ((ColumnAttribute)p.PropertyType.GetCustomAttributes(typeof(ColumnAttribute), true)[0]).IsDbGenerated == false).ToArray();
+                p => (p.Attributes.OfType<ColumnAttribute>().Count() == 0) ||
+                    p.Attributes.OfType<ColumnAttribute>().First().IsDbGenerated == false).ToArray();
             foreach (PropertyDescriptor propertyInfo in propertyList)
             {
                 propertyInfo.SetValue(destination, propertyInfo.GetValue(source));
