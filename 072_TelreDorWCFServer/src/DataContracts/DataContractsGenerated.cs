@@ -40,7 +40,7 @@ namespace TelreDor.WCFServer.DataContracts {
 		/// <summary>
 		/// Название свойства TypeActivityGroupId
 		/// </summary>
-		public const string TypeActivityGroupIdField = "TypeActivityGroup";
+		public const string TypeActivityGroupIdField = "TypeActivityGroupId";
 		
 		/// <summary>
 		/// Название свойства Category
