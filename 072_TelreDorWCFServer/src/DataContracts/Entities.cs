@@ -192,7 +192,7 @@ namespace TelreDor.WCFServer.DataContracts
 
                 SendPropertyChanging();
                 _fileSignPath = value;
-                SendPropertyChanged(FileSignField);
+                SendPropertyChanged(nameof(FileSignedPath));
             }
         }
 
