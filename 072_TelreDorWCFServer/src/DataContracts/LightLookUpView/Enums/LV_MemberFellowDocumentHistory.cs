@@ -16,9 +16,9 @@ namespace TelreDor.WCFServer.DataContracts.LightLookUpView.Enums
 
         public const string IsLastSODIdField = "IsLastSODId";
         public const string NumberField = "Number";
-        public const string DateField = "DateField";
-        public const string IssueDateField = "IssueDateField";
-        public const string DecisionDateField = "DecisionDateField";
+        public const string DateField = "Date";
+        public const string IssueDateField = "IssueDate";
+        public const string DecisionDateField = "DecisionDate";
 
         /// <summary>
         /// Идентификатор документа о приеме.
