@@ -94,7 +94,7 @@ namespace TelreDor.WCFServer.DataContracts.LightLookUpView
         public const string OrganizationCityField = "OrganizationCity";
         public const string OrganizationCustomNameField = "OrganizationCustomName";
         public const string DateBeginField = "DateBegin";
-        public const string DateEndField = "DateEndField";
+        public const string DateEndField = "DateEnd";
         public const string IsPublicField = "IsPublic";
         public const string IsOutsideProgramField = "IsOutsideProgram";
         public const string CustomNameField = "CustomName";
