@@ -39,6 +39,7 @@ namespace TelreDor.WCFServer.DataContracts.LookUpViews
 				Id = s.Id,
 				Category = s.Category,
 				Description = s.Description,
+				IsHead = s.IsHead,
 			}).OrderBy(p => p.Category).ToList();
 
 			return id == null ? list.FirstOrDefault() : list.SingleOrDefault(i => i.Id == id);
