@@ -60,7 +60,7 @@ namespace TelreDor.WCFServer.DataContracts.LookUpViews
 
 		internal override Type GetTableType()
 		{
-			return typeof(SettlementLookUpItem);
+			return typeof(T_SYS_Settlement);
 		}
 
         #endregion Родительские свойства
