@@ -38,6 +38,7 @@ namespace TelreDor.WCFServer.DataContracts.LookUpViews
                                TypeCode = s.T_SYS_AdressObjectType.ShortName,
                                RegionName = s.T_SYS_Region.Name,
                                DistrictName = s.T_SYS_District.Name,
+                               CityName = s.T_SYS_City.Name,
                                SettlementName = s.T_SYS_Settlement.Name
                            };
 
