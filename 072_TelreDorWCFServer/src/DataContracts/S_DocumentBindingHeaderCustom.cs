@@ -105,6 +105,7 @@ namespace TelreDor.WCFServer.DataContracts
         public List<S_DocumentBindingDetailCustom> Details { get; set; }
         #endregion
 
+        [DataMember]
         public List<ItemInfo> DeletedItemList { get; set; }
     }
 }
