@@ -406,6 +406,7 @@ namespace TelreDor.WCFServer.DAL
                 {
                     this.SendPropertyChanging();
                     this._Xml = value;
+                    this.result = null;
                     this.SendPropertyChanged("Xml");
                 }
             }
