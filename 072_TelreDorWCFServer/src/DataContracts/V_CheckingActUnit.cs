@@ -20,7 +20,7 @@ namespace TelreDor.WCFServer.DataContracts
         public const string OperationTypeIdField = "OperationTypeId";
         public const string AmountField = "Amount";
         public const string DateField = "Date";
-        public const string PaymentNumberField = "PaymentNumberId";
+        public const string PaymentNumberField = "PaymentNumber";
 		#endregion
 		
 		#region Fields
