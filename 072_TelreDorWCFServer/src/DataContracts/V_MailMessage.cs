@@ -34,7 +34,8 @@ namespace TelreDor.WCFServer.DataContracts
 
         public V_MailMessage(MailMessage mailMessage)
         {
-            To = mailMessage.To.FirstOrDefault().Address;
+            To = string.Join(",", mailMessage.To.Select(a => a.Address).ToArray());
+            CC = mailMessage.CC.Select(a => a.Address).ToList();
             From = mailMessage.From.Address;
             Subject = mailMessage.Subject;
             Body = mailMessage.Body;
@@ -140,7 +141,11 @@ namespace TelreDor.WCFServer.DataContracts
         /// <returns>MailMessage</returns>
         public MailMessage CreateMailMessage()
         {
-            return new MailMessage(From, To, Subject, Body);
+            var message = new MailMessage(From, To, Subject, Body);
+            if (CC != null)
+                foreach (var cc in CC)
+                    message.CC.Add(cc);
+            return message;
         }
 
         #endregion
