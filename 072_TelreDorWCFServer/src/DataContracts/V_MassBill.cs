@@ -364,7 +364,7 @@ namespace TelreDor.WCFServer.DataContracts
 
                 SendPropertyChanging();
                 _isCreate = value;
-                SendPropertyChanged(IsPaydField);
+                SendPropertyChanged("IsСreate");
             }
         }
 
