@@ -23,9 +23,9 @@ namespace TelreDor.WCFServer.DataContracts
         public const string RepresentativeEmailField = "RepresentativeEmail";
         public const string DecisionDateField = "DecisionDate";
         public const string DimensionSimpleField = "DimensionSimple";
-        public const string DimensionAdvancedField = "DimensionSimple";
-        public const string DimensionGeneralField = "DimensionSimple";
-        public const string DimensionAllField = "DimensionSimple";
+        public const string DimensionAdvancedField = "DimensionAdvanced";
+        public const string DimensionGeneralField = "DimensionGeneral";
+        public const string DimensionAllField = "DimensionAll";
         public const string SimpleMemberFeeAmountField = "SimpleMemberFeeAmount";
         public const string GeneralMemberFeeAmountField = "GeneralMemberFeeAmount";
         public const string AdvancedMemberFeeAmountField = "AdvancedMemberFeeAmount";
