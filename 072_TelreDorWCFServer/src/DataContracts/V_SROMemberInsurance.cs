@@ -96,7 +96,7 @@ namespace TelreDor.WCFServer.DataContracts
                 {
                     SendPropertyChanging();
                     this._insuranceId = value;
-                    SendPropertyChanged("SROMemberFormId");
+                    SendPropertyChanged("InsuranceId");
                 }
             }
         }
@@ -640,7 +640,9 @@ namespace TelreDor.WCFServer.DataContracts
             {
                 if (this._insuranceType != value)
                 {
+                    SendPropertyChanging();
                     this._insuranceType = value;
+                    SendPropertyChanged(InsuranceTypeField);
                 }
             }
         }
