@@ -42,8 +42,8 @@ namespace TelreDor.WCFServer.Exceptions
 
         public static void Handle(string userId, string message, string stackTrace)
         {
-            log4net.GlobalContext.Properties["UserId"] = userId;
-            log4net.GlobalContext.Properties["Logger"] = userId;
+            log4net.ThreadContext.Properties["UserId"] = userId;
+            log4net.ThreadContext.Properties["Logger"] = userId;
 
             logger.Info(string.Format("{0}\n{1}", message, stackTrace));
         }
