@@ -36,13 +36,22 @@ namespace TelreDor.WCFServer.Helpers
             return ms;
         }
 
+        private void CheckStreamingAccess(UserContext userContext)
+        {
+            if (userContext != null && userContext.UserId != 0 &&
+                !new DAL.AuthorizationManager(userContext).LogIn(userContext.Login, userContext.Password).AuthSuccess)
+                throw new System.Security.SecurityException("У пользователя недостаточно прав доступа");
+        }
+
         protected System.IO.MemoryStream RunMemoryStreaming<T>(UserContext userContext, PermissionValue permissionValue, Func<T> func)
         {
+            CheckStreamingAccess(userContext);
             return ConvertToMemoryStream(func);
         }
 
         protected System.IO.Stream RunStreaming<T>(UserContext userContext, PermissionValue permissionValue, Func<T> func)
         {
+            CheckStreamingAccess(userContext);
             return ConvertToStream(func);
         }
         #endregion
