@@ -79,7 +79,7 @@ namespace TelreDor.ZenraLin
         public bool StartUpdate()
         {
             var versionNumber = DataAccess.GetParametrBySysName("VersionNumber");
-            if ((versionNumber == null) || (new Version(versionNumber.Value) > new Version(Application.ProductVersion)))
+            if ((versionNumber == null) || String.IsNullOrEmpty(versionNumber.Value) || (new Version(versionNumber.Value) > new Version(Application.ProductVersion)))
             {
                 var desiredVersion = "Last";
                 if ((versionNumber != null) && (!String.IsNullOrEmpty(versionNumber.Value)))
