@@ -1643,7 +1643,7 @@ namespace TelreDor.ZenraLin
 
             public static bool AllContainsInWithoutServiceCodes(string[] serviceCodes)
             {
-                return (serviceCodes.Count(p => (WithoutServiceCodes.Count(q => q != p) > 0)) == 0);
+                return (serviceCodes.Count(p => (WithoutServiceCodes.Count(q => q == p) == 0)) == 0);
             }
 
             public static List<Serv> GetServices(int sroId, int periodId)
@@ -1690,6 +1690,10 @@ namespace TelreDor.ZenraLin
                 foreach (string line in strings)
                 {
                     string[] data = line.Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+                    if (data.Length < 2)
+                    {
+                        continue;
+                    }
                     string INN = data[1];
                     string values = data[0].Trim();
 
@@ -1770,9 +1774,9 @@ namespace TelreDor.ZenraLin
 
                                         AddNotContains(entryApplication.SROId, entryApplication.PeriodId, INN, notMatches, gcs.OfType<Match>().Select(p => p.Value).ToList());
 
-                                        var array = r.Trim().Split(services.ToArray(), StringSplitOptions.RemoveEmptyEntries);
+                                        var array = r.Trim().Split(services.ToArray(), StringSplitOptions.None);
                                         int n = 0;
-                                        foreach (string i in array)
+                                        foreach (string i in array.Skip(1).Take(services.Count))
                                         {
                                             var s2 = catDiapazonRegex.Matches(i);
                                             var s3 = catRegex.Matches(i);
@@ -1781,6 +1785,7 @@ namespace TelreDor.ZenraLin
                                             {
                                                 if (!WithoutServiceCodes.Contains(services[n]))
                                                 {
+                                                    n++;
                                                     continue;
                                                 }
                                                 entryApplication.Categories.Add(GetServices(entryApplication.SROId, entryApplication.PeriodId).First(p => p.CatCode == services[n]));
@@ -2228,6 +2233,8 @@ namespace TelreDor.ZenraLin
             bool end = false;
             int count = 3;
 
+            try
+            {
             while (!end)
             {
                 RegistrationDateInfo item = new RegistrationDateInfo();
@@ -2270,8 +2277,12 @@ namespace TelreDor.ZenraLin
                 }
             }
 
-            excelHelper.CloseDocument();
-            excelHelper.CloseApplication();
+            }
+            finally
+            {
+                excelHelper.CloseDocument();
+                excelHelper.CloseApplication();
+            }
 
             return list;
         }
