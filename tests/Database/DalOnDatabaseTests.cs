@@ -88,6 +88,22 @@ namespace Tests.Database
         }
 
         [Fact]
+        public void ActivityLoadedKeepsTheMillisecondsOfItsTime()
+        {
+            // loading an activity sets its TimeAction from DateAction, which rebuilds DateAction from that time
+            string tag = System.DateTime.Now.Ticks.ToString(), inn = tag.Substring(tag.Length - 10);
+            int member = Jobs15.Client.AddMember(inn, "activity" + tag + "@corpmail.example");
+            Jobs15.Client.Sql("INSERT INTO t_sys_activitystatus (id, name, gid) VALUES (1, 'Запланировано', gen_random_uuid()) ON CONFLICT (id) DO NOTHING");
+            System.DateTime time = new System.DateTime(2024, 3, 5, 10, 15, 30, 250);
+            int activity = System.Convert.ToInt32(Jobs15.Client.Sql(@"INSERT INTO t_sromemberformactivity (changeuserid, changedate, sromemberformid,
+                dateaction, activitystatusid, themeevent, gid) VALUES (1, now(), @p0, @p1, 1, 'Звонок', gen_random_uuid()) RETURNING id", member, time));
+
+            T_SROMemberFormActivity loaded = new SROMemberShortJournalManager(LogInAdmin()).GetSROMemberFormActivityById(activity);
+
+            Assert.Equal(time, loaded.DateAction);
+        }
+
+        [Fact]
         public void NullableBitCoalescedWithFalseOrTrueIsReadBack()
         {
             // LINQ to SQL sends bool? ?? false as COALESCE([SMTPEnableSsl], @p0) with @p0 an int 0, as T-SQL takes a bit;
