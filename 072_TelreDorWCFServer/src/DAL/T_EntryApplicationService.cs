@@ -835,7 +835,8 @@ namespace TelreDor.WCFServer.DAL
 				case CategoryIdField:
 					info.IsFK = true;
 					info.LookUpType = LookUpSourceType.ServiceCategory;
-					info.FilterList["CompanyId"].Value = this.T_EntryApplication.SROId;
+					if (this.T_EntryApplication != null)
+						info.FilterList["CompanyId"].Value = this.T_EntryApplication.SROId;
 					break;
 				case ServiceIdField:
 					info.IsFK = true;
