@@ -51,6 +51,44 @@ namespace Tests.FormsOpen
             Assert.True(inspection.Truncate());
         }
 
+        [Fact]
+        public void PlanWithAMemberTwiceAndADayFebruaryLacksGivesOneInspection()
+        {
+            // Загрузка плана проверок: the file names the member on two rows; February's "29-3" of 2027 is no date
+            string inn = (DateTime.Now.Ticks % 10000000000).ToString("D10");
+            UserContext admin = new AuthorizationManager(new UserContext()).LogIn("admin", HashHelper.ComputeHash("admin"));
+            using (var dc = new MainDataClassesDataContext(admin))
+            {
+                dc.ExecuteCommand("INSERT INTO t_sromemberform (timestamp, changeuserid, changedate, name, shortname, fullname, juraddress, factaddress, " +
+                    "inn, ogrn, creationdate, isdeleted, isnotresident, gid, dzo) VALUES ({0}, 1, now(), {1}, {1}, {1}, '', '', {2}, '', now(), false, false, {3}, false)",
+                    new byte[1], "План " + inn, inn, Guid.NewGuid());
+                dc.ExecuteCommand("INSERT INTO t_typeoversightcommitteegroup (timestamp, changeuserid, changedate, groupname, sroid, gid) VALUES ({0}, 1, now(), {1}, 15, {2})",
+                    new byte[1], "Комиссия " + inn, Guid.NewGuid());
+            }
+            var manager = new TelreDor.WCFServer.InspectionPlanLoadEntryManager(admin);
+            var file = new TelreDor.WCFServer.DataContracts.S_ListModifications<T_InspectionPlanLoadEntry>();
+            foreach (string dates in new[] { "К@29-3@@@@@@@@@@", "@@@@10-12@@@@@@@" })
+            {
+                var line = new T_InspectionPlanLoadEntry { INN = inn, FormName = "План " + inn, RegionName = "", Address = "", SROId = 15,
+                    DateString = dates, Year = 2027, InspectionParseStatusId = (int)TelreDor.WCFServer.DAL.Enums.EInspectionPlanLoadStatus.NotParsed };
+                line.SetAsNew();
+                file.ModifiedList.Add(line);
+            }
+            manager.SaveInspectionPlanLoadEntryLists(file);
+            List<T_InspectionPlanLoadEntry> entries = manager.LoadInspectionPlanLoadEntryByFilter(new FormParameterList { new Parameter("Year", 2027) })
+                .Where(p => p.INN == inn).ToList();
+            entries.ForEach(p => p.Detach());
+
+            manager.ParseInspectionEntries(entries);
+
+            using (var dc = new MainDataClassesDataContext(admin))
+            {
+                T_SROMemberFormInspection inspection = Assert.Single(dc.T_SROMemberFormInspection.Where(p => p.T_SROMemberForm.INN == inn));
+                Assert.Equal(new DateTime(2027, 1, 1), inspection.DatePlanned);
+                Assert.Equal(new[] { 2, 9 }, dc.T_InspectionPlanLoadEntry.Where(p => p.INN == inn).OrderBy(p => p.Id).Select(p => p.InspectionParseStatusId).ToArray());
+            }
+        }
+
         private static void InClient(Type scenario)
         {
             // MainPresenter loads plugins from the client's folder, whose path ends with a separator; the runner's does not.
