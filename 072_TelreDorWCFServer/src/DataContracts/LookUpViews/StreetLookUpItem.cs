@@ -46,5 +46,10 @@ namespace TelreDor.WCFServer.DataContracts.LookUpViews
                        ? entities.SingleOrDefault(i => i.Id == id)
                        : entities.FirstOrDefault();
         }
+
+        internal override Type GetTableType()
+        {
+            return typeof(T_SYS_Street);
+        }
     }
 }
