@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
 using TelreDor.Common;
+using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Helpers;
 using TelreDor.WCFServer.DAL;
+using TelreDor.WCFServer.DataContracts.LookUpViews;
 using Xunit;
 
 namespace Tests.Database
@@ -65,6 +67,32 @@ namespace Tests.Database
             {
                 Jobs15.Client.Sql("DELETE FROM t_feeperiod WHERE id = @p0", periodId);
             }
+        }
+
+        [Fact]
+        public void HeadCategoryOfASavedWorkerIsReadAsHead()
+        {
+            // the worker card selects the saved worker's category by its id and refuses both groups of works to a non-head one
+            string tag = System.DateTime.Now.Ticks.ToString();
+            object id = Jobs15.Client.Sql(@"INSERT INTO t_sromembercategory (gid, sroid, isgeneral, ishead, category, description)
+                VALUES (gen_random_uuid(), 15, false, true, @p0, '') RETURNING id", "Руководитель " + tag);
+
+            var category = (MemberCategoryLookUpItem)new MainDataManager(LogInAdmin()).GetLookupItemById((int)id, new MemberCategoryLookUpItem(), new FormParameterList());
+            Assert.True(category.IsHead);
+        }
+
+        [Fact]
+        public void AddressDialogListsSettlementsAndStreets()
+        {
+            // the address dialog's lookups read their lists through the table of their lookup item
+            string tag = System.DateTime.Now.Ticks.ToString();
+            Jobs15.Client.Sql(@"WITH t AS (INSERT INTO t_sys_adressobjecttype (fullname, shortname, level, gid) VALUES ('улица', 'ул', 5, gen_random_uuid()) RETURNING id),
+                s AS (INSERT INTO t_sys_settlement (name, addresstypeid, gid) SELECT @p0, t.id, gen_random_uuid() FROM t)
+                INSERT INTO t_sys_street (name, addresstypeid, gid) SELECT @p0, t.id, gen_random_uuid() FROM t", "Выселки " + tag);
+            MainDataManager manager = new MainDataManager(LogInAdmin());
+
+            Assert.Contains(manager.GetLookupItems(new SettlementLookUpItem(), new FormParameterList()), p => ((SettlementLookUpItem)p).Name == "Выселки " + tag);
+            Assert.Contains(manager.GetLookupItems(new StreetLookUpItem(), new FormParameterList()), p => ((StreetLookUpItem)p).Name == "Выселки " + tag);
         }
 
         [Fact]
