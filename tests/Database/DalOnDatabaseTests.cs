@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
 using TelreDor.Common;
+using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Helpers;
 using TelreDor.WCFServer.DAL;
+using TelreDor.WCFServer.DataContracts.LookUpViews;
 using Xunit;
 
 namespace Tests.Database
@@ -68,6 +70,32 @@ namespace Tests.Database
         }
 
         [Fact]
+        public void HeadCategoryOfASavedWorkerIsReadAsHead()
+        {
+            // the worker card selects the saved worker's category by its id and refuses both groups of works to a non-head one
+            string tag = System.DateTime.Now.Ticks.ToString();
+            object id = Jobs15.Client.Sql(@"INSERT INTO t_sromembercategory (gid, sroid, isgeneral, ishead, category, description)
+                VALUES (gen_random_uuid(), 15, false, true, @p0, '') RETURNING id", "Руководитель " + tag);
+
+            var category = (MemberCategoryLookUpItem)new MainDataManager(LogInAdmin()).GetLookupItemById((int)id, new MemberCategoryLookUpItem(), new FormParameterList());
+            Assert.True(category.IsHead);
+        }
+
+        [Fact]
+        public void AddressDialogListsSettlementsAndStreets()
+        {
+            // the address dialog's lookups read their lists through the table of their lookup item
+            string tag = System.DateTime.Now.Ticks.ToString();
+            Jobs15.Client.Sql(@"WITH t AS (INSERT INTO t_sys_adressobjecttype (fullname, shortname, level, gid) VALUES ('улица', 'ул', 5, gen_random_uuid()) RETURNING id),
+                s AS (INSERT INTO t_sys_settlement (name, addresstypeid, gid) SELECT @p0, t.id, gen_random_uuid() FROM t)
+                INSERT INTO t_sys_street (name, addresstypeid, gid) SELECT @p0, t.id, gen_random_uuid() FROM t", "Выселки " + tag);
+            MainDataManager manager = new MainDataManager(LogInAdmin());
+
+            Assert.Contains(manager.GetLookupItems(new SettlementLookUpItem(), new FormParameterList()), p => ((SettlementLookUpItem)p).Name == "Выселки " + tag);
+            Assert.Contains(manager.GetLookupItems(new StreetLookUpItem(), new FormParameterList()), p => ((StreetLookUpItem)p).Name == "Выселки " + tag);
+        }
+
+        [Fact]
         public void NotificationNumbersOfAProgrammeWithoutSROGoOnAfterTheSave()
         {
             // the programme card's notification print: numbers handed out, the history saved, the next member's number after them
@@ -85,6 +113,22 @@ namespace Tests.Database
 
             var next = manager.GetEducationProgramSROMemberFormNotificationPrintNumbers(programme, new List<int> { second });
             Assert.Equal(Assert.Single(printed).PrintNumber + 1, Assert.Single(next).PrintNumber);
+        }
+
+        [Fact]
+        public void ActivityLoadedKeepsTheMillisecondsOfItsTime()
+        {
+            // loading an activity sets its TimeAction from DateAction, which rebuilds DateAction from that time
+            string tag = System.DateTime.Now.Ticks.ToString(), inn = tag.Substring(tag.Length - 10);
+            int member = Jobs15.Client.AddMember(inn, "activity" + tag + "@corpmail.example");
+            Jobs15.Client.Sql("INSERT INTO t_sys_activitystatus (id, name, gid) VALUES (1, 'Запланировано', gen_random_uuid()) ON CONFLICT (id) DO NOTHING");
+            System.DateTime time = new System.DateTime(2024, 3, 5, 10, 15, 30, 250);
+            int activity = System.Convert.ToInt32(Jobs15.Client.Sql(@"INSERT INTO t_sromemberformactivity (changeuserid, changedate, sromemberformid,
+                dateaction, activitystatusid, themeevent, gid) VALUES (1, now(), @p0, @p1, 1, 'Звонок', gen_random_uuid()) RETURNING id", member, time));
+
+            T_SROMemberFormActivity loaded = new SROMemberShortJournalManager(LogInAdmin()).GetSROMemberFormActivityById(activity);
+
+            Assert.Equal(time, loaded.DateAction);
         }
 
         [Fact]
