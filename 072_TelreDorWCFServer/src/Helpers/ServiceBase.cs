@@ -36,10 +36,15 @@ namespace TelreDor.WCFServer.Helpers
             return ms;
         }
 
+        private static bool HasAccess(UserContext userContext)
+        {
+            return (userContext == null || userContext.UserId == 0) ||
+                new DAL.AuthorizationManager(userContext).LogIn(userContext.Login, userContext.Password).AuthSuccess;
+        }
+
         private void CheckStreamingAccess(UserContext userContext)
         {
-            if (userContext != null && userContext.UserId != 0 &&
-                !new DAL.AuthorizationManager(userContext).LogIn(userContext.Login, userContext.Password).AuthSuccess)
+            if (!HasAccess(userContext))
                 throw new System.Security.SecurityException("У пользователя недостаточно прав доступа");
         }
 
@@ -66,8 +71,7 @@ namespace TelreDor.WCFServer.Helpers
             ServiceResult<T> res = new ServiceResult<T>();
             try
             {
-                if ((userContext == null || userContext.UserId == 0) ||
-                    new DAL.AuthorizationManager(userContext).LogIn(userContext.Login, userContext.Password).AuthSuccess)
+                if (HasAccess(userContext))
                 {
                     res.Result = func.Invoke();
                 }
