@@ -1021,7 +1021,7 @@ namespace TelreDor.WCFServer.DataContracts.Base
             {
                 _parentList.WatchEnabled = false;
             }
-            GetFromHybridDictionary(this, _properties, state, 0);
+            GetFromHybridDictionary(this, _properties, state, 0, string.Empty);
             if (_parentList != null)
             {
                 _parentList.WatchEnabled = true;
@@ -1094,15 +1094,10 @@ namespace TelreDor.WCFServer.DataContracts.Base
             {
                 _properties = GetType().GetProperties();
             }
-            FillHybridDictionary(this, _properties, state, 0);
+            FillHybridDictionary(this, _properties, state, 0, string.Empty);
 
             _stateStack.Push(state);
             _needAccept = false;
-        }
-
-        private void FillHybridDictionary(object obj, PropertyInfo[] propertiesInfo, HybridDictionary state, int level)
-        {
-            FillHybridDictionary(obj, propertiesInfo, state, level, string.Empty);
         }
 
         private void FillHybridDictionary(object obj, PropertyInfo[] propertiesInfo, HybridDictionary state, int level, string path)
@@ -1130,11 +1125,6 @@ namespace TelreDor.WCFServer.DataContracts.Base
                     }
                 }
             }
-        }
-
-        private void GetFromHybridDictionary(object obj, PropertyInfo[] propertiesInfo, HybridDictionary state, int level)
-        {
-            GetFromHybridDictionary(obj, propertiesInfo, state, level, string.Empty);
         }
 
         private void GetFromHybridDictionary(object obj, PropertyInfo[] propertiesInfo, HybridDictionary state, int level, string path)
