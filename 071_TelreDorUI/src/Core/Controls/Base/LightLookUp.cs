@@ -317,15 +317,13 @@ namespace TelreDor.UI.Core.Controls.Base
         public virtual void SelectFirst()
         {
             //Виды выборки по первой записи
-            List<object> items = GetDataSource(new FormParameterList(new Parameter { Name = "Take", Value = 1 }));
-            SelectItem(items == null ? null : items.FirstOrDefault());
+            SelectItem(GetFirstItem(new FormParameterList(new Parameter { Name = "Take", Value = 1 })));
         }
 
         public virtual void SelectByKey(object key)
         {
             ClearDataSource();
-            List<object> items = GetDataSource(new FormParameterList(new Parameter { Name = "Id", Value = key }));
-            SelectItem(items == null ? null : items.FirstOrDefault());
+            SelectItem(GetFirstItem(new FormParameterList(new Parameter { Name = "Id", Value = key })));
         }
 
         public virtual DialogResult ShowDialog()
@@ -504,8 +502,7 @@ namespace TelreDor.UI.Core.Controls.Base
                 {
                     FormParameterList parameterList = new FormParameterList();
                     parameterList["Id"].Value = _selectedValue;
-                    List<object> items = GetDataSource(parameterList);
-                    item = items == null ? null : items.FirstOrDefault();
+                    item = GetFirstItem(parameterList);
                 }
                 else
                 {
@@ -545,6 +542,15 @@ namespace TelreDor.UI.Core.Controls.Base
                 DataAccess.ClearDataSourceHash(LookUpType, FormParameterList);
 
             return DataAccess.GetLookupItemsNew(LookUpType, FormParameterList);
+        }
+
+        /// <summary>
+        /// Первая запись выборки или null, если выборка отменена в BeforeLookUpFilter
+        /// </summary>
+        private object GetFirstItem(FormParameterList formParameterList)
+        {
+            List<object> items = GetDataSource(formParameterList);
+            return items == null ? null : items.FirstOrDefault();
         }
 
         #endregion
