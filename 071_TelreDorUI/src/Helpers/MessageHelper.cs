@@ -25,77 +25,83 @@ namespace TelreDor.UI.Helpers
         public void Information(string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            using (UIMessage msg = new UIMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Information)) msg.ShowDialog();
+            ShowMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Information);
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Information(string title,string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            using (UIMessage msg = new UIMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Information)) msg.ShowDialog();
+            ShowMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Information);
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Error(string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            using (UIMessage msg = new UIMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Error)) msg.ShowDialog();
+            ShowMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Error);
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Error(string title, string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            using (UIMessage msg = new UIMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Error)) msg.ShowDialog();
+            ShowMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Error);
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Warning(string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            using (UIMessage msg = new UIMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Warning)) msg.ShowDialog();
+            ShowMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
         }
 
         public void Warning(string title, string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            using (UIMessage msg = new UIMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Warning)) msg.ShowDialog();
+            ShowMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
         }
 
         public DialogResult Question(string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res; using (UIMessage msg = new UIMessage(Title, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question)) res = msg.ShowDialog();
+            DialogResult res = ShowMessage(Title, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
         public DialogResult Question(string title, string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res; using (UIMessage msg = new UIMessage(title, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question)) res = msg.ShowDialog();
+            DialogResult res = ShowMessage(title, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
         public DialogResult QuestionCancel(string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res; using (UIMessage msg = new UIMessage(Title, message, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question)) res = msg.ShowDialog();
+            DialogResult res = ShowMessage(Title, message, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
         public DialogResult QuestionCancel(string title, string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res; using (UIMessage msg = new UIMessage(title, message, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question)) res = msg.ShowDialog();
+            DialogResult res = ShowMessage(title, message, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
         public DialogResult OKCancel(string title, string message)
         {
             bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res; using (UIMessage msg = new UIMessage(title, message, MessageBoxButtons.OKCancel, MessageBoxIcon.Question)) res = msg.ShowDialog();
+            DialogResult res = ShowMessage(title, message, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
             if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
         #endregion
+
+        private static DialogResult ShowMessage(string title, string message, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            using (UIMessage msg = new UIMessage(title, message, buttons, icon))
+                return msg.ShowDialog();
+        }
 
         #region IAdapter Members
 
