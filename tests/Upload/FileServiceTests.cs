@@ -20,7 +20,7 @@ namespace Tests.Upload
 {
     /// <summary>
     /// A file attached in the client goes through UploadManager's transfers and the server's file service
-    /// (072_TelreDorWCFServer/run.sh on the test's database, port of the endpoint in the tests' App.config) and back.
+    /// (TelreDor.WCFServer/run.sh on the test's database, port of the endpoint in the tests' App.config) and back.
     /// </summary>
     public class FileServiceTests
     {
@@ -90,7 +90,7 @@ namespace Tests.Upload
             {
                 ConnectionString = ConfigurationManager.ConnectionStrings["MainDataClassesDataContext"].ConnectionString
             };
-            string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "072_TelreDorWCFServer", "run.sh");
+            string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "TelreDor.WCFServer", "run.sh");
             Process server = Process.Start(new ProcessStartInfo("bash",
                 string.Format("-c 'exec bash \"{0}\" {1} {2} >/dev/null 2>&1'", script, Port, connection["Database"])) { UseShellExecute = false });
             // the first request compiles the application; until the FastCGI server is up, nginx answers with an error page
