@@ -71,7 +71,7 @@ INSERT INTO t_sys_educationprogramstatus (id, name) VALUES (1, 'Запланир
 INSERT INTO t_sys_educationprogramstudenteducationstatus (id, name) VALUES (1, 'Не проходил обучение'), (2, 'Прошел обучение'),
   (3, 'Не завершил обучение');
 INSERT INTO t_sys_educationtype (id, value) VALUES (1, 'Высшее'), (2, 'Среднее профессиональное'), (3, 'Повышение квалификации');
--- Issue 40: towns, which a university's city (T_EducationalOrganization.TownId) and the VUZ list's city filter name
+-- towns, which a university's city (T_EducationalOrganization.TownId) and the VUZ list's city filter name
 INSERT INTO t_sys_town (name) VALUES ('Москва'), ('Санкт-Петербург'), ('Казань'), ('Новосибирск');
 INSERT INTO t_sys_entitystereotype (id, value, verbosename, issromemberformrecommendation, isentryapplicationrecommendation) VALUES
 (5, 'Worker', 'Рекомендации к сотрудникам', true, false),
@@ -357,7 +357,7 @@ INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysob
 (76, 'Присоединенные документы (новый)', 5, 2, 9),
 (77, 'Журнал организаций', 2, 2, 102);
 
--- Issue 13: the print form, the reports of the report plugins (FilePath: the plugin's DLL) and the lists they print from;
+-- the print form, the reports of the report plugins (FilePath: the plugin's DLL) and the lists they print from;
 -- each report's permission object (ObjectType 2) is shared by the reports of one list.
 INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
 (150, 1, 'Печать отчётов', 'TelreDor.LORREVIA.FormPlugins.Core.Reports.FRMReportPrint', 'TelreDor.LORREVIA.FormPlugins.Core.Reports.dll'),
@@ -374,7 +374,7 @@ INSERT INTO t_sys_report (id, name, reportpath, filepath, objectid) VALUES
 (7, 'Свидетельство членства', '/CYNEVO_Reports_IO/SROPartneringMemberCertificate', 'SROPartneringMemberCertificatePlugin.dll', 151);
 INSERT INTO t_sys_reportform (id, reportid, objectid) VALUES (1, 1, 102), (2, 2, 27), (3, 3, 53), (4, 4, 53), (5, 5, 27), (6, 6, 27), (7, 7, 27);
 
--- Issue 12: forms that no row or menu item reached, and the cards that the lists name.
+-- forms that no row or menu item reached, and the cards that the lists name.
 INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
 (103, 1, 'Кластеры', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.Clusters.FRMClusterList', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.Clusters.dll'),
 (104, 1, 'Компании', 'TelreDor.BRATENIA.FormPlugins.Core.References.Companies.FRMCompaniesAdvancedCard', 'TelreDor.BRATENIA.FormPlugins.Core.References.Companies.dll'),
@@ -406,7 +406,7 @@ INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) V
 (130, 1, 'Карточка ошибки импорта платежа', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.Payments.FRMPaymentsErrorAdvancedCard', 'TelreDor.BRATENIA.FormPlugins.ActivityControl.Payments.dll'),
 (131, 1, 'Краткая информация о компании', 'TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal.FRMSROMemberFormShortInfoCard', 'TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal.dll'),
 (132, 1, 'Карточка судебного дела', 'TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.FRMSROMemberLawCourtCaseCard', 'TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.dll');
--- Issue 37: the payouts card of "Управление компенсационным фондом" (row 105), FormKeys.T_CompensationFundExpenseCard.
+-- the payouts card of "Управление компенсационным фондом" (row 105), FormKeys.T_CompensationFundExpenseCard.
 INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
 (141, 1, 'Внесение информации по выплатам из компенсационного фонда', 'TelreDor.BRATENIA.FormPlugins.CompensationFund.CompanyCompensationFundExpense.FRMCompensationFundExpenseCard', 'TelreDor.BRATENIA.FormPlugins.CompensationFund.CompanyCompensationFundExpense.dll');
 INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysobjectid) VALUES
@@ -427,7 +427,7 @@ INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysob
 (92, 'Классификатор работ и услуг', 1, 2, 118),
 (93, 'Карточка рассылки', 3, 2, 54);
 
--- Issue 15: the status a new mass mailing (038) is given, the kinds of sent mail its history keeps (SendMessageType), and the
+-- the status a new mass mailing (038) is given, the kinds of sent mail its history keeps (SendMessageType), and the
 -- text of the mail that carries a fee bill (037 reads it by its stereotype)
 INSERT INTO t_sys_massmailingstatus (id, value, gid) VALUES (1, 'Новая', gen_random_uuid());
 INSERT INTO t_sys_mailmessagetype (id, value, gid) VALUES (1, 'Членский взнос', gen_random_uuid()),
@@ -436,32 +436,32 @@ INSERT INTO t_sys_mailmessagetype (id, value, gid) VALUES (1, 'Членский 
 INSERT INTO t_mailtext (mailstereotypeid, subject, body, ishtmlbody, gid) VALUES
 (2, 'Счет на оплату взноса', 'Направляем счет на оплату взноса, подписанный электронной подписью.', false, gen_random_uuid());
 
--- Issue 11: the test questions' converter, which no form opens (FormKeys.EducationQuestionExcelToXMLConverter), in the menu.
+-- the test questions' converter, which no form opens (FormKeys.EducationQuestionExcelToXMLConverter), in the menu.
 INSERT INTO t_sys_menu (id, displayname, parentmenuitemid, menuitemtypeid, sysobjectid) VALUES
 (155, 'Конвертер тестовых вопросов', 1, 2, 24);
 
--- Issue 11: the groups of file stereotypes (DocumentStereotypeGroup), which the inspections count their documents by.
+-- the groups of file stereotypes (DocumentStereotypeGroup), which the inspections count their documents by.
 INSERT INTO t_sys_filestereotypegroup (id, name) VALUES (1, 'InspectionDocuments'), (2, 'LicenseDocuments');
 INSERT INTO t_sys_filestereotypetogroup (groupid, stereotypeid) VALUES
 (1, 21), (1, 37), (1, 38), (1, 39), (1, 40), (1, 41), (1, 42), (1, 43), (1, 44), (1, 45), (2, 27);
 
--- Issue 10: the kinds of a member's promoters (the member card's "Учредители")
+-- the kinds of a member's promoters (the member card's "Учредители")
 INSERT INTO t_sys_partytype (id, value) VALUES (1, 'Юридическое лицо'), (2, 'Физическое лицо');
 -- and the kinds of a worker's education ("Карточка образования работника" asks for one)
 INSERT INTO t_sys_educationtrainingtype (id, name) VALUES (1, 'Очное'), (2, 'Заочное'), (3, 'Очно-заочное');
 
--- Issue 18: the cards the users journal opens for the chosen user, his groups and his own rights (068).
+-- the cards the users journal opens for the chosen user, his groups and his own rights (068).
 INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
 (133, 1, 'Группы пользователя', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions.FRMUserGroupAdvancedCard', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions.dll'),
 (134, 1, 'Доступы пользователя', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions.FRMUserPermissionsAdvancedCard', 'TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions.dll');
 
--- Issue 19: the period of the classifier of works (T_ServiceCategoryPeriod), which no form creates: the members' journal and
+-- the period of the classifier of works (T_ServiceCategoryPeriod), which no form creates: the members' journal and
 -- the cards take the newest (GetLatestPeriodId), the classifier (051) chooses among them; id 3 is ServiceCategoryPeriodEnum.New,
 -- the period the member card falls back on. Nothing reads DateTo or InUse.
 INSERT INTO t_servicecategoryperiod (id, name, datefrom, dateto, inuse) VALUES
 (3, 'Перечень видов работ', '2010-01-01', '9999-12-31', true);
 
--- Issue 20: the documents of an object gathered from a group of stereotypes (the inspections' Документы cell,
+-- the documents of an object gathered from a group of stereotypes (the inspections' Документы cell,
 -- MainFileController.OpenDocumentMultiStereoForm), the list its card "(мультистерео)" (row 7) is opened from; the choice of
 -- members the mass mailing card's recipients grid adds (038, FormKeys.FilteredMembersDialog); the list of a record's attached
 -- documents (LinkedDocumentsController.OpenMultipleAttachDocuments), 015.
@@ -470,12 +470,12 @@ INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) V
 (136, 1, 'Присоединенные документы (мультистерео)', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.FRMDocumentBindingListMultiStereo', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.dll'),
 (137, 1, 'Присоединенные документы', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBinding.FRMDocumentBindingList', 'TelreDor.LORREVIA.FormPlugins.Core.DocumentBinding.dll');
 
--- Issue 25: the grid constructor dialog (FormKeys.T_ReportGridParam) that ControllerHelper.SetNewGrid and
+-- the grid constructor dialog (FormKeys.T_ReportGridParam) that ControllerHelper.SetNewGrid and
 -- ReportBlockContainer.AddGridBlock open for the table block of a prescription type (031) and of the inspection card (032).
 INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
 (140, 1, 'Диалог конструктора гриды', 'TelreDor.UI.Core.Dialogs.FRMReportGridParam', 'TelreDor.UI.dll');
 
--- Issue 40: the choice of a university's specialities that its card's Специальности → Добавить opens (017, FormKeys.T_ProfessionDialog).
+-- the choice of a university's specialities that its card's Специальности → Добавить opens (017, FormKeys.T_ProfessionDialog).
 INSERT INTO t_sys_objects (id, objecttype, objectname, codeclassname, dllname) VALUES
 (145, 1, 'Диалог выбора специальности', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationOrganizations.Dialogs.FRMProfessionDialog', 'TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationOrganizations.dll');
 
