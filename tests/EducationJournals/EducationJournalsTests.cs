@@ -18,7 +18,7 @@ using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.Dat
 namespace Tests.EducationJournals
 {
     /// <summary>
-    /// The education journals (issue 41): the programme filter of the courses' and the students' journals, the course list of
+    /// The education journals: the programme filter of the courses' and the students' journals, the course list of
     /// "Перенос студентов в другой учебный поток" and the move; each form opened as the client opens it, its lookups through
     /// their dialogs (database of db/create.sh, under Xvfb)
     /// </summary>

@@ -20,7 +20,7 @@ using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.Dat
 namespace Tests.FormsOpen2
 {
     /// <summary>
-    /// Forms that ended in the client's error box (issue 11): each opened by its key through MainPresenter as its menu item
+    /// Forms that ended in the client's error box: each opened by its key through MainPresenter as its menu item
     /// does, and the education cards reached and saved as their lists reach them (database of db/create.sh, under Xvfb).
     /// </summary>
     public class FormsOpen2Tests
