@@ -12,7 +12,7 @@ using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.Dat
 
 namespace Tests.CompensationFund
 {
-    using Client = Jobs15.Client;
+    using Client = Shared.Client;
 
     /// <summary>
     /// "Управление компенсационным фондом" (012): a payout added through the payouts grid's Добавить and its card
@@ -121,7 +121,7 @@ namespace Tests.CompensationFund
                 decimal payouts = Figure(list, "vtbTotalAmount"), fact = Figure(list, "vtbFactAmount");
                 ((TabControl)Client.Find(list, "vkTabControl1")).SelectedTab = (TabPage)Client.Find(list, "tabPageEX2");
                 Control toolbar = Client.Find(list, "dataToolbar1");
-                using (var answerer = new Jobs15.Answerer())
+                using (var answerer = new Shared.Answerer())
                 {
                     answerer.Start(DialogResult.OK, null);
                     ((IButtonControl)Client.Find(Client.Find(toolbar, "cmdAdd"), "btn")).PerformClick();

@@ -10,7 +10,7 @@ using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts;
 using Xunit;
 
-namespace Tests.Jobs15
+namespace Tests.Conversion
 {
     /// <summary>
     /// The staff check of an inspection (032) turns the documents it has downloaded for a worker into PDF through 023's

@@ -56,7 +56,7 @@ namespace Tests.Database
         public void FeePeriodValidThroughTodayGivesTheFeeAllDay()
         {
             // the companies card gives a new period today as its start and its end ("Действует по...", that day included)
-            object periodId = Jobs15.Client.Sql(@"INSERT INTO t_feeperiod (changeuserid, changedate, feetypeid, companyid, datestart, dateend,
+            object periodId = Shared.Client.Sql(@"INSERT INTO t_feeperiod (changeuserid, changedate, feetypeid, companyid, datestart, dateend,
                 amount, gid) VALUES (1, now(), 1, 18, current_date, current_date, 50000, gen_random_uuid()) RETURNING id");
             try
             {
@@ -65,7 +65,7 @@ namespace Tests.Database
             }
             finally
             {
-                Jobs15.Client.Sql("DELETE FROM t_feeperiod WHERE id = @p0", periodId);
+                Shared.Client.Sql("DELETE FROM t_feeperiod WHERE id = @p0", periodId);
             }
         }
 
@@ -74,7 +74,7 @@ namespace Tests.Database
         {
             // the worker card selects the saved worker's category by its id and refuses both groups of works to a non-head one
             string tag = System.DateTime.Now.Ticks.ToString();
-            object id = Jobs15.Client.Sql(@"INSERT INTO t_sromembercategory (gid, sroid, isgeneral, ishead, category, description)
+            object id = Shared.Client.Sql(@"INSERT INTO t_sromembercategory (gid, sroid, isgeneral, ishead, category, description)
                 VALUES (gen_random_uuid(), 15, false, true, @p0, '') RETURNING id", "Руководитель " + tag);
 
             var category = (MemberCategoryLookUpItem)new MainDataManager(LogInAdmin()).GetLookupItemById((int)id, new MemberCategoryLookUpItem(), new FormParameterList());
@@ -86,7 +86,7 @@ namespace Tests.Database
         {
             // the address dialog's lookups read their lists through the table of their lookup item
             string tag = System.DateTime.Now.Ticks.ToString();
-            Jobs15.Client.Sql(@"WITH t AS (INSERT INTO t_sys_adressobjecttype (fullname, shortname, level, gid) VALUES ('улица', 'ул', 5, gen_random_uuid()) RETURNING id),
+            Shared.Client.Sql(@"WITH t AS (INSERT INTO t_sys_adressobjecttype (fullname, shortname, level, gid) VALUES ('улица', 'ул', 5, gen_random_uuid()) RETURNING id),
                 s AS (INSERT INTO t_sys_settlement (name, addresstypeid, gid) SELECT @p0, t.id, gen_random_uuid() FROM t)
                 INSERT INTO t_sys_street (name, addresstypeid, gid) SELECT @p0, t.id, gen_random_uuid() FROM t", "Выселки " + tag);
             MainDataManager manager = new MainDataManager(LogInAdmin());
@@ -100,8 +100,8 @@ namespace Tests.Database
         {
             // the programme card's notification print: numbers handed out, the history saved, the next member's number after them
             string tag = System.DateTime.Now.Ticks.ToString(), inn = tag.Substring(tag.Length - 10);
-            int first = Jobs15.Client.AddMember(inn, "first" + tag + "@corpmail.example"), second = Jobs15.Client.AddMember(inn, "second" + tag + "@corpmail.example");
-            int programme = System.Convert.ToInt32(Jobs15.Client.Sql(@"WITH t AS (INSERT INTO t_educationprogramtype (code, name, isactive, gid)
+            int first = Shared.Client.AddMember(inn, "first" + tag + "@corpmail.example"), second = Shared.Client.AddMember(inn, "second" + tag + "@corpmail.example");
+            int programme = System.Convert.ToInt32(Shared.Client.Sql(@"WITH t AS (INSERT INTO t_educationprogramtype (code, name, isactive, gid)
                 VALUES (@p0, @p0, true, gen_random_uuid()) RETURNING id), o AS (INSERT INTO t_educationalorganization (changeuserid,
                 changedate, educationtypeid, townid, name, fullname, gid) VALUES (1, now(), 1, 1, @p0, @p0, gen_random_uuid()) RETURNING id)
                 INSERT INTO t_educationprogram (educationalprogramtypeid, educationalorganizationid, datebegin, dateend, ispublic, statusid, gid)
@@ -120,10 +120,10 @@ namespace Tests.Database
         {
             // loading an activity sets its TimeAction from DateAction, which rebuilds DateAction from that time
             string tag = System.DateTime.Now.Ticks.ToString(), inn = tag.Substring(tag.Length - 10);
-            int member = Jobs15.Client.AddMember(inn, "activity" + tag + "@corpmail.example");
-            Jobs15.Client.Sql("INSERT INTO t_sys_activitystatus (id, name, gid) VALUES (1, 'Запланировано', gen_random_uuid()) ON CONFLICT (id) DO NOTHING");
+            int member = Shared.Client.AddMember(inn, "activity" + tag + "@corpmail.example");
+            Shared.Client.Sql("INSERT INTO t_sys_activitystatus (id, name, gid) VALUES (1, 'Запланировано', gen_random_uuid()) ON CONFLICT (id) DO NOTHING");
             System.DateTime time = new System.DateTime(2024, 3, 5, 10, 15, 30, 250);
-            int activity = System.Convert.ToInt32(Jobs15.Client.Sql(@"INSERT INTO t_sromemberformactivity (changeuserid, changedate, sromemberformid,
+            int activity = System.Convert.ToInt32(Shared.Client.Sql(@"INSERT INTO t_sromemberformactivity (changeuserid, changedate, sromemberformid,
                 dateaction, activitystatusid, themeevent, gid) VALUES (1, now(), @p0, @p1, 1, 'Звонок', gen_random_uuid()) RETURNING id", member, time));
 
             T_SROMemberFormActivity loaded = new SROMemberShortJournalManager(LogInAdmin()).GetSROMemberFormActivityById(activity);

@@ -11,7 +11,7 @@ using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.Dat
 
 namespace Tests.EducationOrganizations
 {
-    using Client = Jobs15.Client;
+    using Client = Shared.Client;
 
     /// <summary>
     /// Справочник ВУЗов (017): a university saved through Карточка ВУЗа with its town and the specialities picked in
@@ -74,7 +74,7 @@ namespace Tests.EducationOrganizations
             /// <summary>Clicks a toolbar button of the control; the message boxes it brings up get OK. Gives their text.</summary>
             private static string[] Press(Control parent, string name)
             {
-                using (var answerer = new Jobs15.Answerer())
+                using (var answerer = new Shared.Answerer())
                 {
                     answerer.Start(DialogResult.OK, null);
                     Control button = Client.Find(parent, name);

@@ -17,13 +17,13 @@ using TelreDor.ZenraLin;
 using Xunit;
 using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.DataAccess;
 
-namespace Tests.FormsOpen2
+namespace Tests.FormsOpen
 {
     /// <summary>
     /// Forms that ended in the client's error box: each opened by its key through MainPresenter as its menu item
     /// does, and the education cards reached and saved as their lists reach them (database of db/create.sh, under Xvfb).
     /// </summary>
-    public class FormsOpen2Tests
+    public class ListAndEducationFormsTests
     {
         [Fact]
         public void ListsOpenByKeyAndTheEducationCardsSave()

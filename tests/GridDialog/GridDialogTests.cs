@@ -10,7 +10,7 @@ using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.Dat
 
 namespace Tests.GridDialog
 {
-    using Client = Jobs15.Client;
+    using Client = Shared.Client;
 
     /// <summary>
     /// Классификатор видов предписаний (031) → "Добавить таблицу" opens "Диалог конструктора гриды" through ControllerHelper.SetNewGrid:

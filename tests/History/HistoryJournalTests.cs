@@ -13,7 +13,7 @@ using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.Dat
 
 namespace Tests.History
 {
-    using Client = Tests.Jobs15.Client;
+    using Client = Tests.Shared.Client;
 
     /// <summary>
     /// Журнал изменений (027) as the client opens it by its key: after a member is saved and saved again (through the DAL

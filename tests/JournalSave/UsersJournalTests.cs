@@ -12,7 +12,7 @@ using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.Dat
 
 namespace Tests.JournalSave
 {
-    using Client = Tests.Jobs15.Client;
+    using Client = Tests.Shared.Client;
 
     /// <summary>
     /// The users journal (069) as the client opens it by its key: a journal that saves after the operation stores Удалить

@@ -17,7 +17,7 @@ using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.Dat
 
 namespace Tests.LinkedDocuments
 {
-    using Client = Jobs15.Client;
+    using Client = Shared.Client;
 
     /// <summary>
     /// Шаблоны документов (007): a saved template's document cell opens "Присоединенные документы" (015) through

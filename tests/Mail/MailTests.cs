@@ -15,8 +15,10 @@ using TelreDor.ZenraLin;
 using Xunit;
 using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.DataAccess;
 
-namespace Tests.Jobs15
+namespace Tests.Mail
 {
+    using Tests.Shared;
+
     /// <summary>
     /// Mail through the SMTP settings of the database to this machine's receiver (.ci/smtp.sh: postfix on 127.0.0.1:25,
     /// a copy a recipient in one Maildir): the mass mailing card (038) through the DAL's MailManager, the bills journal (037)

@@ -11,7 +11,7 @@ using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.Dat
 
 namespace Tests.MassMailingRecipients
 {
-    using Client = Jobs15.Client;
+    using Client = Shared.Client;
 
     /// <summary>
     /// Карточка рассылки → the recipients' Добавить opens "Выбор адресата" (038): it lists the members of the SRO chosen in it
@@ -51,7 +51,7 @@ namespace Tests.MassMailingRecipients
 
         private static bool Delivered(string mail, string tag)
         {
-            return Jobs15.MailTests.Delivered(mail).Any(m => m.Contains("Body " + tag));
+            return Mail.MailTests.Delivered(mail).Any(m => m.Contains("Body " + tag));
         }
 
         public class Scenario : MarshalByRefObject

@@ -35,8 +35,8 @@ namespace Tests.MembersAndBalance
         public void JournalListsAnAdmittedMemberOnTheSeededPeriod()
         {
             string inn = NewInn();
-            int memberId = Jobs15.Client.AddMember(inn, "member@localhost");
-            Jobs15.Client.Sql(@"INSERT INTO t_memberfellow (changeuserid, changedate, sroid, registrationdate, number, decisiontypeid, decisiondate,
+            int memberId = Shared.Client.AddMember(inn, "member@localhost");
+            Shared.Client.Sql(@"INSERT INTO t_memberfellow (changeuserid, changedate, sroid, registrationdate, number, decisiontypeid, decisiondate,
                 decisionuserid, isdeleted, sromemberformid, isexclude, gid, isregistrationdateautomaticrecovery, isregistrationdateapproved)
                 VALUES (1, now(), 15, now(), '00001', @p0, now(), 1, false, @p1, false, gen_random_uuid(), false, false)", (int)DecisionType.Assign, memberId);
 
@@ -54,10 +54,10 @@ namespace Tests.MembersAndBalance
         {
             string[] inns = { NewInn(), "1" + NewInn() };
             foreach (string inn in inns)
-                Jobs15.Client.Sql(@"INSERT INTO t_memberfellow (changeuserid, changedate, sroid, registrationdate, number, decisiontypeid, decisiondate,
+                Shared.Client.Sql(@"INSERT INTO t_memberfellow (changeuserid, changedate, sroid, registrationdate, number, decisiontypeid, decisiondate,
                     decisionuserid, isdeleted, sromemberformid, isexclude, gid, isregistrationdateautomaticrecovery, isregistrationdateapproved, ordernumber)
                     VALUES (1, now(), 15, now(), '00001', @p0, now(), 1, false, @p1, false, gen_random_uuid(), false, false, @p2)",
-                    (int)DecisionType.Assign, Jobs15.Client.AddMember(inn, "member@localhost"), inn == inns[0] ? null : "П-" + inn);
+                    (int)DecisionType.Assign, Shared.Client.AddMember(inn, "member@localhost"), inn == inns[0] ? null : "П-" + inn);
 
             List<V_MemberFellowJournalItem> items = new MemberFellowJournalManager(LogInAdmin()).LoadMemberFellowJournalItemByFilter(
                 new FormParameterList { new Parameter { Name = "SROId", Value = 15 }, new Parameter { Name = "OrderNumber", Value = "П-" + inns[1] } });
@@ -69,8 +69,8 @@ namespace Tests.MembersAndBalance
         public void PaymentsOfAPayerInnThatNoMemberHasAreNone()
         {
             string inn = NewInn();
-            Jobs15.Client.Sql(@"INSERT INTO t_payments (changeuserid, changedate, number, date, amount, ischanged, gid, payerinn, sromemberformid)
-                VALUES (1, now(), '1', now(), 100, false, gen_random_uuid(), @p0, @p1)", inn, Jobs15.Client.AddMember(inn, "member@localhost"));
+            Shared.Client.Sql(@"INSERT INTO t_payments (changeuserid, changedate, number, date, amount, ischanged, gid, payerinn, sromemberformid)
+                VALUES (1, now(), '1', now(), 100, false, gen_random_uuid(), @p0, @p1)", inn, Shared.Client.AddMember(inn, "member@localhost"));
 
             Assert.Empty(new PaymentsManager(LogInAdmin()).LoadPaymentsByFilter(null, null, null, null, "9" + inn, null, null, null, null, null, false, null, null));
         }
@@ -83,12 +83,12 @@ namespace Tests.MembersAndBalance
         public void JournalSendsNoRevenueBoundsWhileTheRevenueSearchIsOff()
         {
             string inn = NewInn();
-            int memberId = Jobs15.Client.AddMember(inn, "member@localhost");
-            Jobs15.Client.Sql(@"INSERT INTO t_memberfellow (changeuserid, changedate, sroid, registrationdate, number, decisiontypeid, decisiondate,
+            int memberId = Shared.Client.AddMember(inn, "member@localhost");
+            Shared.Client.Sql(@"INSERT INTO t_memberfellow (changeuserid, changedate, sroid, registrationdate, number, decisiontypeid, decisiondate,
                 decisionuserid, isdeleted, sromemberformid, isexclude, gid, isregistrationdateautomaticrecovery, isregistrationdateapproved)
                 VALUES (1, now(), 15, now(), '00001', @p0, now(), 1, false, @p1, false, gen_random_uuid(), false, false)", (int)DecisionType.Assign, memberId);
 
-            Assert.Equal(1, Jobs15.Client.Run<MembersJournal>(Jobs15.Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
+            Assert.Equal(1, Shared.Client.Run<MembersJournal>(Shared.Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
                 .RowsAfterRevenueSearchTurnedOff(inn));
         }
 
@@ -96,7 +96,7 @@ namespace Tests.MembersAndBalance
         public void ReportEndBalanceIsTheStartLessChargesPlusPaymentsAndStartsTheNextPeriod()
         {
             UserContext admin = LogInAdmin();
-            int memberId = Jobs15.Client.AddMember(NewInn(), "member@localhost");
+            int memberId = Shared.Client.AddMember(NewInn(), "member@localhost");
             SROMemberManager manager = new SROMemberManager(admin);
             Action<string, FeeType, OperationType, decimal> save = (date, fee, type, amount) =>
             {
@@ -135,16 +135,16 @@ namespace Tests.MembersAndBalance
                 access.Authentication();
                 presenter.Show(new FormParameterList(FormKeys.MainForm));
                 var journal = (Form)presenter.Show(new FormParameterList("Журнал членов СРО"));
-                Control sro = Jobs15.Client.Find(journal, "lluSROId");
+                Control sro = Shared.Client.Find(journal, "lluSROId");
                 sro.GetType().GetProperty("SelectedValue").SetValue(sro, 15);
-                Jobs15.Client.Find(journal, "vtbINN").Text = inn;
-                var revenueSearch = (CheckBox)Jobs15.Client.Find(journal, "vchkGainFind");
+                Shared.Client.Find(journal, "vtbINN").Text = inn;
+                var revenueSearch = (CheckBox)Shared.Client.Find(journal, "vchkGainFind");
                 revenueSearch.Checked = true;
-                Jobs15.Client.Find(journal, "vtbGainFrom").Text = "1000000";
+                Shared.Client.Find(journal, "vtbGainFrom").Text = "1000000";
                 revenueSearch.Checked = false;
-                Jobs15.Client.Click(journal, "cmdRefresh", DialogResult.OK);
-                int rows = ((DataGridView)Jobs15.Client.Find(journal, "dgvItems")).Rows.Count;
-                Jobs15.Client.CloseAll();
+                Shared.Client.Click(journal, "cmdRefresh", DialogResult.OK);
+                int rows = ((DataGridView)Shared.Client.Find(journal, "dgvItems")).Rows.Count;
+                Shared.Client.CloseAll();
                 return rows;
             }
         }

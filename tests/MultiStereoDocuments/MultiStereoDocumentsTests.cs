@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests.MultiStereoDocuments
 {
-    using Client = Jobs15.Client;
+    using Client = Shared.Client;
 
     /// <summary>
     /// Журнал проверок → a row's Документы cell: the column hands MainFileController the inspection's Gid, the group of

@@ -12,7 +12,7 @@ using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.Dat
 
 namespace Tests.Permissions
 {
-    using Client = Tests.Jobs15.Client;
+    using Client = Tests.Shared.Client;
 
     /// <summary>
     /// A group's rights (the group card, 026), a user's groups and own rights (the cards "Группы пользователя" and "Доступы

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using Npgsql;
 using TelreDor.UI.Core.Forms;
 
-namespace Tests.Jobs15
+namespace Tests.Shared
 {
     /// <summary>
     /// What the tests of the updater, mailing and conversion jobs share: the test database, the client in an application

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 using UpdateLauncher.Helpers;
 using Xunit;
 
-namespace Tests.Jobs15
+namespace Tests.Updater
 {
+    using Tests.Shared;
+
     /// <summary>
     /// The updater (066) as the client starts it: a version folder gets its manifest and is published the way the admin
     /// console does it (UpdaterHelper.CreateManifest, PublicateVersion) to the update site's stand-in (stubs/UpdateSite),
