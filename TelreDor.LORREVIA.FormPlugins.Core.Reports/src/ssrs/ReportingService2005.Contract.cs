@@ -15,61 +15,61 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         
         internal const string Action = Namespace + "/";
         
-        private ListSubscriptionsCompletedEventHandler db;
+        private ListSubscriptionsCompletedEventHandler ListSubscriptionsCompletedEvent;
         
-        private ListSubscriptionsUsingDataSourceCompletedEventHandler dc;
+        private ListSubscriptionsUsingDataSourceCompletedEventHandler ListSubscriptionsUsingDataSourceCompletedEvent;
         
-        private ListExtensionsCompletedEventHandler dd;
+        private ListExtensionsCompletedEventHandler ListExtensionsCompletedEvent;
         
-        private ListEventsCompletedEventHandler de;
+        private ListEventsCompletedEventHandler ListEventsCompletedEvent;
         
-        private FireEventCompletedEventHandler df;
+        private FireEventCompletedEventHandler FireEventCompletedEvent;
         
-        private ListTasksCompletedEventHandler dg;
+        private ListTasksCompletedEventHandler ListTasksCompletedEvent;
         
-        private ListRolesCompletedEventHandler dh;
+        private ListRolesCompletedEventHandler ListRolesCompletedEvent;
         
-        private CreateRoleCompletedEventHandler di;
+        private CreateRoleCompletedEventHandler CreateRoleCompletedEvent;
         
-        private DeleteRoleCompletedEventHandler dj;
+        private DeleteRoleCompletedEventHandler DeleteRoleCompletedEvent;
         
-        private GetRolePropertiesCompletedEventHandler dk;
+        private GetRolePropertiesCompletedEventHandler GetRolePropertiesCompletedEvent;
         
-        private SetRolePropertiesCompletedEventHandler dl;
+        private SetRolePropertiesCompletedEventHandler SetRolePropertiesCompletedEvent;
         
-        private GetSystemPoliciesCompletedEventHandler dm;
+        private GetSystemPoliciesCompletedEventHandler GetSystemPoliciesCompletedEvent;
         
-        private SetSystemPoliciesCompletedEventHandler dn;
+        private SetSystemPoliciesCompletedEventHandler SetSystemPoliciesCompletedEvent;
         
-        private GetPoliciesCompletedEventHandler dp;
+        private GetPoliciesCompletedEventHandler GetPoliciesCompletedEvent;
         
-        private SetPoliciesCompletedEventHandler dq;
+        private SetPoliciesCompletedEventHandler SetPoliciesCompletedEvent;
         
-        private InheritParentSecurityCompletedEventHandler dr;
+        private InheritParentSecurityCompletedEventHandler InheritParentSecurityCompletedEvent;
         
-        private GetSystemPermissionsCompletedEventHandler ds;
+        private GetSystemPermissionsCompletedEventHandler GetSystemPermissionsCompletedEvent;
         
-        private GetPermissionsCompletedEventHandler dt;
+        private GetPermissionsCompletedEventHandler GetPermissionsCompletedEvent;
         
-        private LogonUserCompletedEventHandler du;
+        private LogonUserCompletedEventHandler LogonUserCompletedEvent;
         
-        private LogoffCompletedEventHandler dv;
+        private LogoffCompletedEventHandler LogoffCompletedEvent;
         
-        private CreateModelCompletedEventHandler dw;
+        private CreateModelCompletedEventHandler CreateModelCompletedEvent;
         
-        private GetModelDefinitionCompletedEventHandler dx;
+        private GetModelDefinitionCompletedEventHandler GetModelDefinitionCompletedEvent;
         
-        private SetModelDefinitionCompletedEventHandler dy;
+        private SetModelDefinitionCompletedEventHandler SetModelDefinitionCompletedEvent;
         
-        private ListModelPerspectivesCompletedEventHandler dz;
+        private ListModelPerspectivesCompletedEventHandler ListModelPerspectivesCompletedEvent;
         
-        private GetUserModelCompletedEventHandler ea;
+        private GetUserModelCompletedEventHandler GetUserModelCompletedEvent;
         
-        private ListModelItemChildrenCompletedEventHandler eb;
+        private ListModelItemChildrenCompletedEventHandler ListModelItemChildrenCompletedEvent;
         
-        private GetModelItemPermissionsCompletedEventHandler ec;
+        private GetModelItemPermissionsCompletedEventHandler GetModelItemPermissionsCompletedEvent;
         
-        private GetModelItemPoliciesCompletedEventHandler ed;
+        private GetModelItemPoliciesCompletedEventHandler GetModelItemPoliciesCompletedEvent;
         
         public ReportingService2005() {
             this.Url = TelreDor.Common.Consts.ClientSettings.ReportServerUrl + "/ReportService2005.asmx";

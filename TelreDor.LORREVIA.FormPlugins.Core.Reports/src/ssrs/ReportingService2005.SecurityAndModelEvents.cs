@@ -5,22 +5,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event ListSubscriptionsCompletedEventHandler ListSubscriptionsCompleted {
             add {
-                ListSubscriptionsCompletedEventHandler current = this.db;
+                ListSubscriptionsCompletedEventHandler current = this.ListSubscriptionsCompletedEvent;
                 ListSubscriptionsCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListSubscriptionsCompletedEventHandler updated = ((ListSubscriptionsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListSubscriptionsCompletedEventHandler>(ref this.db, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListSubscriptionsCompletedEventHandler>(ref this.ListSubscriptionsCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                ListSubscriptionsCompletedEventHandler current = this.db;
+                ListSubscriptionsCompletedEventHandler current = this.ListSubscriptionsCompletedEvent;
                 ListSubscriptionsCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListSubscriptionsCompletedEventHandler updated = ((ListSubscriptionsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListSubscriptionsCompletedEventHandler>(ref this.db, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListSubscriptionsCompletedEventHandler>(ref this.ListSubscriptionsCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -29,22 +29,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event ListSubscriptionsUsingDataSourceCompletedEventHandler ListSubscriptionsUsingDataSourceCompleted {
             add {
-                ListSubscriptionsUsingDataSourceCompletedEventHandler current = this.dc;
+                ListSubscriptionsUsingDataSourceCompletedEventHandler current = this.ListSubscriptionsUsingDataSourceCompletedEvent;
                 ListSubscriptionsUsingDataSourceCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListSubscriptionsUsingDataSourceCompletedEventHandler updated = ((ListSubscriptionsUsingDataSourceCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListSubscriptionsUsingDataSourceCompletedEventHandler>(ref this.dc, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListSubscriptionsUsingDataSourceCompletedEventHandler>(ref this.ListSubscriptionsUsingDataSourceCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                ListSubscriptionsUsingDataSourceCompletedEventHandler current = this.dc;
+                ListSubscriptionsUsingDataSourceCompletedEventHandler current = this.ListSubscriptionsUsingDataSourceCompletedEvent;
                 ListSubscriptionsUsingDataSourceCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListSubscriptionsUsingDataSourceCompletedEventHandler updated = ((ListSubscriptionsUsingDataSourceCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListSubscriptionsUsingDataSourceCompletedEventHandler>(ref this.dc, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListSubscriptionsUsingDataSourceCompletedEventHandler>(ref this.ListSubscriptionsUsingDataSourceCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -53,22 +53,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event ListExtensionsCompletedEventHandler ListExtensionsCompleted {
             add {
-                ListExtensionsCompletedEventHandler current = this.dd;
+                ListExtensionsCompletedEventHandler current = this.ListExtensionsCompletedEvent;
                 ListExtensionsCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListExtensionsCompletedEventHandler updated = ((ListExtensionsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListExtensionsCompletedEventHandler>(ref this.dd, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListExtensionsCompletedEventHandler>(ref this.ListExtensionsCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                ListExtensionsCompletedEventHandler current = this.dd;
+                ListExtensionsCompletedEventHandler current = this.ListExtensionsCompletedEvent;
                 ListExtensionsCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListExtensionsCompletedEventHandler updated = ((ListExtensionsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListExtensionsCompletedEventHandler>(ref this.dd, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListExtensionsCompletedEventHandler>(ref this.ListExtensionsCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -77,22 +77,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event ListEventsCompletedEventHandler ListEventsCompleted {
             add {
-                ListEventsCompletedEventHandler current = this.de;
+                ListEventsCompletedEventHandler current = this.ListEventsCompletedEvent;
                 ListEventsCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListEventsCompletedEventHandler updated = ((ListEventsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListEventsCompletedEventHandler>(ref this.de, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListEventsCompletedEventHandler>(ref this.ListEventsCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                ListEventsCompletedEventHandler current = this.de;
+                ListEventsCompletedEventHandler current = this.ListEventsCompletedEvent;
                 ListEventsCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListEventsCompletedEventHandler updated = ((ListEventsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListEventsCompletedEventHandler>(ref this.de, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListEventsCompletedEventHandler>(ref this.ListEventsCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -101,22 +101,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event FireEventCompletedEventHandler FireEventCompleted {
             add {
-                FireEventCompletedEventHandler current = this.df;
+                FireEventCompletedEventHandler current = this.FireEventCompletedEvent;
                 FireEventCompletedEventHandler previous;
                 do {
                     previous = current;
                     FireEventCompletedEventHandler updated = ((FireEventCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<FireEventCompletedEventHandler>(ref this.df, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<FireEventCompletedEventHandler>(ref this.FireEventCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                FireEventCompletedEventHandler current = this.df;
+                FireEventCompletedEventHandler current = this.FireEventCompletedEvent;
                 FireEventCompletedEventHandler previous;
                 do {
                     previous = current;
                     FireEventCompletedEventHandler updated = ((FireEventCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<FireEventCompletedEventHandler>(ref this.df, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<FireEventCompletedEventHandler>(ref this.FireEventCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -125,22 +125,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event ListTasksCompletedEventHandler ListTasksCompleted {
             add {
-                ListTasksCompletedEventHandler current = this.dg;
+                ListTasksCompletedEventHandler current = this.ListTasksCompletedEvent;
                 ListTasksCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListTasksCompletedEventHandler updated = ((ListTasksCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListTasksCompletedEventHandler>(ref this.dg, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListTasksCompletedEventHandler>(ref this.ListTasksCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                ListTasksCompletedEventHandler current = this.dg;
+                ListTasksCompletedEventHandler current = this.ListTasksCompletedEvent;
                 ListTasksCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListTasksCompletedEventHandler updated = ((ListTasksCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListTasksCompletedEventHandler>(ref this.dg, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListTasksCompletedEventHandler>(ref this.ListTasksCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -149,22 +149,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event ListRolesCompletedEventHandler ListRolesCompleted {
             add {
-                ListRolesCompletedEventHandler current = this.dh;
+                ListRolesCompletedEventHandler current = this.ListRolesCompletedEvent;
                 ListRolesCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListRolesCompletedEventHandler updated = ((ListRolesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListRolesCompletedEventHandler>(ref this.dh, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListRolesCompletedEventHandler>(ref this.ListRolesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                ListRolesCompletedEventHandler current = this.dh;
+                ListRolesCompletedEventHandler current = this.ListRolesCompletedEvent;
                 ListRolesCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListRolesCompletedEventHandler updated = ((ListRolesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListRolesCompletedEventHandler>(ref this.dh, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListRolesCompletedEventHandler>(ref this.ListRolesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -173,22 +173,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event CreateRoleCompletedEventHandler CreateRoleCompleted {
             add {
-                CreateRoleCompletedEventHandler current = this.di;
+                CreateRoleCompletedEventHandler current = this.CreateRoleCompletedEvent;
                 CreateRoleCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateRoleCompletedEventHandler updated = ((CreateRoleCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<CreateRoleCompletedEventHandler>(ref this.di, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<CreateRoleCompletedEventHandler>(ref this.CreateRoleCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                CreateRoleCompletedEventHandler current = this.di;
+                CreateRoleCompletedEventHandler current = this.CreateRoleCompletedEvent;
                 CreateRoleCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateRoleCompletedEventHandler updated = ((CreateRoleCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<CreateRoleCompletedEventHandler>(ref this.di, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<CreateRoleCompletedEventHandler>(ref this.CreateRoleCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -197,22 +197,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event DeleteRoleCompletedEventHandler DeleteRoleCompleted {
             add {
-                DeleteRoleCompletedEventHandler current = this.dj;
+                DeleteRoleCompletedEventHandler current = this.DeleteRoleCompletedEvent;
                 DeleteRoleCompletedEventHandler previous;
                 do {
                     previous = current;
                     DeleteRoleCompletedEventHandler updated = ((DeleteRoleCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<DeleteRoleCompletedEventHandler>(ref this.dj, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteRoleCompletedEventHandler>(ref this.DeleteRoleCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                DeleteRoleCompletedEventHandler current = this.dj;
+                DeleteRoleCompletedEventHandler current = this.DeleteRoleCompletedEvent;
                 DeleteRoleCompletedEventHandler previous;
                 do {
                     previous = current;
                     DeleteRoleCompletedEventHandler updated = ((DeleteRoleCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<DeleteRoleCompletedEventHandler>(ref this.dj, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteRoleCompletedEventHandler>(ref this.DeleteRoleCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -221,22 +221,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event GetRolePropertiesCompletedEventHandler GetRolePropertiesCompleted {
             add {
-                GetRolePropertiesCompletedEventHandler current = this.dk;
+                GetRolePropertiesCompletedEventHandler current = this.GetRolePropertiesCompletedEvent;
                 GetRolePropertiesCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetRolePropertiesCompletedEventHandler updated = ((GetRolePropertiesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetRolePropertiesCompletedEventHandler>(ref this.dk, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetRolePropertiesCompletedEventHandler>(ref this.GetRolePropertiesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                GetRolePropertiesCompletedEventHandler current = this.dk;
+                GetRolePropertiesCompletedEventHandler current = this.GetRolePropertiesCompletedEvent;
                 GetRolePropertiesCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetRolePropertiesCompletedEventHandler updated = ((GetRolePropertiesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetRolePropertiesCompletedEventHandler>(ref this.dk, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetRolePropertiesCompletedEventHandler>(ref this.GetRolePropertiesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -245,22 +245,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event SetRolePropertiesCompletedEventHandler SetRolePropertiesCompleted {
             add {
-                SetRolePropertiesCompletedEventHandler current = this.dl;
+                SetRolePropertiesCompletedEventHandler current = this.SetRolePropertiesCompletedEvent;
                 SetRolePropertiesCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetRolePropertiesCompletedEventHandler updated = ((SetRolePropertiesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<SetRolePropertiesCompletedEventHandler>(ref this.dl, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<SetRolePropertiesCompletedEventHandler>(ref this.SetRolePropertiesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                SetRolePropertiesCompletedEventHandler current = this.dl;
+                SetRolePropertiesCompletedEventHandler current = this.SetRolePropertiesCompletedEvent;
                 SetRolePropertiesCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetRolePropertiesCompletedEventHandler updated = ((SetRolePropertiesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<SetRolePropertiesCompletedEventHandler>(ref this.dl, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<SetRolePropertiesCompletedEventHandler>(ref this.SetRolePropertiesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -269,22 +269,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event GetSystemPoliciesCompletedEventHandler GetSystemPoliciesCompleted {
             add {
-                GetSystemPoliciesCompletedEventHandler current = this.dm;
+                GetSystemPoliciesCompletedEventHandler current = this.GetSystemPoliciesCompletedEvent;
                 GetSystemPoliciesCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetSystemPoliciesCompletedEventHandler updated = ((GetSystemPoliciesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSystemPoliciesCompletedEventHandler>(ref this.dm, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetSystemPoliciesCompletedEventHandler>(ref this.GetSystemPoliciesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                GetSystemPoliciesCompletedEventHandler current = this.dm;
+                GetSystemPoliciesCompletedEventHandler current = this.GetSystemPoliciesCompletedEvent;
                 GetSystemPoliciesCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetSystemPoliciesCompletedEventHandler updated = ((GetSystemPoliciesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSystemPoliciesCompletedEventHandler>(ref this.dm, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetSystemPoliciesCompletedEventHandler>(ref this.GetSystemPoliciesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -293,22 +293,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event SetSystemPoliciesCompletedEventHandler SetSystemPoliciesCompleted {
             add {
-                SetSystemPoliciesCompletedEventHandler current = this.dn;
+                SetSystemPoliciesCompletedEventHandler current = this.SetSystemPoliciesCompletedEvent;
                 SetSystemPoliciesCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetSystemPoliciesCompletedEventHandler updated = ((SetSystemPoliciesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<SetSystemPoliciesCompletedEventHandler>(ref this.dn, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<SetSystemPoliciesCompletedEventHandler>(ref this.SetSystemPoliciesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                SetSystemPoliciesCompletedEventHandler current = this.dn;
+                SetSystemPoliciesCompletedEventHandler current = this.SetSystemPoliciesCompletedEvent;
                 SetSystemPoliciesCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetSystemPoliciesCompletedEventHandler updated = ((SetSystemPoliciesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<SetSystemPoliciesCompletedEventHandler>(ref this.dn, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<SetSystemPoliciesCompletedEventHandler>(ref this.SetSystemPoliciesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -317,22 +317,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event GetPoliciesCompletedEventHandler GetPoliciesCompleted {
             add {
-                GetPoliciesCompletedEventHandler current = this.dp;
+                GetPoliciesCompletedEventHandler current = this.GetPoliciesCompletedEvent;
                 GetPoliciesCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetPoliciesCompletedEventHandler updated = ((GetPoliciesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetPoliciesCompletedEventHandler>(ref this.dp, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetPoliciesCompletedEventHandler>(ref this.GetPoliciesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                GetPoliciesCompletedEventHandler current = this.dp;
+                GetPoliciesCompletedEventHandler current = this.GetPoliciesCompletedEvent;
                 GetPoliciesCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetPoliciesCompletedEventHandler updated = ((GetPoliciesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetPoliciesCompletedEventHandler>(ref this.dp, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetPoliciesCompletedEventHandler>(ref this.GetPoliciesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -341,22 +341,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event SetPoliciesCompletedEventHandler SetPoliciesCompleted {
             add {
-                SetPoliciesCompletedEventHandler current = this.dq;
+                SetPoliciesCompletedEventHandler current = this.SetPoliciesCompletedEvent;
                 SetPoliciesCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetPoliciesCompletedEventHandler updated = ((SetPoliciesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<SetPoliciesCompletedEventHandler>(ref this.dq, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<SetPoliciesCompletedEventHandler>(ref this.SetPoliciesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                SetPoliciesCompletedEventHandler current = this.dq;
+                SetPoliciesCompletedEventHandler current = this.SetPoliciesCompletedEvent;
                 SetPoliciesCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetPoliciesCompletedEventHandler updated = ((SetPoliciesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<SetPoliciesCompletedEventHandler>(ref this.dq, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<SetPoliciesCompletedEventHandler>(ref this.SetPoliciesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -365,22 +365,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event InheritParentSecurityCompletedEventHandler InheritParentSecurityCompleted {
             add {
-                InheritParentSecurityCompletedEventHandler current = this.dr;
+                InheritParentSecurityCompletedEventHandler current = this.InheritParentSecurityCompletedEvent;
                 InheritParentSecurityCompletedEventHandler previous;
                 do {
                     previous = current;
                     InheritParentSecurityCompletedEventHandler updated = ((InheritParentSecurityCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<InheritParentSecurityCompletedEventHandler>(ref this.dr, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<InheritParentSecurityCompletedEventHandler>(ref this.InheritParentSecurityCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                InheritParentSecurityCompletedEventHandler current = this.dr;
+                InheritParentSecurityCompletedEventHandler current = this.InheritParentSecurityCompletedEvent;
                 InheritParentSecurityCompletedEventHandler previous;
                 do {
                     previous = current;
                     InheritParentSecurityCompletedEventHandler updated = ((InheritParentSecurityCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<InheritParentSecurityCompletedEventHandler>(ref this.dr, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<InheritParentSecurityCompletedEventHandler>(ref this.InheritParentSecurityCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -389,22 +389,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event GetSystemPermissionsCompletedEventHandler GetSystemPermissionsCompleted {
             add {
-                GetSystemPermissionsCompletedEventHandler current = this.ds;
+                GetSystemPermissionsCompletedEventHandler current = this.GetSystemPermissionsCompletedEvent;
                 GetSystemPermissionsCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetSystemPermissionsCompletedEventHandler updated = ((GetSystemPermissionsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSystemPermissionsCompletedEventHandler>(ref this.ds, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetSystemPermissionsCompletedEventHandler>(ref this.GetSystemPermissionsCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                GetSystemPermissionsCompletedEventHandler current = this.ds;
+                GetSystemPermissionsCompletedEventHandler current = this.GetSystemPermissionsCompletedEvent;
                 GetSystemPermissionsCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetSystemPermissionsCompletedEventHandler updated = ((GetSystemPermissionsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSystemPermissionsCompletedEventHandler>(ref this.ds, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetSystemPermissionsCompletedEventHandler>(ref this.GetSystemPermissionsCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -413,22 +413,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event GetPermissionsCompletedEventHandler GetPermissionsCompleted {
             add {
-                GetPermissionsCompletedEventHandler current = this.dt;
+                GetPermissionsCompletedEventHandler current = this.GetPermissionsCompletedEvent;
                 GetPermissionsCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetPermissionsCompletedEventHandler updated = ((GetPermissionsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetPermissionsCompletedEventHandler>(ref this.dt, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetPermissionsCompletedEventHandler>(ref this.GetPermissionsCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                GetPermissionsCompletedEventHandler current = this.dt;
+                GetPermissionsCompletedEventHandler current = this.GetPermissionsCompletedEvent;
                 GetPermissionsCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetPermissionsCompletedEventHandler updated = ((GetPermissionsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetPermissionsCompletedEventHandler>(ref this.dt, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetPermissionsCompletedEventHandler>(ref this.GetPermissionsCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -437,22 +437,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event LogonUserCompletedEventHandler LogonUserCompleted {
             add {
-                LogonUserCompletedEventHandler current = this.du;
+                LogonUserCompletedEventHandler current = this.LogonUserCompletedEvent;
                 LogonUserCompletedEventHandler previous;
                 do {
                     previous = current;
                     LogonUserCompletedEventHandler updated = ((LogonUserCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<LogonUserCompletedEventHandler>(ref this.du, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<LogonUserCompletedEventHandler>(ref this.LogonUserCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                LogonUserCompletedEventHandler current = this.du;
+                LogonUserCompletedEventHandler current = this.LogonUserCompletedEvent;
                 LogonUserCompletedEventHandler previous;
                 do {
                     previous = current;
                     LogonUserCompletedEventHandler updated = ((LogonUserCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<LogonUserCompletedEventHandler>(ref this.du, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<LogonUserCompletedEventHandler>(ref this.LogonUserCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -461,22 +461,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event LogoffCompletedEventHandler LogoffCompleted {
             add {
-                LogoffCompletedEventHandler current = this.dv;
+                LogoffCompletedEventHandler current = this.LogoffCompletedEvent;
                 LogoffCompletedEventHandler previous;
                 do {
                     previous = current;
                     LogoffCompletedEventHandler updated = ((LogoffCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<LogoffCompletedEventHandler>(ref this.dv, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<LogoffCompletedEventHandler>(ref this.LogoffCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                LogoffCompletedEventHandler current = this.dv;
+                LogoffCompletedEventHandler current = this.LogoffCompletedEvent;
                 LogoffCompletedEventHandler previous;
                 do {
                     previous = current;
                     LogoffCompletedEventHandler updated = ((LogoffCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<LogoffCompletedEventHandler>(ref this.dv, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<LogoffCompletedEventHandler>(ref this.LogoffCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -485,22 +485,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event CreateModelCompletedEventHandler CreateModelCompleted {
             add {
-                CreateModelCompletedEventHandler current = this.dw;
+                CreateModelCompletedEventHandler current = this.CreateModelCompletedEvent;
                 CreateModelCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateModelCompletedEventHandler updated = ((CreateModelCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<CreateModelCompletedEventHandler>(ref this.dw, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<CreateModelCompletedEventHandler>(ref this.CreateModelCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                CreateModelCompletedEventHandler current = this.dw;
+                CreateModelCompletedEventHandler current = this.CreateModelCompletedEvent;
                 CreateModelCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateModelCompletedEventHandler updated = ((CreateModelCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<CreateModelCompletedEventHandler>(ref this.dw, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<CreateModelCompletedEventHandler>(ref this.CreateModelCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -509,22 +509,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event GetModelDefinitionCompletedEventHandler GetModelDefinitionCompleted {
             add {
-                GetModelDefinitionCompletedEventHandler current = this.dx;
+                GetModelDefinitionCompletedEventHandler current = this.GetModelDefinitionCompletedEvent;
                 GetModelDefinitionCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetModelDefinitionCompletedEventHandler updated = ((GetModelDefinitionCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetModelDefinitionCompletedEventHandler>(ref this.dx, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetModelDefinitionCompletedEventHandler>(ref this.GetModelDefinitionCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                GetModelDefinitionCompletedEventHandler current = this.dx;
+                GetModelDefinitionCompletedEventHandler current = this.GetModelDefinitionCompletedEvent;
                 GetModelDefinitionCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetModelDefinitionCompletedEventHandler updated = ((GetModelDefinitionCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetModelDefinitionCompletedEventHandler>(ref this.dx, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetModelDefinitionCompletedEventHandler>(ref this.GetModelDefinitionCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -533,22 +533,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event SetModelDefinitionCompletedEventHandler SetModelDefinitionCompleted {
             add {
-                SetModelDefinitionCompletedEventHandler current = this.dy;
+                SetModelDefinitionCompletedEventHandler current = this.SetModelDefinitionCompletedEvent;
                 SetModelDefinitionCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetModelDefinitionCompletedEventHandler updated = ((SetModelDefinitionCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<SetModelDefinitionCompletedEventHandler>(ref this.dy, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<SetModelDefinitionCompletedEventHandler>(ref this.SetModelDefinitionCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                SetModelDefinitionCompletedEventHandler current = this.dy;
+                SetModelDefinitionCompletedEventHandler current = this.SetModelDefinitionCompletedEvent;
                 SetModelDefinitionCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetModelDefinitionCompletedEventHandler updated = ((SetModelDefinitionCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<SetModelDefinitionCompletedEventHandler>(ref this.dy, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<SetModelDefinitionCompletedEventHandler>(ref this.SetModelDefinitionCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -557,22 +557,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event ListModelPerspectivesCompletedEventHandler ListModelPerspectivesCompleted {
             add {
-                ListModelPerspectivesCompletedEventHandler current = this.dz;
+                ListModelPerspectivesCompletedEventHandler current = this.ListModelPerspectivesCompletedEvent;
                 ListModelPerspectivesCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListModelPerspectivesCompletedEventHandler updated = ((ListModelPerspectivesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListModelPerspectivesCompletedEventHandler>(ref this.dz, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListModelPerspectivesCompletedEventHandler>(ref this.ListModelPerspectivesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                ListModelPerspectivesCompletedEventHandler current = this.dz;
+                ListModelPerspectivesCompletedEventHandler current = this.ListModelPerspectivesCompletedEvent;
                 ListModelPerspectivesCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListModelPerspectivesCompletedEventHandler updated = ((ListModelPerspectivesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListModelPerspectivesCompletedEventHandler>(ref this.dz, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListModelPerspectivesCompletedEventHandler>(ref this.ListModelPerspectivesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -581,22 +581,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event GetUserModelCompletedEventHandler GetUserModelCompleted {
             add {
-                GetUserModelCompletedEventHandler current = this.ea;
+                GetUserModelCompletedEventHandler current = this.GetUserModelCompletedEvent;
                 GetUserModelCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetUserModelCompletedEventHandler updated = ((GetUserModelCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetUserModelCompletedEventHandler>(ref this.ea, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetUserModelCompletedEventHandler>(ref this.GetUserModelCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                GetUserModelCompletedEventHandler current = this.ea;
+                GetUserModelCompletedEventHandler current = this.GetUserModelCompletedEvent;
                 GetUserModelCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetUserModelCompletedEventHandler updated = ((GetUserModelCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetUserModelCompletedEventHandler>(ref this.ea, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetUserModelCompletedEventHandler>(ref this.GetUserModelCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -605,22 +605,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event ListModelItemChildrenCompletedEventHandler ListModelItemChildrenCompleted {
             add {
-                ListModelItemChildrenCompletedEventHandler current = this.eb;
+                ListModelItemChildrenCompletedEventHandler current = this.ListModelItemChildrenCompletedEvent;
                 ListModelItemChildrenCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListModelItemChildrenCompletedEventHandler updated = ((ListModelItemChildrenCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListModelItemChildrenCompletedEventHandler>(ref this.eb, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListModelItemChildrenCompletedEventHandler>(ref this.ListModelItemChildrenCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                ListModelItemChildrenCompletedEventHandler current = this.eb;
+                ListModelItemChildrenCompletedEventHandler current = this.ListModelItemChildrenCompletedEvent;
                 ListModelItemChildrenCompletedEventHandler previous;
                 do {
                     previous = current;
                     ListModelItemChildrenCompletedEventHandler updated = ((ListModelItemChildrenCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<ListModelItemChildrenCompletedEventHandler>(ref this.eb, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ListModelItemChildrenCompletedEventHandler>(ref this.ListModelItemChildrenCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -629,22 +629,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event GetModelItemPermissionsCompletedEventHandler GetModelItemPermissionsCompleted {
             add {
-                GetModelItemPermissionsCompletedEventHandler current = this.ec;
+                GetModelItemPermissionsCompletedEventHandler current = this.GetModelItemPermissionsCompletedEvent;
                 GetModelItemPermissionsCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetModelItemPermissionsCompletedEventHandler updated = ((GetModelItemPermissionsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetModelItemPermissionsCompletedEventHandler>(ref this.ec, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetModelItemPermissionsCompletedEventHandler>(ref this.GetModelItemPermissionsCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                GetModelItemPermissionsCompletedEventHandler current = this.ec;
+                GetModelItemPermissionsCompletedEventHandler current = this.GetModelItemPermissionsCompletedEvent;
                 GetModelItemPermissionsCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetModelItemPermissionsCompletedEventHandler updated = ((GetModelItemPermissionsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetModelItemPermissionsCompletedEventHandler>(ref this.ec, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetModelItemPermissionsCompletedEventHandler>(ref this.GetModelItemPermissionsCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
@@ -653,22 +653,22 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports.ssrs {
         /// <remarks/>
         public event GetModelItemPoliciesCompletedEventHandler GetModelItemPoliciesCompleted {
             add {
-                GetModelItemPoliciesCompletedEventHandler current = this.ed;
+                GetModelItemPoliciesCompletedEventHandler current = this.GetModelItemPoliciesCompletedEvent;
                 GetModelItemPoliciesCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetModelItemPoliciesCompletedEventHandler updated = ((GetModelItemPoliciesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetModelItemPoliciesCompletedEventHandler>(ref this.ed, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetModelItemPoliciesCompletedEventHandler>(ref this.GetModelItemPoliciesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
             remove {
-                GetModelItemPoliciesCompletedEventHandler current = this.ed;
+                GetModelItemPoliciesCompletedEventHandler current = this.GetModelItemPoliciesCompletedEvent;
                 GetModelItemPoliciesCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetModelItemPoliciesCompletedEventHandler updated = ((GetModelItemPoliciesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetModelItemPoliciesCompletedEventHandler>(ref this.ed, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetModelItemPoliciesCompletedEventHandler>(ref this.GetModelItemPoliciesCompletedEvent, updated, previous);
                 }
                     while ((object)current != (object)previous);
             }
