@@ -57,7 +57,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
                     break;
                 case "StatusId":
                     SetTreeViewStatus();
-                    if (entryApplication.StatusId != 1)
+                    if (entryApplication.StatusId != (int)EntryApplicationStatus.New)
                     {
                         llpSROId.Enabled = false;
                         lluPeriodId.Enabled = false;
@@ -521,7 +521,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
                 if (!IsRecomendationLoaded)
                     Controller.LazyLoadRecomendations();
                 int noAgreedRecomendations = GetCurrentList<T_EntryApplicationRecomendation>("T_EntryApplicationRecomendation")
-                    .Count(p => p.AuthorId == userId && !p.IsClosed && p.TypeId == 2);
+                    .Count(p => p.AuthorId == userId && !p.IsClosed && p.TypeId == (int)RecomendationTypes.Annotation);
                 if (noAgreedRecomendations > 0)
                 {
                     e.Cancel = true;

@@ -104,7 +104,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             get
             {
                 var parentEntity = GetParentEntity<T_EntryApplication>();
-                bool res = parentEntity.TypeId == 2 || parentEntity.TypeId == 3 || parentEntity.TypeId == 5;
+                bool res = parentEntity.TypeId == (int)EntryApplicationTypes.PermitIncrease || parentEntity.TypeId == (int)EntryApplicationTypes.PermitDecrease || parentEntity.TypeId == (int)EntryApplicationTypes.PermitChange;
 
                 return res == false || (Company != null && Company.IsPresidiumMeetingRequired);
             }

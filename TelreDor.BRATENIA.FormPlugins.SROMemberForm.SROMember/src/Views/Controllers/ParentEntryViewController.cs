@@ -67,7 +67,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
         public void SendToAgreeEnabledCheck()
         {
             T_EntryApplication entryApplication = GetParentEntity<T_EntryApplication>();
-            if (entryApplication.Approved && entryApplication.StatusId >= 3)
+            if (entryApplication.Approved && entryApplication.StatusId >= (int)EntryApplicationStatus.ToConfirm)
             {
                 EntryView.SetSendToAggreeButtonEnabling(false);
                 return;
@@ -439,7 +439,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                     {
                         entryApplicationForUpdate = entryApplications.
                             Where(p => p.SROId == entryApplication.SROId
-                                    && p.StatusId == 4
+                                    && p.StatusId == (int)EntryApplicationStatus.Confirmed
                                     && p.EntryApplicationDate <= entryApplication.EntryApplicationDate
                                     && Convert.ToInt32(p.Number) < Convert.ToInt32(entryApplication.Number))
                                     .OrderByDescending(q => q.Number).FirstOrDefault();
@@ -448,7 +448,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                     {
                         entryApplicationForUpdate = entryApplications.
                             Where(p => p.SROId == entryApplication.SROId
-                                    && p.StatusId == 4
+                                    && p.StatusId == (int)EntryApplicationStatus.Confirmed
                                     && p.EntryApplicationDate <= entryApplication.EntryApplicationDate
                                     && (entryApplication.Id == 0 || entryApplication.Id > p.Id))
                             .OrderByDescending(q => q.Id).FirstOrDefault();
@@ -656,7 +656,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
             T_EntryApplication entryApplication = GetParentEntity<T_EntryApplication>();
             if (entryApplication.T_EntryApplicationParameterAgreement.Any(p => p.Approved))
             {
-                entryApplication.StatusId = 2;
+                entryApplication.StatusId = (int)EntryApplicationStatus.ToReview;
             }
             SendToAgreeEnabledCheck();
         }
@@ -694,8 +694,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                 return false;
             }
 
-            if (entryApplication.TypeId == 1 && entryApplication.T_SROMemberForm.T_EntryApplication.Count(p => p.SROId == entryApplication.SROId 
-                && p != entryApplication && p.TypeId == 1 && (p.StatusId == 3 || p.StatusId == 4))> 0)
+            if (entryApplication.TypeId == (int)EntryApplicationTypes.Entry && entryApplication.T_SROMemberForm.T_EntryApplication.Count(p => p.SROId == entryApplication.SROId 
+                && p != entryApplication && p.TypeId == (int)EntryApplicationTypes.Entry && (p.StatusId == (int)EntryApplicationStatus.ToConfirm || p.StatusId == (int)EntryApplicationStatus.Confirmed))> 0)
             {
                 ProvidePresenter()
                     .ProvideSingleService<MessageHelper>()
@@ -714,7 +714,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
             }
             if (result)
             {
-                entryApplication.StatusId = 3;
+                entryApplication.StatusId = (int)EntryApplicationStatus.ToConfirm;
                 entryApplication.Accept();
 
                 ProvidePresenter()
