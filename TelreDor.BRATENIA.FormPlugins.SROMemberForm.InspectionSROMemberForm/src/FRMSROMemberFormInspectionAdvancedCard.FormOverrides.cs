@@ -314,7 +314,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 			{
 				foreach (var t_InspectionOrder in orders)
 				{
-					if (t_InspectionOrder.OrderStatusId != 2)
+					if (t_InspectionOrder.OrderStatusId != (int)OrderStatus.Executed)
 					{
 						b = false;
 						break;

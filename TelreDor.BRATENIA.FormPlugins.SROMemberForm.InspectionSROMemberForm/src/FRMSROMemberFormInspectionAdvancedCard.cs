@@ -314,7 +314,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                     var item = new T_SROMFIAViolationRule
                     {
                         TypeViolationId = null,
-                        ResultTypeId = 2,
+                        ResultTypeId = (int)WCFServer.DAL.Enums.EInspectionResultType.Violation,
                         Code = code,
                         LevelId = code.Count(p => p == '.'),
                         SROId = FilterSROId,
@@ -337,7 +337,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                         ExecutionDate = DateTime.Now,
                         ExecutionTime = DateTime.Now,
                         IsClosed = false,
-                        OrderStatusId = 1,
+                        OrderStatusId = (int)WCFServer.DAL.Enums.OrderStatus.OnExecution,
                         CreationDate = DateTime.Now,
                         Rtf = DataAccess.GetParametrBySysName("EmptyRTF").Value
                     };

@@ -207,7 +207,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             if (inspection == null)
                 return;
 
-            if (inspection.StatusId != 1)
+            if (inspection.StatusId != (int)EInspectionStatus.Plan)
             {
                 ProvideMessageHelper().Error("Только для проверок  в статусе \"Запланировано\" ");
                 return;
