@@ -160,7 +160,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             }
 
             GetParentEntity<T_MemberFellow>().IsExclude = true;
-            GetParentEntity<T_MemberFellow>().DecisionTypeId = 4;
+            GetParentEntity<T_MemberFellow>().DecisionTypeId = (int)WCFServer.DAL.Enums.DecisionType.Excluded;
             if (Save())
             {
                 DialogResult = DialogResult.Yes;
