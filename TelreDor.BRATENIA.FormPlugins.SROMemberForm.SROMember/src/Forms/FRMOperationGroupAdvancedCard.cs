@@ -80,9 +80,9 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
                                           ? (int)OperationType.Carge
                                           : (int)OperationType;
 
-                        if (operationGroup.OperationTypeId == 3)
+                        if (operationGroup.OperationTypeId == (int)OperationType.DebtRelief)
                         {
-                            operationTypeId = 3;
+                            operationTypeId = (int)OperationType.DebtRelief;
                         }
 
                         return new T_SROMemberFormOperation
@@ -121,7 +121,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             vcbFeeTypeId.DisplayMember = "Value";
             vcbFeeTypeId.ValueMember = "Id";
 
-            if (entity.OperationTypeId != 3)
+            if (entity.OperationTypeId != (int)OperationType.DebtRelief)
             {
                 colSROMemberFormOperationOperationId.DataSource = UIDataAccess.GetDictionary().OperationTypeDictionaryWithoutDebtRelief;
             }
@@ -304,7 +304,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             var operationGroup = GetParentEntity<V_OperationGroup>();
             if (operationGroup == null) throw new NullReferenceException();
 
-            if (operationGroup.OperationTypeId == 3)
+            if (operationGroup.OperationTypeId == (int)OperationType.DebtRelief)
             {
                 if (OperationType == OperationType.None)
                 {
@@ -317,8 +317,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
             }
 
             operationGroup.Total = operationGroup.OperationList.Sum(p => (decimal?)p.Amount) ?? 0;
-            operationGroup.PaydTotal = operationGroup.OperationList.Where(p => p.OperationTypeId == 2).Sum(p => (decimal?)p.AmountView) ?? 0;
-            operationGroup.CargeAmountTotal = operationGroup.OperationList.Where(p => p.OperationTypeId == 1).Sum(p => (decimal?)p.AmountView) ?? 0;
+            operationGroup.PaydTotal = operationGroup.OperationList.Where(p => p.OperationTypeId == (int)OperationType.Payd).Sum(p => (decimal?)p.AmountView) ?? 0;
+            operationGroup.CargeAmountTotal = operationGroup.OperationList.Where(p => p.OperationTypeId == (int)OperationType.Carge).Sum(p => (decimal?)p.AmountView) ?? 0;
 
             var message = string.Empty;
             var delta = DataAccess.CalculateFeeAmount(operationGroup.SROMemberFormId, operationGroup.FeeTypeId, operationGroup.SROId, operationGroup.PeriodId);
