@@ -57,7 +57,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Controller
                         ChangeUserId = userContext.UserId,
                         CreationDate = new DateTime?(DateTime.Now),
                         CurrentVersion = 1,
-                        LinkStereoTypeId = 32,
+                        LinkStereoTypeId = (int)Common.Consts.DocumentStereotypes.EntryApplicationVerificationDocsHistory,
                         RowId = entryApplicationVerificationDocsHistory.Id,
                         InternalName = name,
                         DeletedItemList = new List<ItemInfo>(),
