@@ -20,47 +20,47 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Controller
         public void ChangeLinkedDocumentsCountByGidList()
         {
 
-            T_SROMemberWorker tH = GetParentEntity<T_SROMemberWorker>();
+            T_SROMemberWorker worker = GetParentEntity<T_SROMemberWorker>();
 
             List<Guid> rowIdList = new List<Guid>();
 
-            rowIdList.Add(tH.Gid);
+            rowIdList.Add(worker.Gid);
 
-            if (tH.EducationSummaryCustom != null)
+            if (worker.EducationSummaryCustom != null)
             {
-                rowIdList.AddRange(tH.EducationSummaryCustom.Select(s => s.Gid).ToList());
+                rowIdList.AddRange(worker.EducationSummaryCustom.Select(s => s.Gid).ToList());
             }
 
-            if (tH.TrainingSummaryCustom != null)
+            if (worker.TrainingSummaryCustom != null)
             {
-                rowIdList.AddRange(tH.TrainingSummaryCustom.Select(s => s.Gid).ToList());
+                rowIdList.AddRange(worker.TrainingSummaryCustom.Select(s => s.Gid).ToList());
             }
 
 
-            List<LinkedDocumentCount> LinkedDocumentCount = ProvidePresenter().ProvideSingleService<SROMemberCardController>().GetLinkedDocumentsCountByGidList(rowIdList);
+            List<LinkedDocumentCount> linkedDocumentCounts = ProvidePresenter().ProvideSingleService<SROMemberCardController>().GetLinkedDocumentsCountByGidList(rowIdList);
 
-            if (LinkedDocumentCount != null)
+            if (linkedDocumentCounts != null)
             {
-                for (int i = 0; tH.EducationSummaryCustom != null && i < tH.EducationSummaryCustom.Count; i++)
+                for (int i = 0; worker.EducationSummaryCustom != null && i < worker.EducationSummaryCustom.Count; i++)
                 {
-                    MultiLinkColumnCustomData multiLinkColumnCustomData = tH.EducationSummaryCustom[i];
+                    MultiLinkColumnCustomData multiLinkColumnCustomData = worker.EducationSummaryCustom[i];
 
-                    LinkedDocumentCount? linkedDocumentCount = LinkedDocumentCount.Where(p => p.RowId == multiLinkColumnCustomData.Gid).FirstOrDefault();
+                    LinkedDocumentCount? linkedDocumentCount = linkedDocumentCounts.Where(p => p.RowId == multiLinkColumnCustomData.Gid).FirstOrDefault();
 
                     multiLinkColumnCustomData.LinkedDocumentsCount = linkedDocumentCount.HasValue ? linkedDocumentCount.Value.Count : 0;
 
-                    tH.EducationSummaryCustom[i] = multiLinkColumnCustomData;
+                    worker.EducationSummaryCustom[i] = multiLinkColumnCustomData;
                 }
 
-                for (int i = 0; tH.TrainingSummaryCustom != null && i < tH.TrainingSummaryCustom.Count; i++)
+                for (int i = 0; worker.TrainingSummaryCustom != null && i < worker.TrainingSummaryCustom.Count; i++)
                 {
-                    MultiLinkColumnCustomData multiLinkColumnCustomData = tH.TrainingSummaryCustom[i];
+                    MultiLinkColumnCustomData multiLinkColumnCustomData = worker.TrainingSummaryCustom[i];
 
-                    LinkedDocumentCount? linkedDocumentCount = LinkedDocumentCount.Where(p => p.RowId == multiLinkColumnCustomData.Gid).FirstOrDefault();
+                    LinkedDocumentCount? linkedDocumentCount = linkedDocumentCounts.Where(p => p.RowId == multiLinkColumnCustomData.Gid).FirstOrDefault();
 
                     multiLinkColumnCustomData.LinkedDocumentsCount = linkedDocumentCount.HasValue ? linkedDocumentCount.Value.Count : 0;
 
-                    tH.TrainingSummaryCustom[i] = multiLinkColumnCustomData;
+                    worker.TrainingSummaryCustom[i] = multiLinkColumnCustomData;
                 }
             }
         }
