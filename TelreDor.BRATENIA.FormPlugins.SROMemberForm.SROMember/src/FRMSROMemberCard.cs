@@ -554,7 +554,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember
                         entity.StatusId =
                             (UIDataAccess.GetDictionary().EntryApplicationTypeDictionary).Select(p => p.Id).FirstOrDefault();
                         entity.ReceiveUserId = Presenter.ProvideSingleService<UserContextService>().UserContext.UserId;
-                        entity.TypeId = 1;
+                        entity.TypeId = (int)EntryApplicationTypes.Entry;
                         entity.SROId = 15;
                         entity.PeriodId = this.DataAccess.GetLatestPeriodId() ?? 3;
                         entityby = entity;
