@@ -668,9 +668,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember
         /// <returns>Результат валидирования</returns>
         public override ValidateResult IsValidating(string editEntityName)
         {
-            ValidateResult result = new ValidateResult();
-
-            return result;
+            return new ValidateResult();
         }
 
 

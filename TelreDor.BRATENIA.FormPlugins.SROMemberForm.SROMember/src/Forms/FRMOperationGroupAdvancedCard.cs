@@ -196,8 +196,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
 
         public override ValidateResult IsValidating(string editEntityName)
         {
-            var result = new ValidateResult();
-            return result;
+            return new ValidateResult();
         }
 
         public override void OnEntityValidate(ValidateEventArgs e)

@@ -155,8 +155,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 
         public override TelreDor.WCFServer.DataContracts.Base.StateEntity GetById(int id)
         {
-            T_EntryApplication res = DataAccess.GetEntryApplicationById(id);
-            return res;
+            return DataAccess.GetEntryApplicationById(id);
         }
 
         public override bool SimpleJournal(string dataSourceName)

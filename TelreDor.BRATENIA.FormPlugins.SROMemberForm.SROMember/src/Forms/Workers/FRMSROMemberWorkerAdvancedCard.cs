@@ -236,9 +236,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
 
         public override StateEntity GetById(int id)
         {
-            var result = this.DataAccess.GetSROMemberWorkerById(id);
-
-            return result;
+            return this.DataAccess.GetSROMemberWorkerById(id);
         }
 
         public override void InitBindings()

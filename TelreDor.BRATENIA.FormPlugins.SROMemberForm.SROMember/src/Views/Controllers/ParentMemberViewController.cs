@@ -1529,8 +1529,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
         private string GetDescription(DataBinding binding)
         {
             MethodInfo method = binding.ObjectType.GetMethod("GetDescription");
-            var range = (string) method.Invoke(Activator.CreateInstance(binding.ObjectType), null);
-            return range;
+            return (string) method.Invoke(Activator.CreateInstance(binding.ObjectType), null);
         }
         private IEnumerable<KeyValuePair<string, string>> GetItemsForChoose()
         {
@@ -1679,8 +1678,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
         }
         private IEnumerable<DataBinding> GetBindings()
         {
-            IEnumerable<DataBinding> result = _parentEntityList.SelectMany(s => s.GetBindingList());
-            return result;
+            return _parentEntityList.SelectMany(s => s.GetBindingList());
         }
         private IEnumerable<ListDataSource> GetDataSources()
         {
