@@ -96,7 +96,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
         {
             get
             {
-                var oOrderExecutionStatusList = new List<DictionaryProperty>
+                return new List<DictionaryProperty>
                 {
                     new DictionaryProperty {Id = 0, NullableId = null, Value = "Все"},
                     new DictionaryProperty
@@ -112,8 +112,6 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
                         Value = "Не исполнено"
                     }
                 };
-
-                return oOrderExecutionStatusList;
             }
         }
 
