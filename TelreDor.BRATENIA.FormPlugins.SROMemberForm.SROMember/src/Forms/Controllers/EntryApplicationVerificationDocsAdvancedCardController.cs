@@ -24,10 +24,10 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Controller
             {
                 throw new NullReferenceException();
             }
-            FormParameterList parameters2 = new FormParameterList();
-            parameters2.Add(new TelreDor.Common.Core.Parameters.Parameter("EntryApplicationVerificationDocsId", entryApplicationVerificationDocs.Id));
+            FormParameterList reportParameters = new FormParameterList();
+            reportParameters.Add(new TelreDor.Common.Core.Parameters.Parameter("EntryApplicationVerificationDocsId", entryApplicationVerificationDocs.Id));
             TelreDor.Common.UserContext userContext = base.ProvidePresenter().ProvideSingleService<TelreDor.Common.UserContextService>().UserContext;
-            byte[] bytes = base.ProvidePresenter().ProvideSingleService<WordReportEngine>().GetBytes(InfoPathTypes.ActVerificationDocuments, parameters2);
+            byte[] bytes = base.ProvidePresenter().ProvideSingleService<WordReportEngine>().GetBytes(InfoPathTypes.ActVerificationDocuments, reportParameters);
             string name = "Акт проверки №" + entryApplicationVerificationDocs.Number + " от " + entryApplicationVerificationDocs.Date.ToString("dd.MM.yyyy");
             FormParameterList parameters = new FormParameterList(new Parameter[]
                     {
@@ -75,7 +75,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Controller
                 });
             documentBindingModification.UserContext = userContext;
             this.GetDataAccess<DataAccess>().SaveDocumentBindings(documentBindingModification);
-            ProvidePresenter().ProvideSingleService<WordReportEngine>().OpenWordReport(InfoPathTypes.ActVerificationDocuments, parameters2);
+            ProvidePresenter().ProvideSingleService<WordReportEngine>().OpenWordReport(InfoPathTypes.ActVerificationDocuments, reportParameters);
         }
         private void PrintWordReport(InfoPathTypes documentType, FormParameterList parameters)
         {
