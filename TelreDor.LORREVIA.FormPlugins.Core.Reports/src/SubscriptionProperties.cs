@@ -24,7 +24,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports
         #region Поля
         private string _ReportName;
         private DaysOfWeekSelector _days;
-        private MonthsOfYearSelector _mnth;
+        private MonthsOfYearSelector _months;
         private string _subscriptionId;
         private ParameterValue[] _values;
         private ReportingService2005 _ReportingService;
@@ -56,7 +56,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports
         //для ежемесячной
         public MonthsOfYearSelector Months
         {
-            get { return this._mnth; }
+            get { return this._months; }
         }
         //Id выбраной подписки
         public string SubscriptionId
@@ -109,7 +109,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports
         public SubscriptionProperties(string report)
         {
             this._days = new DaysOfWeekSelector();
-            this._mnth = new MonthsOfYearSelector();
+            this._months = new MonthsOfYearSelector();
             EMail = "subscriber@mail.example";
             _ReportName = report;
             Description = "Send email " + EMail;
@@ -213,7 +213,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports
                 case ScheduleType.Monthly:
                     MonthlyRecurrence mDef = new MonthlyRecurrence(); 
 
-                    mDef.MonthsOfYear = this._mnth;
+                    mDef.MonthsOfYear = this._months;
                     mDef.Days = this.DaysOfMonth;
 
                     def.Item = mDef;
@@ -247,7 +247,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Reports
                 this.ScheduleMode = ScheduleType.Monthly;
                 MonthlyRecurrence mDef = definition.Item as MonthlyRecurrence;
 
-                this._mnth = mDef.MonthsOfYear;
+                this._months = mDef.MonthsOfYear;
                 this.DaysOfMonth = mDef.Days;
             }
         }
