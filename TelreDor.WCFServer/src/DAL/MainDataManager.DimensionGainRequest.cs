@@ -21,7 +21,7 @@ namespace TelreDor.WCFServer.DAL
     public partial class MainDataManager : BaseDataManager<StateEntity, StateEntity>
     {
 
-        #region PrivateMethods[9202]
+        #region PrivateMethods
 
         private string GetDimensionGainRequest(MainDataClassesDataContext dc, FormParameterList parameters)
         {
