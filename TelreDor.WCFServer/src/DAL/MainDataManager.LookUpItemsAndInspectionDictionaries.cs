@@ -73,14 +73,14 @@ namespace TelreDor.WCFServer.DAL
 
         public BankLookUpItem GetBankByBIK(string bik)
         {
-            BankLookUpItem barberoRes;
-            using (MainDataClassesDataContext barberos = CreateDataContext())
+            BankLookUpItem res;
+            using (MainDataClassesDataContext dc = CreateDataContext())
             {
-                barberoRes = barberos.T_Bank.Where(p => p.BIK == bik)
+                res = dc.T_Bank.Where(p => p.BIK == bik)
                     .Select(p => new BankLookUpItem() { BIK = p.BIK, CorrAccount = p.CorrAccount, FullName = p.FullName, Id = p.Id })
                     .FirstOrDefault();
             }
-            return barberoRes;
+            return res;
         }
 
         public List<LightCompanyView> GetCompaniesLV(bool withFilials)
