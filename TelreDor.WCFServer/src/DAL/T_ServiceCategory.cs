@@ -1150,7 +1150,7 @@ namespace TelreDor.WCFServer.DAL
                 if (value != null)
                     foreach (var t_Service in T_Service)
                     {
-                        t_Service.IsSimple = (bool) (value ?? false);
+                        t_Service.IsSimple = value ?? false;
                     }
                 // The notification names IsSimple rather than IsSimpleNullable. It is raised on
                 // every assignment, even when nothing changed.
@@ -1185,7 +1185,7 @@ namespace TelreDor.WCFServer.DAL
                 if (value != null)
                     foreach (var t_Service in T_Service)
                     {
-                        t_Service.IsDangerous = (bool)(value ?? false);
+                        t_Service.IsDangerous = value ?? false;
                     }
                 SendPropertyChanged(IsDangerousField);
             }
@@ -1214,7 +1214,7 @@ namespace TelreDor.WCFServer.DAL
                 if (value != null)
                     foreach (var t_Service in T_Service)
                     {
-                        t_Service.IsUnique = (bool)(value ?? false);
+                        t_Service.IsUnique = value ?? false;
                     }
                 SendPropertyChanged(IsUniqueField);
             }
@@ -1243,7 +1243,7 @@ namespace TelreDor.WCFServer.DAL
                 if (value != null)
                     foreach (var t_Service in T_Service)
                     {
-                        t_Service.IsAtom = (bool)(value ?? false);
+                        t_Service.IsAtom = value ?? false;
                     }
                 SendPropertyChanged(IsAtomField);
             }
@@ -1272,7 +1272,7 @@ namespace TelreDor.WCFServer.DAL
                 if (value != null)
                     foreach (var t_Service in T_Service)
                     {
-                        t_Service.IsGeneral = (bool)(value ?? false);
+                        t_Service.IsGeneral = value ?? false;
                     }
                 SendPropertyChanged(IsGeneralField);
             }
@@ -1301,7 +1301,7 @@ namespace TelreDor.WCFServer.DAL
                 if (value != null)
                     foreach (var t_Service in T_Service)
                     {
-                        t_Service.IsAdvanced = (bool)(value ?? false);
+                        t_Service.IsAdvanced = value ?? false;
                     }
                 SendPropertyChanged(IsAdvancedField);
             }
@@ -1330,7 +1330,7 @@ namespace TelreDor.WCFServer.DAL
                 if (value != null)
                     foreach (var t_Service in T_Service)
                     {
-                        t_Service.IsStructuralOSR = (bool)(value ?? false);
+                        t_Service.IsStructuralOSR = value ?? false;
                     }
                 SendPropertyChanged(IsStructuralOSRField);
             }
@@ -1360,7 +1360,7 @@ namespace TelreDor.WCFServer.DAL
                 if (value != null)
                     foreach (var t_Service in T_Service)
                     {
-                        t_Service.IsBuildingOrganizeOS = (bool)(value ?? false);
+                        t_Service.IsBuildingOrganizeOS = value ?? false;
                     }
                 SendPropertyChanged(IsBuildingOrganizeOSField);
             }
