@@ -31,8 +31,7 @@ namespace TelreDor.WCFServer.DAL
 		{
 			using (var dataContext = CreateDataContext())
 			{
-				var result = dataContext.T_SYS_Report.FirstOrDefault(p => p.Name == reportName);
-				return result;
+				return dataContext.T_SYS_Report.FirstOrDefault(p => p.Name == reportName);
 			}
 		}
 
@@ -40,8 +39,7 @@ namespace TelreDor.WCFServer.DAL
 		{
 			using (var dataContext = CreateDataContext())
 			{
-				var result = dataContext.T_SYS_Report.ToList();
-				return result;
+				return dataContext.T_SYS_Report.ToList();
 			}
 		}
 
@@ -62,8 +60,7 @@ namespace TelreDor.WCFServer.DAL
 		{
 			using (var dataContext = CreateDataContext())
 			{
-				var result = dataContext.T_SYS_Objects.OrderBy(p => p.ObjectName).ToList();
-				return result;
+				return dataContext.T_SYS_Objects.OrderBy(p => p.ObjectName).ToList();
 			}
 		}
 
@@ -71,8 +68,7 @@ namespace TelreDor.WCFServer.DAL
 		{
 			using (var dataContext = CreateDataContext())
 			{
-				var result = dataContext.T_SYS_ReportForm.Where(p => p.ReportId == reportId).Select(p => p.ObjectId).ToList();
-				return result;
+				return dataContext.T_SYS_ReportForm.Where(p => p.ReportId == reportId).Select(p => p.ObjectId).ToList();
 			}
 		}
 
@@ -100,8 +96,7 @@ namespace TelreDor.WCFServer.DAL
 
 				dataContext.SubmitChanges();
 
-				var result = GetFormsIdForReport(reportId);
-				return result;
+				return GetFormsIdForReport(reportId);
 			}
 		}
 
@@ -137,9 +132,8 @@ namespace TelreDor.WCFServer.DAL
 		{
 			using (var dataContext = CreateDataContext())
 			{
-				var result =
+				return
 					dataContext.T_SYS_Objects.Single(p => p.ObjectName == formName).T_SYS_ReportForm.Select(p => p.T_SYS_Report).ToList();
-				return result;
 			}
 		}
 
@@ -147,8 +141,7 @@ namespace TelreDor.WCFServer.DAL
 		{
 			using (var dataContext = CreateDataContext())
 			{
-				var profiles = dataContext.T_SYS_ReportProfile.Where(p => p.ReportId == reportId).ToList();
-				return profiles;
+				return dataContext.T_SYS_ReportProfile.Where(p => p.ReportId == reportId).ToList();
 			}
 		}
 
@@ -172,8 +165,7 @@ namespace TelreDor.WCFServer.DAL
 				
 				dataContext.SubmitChanges();
 				
-				var result = dataContext.T_SYS_ReportProfile.Where(p => p.ReportId == reportId).ToList();
-				return result;
+				return dataContext.T_SYS_ReportProfile.Where(p => p.ReportId == reportId).ToList();
 			}
 		}
     }
