@@ -333,14 +333,14 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
             if (entity.IsMemberFellowCreated && entity.Yes > entity.No)
             {
                 if (entity.MemberFellowRegistrationDate == null)
-                    if (entity.T_EntryApplication.TypeId == 1)
+                    if (entity.T_EntryApplication.TypeId == (int)EntryApplicationTypes.Entry)
                         result.AddErrorResult("Укажите дату регистрации нового члена СРО");
-                    else if (entity.T_EntryApplication.TypeId == 4)
+                    else if (entity.T_EntryApplication.TypeId == (int)EntryApplicationTypes.Exclude)
                         result.AddErrorResult("Укажите дату исключения члена из СРО");
                     else
                         result.AddErrorResult("Укажите дату изменения допуска");
                 if (entity.MemberFellowIssueDate == null)
-                    if (entity.T_EntryApplication.TypeId == 4)
+                    if (entity.T_EntryApplication.TypeId == (int)EntryApplicationTypes.Exclude)
                         result.AddErrorResult("Укажите дату выдачи решения");
                     else
                         result.AddErrorResult("Укажите дату выдачи допуска");
@@ -483,19 +483,19 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
 
                 if (entity.T_EntryApplication != null && entity.Yes > entity.No)
 
-                    if (entity.T_EntryApplication.TypeId == 1)
+                    if (entity.T_EntryApplication.TypeId == (int)EntryApplicationTypes.Entry)
                     {
                         vchkMemberFellowCreated.Text = "Принять в члены";
                     }
-                    else if (entity.T_EntryApplication.TypeId == 4)
+                    else if (entity.T_EntryApplication.TypeId == (int)EntryApplicationTypes.Exclude)
                     {
                         vchkMemberFellowCreated.Text = "Исключить";
                     }
-                    else if (entity.T_EntryApplication.TypeId == 2)
+                    else if (entity.T_EntryApplication.TypeId == (int)EntryApplicationTypes.PermitIncrease)
                     {
                         vchkMemberFellowCreated.Text = "Расширить допуск";
                     }
-                    else if (entity.T_EntryApplication.TypeId == 3)
+                    else if (entity.T_EntryApplication.TypeId == (int)EntryApplicationTypes.PermitDecrease)
                     {
                         vchkMemberFellowCreated.Text = "Сократить допуск";
                     }
@@ -506,13 +506,13 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.SROMeeting
             }
             else
             {
-                if (entity.T_EntryApplication.TypeId == 1)
+                if (entity.T_EntryApplication.TypeId == (int)EntryApplicationTypes.Entry)
                     vchkMemberFellowCreated.Text = "Принят в члены";
-                else if (entity.T_EntryApplication.TypeId == 4)
+                else if (entity.T_EntryApplication.TypeId == (int)EntryApplicationTypes.Exclude)
                     vchkMemberFellowCreated.Text = "Исключён";
-                else if (entity.T_EntryApplication.TypeId == 2)
+                else if (entity.T_EntryApplication.TypeId == (int)EntryApplicationTypes.PermitIncrease)
                     vchkMemberFellowCreated.Text = "Допуск расширен";
-                else if (entity.T_EntryApplication.TypeId == 3)
+                else if (entity.T_EntryApplication.TypeId == (int)EntryApplicationTypes.PermitDecrease)
                     vchkMemberFellowCreated.Text = "Допуск сокращён";
                 else
                     throw new NotImplementedException();
