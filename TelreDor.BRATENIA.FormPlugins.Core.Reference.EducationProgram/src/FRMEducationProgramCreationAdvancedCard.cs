@@ -147,7 +147,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
 					return new DAL.T_EducationProgramFactEducation
 					{
 						EducationProgramId = programId,
-						EducationProgramStudentEducationStatusId = 1,
+						EducationProgramStudentEducationStatusId = (int)DBEnums.EEducationProgramStudentEducationStatus.Canceled,
 					};
 
 				default:
@@ -166,7 +166,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
 			var programId = GetParentEntity<DAL.T_EducationProgram>().Id;
 
 			fact.EducationProgramId = programId;
-			fact.EducationProgramStudentEducationStatusId = 1;
+			fact.EducationProgramStudentEducationStatusId = (int)DBEnums.EEducationProgramStudentEducationStatus.Canceled;
 			fact.SROMemberFormId = local.SROMemberFormId;
 			fact.SROMemberFormShortName = local.SROMemberFormShortName;
 			fact.SROMemberFormINN = local.SROMemberFormINN;
@@ -294,11 +294,11 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
 
 							if (fact.EducationProgramStudentEducationStatusCompleted)
 							{
-								fact.EducationProgramStudentEducationStatusId = 2;
+								fact.EducationProgramStudentEducationStatusId = (int)DBEnums.EEducationProgramStudentEducationStatus.Succeed;
 							}
 							else
 							{
-								fact.EducationProgramStudentEducationStatusId = 1;
+								fact.EducationProgramStudentEducationStatusId = (int)DBEnums.EEducationProgramStudentEducationStatus.Canceled;
 							}
 
 							break;
