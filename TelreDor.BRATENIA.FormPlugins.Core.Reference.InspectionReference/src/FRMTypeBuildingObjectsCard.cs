@@ -83,8 +83,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
 
         public override StateEntity GetById(int id)
         {
-            var e = DataAccess.GetTypeBuildingObjectsById(id);
-            return e;
+            return DataAccess.GetTypeBuildingObjectsById(id);
         }
 
         public override void InitBindings()
