@@ -32,8 +32,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgramType
         }
         internal T_EducationProgramType GetEducationProgramTypeById(int id)
         {
-            var value = this.ExecuteMethod(() => this.GetClient<EducationProgramTypeServiceClient>().GetEducationProgramTypeById(UserContext, id), () => new EducationProgramTypeManager(this.UserContext).GetEducationProgramTypeById(id));
-            return value;
+            return this.ExecuteMethod(() => this.GetClient<EducationProgramTypeServiceClient>().GetEducationProgramTypeById(UserContext, id), () => new EducationProgramTypeManager(this.UserContext).GetEducationProgramTypeById(id));
         }
         internal T_EducationProgramType SaveEducationProgramTypeSoursable(T_EducationProgramType educationProgramType)
         {
