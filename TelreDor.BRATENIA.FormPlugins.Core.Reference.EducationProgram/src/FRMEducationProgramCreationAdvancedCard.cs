@@ -360,9 +360,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
 		/// <returns>Результат проверки ввода данных</returns> 
 		public override ValidateResult IsValidating(string editEntityName)
 		{
-			var result = new ValidateResult();
-
-			return result;
+			return new ValidateResult();
 		}
 
 		/// <summary>

@@ -259,8 +259,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
 
         public override ValidateResult IsValidating(string editEntityName)
         {
-            ValidateResult vRes = new ValidateResult();
-            return vRes;
+            return new ValidateResult();
         }
 
         public override bool Saveable(string dataSourceName)

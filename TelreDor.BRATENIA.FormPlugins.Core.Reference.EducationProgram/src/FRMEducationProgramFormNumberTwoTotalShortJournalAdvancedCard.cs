@@ -248,8 +248,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.EducationProgram
 
         public override ValidateResult IsValidating(string editEntityName)
         {
-            ValidateResult result = new ValidateResult();
-            return result;
+            return new ValidateResult();
         }
 
         public override bool Saveable(string dataSourceName)
