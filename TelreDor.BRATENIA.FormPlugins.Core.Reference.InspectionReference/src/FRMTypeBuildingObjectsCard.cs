@@ -32,12 +32,12 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
         {
             get
             {
-                var objectSrsEntity = GetParentEntity<T_TypeBuildingObjects>();
-                if (objectSrsEntity == null)
+                var parentEntity = GetParentEntity<T_TypeBuildingObjects>();
+                if (parentEntity == null)
                 {
                     throw new NullReferenceException();
                 }
-                return objectSrsEntity.Id;
+                return parentEntity.Id;
             }
             set { }
         }
@@ -210,21 +210,21 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.InspectionReference
         public override ValidateResult IsValidating(string editEntityName)
         {
             var result = new ValidateResult();
-            var csrEntity = GetParentEntity<T_TypeBuildingObjects>();
-            if (csrEntity == null)
+            var parentEntity = GetParentEntity<T_TypeBuildingObjects>();
+            if (parentEntity == null)
             {
                 throw new NullReferenceException();
             }
 
-            if (string.IsNullOrEmpty(csrEntity.Name))
+            if (string.IsNullOrEmpty(parentEntity.Name))
             {
                 result.AddErrorResult("Поле \"Наименование\" не может быть пустым.");
             }
-            if (string.IsNullOrEmpty(csrEntity.Code))
+            if (string.IsNullOrEmpty(parentEntity.Code))
             {
                 result.AddErrorResult("Поле \"Код\" не может быть пустым.");
             }
-            if (csrEntity.DateTo < csrEntity.DateFrom)
+            if (parentEntity.DateTo < parentEntity.DateFrom)
             {
                 result.AddErrorResult("Дата окончания договора должна быть позже даты начала договора");
             }
