@@ -67,13 +67,13 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.Reference.OrganizationAttribute
         /// </summary>
         public override void OnEntityValidate(ValidateEventArgs e)
         {
-            T_OrganizationAttribute serObj = e.StateEntity as T_OrganizationAttribute;
+            T_OrganizationAttribute organizationAttribute = e.StateEntity as T_OrganizationAttribute;
 
-            if (string.IsNullOrEmpty(serObj.Name))
+            if (string.IsNullOrEmpty(organizationAttribute.Name))
             {
                 e.AddErrorResult("Название не задано");
             }
-            if (string.IsNullOrEmpty(serObj.Comment))
+            if (string.IsNullOrEmpty(organizationAttribute.Comment))
             {
                 e.AddErrorResult("Комментарии не заданы");
             }
