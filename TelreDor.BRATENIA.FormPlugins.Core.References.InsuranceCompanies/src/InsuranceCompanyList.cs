@@ -69,14 +69,14 @@ namespace TelreDor.BRATENIA.FormPlugins.Core.References.InsuranceCompanies
         {
             base.OnEntityValidate(e);
 
-            T_InsuranceCompany T_InsuranceCompany = e.StateEntity as T_InsuranceCompany;
+            T_InsuranceCompany insuranceCompany = e.StateEntity as T_InsuranceCompany;
 
             StringBuilder errorsBuilder = new StringBuilder();
-            if (string.IsNullOrEmpty(T_InsuranceCompany.Code))
+            if (string.IsNullOrEmpty(insuranceCompany.Code))
             {
                 errorsBuilder.AppendLine("Поле 'Код' не может быть пустым");
             }
-            if (string.IsNullOrEmpty(T_InsuranceCompany.FullName))
+            if (string.IsNullOrEmpty(insuranceCompany.FullName))
             {
                 errorsBuilder.AppendLine("Поле 'Наименование страховой компании' не может быть пустым");
             }
