@@ -131,7 +131,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDebt
                 return;
             }
 
-            var FormParameterList = new FormParameterList(new[]
+            var formParameters = new FormParameterList(new[]
             {
                 new Parameter { Name = "Action", Value = ParameterActionEnum.Edit },
                 new Parameter { Name = "FormKey", Value = "Информация о члене СРО" },
@@ -143,7 +143,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDebt
                 new Parameter("Id", item.MemberFormId)
             });
 
-            ProvidePresenter().ShowDialog(FormParameterList);
+            ProvidePresenter().ShowDialog(formParameters);
         }
 
         private void tbbOperationGroup_ButtonClick(object sender, EventArgs e)
