@@ -305,8 +305,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             T_EntryApplication ea = GetParentEntity<T_EntryApplication>();
 
             btnSendToAggree.Text = IsPresidiumMeetingRequired ? "На совет" : "Утвердить";
-            tpApproved.Text = ea.TypeId == 3 ? "Виды работ к исключению" : "Выданные виды работ";
-            if (!IsPresidiumMeetingRequired || ea.TypeId == 4)
+            tpApproved.Text = ea.TypeId == (int)EntryApplicationTypes.PermitDecrease ? "Виды работ к исключению" : "Выданные виды работ";
+            if (!IsPresidiumMeetingRequired || ea.TypeId == (int)EntryApplicationTypes.Exclude)
             {
                 if (tcEntryServiceStatusType.TabPages.Contains(tpRecommended))
                     tcEntryServiceStatusType.TabPages.Remove(tpRecommended);
@@ -403,7 +403,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
 
         private void OnEntryApplicationTypeChanged()
         {
-            if (GetParentEntity<T_EntryApplication>().TypeId == 4)//ВСК
+            if (GetParentEntity<T_EntryApplication>().TypeId == (int)EntryApplicationTypes.Exclude)//ВСК
             {
                 if (GetParentEntity<T_EntryApplication>().IsNew())
                     servicesTab.ReadOnly = true;
@@ -449,7 +449,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
         private void OnServiceStatusTypeChanged()
         {
             T_EntryApplication entryApplication = GetParentEntity<T_EntryApplication>();
-            if (entryApplication.TypeId != 4) //если не ВСК-заявление
+            if (entryApplication.TypeId != (int)EntryApplicationTypes.Exclude) //если не ВСК-заявление
             {
                 btnPrintCorrespondenceCertificate.Enabled = (EntryApplicationStatus)entryApplication.StatusId == EntryApplicationStatus.Confirmed;
                 btnPrintReceiveNotice.Enabled = (EntryApplicationStatus)entryApplication.StatusId == EntryApplicationStatus.Confirmed;
