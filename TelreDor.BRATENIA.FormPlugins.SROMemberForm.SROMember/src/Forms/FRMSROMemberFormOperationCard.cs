@@ -83,22 +83,22 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
         /// </summary>
         public override void InitBindings()
         {
-            base.AddParentBinding("Date", vdtpDate as Control);
+            base.AddParentBinding("Date", vdtpDate);
 
-            base.AddParentBinding("PeriodId", vocPeriodId as Control);
+            base.AddParentBinding("PeriodId", vocPeriodId);
             base.AddParentBinding("SROId", lluSROId);
-            base.AddParentBinding("OperationTypeId", vcbOperationTypeId as Control);
-            base.AddParentBinding("FeeTypeId", vcbFeeTypeId as Control);
-            base.AddParentBinding("AmountView", vtbAmountView as Control);
+            base.AddParentBinding("OperationTypeId", vcbOperationTypeId);
+            base.AddParentBinding("FeeTypeId", vcbFeeTypeId);
+            base.AddParentBinding("AmountView", vtbAmountView);
             base.AddParentBinding("Description", vtbDescription);
 
-            (vcbOperationTypeId as ComboBox).DataSource = UIDataAccess.GetDictionary().OperationTypeDictionaryWithoutDebtRelief;
-            (vcbOperationTypeId as ComboBox).DisplayMember = "Value";
-            (vcbOperationTypeId as ComboBox).ValueMember = "Id";
+            vcbOperationTypeId.DataSource = UIDataAccess.GetDictionary().OperationTypeDictionaryWithoutDebtRelief;
+            vcbOperationTypeId.DisplayMember = "Value";
+            vcbOperationTypeId.ValueMember = "Id";
 
-            (vcbFeeTypeId as ComboBox).DataSource = UIDataAccess.GetDictionary().FeeTypeDictionary;
-            (vcbFeeTypeId as ComboBox).DisplayMember = "Value";
-            (vcbFeeTypeId as ComboBox).ValueMember = "Id";            
+            vcbFeeTypeId.DataSource = UIDataAccess.GetDictionary().FeeTypeDictionary;
+            vcbFeeTypeId.DisplayMember = "Value";
+            vcbFeeTypeId.ValueMember = "Id";            
         }
 
         /// <summary>
@@ -223,16 +223,16 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
                     vocPeriodId.Enabled = false;
 
                     vcbOperationTypeId.Enabled = true;
-                    (vcbOperationTypeId as ComboBox).DataSource = UIDataAccess.GetDictionary().OperationTypeDictionaryWithoutDebtRelief;
+                    vcbOperationTypeId.DataSource = UIDataAccess.GetDictionary().OperationTypeDictionaryWithoutDebtRelief;
                     break;
                 case FeeType.MemberFee:
                     vocPeriodId.Enabled = true;
 
                     vcbOperationTypeId.Enabled = true;
-                    (vcbOperationTypeId as ComboBox).DataSource = UIDataAccess.GetDictionary().OperationTypeDictionaryWithoutDebtRelief;
+                    vcbOperationTypeId.DataSource = UIDataAccess.GetDictionary().OperationTypeDictionaryWithoutDebtRelief;
                     break;
                 case FeeType.DebtRelief:
-                    (vcbOperationTypeId as ComboBox).DataSource = UIDataAccess.GetDictionary().OperationTypeDictionaryOnlyDebtRelief;
+                    vcbOperationTypeId.DataSource = UIDataAccess.GetDictionary().OperationTypeDictionaryOnlyDebtRelief;
                     vocPeriodId.SelectedPeriodId = null;
                     vocPeriodId.Enabled = false;
                     vcbOperationTypeId.Enabled = false;
