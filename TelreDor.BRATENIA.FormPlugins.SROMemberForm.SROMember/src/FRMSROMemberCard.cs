@@ -388,7 +388,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember
             try
             {
                 Presenter.ShowProgress("Ожидайте...");
-                var entity = DataAccess.GetSROMemberFormById(id, _isQuickly) as T_SROMemberForm;
+                var entity = DataAccess.GetSROMemberFormById(id, _isQuickly);
                
                 InitBasePassportParams(entity);
                 
@@ -441,10 +441,10 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember
 
             _pvSROMemberForm = new ParentMemberView(_isQuickly, ViewParameterList);
             memberFormTab.Controls.Add(_pvSROMemberForm);
-            ((Control)_pvSROMemberForm).Dock = DockStyle.Fill;
+            _pvSROMemberForm.Dock = DockStyle.Fill;
             AddView("ParentEntity", _pvSROMemberForm);
 
-            InitDataSource<T_EntryApplication>("T_EntryApplication", (IDataToolBar)this.btnAddApplication);
+            InitDataSource<T_EntryApplication>("T_EntryApplication", this.btnAddApplication);
 
 
             var parentEntity = GetParentEntity<T_SROMemberForm>();
