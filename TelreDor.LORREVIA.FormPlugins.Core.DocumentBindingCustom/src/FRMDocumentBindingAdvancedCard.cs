@@ -212,8 +212,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
         /// <param name="e">Параметр</param>
         private void colFileVersion_UploadFileEvent(object sender, UI.Core.Controls.Columns.Controllers.Args.FileEventArgs e)
         {
-            var parent = GetCurrentItem<V_FileDetail>("FileDatailList")
-                as V_FileDetail;
+            var parent = GetCurrentItem<V_FileDetail>("FileDatailList");
             if (parent != null)
             {
                 parent.PageCount = e.PageCount;

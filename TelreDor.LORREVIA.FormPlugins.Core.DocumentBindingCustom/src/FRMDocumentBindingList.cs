@@ -154,7 +154,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom
                  new Parameter()
                 {
                     Name = "AddedFileName",
-                    Value = (object)_addedFileName
+                    Value = _addedFileName
                 }
             };
         }

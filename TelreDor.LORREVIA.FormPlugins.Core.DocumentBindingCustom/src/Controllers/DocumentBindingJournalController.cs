@@ -62,7 +62,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.Controllers
 
         public override DialogResult SaveChanged(bool showQuestion)
         {
-            return ((ListContentAdapter)this).SaveEditChanged(showQuestion, new string[] { "" });
+            return SaveEditChanged(showQuestion, new string[] { "" });
         }
 
         public override DialogResult SaveEditChanged(bool showQuestion, string[] dataSourceNames)
