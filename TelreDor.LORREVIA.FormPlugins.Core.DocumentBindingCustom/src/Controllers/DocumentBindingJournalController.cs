@@ -55,9 +55,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.Controllers
 
         public ListContentData<T_Main_FileHeader> GetLinkedDocuments()
         {
-            ListContentData<T_Main_FileHeader> header
-                = this.GetDataSource("").BackupDataSource<T_Main_FileHeader>();
-            return header;
+            return this.GetDataSource("").BackupDataSource<T_Main_FileHeader>();
         }
 
         public override DialogResult SaveChanged(bool showQuestion)
@@ -69,8 +67,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.DocumentBindingCustom.Controllers
         {
             // GetData
             GetLinkedDocuments();
-            DialogResult result = this.WithSave ? base.SaveEditChanged(showQuestion, dataSourceNames) : DialogResult.Yes;
-            return result;
+            return this.WithSave ? base.SaveEditChanged(showQuestion, dataSourceNames) : DialogResult.Yes;
         }
 
         public override void Delete(string dataSourceName, StateEntity entity)
