@@ -12,8 +12,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.References.OrganizationForms.Contro
     {
         protected override ValidateResult Validate(bool showErrors, params string[] dataSourceNames)
         {
-            ValidateResult res= base.Validate(showErrors, dataSourceNames);
-            return res;
+            return base.Validate(showErrors, dataSourceNames);
         }
     }
 }
