@@ -24,7 +24,7 @@ namespace TelreDor.BRATENIA.FormPlugins.Reference.DicIncomingDocumentsType.Incom
         #region  Свойствa фильтров
         private int? EntryApplicationTypeId
         { 
-            get { return (int?)ncbEntryApplicationTypeId.NullableSelectedValue; }
+            get { return ncbEntryApplicationTypeId.NullableSelectedValue; }
         }
 
         private int? SROId

@@ -758,7 +758,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.EntryApplicationJournal
 		 {
 			 get
 			 {
-				 return (int?)ncbStatusId.NullableSelectedValue;
+				 return ncbStatusId.NullableSelectedValue;
 			 }
 		 }
 
@@ -835,7 +835,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.EntryApplicationJournal
 		 {
 			 get
 			 {
-				 return (int?)nvcbTypeId.NullableSelectedValue;
+				 return nvcbTypeId.NullableSelectedValue;
 			 }
 		 }
 		 

@@ -93,7 +93,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
 		/// </summary>
 		private int? FilterDecisionTypeId
 		{
-			get { return (int?)ncbDecisionType.NullableSelectedValue; }
+			get { return ncbDecisionType.NullableSelectedValue; }
 		}
 
 		/// <summary>

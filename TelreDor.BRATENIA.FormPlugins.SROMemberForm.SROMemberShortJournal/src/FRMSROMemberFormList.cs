@@ -36,7 +36,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberShortJournal
 
         private string FilterCompany => vktbCompany.Text;
 
-        private int? FilterMemberStatus => (int?) ncbMemberStatus.NullableSelectedValue;
+        private int? FilterMemberStatus => ncbMemberStatus.NullableSelectedValue;
 
         private int? FilterSROCompany => (int?) lluSROCompany.SelectedValue;
 

@@ -26,12 +26,12 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Permissions.HistoryAudit
 
         private int? FilterUserId
         {
-            get { return (int?) ncbUserId.NullableSelectedValue; }
+            get { return ncbUserId.NullableSelectedValue; }
         }
 
         private int? ActionType
         {
-            get { return (int?) ncbActionType.NullableSelectedValue; }
+            get { return ncbActionType.NullableSelectedValue; }
         }
 
         private DataAccess DataAccess

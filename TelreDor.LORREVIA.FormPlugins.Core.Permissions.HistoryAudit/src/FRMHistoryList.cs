@@ -36,7 +36,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Permissions.HistoryAudit
         {
             get
             {
-                return ((int?)(this.ncbUserId.NullableSelectedValue));
+                return this.ncbUserId.NullableSelectedValue;
             }
         }
 

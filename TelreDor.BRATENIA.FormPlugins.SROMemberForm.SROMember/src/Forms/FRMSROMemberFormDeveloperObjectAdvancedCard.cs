@@ -33,7 +33,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
 
         private int? FilterPeriodId
         {
-            get { return (int?)ncbPeriodId.NullableSelectedValue; }
+            get { return ncbPeriodId.NullableSelectedValue; }
         }
 
         private int? FilterSROId

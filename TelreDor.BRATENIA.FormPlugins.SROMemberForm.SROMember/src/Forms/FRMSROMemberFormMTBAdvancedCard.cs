@@ -86,7 +86,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
         {
             get
             {
-                return (int?)ncmbMTBPeriodId.NullableSelectedValue;
+                return ncmbMTBPeriodId.NullableSelectedValue;
             }
         }
 
