@@ -35,6 +35,7 @@ using TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Proper
 using TelreDor.UI.Core.Forms;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Exceptions;
+using TelreDor.WCFServer.DAL.Enums;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 {
@@ -299,11 +300,11 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 
             switch (_sroId)
             {
-                case 15:
+                case (int)SROEnum.DEV:
                     splitGeneral21.Panel2Collapsed = false;
                     break;
-                case 17:
-                case 18:
+                case (int)SROEnum.GEO:
+                case (int)SROEnum.PRJ:
                     splitGeneral21.Panel2Collapsed = true;
                     break;
             }
@@ -337,14 +338,14 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 
             switch (_sroId)
             {
-                case 15:
+                case (int)SROEnum.DEV:
                     dgvWorkCalcGeneral.DataSource =
                         info.T_InspectionMemberWorkerCalcResult.Where(p => p.IsGeneral == true && p.Is21 == false).ToList();
                     dgvWorkCalc21.DataSource =
                         info.T_InspectionMemberWorkerCalcResult.Where(p => p.IsGeneral == true && p.Is21 == true).ToList();
                     break;
-                case 17:
-                case 18:
+                case (int)SROEnum.GEO:
+                case (int)SROEnum.PRJ:
                     dgvWorkCalcGeneral.DataSource =
                         info.T_InspectionMemberWorkerCalcResult.Where(p => p.IsGeneral == true && p.Is21 == null).ToList();
                     break;

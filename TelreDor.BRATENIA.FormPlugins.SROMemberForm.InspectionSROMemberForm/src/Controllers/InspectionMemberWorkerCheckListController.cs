@@ -9,6 +9,8 @@ using TelreDor.WCFServer.DataContracts.Web;
 using FileConverter.Views;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer;
+using TelreDor.Common.Consts;
+using TelreDor.WCFServer.DAL.Enums;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Controllers
 {
@@ -90,15 +92,15 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
                     var documentPath = string.Empty;
                     switch (info.DocumentStereotypeId)
                     {
-                        case 5: //ТК
+                        case (int)DocumentStereotypes.SROMemberWorkerDocuments: //ТК
                             documentPath = CombineWithinDirectory(tkDirectory, info.FileCaption);
                             break;
 
-                        case 28: //Диплом о образовании
+                        case (int)DocumentStereotypes.SROMemberWorkerEducationDocument: //Диплом о образовании
                             documentPath = CombineWithinDirectory(educationDirectory, info.FileCaption);
                             break;
 
-                        case 29: //Удостоверение о повышении квалификации
+                        case (int)DocumentStereotypes.SROMemberWorkerTrainingDocument: //Удостоверение о повышении квалификации
                             documentPath = CombineWithinDirectory(pkDirectory, info.FileCaption);
                             break;
                     }
@@ -432,15 +434,15 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Co
             var sroName = string.Empty;
             switch (sroId)
             {
-                case 15:
+                case (int)SROEnum.DEV:
                     sroName = "СТРОЙ";
                     break;
 
-                case 18:
+                case (int)SROEnum.PRJ:
                     sroName = "ПРОЕКТ";
                     break;
 
-                case 17:
+                case (int)SROEnum.GEO:
                     sroName = "ГЕО";
                     break;
             }
