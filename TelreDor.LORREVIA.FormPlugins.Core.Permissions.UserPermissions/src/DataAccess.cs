@@ -21,7 +21,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.Permissions.UserPermissions
         {
             return ExecuteMethod(() =>
                 GetClient<UserPermissionsServiceClient>().SaveUser(UserContext, user),
-                () => ((BaseDataManager<T_User, T_User>)new UserPermissionsManager(UserContext)).SaveEntity(user, false, true));
+                () => new UserPermissionsManager(UserContext).SaveEntity(user, false, true));
         }
 
         internal List<T_SYS_Permissions> GetPermissions()
