@@ -256,8 +256,8 @@ namespace SROMemberCertificatePlugin
                     return;
                 var sub = number.Substring(number.Length - 7, 7);
                 var parts = sub.Split('.');
-                var intPart = -1;
-                var decPart = -1;
+                var month = -1;
+                var year = -1;
                 if (parts.Length < 2)
                 {
                     sub = number.Substring(number.Length - 8, 8);
@@ -265,18 +265,18 @@ namespace SROMemberCertificatePlugin
                     parts = sub.Split('-');
                     if (parts.Length < 2)
                         return;
-                    if (!Int32.TryParse(parts[0], out intPart))
+                    if (!Int32.TryParse(parts[0], out month))
                         return;
-                    if (!Int32.TryParse(parts[1], out decPart))
+                    if (!Int32.TryParse(parts[1], out year))
                         return;
                     vtbNumber.Text = vtbNumber.Text.Replace(sub,
                         string.Format("{0:00}", dtpFrom.Value.Month) + "-" + Convert.ToString(dtpFrom.Value.Year));
                     return;
                 }
                 
-                if(!int.TryParse(parts[0], out intPart))
+                if(!int.TryParse(parts[0], out month))
                     return;
-                if (!int.TryParse(parts[1], out decPart))
+                if (!int.TryParse(parts[1], out year))
                     return;
                 
                 vtbNumber.Text = vtbNumber.Text.Substring(0,vtbNumber.Text.Length-7) + 
