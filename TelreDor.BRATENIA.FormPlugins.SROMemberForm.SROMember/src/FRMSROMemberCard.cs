@@ -521,13 +521,13 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember
             };
             entity.T_SROMemberLawJurInfo.AddRange(new T_SROMemberLawJurInfo[]{
                 new T_SROMemberLawJurInfo(){
-                    SROId=15
+                    SROId = (int)SROEnum.DEV
                 }, 
                 new T_SROMemberLawJurInfo(){
-                    SROId= 17
+                    SROId = (int)SROEnum.GEO
                 },  
                 new T_SROMemberLawJurInfo(){
-                    SROId= 18
+                    SROId = (int)SROEnum.PRJ
                 }
             });
             entity.T_SROMemberLawInfo.Add(new T_SROMemberLawInfo());
@@ -555,7 +555,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember
                             (UIDataAccess.GetDictionary().EntryApplicationTypeDictionary).Select(p => p.Id).FirstOrDefault();
                         entity.ReceiveUserId = Presenter.ProvideSingleService<UserContextService>().UserContext.UserId;
                         entity.TypeId = (int)EntryApplicationTypes.Entry;
-                        entity.SROId = 15;
+                        entity.SROId = (int)SROEnum.DEV;
                         entity.PeriodId = this.DataAccess.GetLatestPeriodId() ?? 3;
                         entityby = entity;
                         entityby.T_EntryApplicationParameterAgreement.AddRange(DataAccess.GetParameterAgreements(entityby.Id));

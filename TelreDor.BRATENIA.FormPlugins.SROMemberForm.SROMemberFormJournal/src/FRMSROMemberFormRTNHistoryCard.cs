@@ -7,6 +7,7 @@ using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.UI.Reports.Word;
 using TelreDor.UI.Core.Attributes;
 using TelreDor.WCFServer.DAL;
+using TelreDor.WCFServer.DAL.Enums;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
 {
@@ -24,7 +25,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMemberFormJournal
         {
             return new T_SROMemberFormRTNHistory()
             {
-                SROId = 15,
+                SROId = (int)SROEnum.DEV,
                 DecisionDateTo = DateTime.Today,
             };
         }

@@ -21,6 +21,7 @@ using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.LightLookUpView;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
+using TelreDor.WCFServer.DAL.Enums;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
 {
@@ -608,7 +609,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
         /// </summary>
         private void SetGeoOsVisibility()
         {
-            if (FilterSROId == 17)
+            if (FilterSROId == (int)SROEnum.GEO)
             {
                 T_SROMemberFormMTB parentEntity = GetParentEntity<T_SROMemberFormMTB>();
                 parentEntity.IsOS = false;

@@ -11,6 +11,7 @@ using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DataContracts.Base;
 using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
 using Panel = System.Windows.Forms.Panel;
+using TelreDor.WCFServer.DAL.Enums;
 
 #endregion
 
@@ -41,7 +42,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms
 
         public override StateEntity CreateNew()
         {
-            return new T_SROMemberLawCourtCase { SROId = 15 };
+            return new T_SROMemberLawCourtCase { SROId = (int)SROEnum.DEV };
         }
         public override void InitBindings()
         {

@@ -25,6 +25,7 @@ using TelreDor.UI.Core.Attributes;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Controllers;
 using TelreDor.UI.Managers;
 using TelreDor.UI.Helpers;
+using TelreDor.WCFServer.DAL.Enums;
 
 namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
 {
@@ -725,7 +726,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Forms.Workers
 
         private void SetGeoOsVisibility()
         {
-            if (FilterSROId == 17)
+            if (FilterSROId == (int)SROEnum.GEO)
             {
                 var worker = GetParentEntity<T_SROMemberWorker>();
                 worker.IsOS = false;
