@@ -140,13 +140,13 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views
             switch (dataSourceName)
             {
                 case "T_EntryApplicationDimesionGain":
-                    return new T_EntryApplicationDimesionGain() { SROId = GetParentEntity<T_EntryApplication>().SROId, GainTypeId = 2, Year = DateTime.Today.Year };
+                    return new T_EntryApplicationDimesionGain() { SROId = GetParentEntity<T_EntryApplication>().SROId, GainTypeId = (int)GainType.SRO, Year = DateTime.Today.Year };
                 case "T_EntryApplicationRecomendation":
                     return new T_EntryApplicationRecomendation()
                         {
                             AuthorId = Controller.ProvidePresenter().ProvideSingleService<UserContextService>().UserContext.UserId,
                             RecomendationDate = Controller.ProvidePresenter().ProvideSingleService<UserContextService>().ServerDate,
-                            TypeId = 2
+                            TypeId = (int)RecomendationTypes.Annotation
                         };
                 default:
                     throw new ApplicationException();

@@ -834,7 +834,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
 
                 parentLawInfo.T_ParticipantAgreement.DateSign = _presenter.
                     ProvideSingleService<UserContextService>().ServerDate;
-                parentLawInfo.T_ParticipantAgreement.FirmTypeId = 1;
+                parentLawInfo.T_ParticipantAgreement.FirmTypeId = (int)FirmType.SRO;
                 parentLawInfo.T_ParticipantAgreement.SignOrganization = GetParentEntity<T_SROMemberForm>().ShortName;
                 parentLawInfo.T_ParticipantAgreement.SignOrganizationId = GetParentEntity<T_SROMemberForm>().Id;
                 parentLawInfo.T_ParticipantAgreement.T_SROMemberForm = GetParentEntity<T_SROMemberForm>();
