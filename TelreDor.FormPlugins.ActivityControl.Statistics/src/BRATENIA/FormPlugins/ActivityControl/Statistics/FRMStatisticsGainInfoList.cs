@@ -7,6 +7,7 @@ using TelreDor.Common.Core.Parameters;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
 using TelreDor.UI.Core.Components.Events;
+using TelreDor.WCFServer.DAL.Enums;
 
 namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
 {
@@ -302,7 +303,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.Statistics
             if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
 
-            if ((dgvItems.Rows[e.RowIndex].DataBoundItem as V_StatisticsGainInfo).DecisionTypeId == 4)
+            if ((dgvItems.Rows[e.RowIndex].DataBoundItem as V_StatisticsGainInfo).DecisionTypeId == (int)DecisionType.Excluded)
             {
                 e.CellStyle.BackColor = System.Drawing.Color.LightPink;
                 return;
