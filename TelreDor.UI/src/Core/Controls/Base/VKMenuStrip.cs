@@ -12,7 +12,7 @@ namespace TelreDor.UI.Core.Controls.Base
         /// </summary>
         public VKMenuStrip()
         {
-            ControlPainter _fontpainter = ColorSchema.GetPainter(typeof(MenuStrip)) as ControlPainter;
+            ControlPainter _fontpainter = ColorSchema.GetPainter(typeof(MenuStrip));
             if (_fontpainter != null)
                 _fontpainter.Init(this);
         }
@@ -23,7 +23,7 @@ namespace TelreDor.UI.Core.Controls.Base
             if (message.Msg == 0x85 || message.Msg == 0x14 || message.Msg == 0xF) //WM_NCPAINT, WM_ERASEBKGND, WM_PAINT
             {
                 Graphics graph = this.CreateGraphics();
-                ControlPainter _fontpainter = ColorSchema.GetPainter(typeof(MenuStrip)) as ControlPainter;
+                ControlPainter _fontpainter = ColorSchema.GetPainter(typeof(MenuStrip));
                 if (_fontpainter != null)
                     _fontpainter.Paint(this, new PaintEventArgs(graph, new System.Drawing.Rectangle(0, 0, this.Width, this.Height)));                
                 graph.Dispose();

@@ -16,7 +16,7 @@ namespace TelreDor.UI.Core.Controls.Base
 
         public VKTabPage()
         {
-            ControlPainter _fontpainter = TelreDor.UI.Core.ControlPaint.ColorSchema.GetPainter(typeof(TabPage)) as ControlPainter;
+            ControlPainter _fontpainter = TelreDor.UI.Core.ControlPaint.ColorSchema.GetPainter(typeof(TabPage));
 
             if (_fontpainter != null)
                 _fontpainter.Init(this);
