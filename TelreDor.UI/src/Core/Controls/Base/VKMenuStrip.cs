@@ -12,9 +12,9 @@ namespace TelreDor.UI.Core.Controls.Base
         /// </summary>
         public VKMenuStrip()
         {
-            ControlPainter _fontpainter = ColorSchema.GetPainter(typeof(MenuStrip));
-            if (_fontpainter != null)
-                _fontpainter.Init(this);
+            ControlPainter painter = ColorSchema.GetPainter(typeof(MenuStrip));
+            if (painter != null)
+                painter.Init(this);
         }
 
         protected override void WndProc(ref Message message)
@@ -23,9 +23,9 @@ namespace TelreDor.UI.Core.Controls.Base
             if (message.Msg == 0x85 || message.Msg == 0x14 || message.Msg == 0xF) //WM_NCPAINT, WM_ERASEBKGND, WM_PAINT
             {
                 Graphics graph = this.CreateGraphics();
-                ControlPainter _fontpainter = ColorSchema.GetPainter(typeof(MenuStrip));
-                if (_fontpainter != null)
-                    _fontpainter.Paint(this, new PaintEventArgs(graph, new System.Drawing.Rectangle(0, 0, this.Width, this.Height)));                
+                ControlPainter painter = ColorSchema.GetPainter(typeof(MenuStrip));
+                if (painter != null)
+                    painter.Paint(this, new PaintEventArgs(graph, new System.Drawing.Rectangle(0, 0, this.Width, this.Height)));                
                 graph.Dispose();
             }
         }

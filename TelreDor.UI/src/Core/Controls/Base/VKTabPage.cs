@@ -16,10 +16,10 @@ namespace TelreDor.UI.Core.Controls.Base
 
         public VKTabPage()
         {
-            ControlPainter _fontpainter = TelreDor.UI.Core.ControlPaint.ColorSchema.GetPainter(typeof(TabPage));
+            ControlPainter painter = TelreDor.UI.Core.ControlPaint.ColorSchema.GetPainter(typeof(TabPage));
 
-            if (_fontpainter != null)
-                _fontpainter.Init(this);
+            if (painter != null)
+                painter.Init(this);
         }
 
         [DefaultValue(false)]

@@ -23,10 +23,10 @@ namespace TelreDor.UI.Core.Controls.Base
             if (message.Msg == 133 || message.Msg == 20 || message.Msg == 15)
             {
                 Graphics gr = CreateGraphics();
-                ControlPainter pts = ColorSchema.GetPainter(typeof(TreeView));
-                if (pts != null)
+                ControlPainter painter = ColorSchema.GetPainter(typeof(TreeView));
+                if (painter != null)
                 {
-                    pts.Paint(this, new PaintEventArgs(gr, new Rectangle(0, 0, Width, Height)));
+                    painter.Paint(this, new PaintEventArgs(gr, new Rectangle(0, 0, Width, Height)));
                 }
                 gr.Dispose();
             }
