@@ -9,6 +9,7 @@ using System.Drawing;
 
 using TelreDor.UI.Core;
 using TelreDor.UI.Core.ControlPaint;
+using TelreDor.UI.Core.ControlPaint.Controls;
 
 
 namespace TelreDor.UI.Core.Controls.Base
@@ -33,9 +34,9 @@ namespace TelreDor.UI.Core.Controls.Base
                 return;
             switch (message.Msg)
             {
-                case 0x85: //WM_NCPAINT
-                case 0x14: //WM_ERASEBKGND
-                case 0x0F: //WM_PAINT
+                case Winmessages.WM_NCPAINT:
+                case Winmessages.WM_ERASEBKGND:
+                case Winmessages.WM_PAINT:
                     {
                         using (Graphics gr = CreateGraphics())
                         {

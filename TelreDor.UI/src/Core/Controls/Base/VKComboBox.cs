@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using TelreDor.Common.Core.Attributes;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.UI.Core.ControlPaint;
+using TelreDor.UI.Core.ControlPaint.Controls;
 
 namespace TelreDor.UI.Core.Controls.Base
 {
@@ -35,7 +36,7 @@ namespace TelreDor.UI.Core.Controls.Base
             base.WndProc(ref message);
             if (DesignMode)
                 return;
-            if (message.Msg == 0x85 || message.Msg == 0x14 || message.Msg == 0x0F) //WM_NCPAINT, WM_ERASEBKGND, WM_PAINT
+            if (message.Msg == Winmessages.WM_NCPAINT || message.Msg == Winmessages.WM_ERASEBKGND || message.Msg == Winmessages.WM_PAINT)
             {
                 ControlPainter painter = ColorSchema.GetPainter(typeof(ComboBox));
                 if (painter != null)

@@ -7,6 +7,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using TelreDor.UI.Core.ControlPaint;
+using TelreDor.UI.Core.ControlPaint.Controls;
 
 namespace TelreDor.UI.Core.Controls.Base
 {
@@ -49,7 +50,7 @@ namespace TelreDor.UI.Core.Controls.Base
             base.WndProc(ref message);
 
             // Ensure our custom paint is done every time anything is drawn
-            if (message.Msg == 0x85 || message.Msg == 0x14 || message.Msg == 0x0F)
+            if (message.Msg == Winmessages.WM_NCPAINT || message.Msg == Winmessages.WM_ERASEBKGND || message.Msg == Winmessages.WM_PAINT)
             {
                 // A new Graphics is created for the control, and the painter gets a rectangle
                 // covering its full Width and Height.

@@ -4,6 +4,7 @@ namespace TelreDor.UI.Core.Controls.Base
     using System.Windows.Forms;
 
     using TelreDor.UI.Core.ControlPaint;
+    using TelreDor.UI.Core.ControlPaint.Controls;
 
     public class VKMenuStrip : MenuStrip
     {
@@ -20,7 +21,7 @@ namespace TelreDor.UI.Core.Controls.Base
         protected override void WndProc(ref Message message)
         {
             base.WndProc(ref message);
-            if (message.Msg == 0x85 || message.Msg == 0x14 || message.Msg == 0xF) //WM_NCPAINT, WM_ERASEBKGND, WM_PAINT
+            if (message.Msg == Winmessages.WM_NCPAINT || message.Msg == Winmessages.WM_ERASEBKGND || message.Msg == Winmessages.WM_PAINT)
             {
                 Graphics graph = this.CreateGraphics();
                 ControlPainter painter = ColorSchema.GetPainter(typeof(MenuStrip));

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using TelreDor.UI.Core.ControlPaint;
+using TelreDor.UI.Core.ControlPaint.Controls;
 
 namespace TelreDor.UI.Core.Controls.Base
 {
@@ -20,7 +21,7 @@ namespace TelreDor.UI.Core.Controls.Base
         {
             
             base.WndProc(ref message);
-            if (message.Msg == 133 || message.Msg == 20 || message.Msg == 15)
+            if (message.Msg == Winmessages.WM_NCPAINT || message.Msg == Winmessages.WM_ERASEBKGND || message.Msg == Winmessages.WM_PAINT)
             {
                 Graphics gr = CreateGraphics();
                 ControlPainter painter = ColorSchema.GetPainter(typeof(TreeView));
@@ -32,7 +33,7 @@ namespace TelreDor.UI.Core.Controls.Base
             }
             else
             {
-                if (message.Msg == 277 || message.Msg == 276)
+                if (message.Msg == VKStatic.WM_VSCROLL || message.Msg == VKStatic.WM_HSCROLL)
                 {
                     Invalidate();
                 }
