@@ -165,7 +165,7 @@ namespace TelreDor.UI.Core.Components
 
         void _control_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)27) //Escape
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 try
                 {

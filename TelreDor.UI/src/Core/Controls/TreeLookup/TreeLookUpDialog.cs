@@ -221,7 +221,7 @@ namespace TelreDor.UI.Core.Controls.TreeLookup
 
         private void vtbFilter_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
                 btnOK_Click(null, null);
         }
 
