@@ -112,13 +112,13 @@ namespace TelreDor.ZenraLin
             if (formType == null)
                 throw new NullReferenceException("Тип формы авторизации не найден");
 
-            var viw = logonDll.CreateInstance(formType.FullName) as IView;
-            if (viw == null)
+            var view = logonDll.CreateInstance(formType.FullName) as IView;
+            if (view == null)
                 throw new NullReferenceException(String.Format("Форма {0} не найдена", "Вход пользователя"));
-            viw.InitializeParams(
+            view.InitializeParams(
                 new FormParameterList { new Parameter("Presenter", this) });
-            viw.ShowView();
-            return viw;
+            view.ShowView();
+            return view;
         }
 
         /// <summary>
