@@ -32,8 +32,7 @@ namespace CryptoARM
         var profile = this.Profile;
         var certificate = profile.GetCertificate(CERTTYPE.CERT_FOR_SIGN) as Certificate;
 
-        string certificateInfo = string.Format("{0}; Действует с {1} по {2}", certificate.SubjectName, certificate.ValidFrom.ToShortDateString(), certificate.ValidTo.ToShortDateString());
-        return certificateInfo;
+        return string.Format("{0}; Действует с {1} по {2}", certificate.SubjectName, certificate.ValidFrom.ToShortDateString(), certificate.ValidTo.ToShortDateString());
       }
     }
 

@@ -23,8 +23,7 @@ namespace TelreDor.Common
         private string GetXmlFilePath()
         {
             string directoryPath = AppDomain.CurrentDomain.BaseDirectory;
-            string dataFilePath = directoryPath + "\\" + ClientProfileFileName;
-            return dataFilePath;
+            return directoryPath + "\\" + ClientProfileFileName;
         }
 
         private XmlDocument GetXmlDocument()

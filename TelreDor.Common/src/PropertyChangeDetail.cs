@@ -61,9 +61,7 @@ namespace TelreDor.Common
 
             // The name comparison is ordinal and case-sensitive; when no entry matches, the result
             // is null.
-            PropertyChangeDetailItem result = _items.Where(p => p.PropertyName == propertyName).FirstOrDefault();
-
-            return result;
+            return _items.Where(p => p.PropertyName == propertyName).FirstOrDefault();
         }
 
         public void Remove(PropertyChangeDetailItem item)

@@ -2034,8 +2034,7 @@ namespace TelreDor.ZenraLin
         {
             if (match.Success)
             {
-                string result = match.Value.Substring(0, match.Value.Length - 1) + "." + match.Value.Substring(match.Value.Length - 1, 1);
-                return result;
+                return match.Value.Substring(0, match.Value.Length - 1) + "." + match.Value.Substring(match.Value.Length - 1, 1);
             }
             return match.Value;
         }

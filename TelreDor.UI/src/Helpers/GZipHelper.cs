@@ -43,8 +43,7 @@ namespace TelreDor.UI.Helpers
 
                 zipStream.Finish();
                 outputMemStream.Position = 0;
-                byte[] output = outputMemStream.ToArray();
-                return output;
+                return outputMemStream.ToArray();
             }
         }
 

@@ -46,9 +46,7 @@ namespace TelreDor.UI.Core.Comparers
 
         private int StringCompare(object x, object y)
         {
-            int result = 0;
-            result = String.Compare(((ListViewItem)x).SubItems[_column].Text, ((ListViewItem)y).SubItems[_column].Text);
-            return result;
+            return String.Compare(((ListViewItem)x).SubItems[_column].Text, ((ListViewItem)y).SubItems[_column].Text);
         }
     }
 }
