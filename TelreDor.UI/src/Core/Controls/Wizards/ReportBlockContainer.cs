@@ -200,10 +200,10 @@ namespace TelreDor.UI.Core.Controls.Wizards
             {
                 foreach (StateEntity item in ListContent)
                 {
-                    IReportBlockData bm = item as IReportBlockData;
+                    IReportBlockData blockData = item as IReportBlockData;
                     if (item != null)
                     {
-                        if (bm == null || !bm.IsGrid)
+                        if (blockData == null || !blockData.IsGrid)
                         {
                             AddBlock(item);
                         }
