@@ -150,7 +150,7 @@ namespace TelreDor.UI.Helpers
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private static void FrmTourist_Parse0(object sender, ConvertEventArgs e)
+        private static void DateTimePickerBinding_ParseShowingCheckBox(object sender, ConvertEventArgs e)
         {
             // Acts only when the sender is a Binding whose control is a DateTimePicker. For an
             // unchecked picker it makes the check box visible and keeps it unchecked.
@@ -173,7 +173,7 @@ namespace TelreDor.UI.Helpers
             }
         }
 
-        private static void FrmTourist_Format0(object sender, ConvertEventArgs e)
+        private static void DateTimePickerBinding_FormatShowingCheckBox(object sender, ConvertEventArgs e)
         {
             // Works like BindingFormat, but reads the picker from the Binding sender and turns on
             // ShowCheckBox in both branches. The check box is therefore visible whether or not the
@@ -199,7 +199,7 @@ namespace TelreDor.UI.Helpers
             }
         }
 
-        private static void FrmTourist_Parse(object sender, ConvertEventArgs e)
+        private static void DateTimePickerBinding_Parse(object sender, ConvertEventArgs e)
         {
             // Writes null rather than DBNull for an unchecked picker. For a checked picker, or for
             // a control that is not a picker, the parsed value is left as it is.
@@ -213,9 +213,9 @@ namespace TelreDor.UI.Helpers
         }
 
 
-        private static void FrmTourist_Format(object sender, ConvertEventArgs e)
+        private static void DateTimePickerBinding_Format(object sender, ConvertEventArgs e)
         {
-            // Works like FrmTourist_Format0 but does not change ShowCheckBox, so the user only
+            // Works like DateTimePickerBinding_FormatShowingCheckBox but does not change ShowCheckBox, so the user only
             // sees the unchecked state if the picker already shows its check box.
             Binding binding = sender as Binding;
             if (binding != null)
