@@ -217,13 +217,13 @@ namespace TelreDor.UI.Helpers
 
         public void SearchReplace(string find, string replace)
         {
-            object _missing2 = 0;
-            object _missing3 = 0;
+            object _start = 0;
+            object _end = 0;
             Find task;
             if(this._isMultipleTemplated)
-                task = ((_Document)this._sourceDocument).Range(ref _missing2, ref _missing3).Find;
+                task = ((_Document)this._sourceDocument).Range(ref _start, ref _end).Find;
             else
-                task = ((_Document)this._currentDocument).Range(ref _missing2, ref _missing3).Find;
+                task = ((_Document)this._currentDocument).Range(ref _start, ref _end).Find;
             task.ClearFormatting();
             task.Text = find;
             task.Replacement.ClearFormatting();
