@@ -46,9 +46,9 @@ namespace TelreDor.UI.Core.Controls.Columns
                     if (bindEntity == null)
                         return;
 
-                    var ibdn = DataGridView.Rows[e.RowIndex].DataBoundItem as IBindingDocumentEntityCustom;
-                    if (ibdn != null)
-                        rowId = ibdn.RowId;
+                    var bindingDocument = DataGridView.Rows[e.RowIndex].DataBoundItem as IBindingDocumentEntityCustom;
+                    if (bindingDocument != null)
+                        rowId = bindingDocument.RowId;
                     else
                     {
                         var bindDocEntity = DataGridView.Rows[e.RowIndex].DataBoundItem as StateEntity;

@@ -211,9 +211,9 @@ namespace TelreDor.UI.Core.Controls.Columns
             {
                 result = string.Empty;
 
-                var mlccd = value as List<MultiLinkColumnCustomData>;
+                var linkData = value as List<MultiLinkColumnCustomData>;
 
-                foreach (var data in mlccd)
+                foreach (var data in linkData)
                 {
                     result +=
                         (data.LinkedDocumentsCount > 0  
@@ -370,12 +370,12 @@ namespace TelreDor.UI.Core.Controls.Columns
             {
                 if (this.Value is List<MultiLinkColumnCustomData>)
                 {
-                    var mdcd = (List<MultiLinkColumnCustomData>)this.Value;
+                    var linkData = (List<MultiLinkColumnCustomData>)this.Value;
                     PointF next = this.DisplayRectangle.Location;
 
-                    for (int i = 0, count = mdcd.Count; i < count; i++)
+                    for (int i = 0, count = linkData.Count; i < count; i++)
                     {
-                        string current = mdcd[i].Name;
+                        string current = linkData[i].Name;
                         if (current == null)
                             continue;
 
