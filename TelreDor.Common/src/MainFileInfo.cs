@@ -41,25 +41,25 @@ namespace TelreDor.Common
                 doc.XmlResolver = null;
                 doc.Load(upFile);
                 XmlNode upRoot = doc.SelectSingleNode("root");
-                MainFileInfo rezult = new MainFileInfo();
-                rezult.RowId = FindAndGetInnerText<Guid>(upRoot, RowIdField);
-                rezult.Version = FindAndGetInnerText<int>(upRoot, VersionField);
+                MainFileInfo result = new MainFileInfo();
+                result.RowId = FindAndGetInnerText<Guid>(upRoot, RowIdField);
+                result.Version = FindAndGetInnerText<int>(upRoot, VersionField);
 
-                rezult.FileCaption = FindAndGetInnerText<String>(upRoot, FileCaptionField);
-                rezult.FileExt = FindAndGetInnerText<String>(upRoot, FileExtField);
+                result.FileCaption = FindAndGetInnerText<String>(upRoot, FileCaptionField);
+                result.FileExt = FindAndGetInnerText<String>(upRoot, FileExtField);
 
-                rezult.CRC = FindAndGetInnerText<String>(upRoot, CRCField);
-                rezult.FileStereotype = FindAndGetInnerText<DocumentStereotypes>(upRoot, FileStereotypeField);
-                rezult.FileTransferType = FindAndGetInnerText<FileTransferType>(upRoot, FileTransferTypeField);
-                rezult.Offset = FindAndGetInnerText<Int64?>(upRoot, OffsetField);
-                rezult.UploadPercent = FindAndGetInnerText<String>(upRoot, UploadPercentField);
-                rezult.State = FindAndGetInnerText<TransferStateEnum>(upRoot, StateField);
-                rezult.IsTransferError = FindAndGetInnerText<Boolean>(upRoot, IsTransferErrorField);
-                rezult.LocalFileName = FindAndGetInnerText<String>(upRoot, LocalFileNameField);
-                rezult.UserId = FindAndGetInnerText<Int32?>(upRoot, UserIdField);
-                rezult.HeaderId = FindAndGetInnerText<Guid?>(upRoot, HeaderIdField);
-                rezult.PageCount = FindAndGetInnerText<Int32>(upRoot, PageCountField);
-                return rezult;
+                result.CRC = FindAndGetInnerText<String>(upRoot, CRCField);
+                result.FileStereotype = FindAndGetInnerText<DocumentStereotypes>(upRoot, FileStereotypeField);
+                result.FileTransferType = FindAndGetInnerText<FileTransferType>(upRoot, FileTransferTypeField);
+                result.Offset = FindAndGetInnerText<Int64?>(upRoot, OffsetField);
+                result.UploadPercent = FindAndGetInnerText<String>(upRoot, UploadPercentField);
+                result.State = FindAndGetInnerText<TransferStateEnum>(upRoot, StateField);
+                result.IsTransferError = FindAndGetInnerText<Boolean>(upRoot, IsTransferErrorField);
+                result.LocalFileName = FindAndGetInnerText<String>(upRoot, LocalFileNameField);
+                result.UserId = FindAndGetInnerText<Int32?>(upRoot, UserIdField);
+                result.HeaderId = FindAndGetInnerText<Guid?>(upRoot, HeaderIdField);
+                result.PageCount = FindAndGetInnerText<Int32>(upRoot, PageCountField);
+                return result;
             }
         }
 
