@@ -39,8 +39,8 @@ namespace TelreDor.UI.Core.Controls.Base
         {
             if (dragging)
             {
-                Point ab = new Point(Cursor.Position.X - dragPoint.X, Cursor.Position.Y - dragPoint.Y);
-                control.FindForm().Location = ab;
+                Point formLocation = new Point(Cursor.Position.X - dragPoint.X, Cursor.Position.Y - dragPoint.Y);
+                control.FindForm().Location = formLocation;
             }
         }
 
