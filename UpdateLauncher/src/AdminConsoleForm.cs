@@ -51,15 +51,15 @@ namespace UpdateLauncher
 		{
 			get
 			{
-				string[] array = tbPublicationPath.Text.Split(new string[1]
+				string[] paths = tbPublicationPath.Text.Split(new string[1]
 				{
 					";"
 				}, StringSplitOptions.RemoveEmptyEntries);
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < paths.Length; i++)
 				{
-					array[i] = array[i].Trim();
+					paths[i] = paths[i].Trim();
 				}
-				return array;
+				return paths;
 			}
 		}
 
@@ -208,19 +208,19 @@ namespace UpdateLauncher
 		private void SetVersions()
 		{
 			AssemblyName assemblyName = AssemblyName.GetAssemblyName(_fromPath + "\\" + _clientName);
-			Version version = new Version(0, 0, 0, 0);
+			Version lastManifestVersion = new Version(0, 0, 0, 0);
 			string[] files = Directory.GetFiles(_fromPath, "*.uus");
 			foreach (string fileName in files)
 			{
 				FileInfo fileInfo = new FileInfo(fileName);
-				Version version2 = new Version(fileInfo.Name.Replace(".uus", ""));
-				if (version < version2)
+				Version manifestVersion = new Version(fileInfo.Name.Replace(".uus", ""));
+				if (lastManifestVersion < manifestVersion)
 				{
-					version = version2;
+					lastManifestVersion = manifestVersion;
 				}
 			}
 			tbProgramVersion.Text = assemblyName.Version.ToString();
-			tbManifestVersion.Text = version.ToString();
+			tbManifestVersion.Text = lastManifestVersion.ToString();
 			tbManifestNewVersion.Text = assemblyName.Version.ToString();
 		}
 

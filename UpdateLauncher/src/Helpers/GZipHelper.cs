@@ -7,14 +7,14 @@ namespace UpdateLauncher.Helpers
 	{
 		public static string Compress(FileInfo file, string pathTo)
 		{
-			string text = pathTo + file.Name + ".upd";
+			string compressedFileName = pathTo + file.Name + ".upd";
 			using (FileStream source = file.OpenRead())
-			using (FileStream destination = File.Create(text))
+			using (FileStream destination = File.Create(compressedFileName))
 			using (GZipStream gZipStream = new GZipStream(destination, CompressionMode.Compress))
 			{
 				source.CopyTo(gZipStream);
 			}
-			return text;
+			return compressedFileName;
 		}
 	}
 }

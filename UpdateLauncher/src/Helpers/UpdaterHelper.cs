@@ -49,37 +49,37 @@ namespace UpdateLauncher.Helpers
 
 		public void DownloadVersion(Version downloadVersion, Version currentVersion, string toPath, string downloadPath, string clientName, bool fullInstall, bool isQuickly)
 		{
-			string str = $"{AppDomain.CurrentDomain.BaseDirectory}\\UpdateTemp\\";
+			string updateTempPath = $"{AppDomain.CurrentDomain.BaseDirectory}\\UpdateTemp\\";
 			using (TimeoutWebClient timeoutWebClient = new TimeoutWebClient(1800000))
 			{
-				string text = $"{str}\\{downloadVersion}\\";
-				if (Directory.Exists(text))
+				string versionTempPath = $"{updateTempPath}\\{downloadVersion}\\";
+				if (Directory.Exists(versionTempPath))
 				{
-					Directory.Delete(text, recursive: true);
+					Directory.Delete(versionTempPath, recursive: true);
 				}
-				Directory.CreateDirectory(text);
-				string text2 = text + downloadVersion + ".uus";
-				timeoutWebClient.DownloadFile(downloadPath + downloadVersion + "//" + downloadVersion + ".uus", text2);
+				Directory.CreateDirectory(versionTempPath);
+				string manifestFileName = versionTempPath + downloadVersion + ".uus";
+				timeoutWebClient.DownloadFile(downloadPath + downloadVersion + "//" + downloadVersion + ".uus", manifestFileName);
 				List<UpdateFileInfo> list = null;
 				if (fullInstall)
 				{
-					list = GetFileInfo(GetManifest(text2));
+					list = GetFileInfo(GetManifest(manifestFileName));
 				}
 				else if (downloadVersion > currentVersion)
 				{
-					list = RemoveFilesEarlierVersion(currentVersion, GetFileInfo(GetManifest(text2)));
+					list = RemoveFilesEarlierVersion(currentVersion, GetFileInfo(GetManifest(manifestFileName)));
 				}
 				else
 				{
-					string fileName = text + currentVersion + ".uus";
-					timeoutWebClient.DownloadFile(downloadPath + currentVersion + "//" + currentVersion + ".uus", fileName);
-					list = IntersectVersionFiles(GetFileInfo(GetManifest(fileName)), GetFileInfo(GetManifest(text2)));
+					string currentManifestFileName = versionTempPath + currentVersion + ".uus";
+					timeoutWebClient.DownloadFile(downloadPath + currentVersion + "//" + currentVersion + ".uus", currentManifestFileName);
+					list = IntersectVersionFiles(GetFileInfo(GetManifest(currentManifestFileName)), GetFileInfo(GetManifest(manifestFileName)));
 				}
-				DownloadFiles(timeoutWebClient, list, downloadPath, text, toPath, isQuickly);
+				DownloadFiles(timeoutWebClient, list, downloadPath, versionTempPath, toPath, isQuickly);
 			}
-			if (Directory.Exists(str))
+			if (Directory.Exists(updateTempPath))
 			{
-				Directory.Delete(str, recursive: true);
+				Directory.Delete(updateTempPath, recursive: true);
 			}
 		}
 
@@ -111,76 +111,76 @@ namespace UpdateLauncher.Helpers
 
 		public XmlDocument CreateManifest(string currentPath, string lastManifestFileName, string currentVersion, CheckedFileItem[] fileNames)
 		{
-			XmlDocument xmlDocument = null;
+			XmlDocument lastManifest = null;
 			if (File.Exists(lastManifestFileName))
 			{
-				xmlDocument = GetManifest(lastManifestFileName);
+				lastManifest = GetManifest(lastManifestFileName);
 			}
-			XmlDocument xmlDocument2 = new XmlDocument();
-			XmlNode xmlNode = xmlDocument2.CreateNode(XmlNodeType.Element, "root", string.Empty);
-			XmlAttribute xmlAttribute = xmlDocument2.CreateAttribute("version");
-			xmlAttribute.Value = currentVersion;
-			xmlNode.Attributes.Append(xmlAttribute);
+			XmlDocument manifest = new XmlDocument();
+			XmlNode rootNode = manifest.CreateNode(XmlNodeType.Element, "root", string.Empty);
+			XmlAttribute rootVersionAttribute = manifest.CreateAttribute("version");
+			rootVersionAttribute.Value = currentVersion;
+			rootNode.Attributes.Append(rootVersionAttribute);
 			CheckedFileItem[] array = fileNames;
-			foreach (CheckedFileItem obj in array)
+			foreach (CheckedFileItem fileItem in array)
 			{
-				XmlNode xmlNode2 = xmlDocument2.CreateNode(XmlNodeType.Element, "file", string.Empty);
-				XmlAttribute xmlAttribute2 = xmlDocument2.CreateAttribute("hash");
-				xmlAttribute2.Value = ComputeFileHash($"{currentPath}\\{obj.FileName}");
-				XmlAttribute xmlAttribute3 = xmlDocument2.CreateAttribute("value");
-				xmlAttribute3.Value = obj.FileName;
-				XmlAttribute xmlAttribute4 = xmlDocument2.CreateAttribute("isquickly");
-				xmlAttribute4.Value = Convert.ToString(obj.IsChecked);
-				XmlAttribute xmlAttribute5 = xmlDocument2.CreateAttribute("version");
+				XmlNode fileNode = manifest.CreateNode(XmlNodeType.Element, "file", string.Empty);
+				XmlAttribute hashAttribute = manifest.CreateAttribute("hash");
+				hashAttribute.Value = ComputeFileHash($"{currentPath}\\{fileItem.FileName}");
+				XmlAttribute valueAttribute = manifest.CreateAttribute("value");
+				valueAttribute.Value = fileItem.FileName;
+				XmlAttribute isQuicklyAttribute = manifest.CreateAttribute("isquickly");
+				isQuicklyAttribute.Value = Convert.ToString(fileItem.IsChecked);
+				XmlAttribute fileVersionAttribute = manifest.CreateAttribute("version");
 				string value = currentVersion;
-				if (xmlDocument != null)
+				if (lastManifest != null)
 				{
-					XmlNode xmlNode3 = xmlDocument.SelectNodes(".//file").OfType<XmlNode>().FirstOrDefault((XmlNode n) => n.Attributes["value"] != null && n.Attributes["value"].Value == obj.FileName);
-					if (xmlNode3 != null && xmlNode3.Attributes["hash"].Value == xmlAttribute2.Value)
+					XmlNode lastFileNode = lastManifest.SelectNodes(".//file").OfType<XmlNode>().FirstOrDefault((XmlNode n) => n.Attributes["value"] != null && n.Attributes["value"].Value == fileItem.FileName);
+					if (lastFileNode != null && lastFileNode.Attributes["hash"].Value == hashAttribute.Value)
 					{
-						value = xmlNode3.Attributes["version"].Value;
+						value = lastFileNode.Attributes["version"].Value;
 					}
 				}
-				xmlAttribute5.Value = value;
-				xmlNode2.Attributes.Append(xmlAttribute2);
-				xmlNode2.Attributes.Append(xmlAttribute5);
-				xmlNode2.Attributes.Append(xmlAttribute3);
-				xmlNode2.Attributes.Append(xmlAttribute4);
-				xmlNode.AppendChild(xmlNode2);
+				fileVersionAttribute.Value = value;
+				fileNode.Attributes.Append(hashAttribute);
+				fileNode.Attributes.Append(fileVersionAttribute);
+				fileNode.Attributes.Append(valueAttribute);
+				fileNode.Attributes.Append(isQuicklyAttribute);
+				rootNode.AppendChild(fileNode);
 			}
-			xmlDocument2.AppendChild(xmlNode);
-			return xmlDocument2;
+			manifest.AppendChild(rootNode);
+			return manifest;
 		}
 
 		private void PublicateTo(Version version, string[] fileNames, string[] publicatePath)
 		{
-			string str = $"{AppDomain.CurrentDomain.BaseDirectory}\\UpdateTemp\\";
+			string updateTempPath = $"{AppDomain.CurrentDomain.BaseDirectory}\\UpdateTemp\\";
 			using (TimeoutWebClient timeoutWebClient = new TimeoutWebClient(1800000))
 			{
 				foreach (string path in publicatePath)
 				{
-					string text = $"{str}\\{version}\\";
-					if (Directory.Exists(text))
+					string versionTempPath = $"{updateTempPath}\\{version}\\";
+					if (Directory.Exists(versionTempPath))
 					{
-						Directory.Delete(text, recursive: true);
+						Directory.Delete(versionTempPath, recursive: true);
 					}
-					Directory.CreateDirectory(text);
+					Directory.CreateDirectory(versionTempPath);
 					CurrentFile = 0;
 					FilesCount = fileNames.Length;
 					if (this.BeginProcess != null)
 					{
 						this.BeginProcess(this, EventArgs.Empty);
 					}
-					string text2 = $"{path}Post.aspx?login=admin&pwd=YOUR_UPLOAD_PASSWORD&act=upload&version={version}";
+					string uploadUrl = $"{path}Post.aspx?login=admin&pwd=YOUR_UPLOAD_PASSWORD&act=upload&version={version}";
 					for (int j = 0; j < fileNames.Length; j++)
 					{
-						string text3 = fileNames[j];
-						FileInfo file = new FileInfo(text3);
+						string uploadFileName = fileNames[j];
+						FileInfo file = new FileInfo(uploadFileName);
 						if (j > 0)
 						{
-							text3 = GZipHelper.Compress(file, text);
+							uploadFileName = GZipHelper.Compress(file, versionTempPath);
 						}
-						byte[] buffer = timeoutWebClient.UploadFile(text2, text3);
+						byte[] buffer = timeoutWebClient.UploadFile(uploadUrl, uploadFileName);
 						Encoding.ASCII.GetString(buffer);
 						CurrentFile++;
 						if (this.FileProcessEnd != null)
@@ -188,17 +188,17 @@ namespace UpdateLauncher.Helpers
 							this.FileProcessEnd(this, EventArgs.Empty);
 						}
 					}
-					string str2 = $"{path}Post.aspx?login=admin&pwd=YOUR_UPLOAD_PASSWORD&act=endupload&version={version}";
-					timeoutWebClient.UploadString(str2, string.Empty);
+					string endUploadUrl = $"{path}Post.aspx?login=admin&pwd=YOUR_UPLOAD_PASSWORD&act=endupload&version={version}";
+					timeoutWebClient.UploadString(endUploadUrl, string.Empty);
 					if (this.EndProcess != null)
 					{
 						this.EndProcess(this, EventArgs.Empty);
 					}
 				}
 			}
-			if (Directory.Exists(str))
+			if (Directory.Exists(updateTempPath))
 			{
-				Directory.Delete(str, recursive: true);
+				Directory.Delete(updateTempPath, recursive: true);
 			}
 		}
 
@@ -236,10 +236,10 @@ namespace UpdateLauncher.Helpers
 			{
 				if (!isQuickly || fileInfo.IsQuickly)
 				{
-					string text = tempPath + fileInfo.Name + ".upd";
-					client.DownloadFile(fileInfo.GetDownLoadFullPath(currentDownloadPath), text);
-					GZipHelper.Decompress(new FileInfo(text), tempPath);
-					File.Delete(text);
+					string packedFileName = tempPath + fileInfo.Name + ".upd";
+					client.DownloadFile(fileInfo.GetDownLoadFullPath(currentDownloadPath), packedFileName);
+					GZipHelper.Decompress(new FileInfo(packedFileName), tempPath);
+					File.Delete(packedFileName);
 					string downloadedFileName = tempPath + fileInfo.Name;
 					if (!ComprareHash(downloadedFileName, fileInfo.Hash))
 					{
@@ -262,10 +262,10 @@ namespace UpdateLauncher.Helpers
 			string[] files = Directory.GetFiles(tempPath);
 			foreach (string sourceFileName in files)
 			{
-				FileInfo fileInfo2 = new FileInfo(sourceFileName);
+				FileInfo sourceFile = new FileInfo(sourceFileName);
 				try
 				{
-					File.Copy(sourceFileName, $"{toPath}\\{fileInfo2.Name}", overwrite: true);
+					File.Copy(sourceFileName, $"{toPath}\\{sourceFile.Name}", overwrite: true);
 				}
 				catch (IOException)
 				{
