@@ -121,8 +121,7 @@ namespace UpdateLauncher.Helpers
 			XmlAttribute rootVersionAttribute = manifest.CreateAttribute("version");
 			rootVersionAttribute.Value = currentVersion;
 			rootNode.Attributes.Append(rootVersionAttribute);
-			CheckedFileItem[] array = fileNames;
-			foreach (CheckedFileItem fileItem in array)
+			foreach (CheckedFileItem fileItem in fileNames)
 			{
 				XmlNode fileNode = manifest.CreateNode(XmlNodeType.Element, "file", string.Empty);
 				XmlAttribute hashAttribute = manifest.CreateAttribute("hash");
