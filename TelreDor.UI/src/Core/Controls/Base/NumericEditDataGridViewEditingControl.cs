@@ -93,10 +93,10 @@ namespace TelreDor.UI.Core.Controls.Base
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
-            bool flag = false;
+            bool notifyValueChange = false;
             if (Char.IsDigit(e.KeyChar))
             {
-                flag = true;
+                notifyValueChange = true;
             }
             else
             {
@@ -106,18 +106,18 @@ namespace TelreDor.UI.Core.Controls.Base
                 string negativeSign = fi.NegativeSign;
                 if (!string.IsNullOrEmpty(decimalSeparator) && decimalSeparator.Length == 1)
                 {
-                    flag = decimalSeparator[0] == e.KeyChar;
+                    notifyValueChange = decimalSeparator[0] == e.KeyChar;
                 }
-                if (!flag && !string.IsNullOrEmpty(numberGroupSeparator) && numberGroupSeparator.Length == 1)
+                if (!notifyValueChange && !string.IsNullOrEmpty(numberGroupSeparator) && numberGroupSeparator.Length == 1)
                 {
-                    flag = numberGroupSeparator[0] == e.KeyChar;
+                    notifyValueChange = numberGroupSeparator[0] == e.KeyChar;
                 }
-                if (!flag && !string.IsNullOrEmpty(negativeSign) && negativeSign.Length == 1)
+                if (!notifyValueChange && !string.IsNullOrEmpty(negativeSign) && negativeSign.Length == 1)
                 {
-                    flag = negativeSign[0] == e.KeyChar;
+                    notifyValueChange = negativeSign[0] == e.KeyChar;
                 }
             }
-            if (flag)
+            if (notifyValueChange)
             {
                 this.NotifyDataGridViewOfValueChange();
             }

@@ -103,7 +103,7 @@ namespace TelreDor.UI.Core.Controls.Columns
 
         void FileDownloadColumn_DownloadCompleteEvent(object sender, FileEventArgs e)
         {
-            bool flag = false;
+            bool rowFound = false;
             StateEntity state;
             // Scans the rows for the bound item the download belongs to; the first match gets the
             // new version and stops the loop.
@@ -120,7 +120,7 @@ namespace TelreDor.UI.Core.Controls.Columns
                         document.HeaderId == e.HeaderId && document.RowId == e.RowId ||
                         state.GetIdObject<Guid>() == e.RowId)
                     {
-                        flag = true;
+                        rowFound = true;
                         PropertyInfo versionProperty = state.GetType().GetProperty(DataPropertyName);
                         if (versionProperty == null)
                             throw new ArgumentOutOfRangeException("Для колонки с типом FileDownloadColumn необходимо указать свойство указывающее на версию файла");
@@ -133,7 +133,7 @@ namespace TelreDor.UI.Core.Controls.Columns
             }
             // When no row matched, the user is asked whether to open the file anyway; the version
             // returned in that case is not stored anywhere.
-            if (!flag)
+            if (!rowFound)
             if (_adapter.ProvidePresenter().ProvideSingleService<MessageHelper>().Question("Был загружен файл для объекта отсутствующего в списке. Открыть?") == DialogResult.Yes)
             {
                 OpenDownloadedFile(e.FileStereotype, e.HeaderId, e.RowId, e.Version);
