@@ -75,8 +75,8 @@ namespace CryptoARM
     /// <param name="isDetach">(True - отсоединенная, False - присоединенная (с данными)</param>
     public static CryptoARMOperationResult Sign(CryptoARMProfile signerProfile, string dataFileName, string signFileName, bool isDetach)
     {
-      var sigatureType = isDetach ? ESignType.Detached : ESignType.Attached;
-      return Sign(signerProfile, dataFileName, signFileName, sigatureType);
+      var signType = isDetach ? ESignType.Detached : ESignType.Attached;
+      return Sign(signerProfile, dataFileName, signFileName, signType);
     }
 
     /// <summary>
