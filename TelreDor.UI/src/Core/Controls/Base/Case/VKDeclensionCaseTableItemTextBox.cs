@@ -11,6 +11,7 @@ using TelreDor.UI.Core.Enums;
 using TelreDor.UI.Core.Forms.ContentAdapters;
 using TelreDor.UI.Helpers;
 using TelreDor.WCFServer.DAL;
+using TelreDor.WCFServer.DAL.Enums;
 using TelreDor.WCFServer.DataContracts;
 using TelreDor.Common.Core.Enums;
 using BLL.Declension;
@@ -179,7 +180,7 @@ namespace TelreDor.UI.Core.Controls.Base.Case
 
         private void ReInitializeCasePropertyItems(string nominativeValue)
         {
-            if (Text != _caseTableItems.Where(p => p.CaseTypeId == 1).First().Value)
+            if (Text != _caseTableItems.Where(p => p.CaseTypeId == (int)CaseTypes.Nominative).First().Value)
             {
                 for (int i = 0; i < 6; i++)
                 {
@@ -246,7 +247,7 @@ namespace TelreDor.UI.Core.Controls.Base.Case
                 DataAccess.SaveCaseTableItemLists(v_CaseTableItemGroup.CaseTableItemList.Where(p => p.Id == 0).ToList(),
                     v_CaseTableItemGroup.CaseTableItemList.Where(p => p.Id > 0).ToList(), new List<T_CaseTableItem>());
                 _caseTableItems = DataAccess.LoadCaseTableItemsByFilter(GetCaseTableItemParameters());
-                Text = v_CaseTableItemGroup.CaseTableItemList.Where(p => p.CaseTypeId == 1).First().Value;
+                Text = v_CaseTableItemGroup.CaseTableItemList.Where(p => p.CaseTypeId == (int)CaseTypes.Nominative).First().Value;
             }
         }
         private FormParameterList GetCaseTableItemParameters()
