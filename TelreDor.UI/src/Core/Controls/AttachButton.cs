@@ -66,7 +66,7 @@ namespace TelreDor.UI.Core.Controls
             get
             {
                 //При запросе стереотипа документа - используем форму для определения типа
-                if (_documentStereotype == 0)
+                if (_documentStereotype == DocumentStereotypes.None)
                 {
                     Form currentForm = FindForm();
                     if (currentForm != null)
