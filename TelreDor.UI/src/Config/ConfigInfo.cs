@@ -18,18 +18,18 @@ namespace TelreDor.UI.Config
         /// Полный путь к файлу конфигурации
         /// </summary>
 
-        private readonly string _fconfigFile = "";
+        private readonly string _configFile = "";
 
         /// <summary>
         /// Таблица со значениями параметров
         /// </summary>
-        private Hashtable _mConfigHash = new Hashtable();
+        private Hashtable _configHash = new Hashtable();
 
         #region Constructors
 
         private ConfigInfo()
         {
-            _fconfigFile = Application.StartupPath + @"\LORREVIAConfig.xml";
+            _configFile = Application.StartupPath + @"\LORREVIAConfig.xml";
             LoadConfig();
         }
 
@@ -39,7 +39,7 @@ namespace TelreDor.UI.Config
         /// <param name="filename">Имя файла для конфигурации</param>
         public ConfigInfo(string filename)
         {
-            _fconfigFile = AppDomain.CurrentDomain.BaseDirectory +"\\"+ filename;
+            _configFile = AppDomain.CurrentDomain.BaseDirectory +"\\"+ filename;
             LoadConfig();
         }
 
@@ -50,7 +50,7 @@ namespace TelreDor.UI.Config
         public ConfigInfo(ConfigType configType)
         {
             var enumName = Enum.GetName(typeof(ConfigType), configType);
-            _fconfigFile = String.Format("{0}\\{1}.{2}.xml", Application.StartupPath, 
+            _configFile = String.Format("{0}\\{1}.{2}.xml", Application.StartupPath, 
                 "ololo", enumName);
             LoadConfig();
         }
@@ -58,13 +58,13 @@ namespace TelreDor.UI.Config
 
         #region Private Methods
 
-        private Hashtable GetSectionHastTable(string section)
+        private Hashtable GetSectionHashTable(string section)
         {
-            if (_mConfigHash[section] == null)
+            if (_configHash[section] == null)
             {
-                _mConfigHash[section] = new Hashtable();
+                _configHash[section] = new Hashtable();
             }
-            return (Hashtable)_mConfigHash[section];
+            return (Hashtable)_configHash[section];
         }
 
 
@@ -76,13 +76,13 @@ namespace TelreDor.UI.Config
         /// <returns></returns>
         private object ReadValue(string section, string indent)
         {
-            if (_mConfigHash[section] == null)
+            if (_configHash[section] == null)
                 return null;
-            if (!(_mConfigHash[section] is Hashtable))
+            if (!(_configHash[section] is Hashtable))
                 return null;
-            if (!(_mConfigHash[section] is Hashtable))
+            if (!(_configHash[section] is Hashtable))
                 return null;
-            return (_mConfigHash[section] as Hashtable)[indent];
+            return (_configHash[section] as Hashtable)[indent];
         }
 
         private void WriteValue(string Section, string Ident, object Value)
@@ -105,7 +105,7 @@ namespace TelreDor.UI.Config
 
         private void WriteSectionValue(string Section, string Ident, object Value)
         {
-            GetSectionHastTable(Section)[Ident] = Value;
+            GetSectionHashTable(Section)[Ident] = Value;
         }
         #endregion
 
@@ -116,12 +116,12 @@ namespace TelreDor.UI.Config
         {
             try
             {
-                if (File.Exists(_fconfigFile))
+                if (File.Exists(_configFile))
                 {
-                    using (FileStream fs = File.OpenRead(_fconfigFile))
+                    using (FileStream fs = File.OpenRead(_configFile))
                     {
                         var formatter = new SoapFormatter();
-                        _mConfigHash = (Hashtable)formatter.Deserialize(fs);
+                        _configHash = (Hashtable)formatter.Deserialize(fs);
                     }
                 }
             }
@@ -135,12 +135,12 @@ namespace TelreDor.UI.Config
         /// </summary>
         public void Save()
         {
-            if (_mConfigHash.Count == 0)
+            if (_configHash.Count == 0)
                 return;
-            using (FileStream fs = File.Open(_fconfigFile, FileMode.Create))
+            using (FileStream fs = File.Open(_configFile, FileMode.Create))
             {
                 var formatter = new SoapFormatter();
-                formatter.Serialize(fs, _mConfigHash);
+                formatter.Serialize(fs, _configHash);
                 fs.Close();
             }
         }
@@ -150,20 +150,20 @@ namespace TelreDor.UI.Config
         /// </summary>
         private void Load()
         {
-            if (File.Exists(_fconfigFile))
+            if (File.Exists(_configFile))
             {
                 FileStream fs = null;
                 try
                 {
-                    fs = File.OpenRead(_fconfigFile);
+                    fs = File.OpenRead(_configFile);
                     var formatter = new SoapFormatter();
-                    _mConfigHash = (Hashtable)formatter.Deserialize(fs);
+                    _configHash = (Hashtable)formatter.Deserialize(fs);
                     fs.Close();
                 }
                 catch (Exception)
                 {
                     if (fs != null) fs.Close();
-                    File.Delete(_fconfigFile);
+                    File.Delete(_configFile);
                 }
             }
         }
@@ -175,9 +175,9 @@ namespace TelreDor.UI.Config
         {
             try
             {
-                if (File.Exists(_fconfigFile))
+                if (File.Exists(_configFile))
                 {
-                    File.Delete(_fconfigFile);
+                    File.Delete(_configFile);
                 }
             }
             catch (Exception)
