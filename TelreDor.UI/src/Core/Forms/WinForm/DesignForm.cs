@@ -36,7 +36,7 @@ namespace TelreDor.UI.Core.Forms.WinForm
         /// two-pixel one traces the corner arcs.
         /// </summary>
         protected static readonly Pen borderPen = new Pen(Color.FromArgb(89, 118, 167), 1f);
-        protected static readonly Pen brutalPen = new Pen(Color.FromArgb(89, 118, 167), 2f);
+        protected static readonly Pen cornerPen = new Pen(Color.FromArgb(89, 118, 167), 2f);
         /// <summary>
         /// Paints the title and icon. Title, FormIcon and both paint overrides check it for null,
         /// so a derived form may leave it unset.
@@ -281,9 +281,9 @@ namespace TelreDor.UI.Core.Forms.WinForm
             g.DrawLine(borderPen, 0, height, 0, 0);
 
             // this is at top-left corner only:
-            g.DrawArc(brutalPen, 0, 0, angleDiameter, angleDiameter, 180, 90);
+            g.DrawArc(cornerPen, 0, 0, angleDiameter, angleDiameter, 180, 90);
             g.DrawLine(borderPen, 0, 0, width, 0);
-            g.DrawArc(brutalPen, width - angleDiameter - 1, 0, angleDiameter, angleDiameter, 270, 90);
+            g.DrawArc(cornerPen, width - angleDiameter - 1, 0, angleDiameter, angleDiameter, 270, 90);
         }
 
         protected override void Dispose(bool disposing)
