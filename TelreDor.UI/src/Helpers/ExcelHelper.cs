@@ -492,18 +492,18 @@ namespace TelreDor.UI.Helpers
         //Переименование страницы по умолчанию
         public void ReNamePage(int n, string Name)
         {
-            object exSname = WorkSheets.GetType().InvokeMember(
+            object sheet = WorkSheets.GetType().InvokeMember(
                            "Item",
                            BindingFlags.GetProperty,
                            null,
                            WorkSheets,
                            new object[] { n });
 
-            exSname.GetType().InvokeMember(
+            sheet.GetType().InvokeMember(
                  "Name",
                   BindingFlags.SetProperty,
                   null,
-                  exSname,
+                  sheet,
                   new object[] { Name });
         }
 
@@ -523,18 +523,18 @@ namespace TelreDor.UI.Helpers
                           WorkSheets,
                           null);
 
-            object exSname = WorkSheets.GetType().InvokeMember(
+            object sheet = WorkSheets.GetType().InvokeMember(
                   "Item",
                   BindingFlags.GetProperty,
                   null,
                   WorkSheets,
                   new object[] { 1 });
 
-            exSname.GetType().InvokeMember(
+            sheet.GetType().InvokeMember(
                  "Name",
                   BindingFlags.SetProperty,
                   null,
-                  exSname,
+                  sheet,
                   new object[] { Name });
         }
 
