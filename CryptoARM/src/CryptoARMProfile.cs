@@ -44,7 +44,7 @@ namespace CryptoARM
       get
       {
         var profile = this.Profile;
-        return (bool)profile.Detach;
+        return profile.Detach;
       }
     }
   }

@@ -93,7 +93,7 @@ namespace CryptoARM
 
       if (profiles != null && profiles.Count > 0)
       {
-        profile = profiles.Where(p => (p.Profile as Profile).ID == profileId).FirstOrDefault();
+        profile = profiles.Where(p => p.Profile.ID == profileId).FirstOrDefault();
       }
 
       return profile;
@@ -122,7 +122,7 @@ namespace CryptoARM
 
       if (profiles != null && profiles.Count > 0)
       {
-        profile = profiles.Where(p => (p.Profile as Profile).Name == profileName).FirstOrDefault();
+        profile = profiles.Where(p => p.Profile.Name == profileName).FirstOrDefault();
       }
 
       return profile;

@@ -169,7 +169,7 @@ namespace TelreDor.UI.Adapters
                             }
                             break;
                         case "НКО_Источник":
-                            var feeType = (int)0;
+                            var feeType = 0;
                             if (string.IsNullOrEmpty(value))
                             {
                                 exceptions += string.Format("Не указаны данные в НКО_Источник {0}; ", value);
@@ -320,7 +320,7 @@ namespace TelreDor.UI.Adapters
                             payment.PeriodName = value;
                             break;
                         case "НКО_Источник":
-                            var feeType = (int)0;
+                            var feeType = 0;
                             switch (value.Trim())
                             {
                                 case "Членские взносы":

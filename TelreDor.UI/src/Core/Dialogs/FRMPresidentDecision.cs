@@ -47,7 +47,7 @@ namespace TelreDor.UI.Core.Dialogs
                 {
                     if (_sroMemberList.Count == 1)
                     {
-                        _defaultSROMemberFormId = (int)_sroMemberList[0];
+                        _defaultSROMemberFormId = _sroMemberList[0];
                     }
                 }
                 else

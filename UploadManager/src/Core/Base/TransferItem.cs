@@ -285,12 +285,12 @@ namespace UploadManager.Core.Base
         {
             if (time.Days > 0)
             {
-                return string.Format("{0} дн. {1} ч. {2} мин.", (int)time.Days, (int)time.Hours, (int)time.Minutes);
+                return string.Format("{0} дн. {1} ч. {2} мин.", time.Days, time.Hours, time.Minutes);
             }
             
             if(time.Hours > 0)
             {
-                return string.Format("{0} ч. {1} мин. {2} сек.", (int)time.Hours, (int)time.Minutes, (int)time.Seconds);
+                return string.Format("{0} ч. {1} мин. {2} сек.", time.Hours, time.Minutes, time.Seconds);
             }
 
             if(time.Minutes > 0)
