@@ -1772,7 +1772,7 @@ namespace TelreDor.UI.Helpers
         {
             if (adapter is BaseContentAdapter)
             {
-                UserContext userContext = ((IProvider)adapter.ProvidePresenter()).ProvideSingleService<UserContextService>().UserContext;
+                UserContext userContext = adapter.ProvidePresenter().ProvideSingleService<UserContextService>().UserContext;
                 if (userContext != null)
                 {
                     if (((BaseContentAdapter)adapter).GetDataAccess<DataAccess>().GetPermission(userContext.UserId, "Право на экспорт данных в Excel") == PermissionValue.FullAccess)

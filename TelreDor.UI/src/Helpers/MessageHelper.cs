@@ -24,75 +24,75 @@ namespace TelreDor.UI.Helpers
 
         public void Information(string message)
         {
-            bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
+            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             ShowMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
+            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Information(string title,string message)
         {
-            bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
+            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             ShowMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
+            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Error(string message)
         {
-            bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
+            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             ShowMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
+            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Error(string title, string message)
         {
-            bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
+            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             ShowMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
+            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Warning(string message)
         {
-            bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
+            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             ShowMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
+            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
         }
 
         public void Warning(string title, string message)
         {
-            bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
+            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             ShowMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
+            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
         }
 
         public DialogResult Question(string message)
         {
-            bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
+            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             DialogResult res = ShowMessage(Title, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
+            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
         public DialogResult Question(string title, string message)
         {
-            bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
+            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             DialogResult res = ShowMessage(title, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
+            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
         public DialogResult QuestionCancel(string message)
         {
-            bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
+            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             DialogResult res = ShowMessage(Title, message, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
+            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
         public DialogResult QuestionCancel(string title, string message)
         {
-            bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
+            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             DialogResult res = ShowMessage(title, message, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
+            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
         public DialogResult OKCancel(string title, string message)
         {
-            bool isStarted = (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Stop();
+            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             DialogResult res = ShowMessage(title, message, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-            if (isStarted) (ProvidePresenter() as IProvider).ProvideSingleService<ProgressBarHandle>().Start();
+            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
             return res;
         }
         #endregion

@@ -105,7 +105,7 @@ namespace TelreDor.UI.Core.Controls
             get
             {
                 if (_dataAccessSponsor == null)
-                    _dataAccessSponsor = ((IProvider)_adapter.ProvidePresenter()).ProvideSponsor<DataAccess>();
+                    _dataAccessSponsor = _adapter.ProvidePresenter().ProvideSponsor<DataAccess>();
 
                 return _dataAccessSponsor.GetSponsorService<DataAccess>();
             }

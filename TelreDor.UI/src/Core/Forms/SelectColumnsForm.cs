@@ -152,8 +152,8 @@ namespace TelreDor.UI.Core.Forms
 		{
 			if (lbTo.Items.Count == 0)
 			{
-				((IProvider)ProvideController<BaseContentAdapter>()
-					.ProvidePresenter())
+				ProvideController<BaseContentAdapter>()
+					.ProvidePresenter()
 					.ProvideSingleService<MessageHelper>()
 					.Warning("Необходимо выбрать поля для отчёта");
 				return;

@@ -435,7 +435,7 @@ namespace TelreDor.UI.Core.Controls.Base
         {
            if (dgvItems.SelectedRows.Count == 0)
           {
-                ((IProvider)ProvideController<BaseContentAdapter>().ProvidePresenter()).ProvideSingleService<MessageHelper>().Warning("Строки не выбраны");
+                ProvideController<BaseContentAdapter>().ProvidePresenter().ProvideSingleService<MessageHelper>().Warning("Строки не выбраны");
                 return;
           }
             DialogResult = DialogResult.Yes;

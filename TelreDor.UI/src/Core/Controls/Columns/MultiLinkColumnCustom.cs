@@ -116,7 +116,7 @@ namespace TelreDor.UI.Core.Controls.Columns
 
 		internal void OnBindingDocumentClick(StateEntity entity, Guid linkRowGuid)
 		{
-			((IProvider)_adapter.ProvidePresenter())
+			_adapter.ProvidePresenter()
 				.ProvideSingleService<LinkedDocumentsControllerCustom>()
 				.ShowLinkedDocuments(this.DocumentStereotype, entity.IsIntId() ? entity.GetIdObject<int>() : 0, true,
 					linkRowGuid != Guid.Empty ? linkRowGuid : entity.GetGuidId());

@@ -162,7 +162,7 @@ namespace TelreDor.UI.Core.Controls.LightLookupColumn
                 if (this._dataAccessSponsor == null)
                 {
                     this._dataAccessSponsor
-                        = ((IProvider)Adapter.ProvidePresenter()).ProvideSponsor<DataAccess>();
+                        = Adapter.ProvidePresenter().ProvideSponsor<DataAccess>();
                 }
 
                 return this._dataAccessSponsor.

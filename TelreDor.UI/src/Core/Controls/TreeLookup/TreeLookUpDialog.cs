@@ -168,7 +168,7 @@ namespace TelreDor.UI.Core.Controls.TreeLookup
             var item = tvItems.SelectedItem as TelreDor.WCFServer.DataContracts.LookUpViews.BaseTreeLookupItem;
             if (item == null)
             {
-                ((IProvider)ProvideController<BaseContentAdapter>().ProvidePresenter()).ProvideSingleService<MessageHelper>().Warning("Строки не выбраны");
+                ProvideController<BaseContentAdapter>().ProvidePresenter().ProvideSingleService<MessageHelper>().Warning("Строки не выбраны");
                 return;
             }
             // A root item with no ParentId is ignored without a message, so only child items can

@@ -120,7 +120,7 @@ namespace TelreDor.UI.Core.Controls.TypedComboBoxColumn
             {
                 if (_dataAccessSponsor == null)
                 {
-                    _dataAccessSponsor = ((IProvider)_adapter.ProvidePresenter()).ProvideSponsor<DataAccess>();
+                    _dataAccessSponsor = _adapter.ProvidePresenter().ProvideSponsor<DataAccess>();
 
                 }
                 return _dataAccessSponsor.GetSponsorService<DataAccess>();

@@ -789,7 +789,7 @@ namespace TelreDor.UI.Core.Forms.ContentAdapters
                        source.GetCurrentItem<StateEntity>());
                     break;
                 case DataSourceActionType.Refresh:
-                    ((IProvider)ProvidePresenter()).ProvideSingleService<ProgressBarHandle>().Start("Ожидайте...");
+                    ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start("Ожидайте...");
                     try
                     {
                         if (SourceCount == 1)
@@ -799,11 +799,11 @@ namespace TelreDor.UI.Core.Forms.ContentAdapters
                     }
                     finally
                     {
-                        ((IProvider)ProvidePresenter()).ProvideSingleService<ProgressBarHandle>().Stop();
+                        ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
                     }
                     break;
                 case DataSourceActionType.Save:
-                    ((IProvider)ProvidePresenter()).ProvideSingleService<ProgressBarHandle>().Start("Ожидайте...");
+                    ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start("Ожидайте...");
                     try
                     {
                         if (SourceCount == 1)
@@ -819,7 +819,7 @@ namespace TelreDor.UI.Core.Forms.ContentAdapters
                     }
                     finally
                     {
-                        ((IProvider)ProvidePresenter()).ProvideSingleService<ProgressBarHandle>().Stop();
+                        ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
                     }
                     break;
                 case DataSourceActionType.Undelete:

@@ -83,7 +83,7 @@ namespace TelreDor.UI.Core.Forms.WinForm
         /// </summary>
         public virtual void ApplyPermissions(string keyValue)
         {
-            var service = ((IProvider)ProvidePresenter()).ProvideSingleService<UserContextService>();
+            var service = ProvidePresenter().ProvideSingleService<UserContextService>();
             var permValue = service.GetPermissionForForm(keyValue);
             switch (permValue)
             {

@@ -81,7 +81,7 @@ namespace TelreDor.UI.Core.Controls.Base.Case
         {
             get
             {
-                return ((IProvider)_adapter.ProvidePresenter()).ProvideSponsor<DataAccess>().GetSponsorService<DataAccess>();
+                return _adapter.ProvidePresenter().ProvideSponsor<DataAccess>().GetSponsorService<DataAccess>();
             }
         }
 
