@@ -772,10 +772,10 @@ namespace TelreDor.UI.Core.Dialogs
         /// <param name="e">Аргументы</param>
         private void llpDistrict_BeforeLookUpFilter(object sender, LightLookUpOld.DictionaryEventArgs e)
         {
-            (e.FormParametrList as List<Parameter>).Clear();
+            e.FormParametrList.Clear();
             if (llpRegion.SelectedValue != null)
             {
-                (e.FormParametrList as List<Parameter>).Add(new Parameter("RegionId", llpRegion.SelectedValue));
+                e.FormParametrList.Add(new Parameter("RegionId", llpRegion.SelectedValue));
             }
         }
 
@@ -783,14 +783,14 @@ namespace TelreDor.UI.Core.Dialogs
         /// <param name="e">Аргументы</param>
         private void llpCity_BeforeLookUpFilter(object sender, LightLookUpOld.DictionaryEventArgs e)
         {
-            (e.FormParametrList as List<Parameter>).Clear();
+            e.FormParametrList.Clear();
             if (llpRegion.SelectedValue != null)
             {
-                (e.FormParametrList as List<Parameter>).Add(new Parameter("RegionId", llpRegion.SelectedValue));
+                e.FormParametrList.Add(new Parameter("RegionId", llpRegion.SelectedValue));
             }
             if (llpDistrict.SelectedValue != null)
             {
-                (e.FormParametrList as List<Parameter>).Add(new Parameter("DistrictId", llpDistrict.SelectedValue));
+                e.FormParametrList.Add(new Parameter("DistrictId", llpDistrict.SelectedValue));
             }
         }
 
@@ -798,18 +798,18 @@ namespace TelreDor.UI.Core.Dialogs
         /// <param name="e">Аргументы</param>
         private void llpSettlement_BeforeLookUpFilter(object sender, LightLookUpOld.DictionaryEventArgs e)
         {
-            (e.FormParametrList as List<Parameter>).Clear();
+            e.FormParametrList.Clear();
             if (llpRegion.SelectedValue != null)
             {
-                (e.FormParametrList as List<Parameter>).Add(new Parameter("RegionId", llpRegion.SelectedValue));
+                e.FormParametrList.Add(new Parameter("RegionId", llpRegion.SelectedValue));
             }
             if (llpDistrict.SelectedValue != null)
             {
-                (e.FormParametrList as List<Parameter>).Add(new Parameter("DistrictId", llpDistrict.SelectedValue));
+                e.FormParametrList.Add(new Parameter("DistrictId", llpDistrict.SelectedValue));
             }
             if (llpCity.SelectedValue != null)
             {
-                (e.FormParametrList as List<Parameter>).Add(new Parameter("CityId", llpCity.SelectedValue));
+                e.FormParametrList.Add(new Parameter("CityId", llpCity.SelectedValue));
             }
         }
 
@@ -817,22 +817,22 @@ namespace TelreDor.UI.Core.Dialogs
         /// <param name="e">Аргументы</param>
         private void llpStreet_BeforeLookUpFilter(object sender, LightLookUpOld.DictionaryEventArgs e)
         {
-            (e.FormParametrList as List<Parameter>).Clear();
+            e.FormParametrList.Clear();
             if (llpRegion.SelectedValue != null)
             {
-                (e.FormParametrList as List<Parameter>).Add(new Parameter("RegionId", llpRegion.SelectedValue));
+                e.FormParametrList.Add(new Parameter("RegionId", llpRegion.SelectedValue));
             }
             if (llpDistrict.SelectedValue != null)
             {
-                (e.FormParametrList as List<Parameter>).Add(new Parameter("DistrictId", llpDistrict.SelectedValue));
+                e.FormParametrList.Add(new Parameter("DistrictId", llpDistrict.SelectedValue));
             }
             if (llpCity.SelectedValue != null)
             {
-                (e.FormParametrList as List<Parameter>).Add(new Parameter("CityId", llpCity.SelectedValue));
+                e.FormParametrList.Add(new Parameter("CityId", llpCity.SelectedValue));
             }
             if (llpSettlement.SelectedValue != null)
             {
-                (e.FormParametrList as List<Parameter>).Add(new Parameter("SettlementId", llpSettlement.SelectedValue));
+                e.FormParametrList.Add(new Parameter("SettlementId", llpSettlement.SelectedValue));
             }
         }
         #endregion
