@@ -24,83 +24,60 @@ namespace TelreDor.UI.Helpers
 
         public void Information(string message)
         {
-            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             ShowMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Information(string title,string message)
         {
-            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             ShowMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Error(string message)
         {
-            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             ShowMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Error(string title, string message)
         {
-            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             ShowMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
         }
         public void Warning(string message)
         {
-            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             ShowMessage(Title, message, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
         }
 
         public void Warning(string title, string message)
         {
-            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
             ShowMessage(title, message, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
         }
 
         public DialogResult Question(string message)
         {
-            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res = ShowMessage(Title, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
-            return res;
+            return ShowMessage(Title, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         }
         public DialogResult Question(string title, string message)
         {
-            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res = ShowMessage(title, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
-            return res;
+            return ShowMessage(title, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         }
         public DialogResult QuestionCancel(string message)
         {
-            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res = ShowMessage(Title, message, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
-            return res;
+            return ShowMessage(Title, message, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
         }
         public DialogResult QuestionCancel(string title, string message)
         {
-            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res = ShowMessage(title, message, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
-            return res;
+            return ShowMessage(title, message, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
         }
         public DialogResult OKCancel(string title, string message)
         {
-            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
-            DialogResult res = ShowMessage(title, message, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
-            return res;
+            return ShowMessage(title, message, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
         }
         #endregion
 
-        private static DialogResult ShowMessage(string title, string message, MessageBoxButtons buttons, MessageBoxIcon icon)
+        private DialogResult ShowMessage(string title, string message, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
+            bool isStarted = ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Stop();
+            DialogResult res;
             using (UIMessage msg = new UIMessage(title, message, buttons, icon))
-                return msg.ShowDialog();
+                res = msg.ShowDialog();
+            if (isStarted) ProvidePresenter().ProvideSingleService<ProgressBarHandle>().Start();
+            return res;
         }
 
         #region IAdapter Members
