@@ -553,6 +553,7 @@ namespace TelreDor.WCFServer.DAL
 									break;
 								case EntryApplicationTypes.PermitIncrease:
 								case EntryApplicationTypes.PermitDecrease:
+								case EntryApplicationTypes.PermitChange:
 									PermitChangeFellowServices(dc, item);
 									break;
 								case EntryApplicationTypes.Exclude:
