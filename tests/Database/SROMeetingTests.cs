@@ -75,5 +75,14 @@ namespace Tests.Database
             Assert.Equal(true, Shared.Client.Sql("SELECT approved FROM t_memberfellowservice WHERE memberfellowid = @p0 AND categoryid = @p1",
                 fellowAndCategory.Item1, fellowAndCategory.Item2));
         }
+
+        [Fact]
+        public void ApprovedExclusionMarksTheFellowExcluded()
+        {
+            int fellowId = VoteFor(EntryApplicationTypes.Exclude).Item1;
+
+            Assert.Equal((int)DecisionType.Excluded, Shared.Client.Sql("SELECT decisiontypeid FROM t_memberfellow WHERE id = @p0", fellowId));
+            Assert.Equal(true, Shared.Client.Sql("SELECT isexclude FROM t_memberfellow WHERE id = @p0", fellowId));
+        }
     }
 }

@@ -206,6 +206,7 @@ namespace TelreDor.WCFServer.DAL
 			}
 
 			memberFellow.DecisionTypeId = (int)DecisionType.Excluded;
+			memberFellow.IsExclude = true;
 			memberFellow.ExcludeDate = current.T_PresidiumMeeting.MeetingDate.Date;
 			memberFellow.ExcludeUserId = UserContext.UserId;
 			current.T_EntryApplication.MemberFellowId = memberFellow.Id;
