@@ -122,6 +122,13 @@ namespace Tests.MembersAndBalance
             Assert.Equal(memberFee.AmountBegin, year2023.Single(p => p.FeeTypeId == (int)FeeType.MemberFee).AmountEnd);
         }
 
+        [Fact]
+        public void EveryFieldNameOfTheDebtRowNamesItsProperty()
+        {
+            foreach (var field in typeof(V_MemberDebt).GetFields().Where(p => p.IsLiteral && p.Name.EndsWith("Field")))
+                Assert.NotNull(typeof(V_MemberDebt).GetProperty((string)field.GetValue(null)));
+        }
+
         public class MembersJournal : MarshalByRefObject
         {
             /// <summary>The journal of the SRO with id 15 filtered by INN, a lower revenue bound entered and the revenue search turned off; its rows after Обновить.</summary>

@@ -26,10 +26,10 @@ namespace TelreDor.WCFServer.DataContracts
         public const string DimensionAdvancedField = "DimensionAdvanced";
         public const string DimensionGeneralField = "DimensionGeneral";
         public const string DimensionAllField = "DimensionAll";
-        public const string SimpleMemberFeeAmountField = "SimpleMemberFeeAmount";
-        public const string GeneralMemberFeeAmountField = "GeneralMemberFeeAmount";
-        public const string AdvancedMemberFeeAmountField = "AdvancedMemberFeeAmount";
-        public const string TotalMemberFeeAmountField = "TotalMemberFeeAmount";
+        public const string SimpleMemberFeeAmountField = "SimpleMemberAmountFee";
+        public const string GeneralMemberFeeAmountField = "GeneralMemberAmountFee";
+        public const string AdvancedMemberFeeAmountField = "AdvancedMemberAmountFee";
+        public const string TotalMemberFeeAmountField = "TotalMemberAmountFee";
         public const string InclusiveCountField = "InclusiveCount";
         public const string DebtField = "Debt";
         public const string DebtMonthField = "DebtMonth";
