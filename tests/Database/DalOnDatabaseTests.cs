@@ -82,6 +82,24 @@ namespace Tests.Database
         }
 
         [Fact]
+        public void MailingLookupOfACityFindsTheMembersOfItsRegionOnly()
+        {
+            // the mailing's member lookup takes a city: members of the region the city lies in, not of every region of the same type
+            string tag = System.DateTime.Now.Ticks.ToString(), inn = tag.Substring(tag.Length - 10);
+            int near = Shared.Client.AddMember(inn, "near" + tag + "@corpmail.example"), far = Shared.Client.AddMember(inn, "far" + tag + "@corpmail.example");
+            int city = System.Convert.ToInt32(Shared.Client.Sql(@"WITH t AS (INSERT INTO t_sys_adressobjecttype (fullname, shortname, level, gid) VALUES ('область', 'обл', 1, gen_random_uuid()) RETURNING id),
+                r1 AS (INSERT INTO t_sys_region (name, regiontypeid, gid) SELECT @p0, t.id, gen_random_uuid() FROM t RETURNING id),
+                r2 AS (INSERT INTO t_sys_region (name, regiontypeid, gid) SELECT @p0, t.id, gen_random_uuid() FROM t RETURNING id),
+                m AS (UPDATE t_sromemberform f SET regionid = CASE f.id WHEN @p1 THEN r1.id ELSE r2.id END FROM r1, r2 WHERE f.id IN (@p1, @p2))
+                INSERT INTO t_sys_city (name, addresstypeid, regionid, gid) SELECT @p0, t.id, r1.id, gen_random_uuid() FROM t, r1 RETURNING id", "Город " + tag, near, far));
+            MainDataManager manager = new MainDataManager(LogInAdmin());
+            FormParameterList byCity = new FormParameterList(new Parameter("CityId", city));
+
+            Assert.NotNull(manager.GetLookupItemById(near, new SROMemberMailingLookUpItem(), byCity));
+            Assert.Null(manager.GetLookupItemById(far, new SROMemberMailingLookUpItem(), byCity));
+        }
+
+        [Fact]
         public void AddressDialogListsSettlementsAndStreets()
         {
             // the address dialog's lookups read their lists through the table of their lookup item

@@ -46,7 +46,7 @@ namespace TelreDor.WCFServer.DataContracts.LookUpViews
             if (formParameterList.ContainsKey("CityId"))
             {
                 int cityId = formParameterList["CityId"].Parse<int>();
-                q = q.Where(p => p.T_SYS_Region.T_SYS_AdressObjectType.T_SYS_City.Any(c => c.Id == cityId));
+                q = q.Where(p => p.T_SYS_Region.T_SYS_City.Any(c => c.Id == cityId));
             }
 
             var resultQ = (from s in q
