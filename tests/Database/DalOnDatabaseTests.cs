@@ -100,6 +100,24 @@ namespace Tests.Database
         }
 
         [Fact]
+        public void RequirementWorkersAreFilteredByTheAppliedServiceCategory()
+        {
+            // the requirements of an SRO in a category of works: those whose row of that category is applied
+            string tag = System.DateTime.Now.Ticks.ToString();
+            object category = Shared.Client.Sql(@"INSERT INTO t_servicecategory (changeuserid, changedate, code, fullname, companyid, periodid, issimple,
+                isdangerous, isgeneral, isunique, isatom, gid, isstructuralosr, isbuildingorganizeos, isadvanced) SELECT 1, now(), @p0, @p0, 15,
+                max(id), false, false, false, false, false, gen_random_uuid(), false, false, false FROM t_servicecategoryperiod RETURNING id", "Категория " + tag);
+            string requirement = @"WITH w AS (INSERT INTO t_requirementworker (changeuserid, changedate, name, sroid, isactive, gid)
+                VALUES (1, now(), @p0, 15, true, gen_random_uuid()) RETURNING id) INSERT INTO t_requirementworkerservice (changeuserid, changedate,
+                categoryid, requirementworkerid, applicated, gid) SELECT 1, now(), @p1, w.id, @p2, gen_random_uuid() FROM w RETURNING requirementworkerid";
+            object applied = Shared.Client.Sql(requirement, "Требование " + tag, category, true);
+            Shared.Client.Sql(requirement, "Требование " + tag, category, false);
+
+            T_RequirementWorker loaded = Assert.Single(new RequirementWorkerManager(LogInAdmin()).LoadRequirementWorkerByFilter(15, (int)category));
+            Assert.Equal(applied, loaded.Id);
+        }
+
+        [Fact]
         public void AddressDialogListsSettlementsAndStreets()
         {
             // the address dialog's lookups read their lists through the table of their lookup item

@@ -108,6 +108,11 @@ namespace TelreDor.WCFServer.DAL
                     query = query.Where(p => p.SROId == filterSroId);
                 }
 
+                if (filterServiceCategoryId.HasValue)
+                {
+                    query = query.Where(p => p.T_RequirementWorkerService.Any(s => s.CategoryId == filterServiceCategoryId && s.Applicated));
+                }
+
                 return query.ToList();
             }
         }
