@@ -100,6 +100,20 @@ namespace Tests.Database
         }
 
         [Fact]
+        public void ParticipantAgreementsAreFilteredByTheSigningCompany()
+        {
+            // the agreements' journal passes a company beside its member and dates: the agreements that company signed
+            string tag = System.DateTime.Now.Ticks.ToString(), inn = tag.Substring(tag.Length - 10);
+            int first = Shared.Client.AddMember(inn, "first" + tag + "@corpmail.example"), second = Shared.Client.AddMember(inn, "second" + tag + "@corpmail.example");
+            ParticipantAgreementManager manager = new ParticipantAgreementManager(LogInAdmin());
+            foreach (int member in new[] { first, second })
+                manager.SaveParticipantAgreementEditCard(new T_ParticipantAgreement { FirmTypeId = 1, DateSign = System.DateTime.Today, SignOrganization = "ООО " + inn, SignOrganizationId = member });
+
+            T_ParticipantAgreement loaded = Assert.Single(manager.LoadParticipantAgreementByFilter(null, first, System.DateTime.Today, System.DateTime.Today));
+            Assert.Equal(first, loaded.SignOrganizationId);
+        }
+
+        [Fact]
         public void RequirementWorkersAreFilteredByTheAppliedServiceCategory()
         {
             // the requirements of an SRO in a category of works: those whose row of that category is applied

@@ -57,6 +57,8 @@ namespace TelreDor.WCFServer.DAL
 
                 if (sROMemberForm != null)
                     query = query.Where(p => Equals(p.SignOrganizationId, sROMemberForm));
+                if (company != null)
+                    query = query.Where(p => Equals(p.SignOrganizationId, company));
                 if (beginDateSign != null)
                     query = query.Where(p => p.DateSign >= beginDateSign.Value.Date);
                 if (endDateSign != null)
