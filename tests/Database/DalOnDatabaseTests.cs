@@ -82,6 +82,56 @@ namespace Tests.Database
         }
 
         [Fact]
+        public void MailingLookupOfACityFindsTheMembersOfItsRegionOnly()
+        {
+            // the mailing's member lookup takes a city: members of the region the city lies in, not of every region of the same type
+            string tag = System.DateTime.Now.Ticks.ToString(), inn = tag.Substring(tag.Length - 10);
+            int near = Shared.Client.AddMember(inn, "near" + tag + "@corpmail.example"), far = Shared.Client.AddMember(inn, "far" + tag + "@corpmail.example");
+            int city = System.Convert.ToInt32(Shared.Client.Sql(@"WITH t AS (INSERT INTO t_sys_adressobjecttype (fullname, shortname, level, gid) VALUES ('область', 'обл', 1, gen_random_uuid()) RETURNING id),
+                r1 AS (INSERT INTO t_sys_region (name, regiontypeid, gid) SELECT @p0, t.id, gen_random_uuid() FROM t RETURNING id),
+                r2 AS (INSERT INTO t_sys_region (name, regiontypeid, gid) SELECT @p0, t.id, gen_random_uuid() FROM t RETURNING id),
+                m AS (UPDATE t_sromemberform f SET regionid = CASE f.id WHEN @p1 THEN r1.id ELSE r2.id END FROM r1, r2 WHERE f.id IN (@p1, @p2))
+                INSERT INTO t_sys_city (name, addresstypeid, regionid, gid) SELECT @p0, t.id, r1.id, gen_random_uuid() FROM t, r1 RETURNING id", "Город " + tag, near, far));
+            MainDataManager manager = new MainDataManager(LogInAdmin());
+            FormParameterList byCity = new FormParameterList(new Parameter("CityId", city));
+
+            Assert.NotNull(manager.GetLookupItemById(near, new SROMemberMailingLookUpItem(), byCity));
+            Assert.Null(manager.GetLookupItemById(far, new SROMemberMailingLookUpItem(), byCity));
+        }
+
+        [Fact]
+        public void ParticipantAgreementsAreFilteredByTheSigningCompany()
+        {
+            // the agreements' journal passes a company beside its member and dates: the agreements that company signed
+            string tag = System.DateTime.Now.Ticks.ToString(), inn = tag.Substring(tag.Length - 10);
+            int first = Shared.Client.AddMember(inn, "first" + tag + "@corpmail.example"), second = Shared.Client.AddMember(inn, "second" + tag + "@corpmail.example");
+            ParticipantAgreementManager manager = new ParticipantAgreementManager(LogInAdmin());
+            foreach (int member in new[] { first, second })
+                manager.SaveParticipantAgreementEditCard(new T_ParticipantAgreement { FirmTypeId = 1, DateSign = System.DateTime.Today, SignOrganization = "ООО " + inn, SignOrganizationId = member });
+
+            T_ParticipantAgreement loaded = Assert.Single(manager.LoadParticipantAgreementByFilter(null, first, System.DateTime.Today, System.DateTime.Today));
+            Assert.Equal(first, loaded.SignOrganizationId);
+        }
+
+        [Fact]
+        public void RequirementWorkersAreFilteredByTheAppliedServiceCategory()
+        {
+            // the requirements of an SRO in a category of works: those whose row of that category is applied
+            string tag = System.DateTime.Now.Ticks.ToString();
+            object category = Shared.Client.Sql(@"INSERT INTO t_servicecategory (changeuserid, changedate, code, fullname, companyid, periodid, issimple,
+                isdangerous, isgeneral, isunique, isatom, gid, isstructuralosr, isbuildingorganizeos, isadvanced) SELECT 1, now(), @p0, @p0, 15,
+                max(id), false, false, false, false, false, gen_random_uuid(), false, false, false FROM t_servicecategoryperiod RETURNING id", "Категория " + tag);
+            string requirement = @"WITH w AS (INSERT INTO t_requirementworker (changeuserid, changedate, name, sroid, isactive, gid)
+                VALUES (1, now(), @p0, 15, true, gen_random_uuid()) RETURNING id) INSERT INTO t_requirementworkerservice (changeuserid, changedate,
+                categoryid, requirementworkerid, applicated, gid) SELECT 1, now(), @p1, w.id, @p2, gen_random_uuid() FROM w RETURNING requirementworkerid";
+            object applied = Shared.Client.Sql(requirement, "Требование " + tag, category, true);
+            Shared.Client.Sql(requirement, "Требование " + tag, category, false);
+
+            T_RequirementWorker loaded = Assert.Single(new RequirementWorkerManager(LogInAdmin()).LoadRequirementWorkerByFilter(15, (int)category));
+            Assert.Equal(applied, loaded.Id);
+        }
+
+        [Fact]
         public void AddressDialogListsSettlementsAndStreets()
         {
             // the address dialog's lookups read their lists through the table of their lookup item
