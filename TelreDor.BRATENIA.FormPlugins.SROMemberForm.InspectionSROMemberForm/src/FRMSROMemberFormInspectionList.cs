@@ -224,6 +224,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             var statusId = responseParameters["SROCheckStatusId"].Parse<int>();
 
             inspection.StatusId = statusId;
+            inspection.DateReal = executionDateActual;
             Save();
             RefreshView();
         }
