@@ -45,6 +45,17 @@ namespace Tests.EducationOrganizations
         }
 
         [Fact]
+        public void NewUniversityTakesTheEducationTypeOfTheFirstProfession()
+        {
+            // code "0" comes before the letters the other cases give, so this profession (or one of its earlier runs) is the first
+            Client.Sql("INSERT INTO t_profession (codeokco, educationtypeid, name, gid) VALUES ('0', 2, @p0, gen_random_uuid())", "Первая " + DateTime.Now.Ticks);
+
+            object type = Client.Run<Scenario>(Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).NewUniversityType();
+
+            Assert.Equal(Client.Sql("SELECT educationtypeid FROM t_profession ORDER BY codeokco LIMIT 1"), type);
+        }
+
+        [Fact]
         public void CityFilterListsOnlyTheUniversitiesOfThatTown()
         {
             string tag = DateTime.Now.Ticks.ToString();
@@ -123,6 +134,16 @@ namespace Tests.EducationOrganizations
                 messages = messages.Concat(Client.Click(card, "btnSave", DialogResult.Yes)).ToArray();
                 Client.CloseAll();
                 return new[] { offered, specialities, offeredAgain, messages };
+            }
+
+            /// <summary>Справочник ВУЗов → Добавить. Gives the education type the new card shows.</summary>
+            public object NewUniversityType()
+            {
+                Press(OpenList(), "cmdAdd");
+                Form card = Application.OpenForms.Cast<Form>().Last(f => f.Text == "Карточка ВУЗа");
+                object type = ((ComboBox)Client.Find(card, "vcbEducationTypeId")).SelectedValue;
+                Client.CloseAll();
+                return type;
             }
 
             /// <summary>Справочник ВУЗов: the town chosen in the city filter, Обновить. Gives the town and name of each university listed.</summary>
