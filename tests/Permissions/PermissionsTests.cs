@@ -49,6 +49,38 @@ namespace Tests.Permissions
                 permissionvalueid, ',' ORDER BY permissionid) FROM t_grouppermisson WHERE groupid = @p0", groupId));
         }
 
+        /// <summary>A service of the banks list as the server's services are made: on ServiceBase, named after its form</summary>
+        private class BanksService : TelreDor.WCFServer.Helpers.ServiceBase
+        {
+            public BanksService()
+            {
+                FormName = "Справочник банков";
+            }
+
+            public bool Runs(UserContext userContext, PermissionValue permissionValue)
+            {
+                return RunService(userContext, permissionValue, () => true).IsSuccess;
+            }
+        }
+
+        [Fact]
+        public void ServiceAskingARightOnItsFormRunsForAUserHoldingItOnly()
+        {
+            string login = "user" + DateTime.Now.Ticks;
+            Client.Sql(@"INSERT INTO t_user (changeuserid, changedate, login, password, workstarteddate, isblocked, name, isorganization, gid)
+                VALUES (1, now(), @p0, upper(md5('pass')), now(), false, @p0, false, gen_random_uuid())", login);
+            UserContext admin = new AuthorizationManager(new UserContext()).LogIn("admin", HashHelper.ComputeHash("admin"));
+            UserContext user = new AuthorizationManager(new UserContext()).LogIn(login, HashHelper.ComputeHash("pass"));
+            var service = new BanksService();
+
+            Assert.True(service.Runs(admin, PermissionValue.FullAccess));
+            Assert.True(service.Runs(user, PermissionValue.None));
+            Assert.True(service.Runs(new UserContext(), PermissionValue.None)); // asks no right: runs before the login, as the login does
+            Assert.False(service.Runs(user, PermissionValue.ReadOnly));
+            Assert.False(service.Runs(new UserContext(), PermissionValue.ReadOnly));
+            Assert.False(service.Runs(null, PermissionValue.ReadOnly));
+        }
+
         public abstract class Scenario : MarshalByRefObject
         {
             protected static MainPresenter LogIn(string login, string password)

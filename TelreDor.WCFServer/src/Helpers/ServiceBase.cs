@@ -36,27 +36,32 @@ namespace TelreDor.WCFServer.Helpers
             return ms;
         }
 
-        private static bool HasAccess(UserContext userContext)
+        private static bool HasAccess(UserContext userContext, string formName, PermissionValue permissionValue)
         {
-            return (userContext == null || userContext.UserId == 0) ||
-                new DAL.AuthorizationManager(userContext).LogIn(userContext.Login, userContext.Password).AuthSuccess;
+            bool rightAsked = !string.IsNullOrEmpty(formName) && permissionValue > PermissionValue.None;
+            if (userContext == null || userContext.UserId == 0)
+                return !rightAsked;
+            DAL.AuthorizationManager manager = new DAL.AuthorizationManager(userContext);
+            PermissionValue granted;
+            return manager.LogIn(userContext.Login, userContext.Password).AuthSuccess &&
+                (!rightAsked || manager.GetPermissions(userContext).TryGetValue(formName, out granted) && granted >= permissionValue);
         }
 
-        private void CheckStreamingAccess(UserContext userContext)
+        private void CheckStreamingAccess(UserContext userContext, PermissionValue permissionValue)
         {
-            if (!HasAccess(userContext))
+            if (!HasAccess(userContext, FormName, permissionValue))
                 throw new System.Security.SecurityException("У пользователя недостаточно прав доступа");
         }
 
         protected System.IO.MemoryStream RunMemoryStreaming<T>(UserContext userContext, PermissionValue permissionValue, Func<T> func)
         {
-            CheckStreamingAccess(userContext);
+            CheckStreamingAccess(userContext, permissionValue);
             return ConvertToMemoryStream(func);
         }
 
         protected System.IO.Stream RunStreaming<T>(UserContext userContext, PermissionValue permissionValue, Func<T> func)
         {
-            CheckStreamingAccess(userContext);
+            CheckStreamingAccess(userContext, permissionValue);
             return ConvertToStream(func);
         }
         #endregion
@@ -71,7 +76,7 @@ namespace TelreDor.WCFServer.Helpers
             ServiceResult<T> res = new ServiceResult<T>();
             try
             {
-                if (HasAccess(userContext))
+                if (HasAccess(userContext, formName, permissionValue))
                 {
                     res.Result = func.Invoke();
                 }
