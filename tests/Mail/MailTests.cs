@@ -22,7 +22,7 @@ namespace Tests.Mail
     /// <summary>
     /// Mail through the SMTP settings of the database to this machine's receiver (.ci/smtp.sh: postfix on 127.0.0.1:25,
     /// a copy a recipient in one Maildir): the mass mailing card (038) through the DAL's MailManager, the bills journal (037)
-    /// through 036's Mailer. One class: the second test stops the receiver for a while.
+    /// through 036's Mailer. One class: two tests stop the receiver for a while.
     /// </summary>
     public class MailTests
     {
@@ -75,6 +75,27 @@ namespace Tests.Mail
             Client.WaitFor(() => Delivered(silent).Count > 0, 20);
             Assert.Contains("Subject: Files only " + tag + "\n", Assert.Single(Delivered(silent)));
             Assert.Equal("", Client.Sql("SELECT body FROM t_forwardedmail WHERE subject = @p0", "Files only " + tag));
+        }
+
+        [Fact]
+        public void MailingWithTheServerStoppedShowsTheRecipientsError()
+        {
+            string tag = DateTime.Now.Ticks.ToString(), mail = "stopped" + tag + "@corpmail.example";
+            int member = Client.AddMember(tag.Substring(tag.Length - 10), mail);
+            string[] seen;
+
+            Postfix("stop", false);
+            try
+            {
+                seen = Client.Run<Scenario>(Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
+                    .SendMailing(new[] { member }, new[] { mail }, "Stopped " + tag, "Body " + tag);
+            }
+            finally
+            {
+                Postfix("start", true);
+            }
+            Assert.DoesNotContain("Рассылка сообщений выполнена", seen);
+            Assert.Contains(seen, s => s.StartsWith(mail + " Ошибка:"));
         }
 
         [Fact]

@@ -101,9 +101,10 @@ namespace TelreDor.WCFServer.DAL
                             client.Send(messageRow.Value);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
                         isException = true;
+                        info.MailMessages.Add(new V_MailMessage(messageRow.Value, true, ex.Message));
                     }
 
                     #endregion
