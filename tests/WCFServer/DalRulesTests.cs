@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using TelreDor.Common;
+using TelreDor.Common.Helpers;
 using TelreDor.WCFServer.Attributes;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
@@ -41,6 +44,18 @@ namespace Tests.WCFServer
 
             list.ClearFilter();
             Assert.Equal(new[] { 1, 2, 3 }, list.Select(p => p.Id).OrderBy(p => p));
+        }
+
+        [Fact]
+        public void BankStillBoundToTheContextItWasLoadedInIsNotSavedSilentlyAndDetachedIsSaved()
+        {
+            var manager = new BanksManager(new AuthorizationManager(new UserContext()).LogIn("admin", HashHelper.ComputeHash("admin")));
+            T_Bank bank = manager.LoadEntity(manager.SaveEntity(new T_Bank { FullName = "Банк", BIK = "1" }).Id);
+            bank.FullName = "Банк " + DateTime.Now.Ticks;
+
+            Assert.ThrowsAny<Exception>(() => manager.SaveEntity(bank));
+            bank.Detach();
+            Assert.Equal(bank.FullName, manager.SaveEntity(bank).FullName);
         }
     }
 }

@@ -514,6 +514,9 @@ namespace TelreDor.WCFServer.DataContracts.Base
                     }
                     catch
                     {
+                        // already tracked by this context: its changes are submitted with it
+                        if (table.GetOriginalEntityState(this) == null)
+                            throw;
                     }
 
                 }
