@@ -61,6 +61,11 @@ namespace Tests.Permissions
             {
                 return RunService(userContext, permissionValue, () => true).IsSuccess;
             }
+
+            public string Fails(UserContext userContext)
+            {
+                return RunService<bool>(userContext, PermissionValue.None, () => { throw new InvalidOperationException(); }).ErrorMessage;
+            }
         }
 
         [Fact]
@@ -79,6 +84,13 @@ namespace Tests.Permissions
             Assert.False(service.Runs(user, PermissionValue.ReadOnly));
             Assert.False(service.Runs(new UserContext(), PermissionValue.ReadOnly));
             Assert.False(service.Runs(null, PermissionValue.ReadOnly));
+        }
+
+        [Fact]
+        public void ServiceFailingWithoutAUserReportsItsError()
+        {
+            var service = new BanksService();
+            Assert.Equal(service.ErrorMessage, service.Fails(null));
         }
 
         public abstract class Scenario : MarshalByRefObject

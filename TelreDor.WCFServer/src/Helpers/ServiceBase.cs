@@ -90,7 +90,7 @@ namespace TelreDor.WCFServer.Helpers
             {
                 res.ErrorMessage = sex.Message;
                 res.IsSuccess = false;
-                ExceptionHelper.Handle(sex, userContext);
+                ExceptionHelper.Handle(sex, userContext ?? new UserContext());
             }
             catch (Exception ex)
             {
@@ -108,7 +108,7 @@ namespace TelreDor.WCFServer.Helpers
                 }
 
                 res.IsSuccess = false;
-                ExceptionHelper.Handle(ex, userContext);
+                ExceptionHelper.Handle(ex, userContext ?? new UserContext());
             }
 
             return res;
