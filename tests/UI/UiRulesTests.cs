@@ -6,12 +6,16 @@ using BLL.Declension;
 using FSLib.Declension;
 using DeclensionCase = BLL.Declension.DeclensionCase;
 using TelreDor.UI.Core.Attributes.ValidationAttributes;
+using TelreDor.Common.Consts;
 using TelreDor.Common.Helpers;
 using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Controls.Columns;
 using TelreDor.UI.Core.Controls.Base;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Filters;
+using TelreDor.UI.Adapters;
+using TelreDor.WCFServer.DAL;
+using TelreDor.WCFServer.DAL.Enums;
 using Xunit;
 
 namespace Tests.UI
@@ -94,6 +98,31 @@ namespace Tests.UI
 
                 grid.Refresh();
                 Application.DoEvents();
+            }
+        }
+
+        [Fact]
+        public void PaymentSourceGivesTheSameFeeTypeInBothImportFormats()
+        {
+            int npCase = ClientSettings.NPCase;
+            try
+            {
+                foreach (NPCaseEnum format in new[] { NPCaseEnum.ATOM, NPCaseEnum.Syneria })
+                {
+                    ClientSettings.NPCase = (int)format;
+                    var fees = new[] { "Вступительный взнос", "Взнос в компенсационный фонд", "Членские взносы" }.Select(source =>
+                    {
+                        var payment = new T_Payments();
+                        string exceptions = string.Empty;
+                        new IntegrationModule().SetPaymentValue(payment, "НКО_Источник", source, ref exceptions);
+                        return (FeeType?)payment.PaymentFeeTypeId;
+                    });
+                    Assert.Equal(new FeeType?[] { FeeType.EnterFee, FeeType.CompensationFee, FeeType.MemberFee }, fees);
+                }
+            }
+            finally
+            {
+                ClientSettings.NPCase = npCase;
             }
         }
     }

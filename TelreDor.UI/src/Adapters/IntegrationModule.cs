@@ -327,10 +327,10 @@ namespace TelreDor.UI.Adapters
                                     feeType = 3;
                                     break;
                                 case "Вступительный взнос":
-                                    feeType = 2;
+                                    feeType = 1;
                                     break;
                                 case "Взнос в компенсационный фонд":
-                                    feeType = 1;
+                                    feeType = 2;
                                     break;
                                 default:
                                     break;
