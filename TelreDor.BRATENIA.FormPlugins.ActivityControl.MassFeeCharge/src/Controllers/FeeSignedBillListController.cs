@@ -239,7 +239,9 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MassFeeCharge.Controller
             {
                 foreach (var deliveryItem in deliveryMailList)
                 {
-                    MailResult mResult = Mailer.SendMessage(Mailer.CreateMailMessage(deliveryItem, smtpSettings.Login, mailText.Subject, mailText.Body, filePathList), smtpSettings);
+                    MailResult mResult;
+                    using (var message = Mailer.CreateMailMessage(deliveryItem, smtpSettings.Login, mailText.Subject, mailText.Body, filePathList))
+                        mResult = Mailer.SendMessage(message, smtpSettings);
                     if (!result.HasError && mResult.HasError)
                     {
                         result.HasError = mResult.HasError;
