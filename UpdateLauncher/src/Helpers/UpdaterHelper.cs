@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -170,7 +171,7 @@ namespace UpdateLauncher.Helpers
 					{
 						this.BeginProcess(this, EventArgs.Empty);
 					}
-					string uploadUrl = $"{path}Post.aspx?login=admin&pwd=YOUR_UPLOAD_PASSWORD&act=upload&version={version}";
+					string uploadUrl = $"{path}Post.aspx?login={ConfigurationManager.AppSettings["PublicationLogin"]}&pwd={ConfigurationManager.AppSettings["PublicationPassword"]}&act=upload&version={version}";
 					for (int j = 0; j < fileNames.Length; j++)
 					{
 						string uploadFileName = fileNames[j];
@@ -187,7 +188,7 @@ namespace UpdateLauncher.Helpers
 							this.FileProcessEnd(this, EventArgs.Empty);
 						}
 					}
-					string endUploadUrl = $"{path}Post.aspx?login=admin&pwd=YOUR_UPLOAD_PASSWORD&act=endupload&version={version}";
+					string endUploadUrl = $"{path}Post.aspx?login={ConfigurationManager.AppSettings["PublicationLogin"]}&pwd={ConfigurationManager.AppSettings["PublicationPassword"]}&act=endupload&version={version}";
 					timeoutWebClient.UploadString(endUploadUrl, string.Empty);
 					if (this.EndProcess != null)
 					{
