@@ -93,7 +93,7 @@ namespace TelreDor.LORREVIA.FormPlugins.Core.References.Banks {
             }
             catch (WebException ex)
             {
-                if (ProvidePresenter().ProvideSingleService<MessageHelper>().Question("Не удалось загрузить классификатор банков.\n Проверьте соединение с интернетом. Хотите загрузить данные из заранее скачанного файла?") == DialogResult.OK)
+                if (ProvidePresenter().ProvideSingleService<MessageHelper>().Question("Не удалось загрузить классификатор банков.\n Проверьте соединение с интернетом. Хотите загрузить данные из заранее скачанного файла?") == DialogResult.Yes)
                 {
                     if (openFileDialog.ShowDialog() == DialogResult.OK)
                     {
