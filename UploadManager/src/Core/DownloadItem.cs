@@ -185,14 +185,15 @@ namespace UploadManager.Core
                     Monitor.Enter(this);
                     try
                     {
-                        if (State != TransferStateEnum.Pause)
+                        // the thread leaves the count once (one that got the last chunk has left it); only the last one restarts
+                        if (!eof)
                         {
                             DecThreadCount();
-                            break;
+                            eof = true;
                         }
+                        if (State != TransferStateEnum.Pause || !IsThreadClear)
+                            break;
                         BeginTransfer();
-                        if (State != TransferStateEnum.Pause)
-                            DecThreadCount();
                     }
                     finally
                     {

@@ -205,9 +205,10 @@ namespace UploadManager.Core {
                 }
 
                 lock (this) {
-                    if (State != TransferStateEnum.ErrorTransfer) { DecThreadCount(); break; }
+                    // the thread leaves the count once (one that sent the last chunk has left it); only the last one restarts
+                    if (!eof) { DecThreadCount(); eof = true; }
+                    if (State != TransferStateEnum.ErrorTransfer || !IsThreadClear) { break; }
                     BeginTransfer();
-                    if (State != TransferStateEnum.ErrorTransfer) { DecThreadCount(); }
                 }
             }
 
