@@ -62,6 +62,7 @@ namespace Tests.History
 
                 presenter.Show(new FormParameterList(FormKeys.MainForm));
                 Form journal = (Form)presenter.Show(new FormParameterList("Журнал изменений"));
+                ((ComboBox)Client.Find(journal, "ncbUserId")).SelectedValue = admin.UserId; // the users come unordered: the first one is any
                 Client.Click(journal, "cmdRefresh", DialogResult.OK);
                 DataGridView grid = (DataGridView)Client.Find(journal, "dgvItems");
                 Assert.Equal(new[] { "1 ", "2 Представитель" }, ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Where(r => (int)r["id"] == member.Id)
