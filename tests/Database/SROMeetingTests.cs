@@ -25,10 +25,9 @@ namespace Tests.Database
 
         /// <summary>
         /// A new SRO, an admitted member of it (fellow and confirmed entry application), and an application of the type sent to a
-        /// meeting, applying for one category of works approved; the meeting's card is loaded, the application voted for and saved.
-        /// The fellow's id and the category's.
+        /// meeting, applying for one category of works approved. The meeting's id, the fellow's and the category's.
         /// </summary>
-        private static Tuple<int, int> VoteFor(EntryApplicationTypes type)
+        private static Tuple<int, int, int> SendToMeeting(EntryApplicationTypes type)
         {
             int sroId = Id(@"INSERT INTO t_company (changeuserid, changedate, shortname, fullname, parentcompanyid, isroute, numbercurrentvalue, billday,
                 memberfellownumber, ispresidiummeetingrequired, isdefault, educationprogramsromemberformnotificationnumber, feesignedbillnumber,
@@ -53,16 +52,36 @@ namespace Tests.Database
                 VALUES (1, now(), 1, now(), 1, @p0, 'Р-1', gen_random_uuid()) RETURNING id", sroId);
             Shared.Client.Sql(@"INSERT INTO t_presidiummeetingmember (changeuserid, changedate, presidiummeetingid, entryapplicationid, no, yes, abstention,
                 ismemberfellowcreated, gid) VALUES (1, now(), @p0, @p1, 0, 1, 0, false, gen_random_uuid())", meetingId, applicationId);
+            return Tuple.Create(meetingId, fellowId, categoryId);
+        }
 
+        /// <summary>
+        /// <see cref="SendToMeeting"/>; the meeting's card is loaded, the application voted for with the certificate's issue date given
+        /// and saved. The fellow's id and the category's.
+        /// </summary>
+        private static Tuple<int, int> VoteFor(EntryApplicationTypes type, DateTime? issueDate)
+        {
+            Tuple<int, int, int> ids = SendToMeeting(type);
             SROMeetingManager manager = new SROMeetingManager(LogInAdmin());
-            T_PresidiumMeeting meeting = manager.GetPresidiumMeetingById(meetingId);
+            T_PresidiumMeeting meeting = manager.GetPresidiumMeetingById(ids.Item1);
             meeting.Detach(); // as the client's BaseDataAccess does with every result
             T_PresidiumMeetingMember member = Assert.Single(meeting.T_PresidiumMeetingMember);
             member.IsMemberFellowCreated = true;
             member.MemberFellowRegistrationDate = DateTime.Today;
-            member.MemberFellowIssueDate = DateTime.Today;
+            member.MemberFellowIssueDate = issueDate;
             manager.SavePresidiumMeetingSoursable(meeting);
-            return Tuple.Create(fellowId, categoryId);
+            return Tuple.Create(ids.Item2, ids.Item3);
+        }
+
+        [Fact]
+        public void LoadedMeetingCountsWorksAppliedForAsDangerous()
+        {
+            Tuple<int, int, int> ids = SendToMeeting(EntryApplicationTypes.PermitIncrease);
+            Shared.Client.Sql("UPDATE t_entryapplicationservice SET applicated = false, applicateddangerous = true WHERE categoryid = @p0", ids.Item3);
+
+            T_PresidiumMeeting meeting = new SROMeetingManager(LogInAdmin()).GetPresidiumMeetingById(ids.Item1);
+
+            Assert.Equal(1, Assert.Single(meeting.T_PresidiumMeetingMember).ApplicatedServicesCount);
         }
 
         [Theory]
@@ -70,7 +89,7 @@ namespace Tests.Database
         [InlineData(EntryApplicationTypes.PermitChange)]
         public void ApprovedPermitApplicationGivesTheFellowItsWorks(EntryApplicationTypes type)
         {
-            Tuple<int, int> fellowAndCategory = VoteFor(type);
+            Tuple<int, int> fellowAndCategory = VoteFor(type, DateTime.Today);
 
             Assert.Equal(true, Shared.Client.Sql("SELECT approved FROM t_memberfellowservice WHERE memberfellowid = @p0 AND categoryid = @p1",
                 fellowAndCategory.Item1, fellowAndCategory.Item2));
@@ -79,10 +98,18 @@ namespace Tests.Database
         [Fact]
         public void ApprovedExclusionMarksTheFellowExcluded()
         {
-            int fellowId = VoteFor(EntryApplicationTypes.Exclude).Item1;
+            int fellowId = VoteFor(EntryApplicationTypes.Exclude, DateTime.Today).Item1;
 
             Assert.Equal((int)DecisionType.Excluded, Shared.Client.Sql("SELECT decisiontypeid FROM t_memberfellow WHERE id = @p0", fellowId));
             Assert.Equal(true, Shared.Client.Sql("SELECT isexclude FROM t_memberfellow WHERE id = @p0", fellowId));
+        }
+
+        [Fact]
+        public void ApprovedEntryWithoutIssueDateAdmitsTheMember()
+        {
+            int categoryId = VoteFor(EntryApplicationTypes.Entry, null).Item2;
+
+            Assert.Equal(true, Shared.Client.Sql("SELECT approved FROM t_memberfellowservice WHERE categoryid = @p0", categoryId));
         }
     }
 }

@@ -113,7 +113,7 @@ namespace TelreDor.WCFServer.DAL
 				{
 					List<T_EntryApplicationService> list = dc.T_EntryApplicationService.Where(p => p.EntryApplicationId == current.EntryApplicationId).ToList();
 
-					current.ApplicatedServicesCount = list.Count(p => p.Applicated == true || p.ApprovedDangerous == true || p.ApprovedUnique == true || p.ApprovedAtom == true);
+					current.ApplicatedServicesCount = list.Count(p => p.Applicated == true || p.ApplicatedDangerous == true || p.ApplicatedUnique == true || p.ApplicatedAtom == true);
 					current.RecommendedServicesCount = list.Count(p => p.Recommended == true || p.RecommendedDangerous == true || p.RecommendedUnique == true || p.RecommendedAtom == true);
 					current.ApprovedServicesCount = list.Count(p => p.Approved == true || p.ApprovedDangerous == true || p.ApprovedUnique == true || p.ApprovedAtom == true);
 					
@@ -483,7 +483,7 @@ namespace TelreDor.WCFServer.DAL
 			{
 				CertificateDate = pCertificateDate,
 				CertificateIssueDate = pCertificateIssueDate,
-				CertificateNumber = GetCertificateNumber(company.CompanyPrefix, company.RusEngineeringCode, number, lastNumber, entryApplication.T_SROMemberForm.INN, pCertificateIssueDate.Value, npcase),
+				CertificateNumber = GetCertificateNumber(company.CompanyPrefix, company.RusEngineeringCode, number, lastNumber, entryApplication.T_SROMemberForm.INN, pCertificateIssueDate ?? pDecisionDate.Date, npcase),
 				DecisionDate = pDecisionDate.Date,
 				DecisionTypeId = (int)DecisionType.Assign,
 				DecisionUserId = UserContext.UserId,
