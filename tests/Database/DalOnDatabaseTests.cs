@@ -4,6 +4,7 @@ using TelreDor.Common;
 using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Helpers;
 using TelreDor.WCFServer.DAL;
+using TelreDor.WCFServer.Helpers;
 using TelreDor.WCFServer.DataContracts.LookUpViews;
 using Xunit;
 
@@ -195,6 +196,23 @@ namespace Tests.Database
                 Assert.True(company.SslOrTrue);
                 Assert.Equal(1, company.Parent);
             }
+        }
+
+        [Fact]
+        public void BanksGivenWithoutTheirContextAreDeleted()
+        {
+            // the table's delete helpers find a detached entity's row by its Id
+            string sql = "INSERT INTO t_bank (changeuserid, changedate, code, fullname, bik, gid) VALUES (1, now(), 'T1', 'Банк на удаление', @p0, gen_random_uuid()) RETURNING id";
+            string bik = (System.DateTime.Now.Ticks % 1000000000).ToString("D9");
+            int first = (int)Shared.Client.Sql(sql, bik), second = (int)Shared.Client.Sql(sql, bik), third = (int)Shared.Client.Sql(sql, bik);
+            using (var dc = new MainDataClassesDataContext(LogInAdmin()))
+            {
+                dc.T_Bank.DeleteOnSubmitWithoutContext(new T_Bank { Id = first });
+                dc.T_Bank.DeleteAllOnSubmitWithoutContext(new List<T_Bank> { new T_Bank { Id = second }, new T_Bank { Id = third } });
+                dc.SubmitChanges();
+            }
+
+            Assert.Equal(0L, Shared.Client.Sql("SELECT count(*) FROM t_bank WHERE bik = @p0", bik));
         }
 
         [Fact]

@@ -25,8 +25,8 @@ namespace TelreDor.WCFServer.Helpers
             }
 
             ParameterExpression parameter = Expression.Parameter(typeof(TObject), "p");
-            Expression left = Expression.Call(null, typeof(Convert).GetMethod("ToInt32", new[] { typeof(object) }), Expression.Call(Expression.Constant(idInfo), typeof(PropertyInfo).GetMethod("GetValue", new[] { typeof(object), typeof(object[]) }), parameter, Expression.Constant(null, typeof(object[]))));
-            Expression right = Expression.Call(null, typeof(Convert).GetMethod("ToInt32", new[] { typeof(object) }), Expression.Call(Expression.Constant(idInfo), typeof(PropertyInfo).GetMethod("GetValue", new[] { typeof(object), typeof(object[]) }), Expression.Constant(entity), Expression.Constant(null, typeof(object[]))));
+            Expression left = Expression.Property(parameter, idInfo);
+            Expression right = Expression.Constant(idInfo.GetValue(entity, null), idInfo.PropertyType);
             BinaryExpression body = Expression.Equal(left, right);
             Expression<Func<TObject, bool>> predicate = Expression.Lambda<Func<TObject, bool>>(body, new[] { parameter });
             TObject entityToDelete = table.Where(predicate).First(); 
@@ -36,7 +36,10 @@ namespace TelreDor.WCFServer.Helpers
 
         public static void DeleteAllOnSubmitWithoutContext<TObject>(this Table<TObject> table, IEnumerable<TObject> entities) where TObject : StateEntity
         {
-            
+            foreach (TObject entity in entities)
+            {
+                table.DeleteOnSubmitWithoutContext(entity);
+            }
         }
     }
 }
