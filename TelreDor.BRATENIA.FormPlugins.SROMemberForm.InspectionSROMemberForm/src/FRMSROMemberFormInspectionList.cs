@@ -304,7 +304,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
         {
             var inspection = GetCurrentItem<T_SROMemberFormInspection>();
             if (inspection == null)
-                throw new NullReferenceException();
+                return;
 
             var history = DataAccess.GetLastAttachedInspectionHistoryDocument(inspection.Id, docType);
             if (history == null)

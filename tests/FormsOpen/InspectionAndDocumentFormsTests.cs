@@ -310,6 +310,27 @@ namespace Tests.FormsOpen
             }
         }
 
+        [Fact]
+        public void PrintInTheJournalWithNoInspectionShownDoesNothing()
+        {
+            InClient(typeof(EmptyPrintScenario));
+        }
+
+        public class EmptyPrintScenario : Scenario
+        {
+            protected override void Steps()
+            {
+                // Журнал проверок filtered to a member it has no inspection of -> Предупреждение: no row, nothing to print
+                Form list = (Form)Show("Журнал проверок", "FRMSROMemberFormInspectionList");
+                Find<Control>(list, "vktbCompany").Text = "Нет такой " + DateTime.Now.Ticks;
+                Find<TelreDor.UI.Core.Controls.Base.ToolbarButton>(list, "cmdRefresh").PerformClick();
+                Assert.Equal(0, Find<DataGridView>(list, "dgvItems").Rows.Count);
+                Control button = Find<Control>(list, "btnWarning");
+                button.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
+                list.Close();
+            }
+        }
+
         public class InspectionScenario : Scenario
         {
             protected override void Steps()
