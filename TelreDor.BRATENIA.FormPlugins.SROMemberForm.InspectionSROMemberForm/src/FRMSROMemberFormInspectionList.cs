@@ -7,6 +7,7 @@ using TelreDor.UI.Core.Attributes;
 using TelreDor.UI.Core.Controls.Columns.Adapters;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Forms.WinForm;
+using TelreDor.UI.Exceptions;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Controllers;
 using TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm.Dialog;
 using TelreDor.WCFServer.DAL;
@@ -113,6 +114,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             }
             catch (Exception ex)
             {
+                if (!(ex is ServiceException))
+                    ProvideMessageHelper().Error(string.Format("При загрузке данных произошла ошибка: {0}", ex.Message));
             }
         }
 
@@ -157,6 +160,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
             }
             catch (Exception ex)
             {
+                if (!(ex is ServiceException))
+                    ProvideMessageHelper().Error(string.Format("При сохранении данных произошла ошибка: {0}", ex.Message));
                 return false;
             }
             return true;
@@ -225,7 +230,8 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.InspectionSROMemberForm
 
             inspection.StatusId = statusId;
             inspection.DateReal = executionDateActual;
-            Save();
+            if (!Save())
+                return;
             RefreshView();
         }
 
