@@ -53,6 +53,16 @@ namespace Tests.SROMember
             RunInClient(typeof(CourtCaseScenario), AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
         }
 
+        /// <summary>
+        /// Выручка -> Запрос на предоставление информации о выручке, with the year's template in the client's folder and another
+        /// working directory (as a file dialog leaves it): the request is printed.
+        /// </summary>
+        [Fact]
+        public void RevenueRequestIsPrintedFromTheTemplateInTheClientsFolder()
+        {
+            RunInClient(typeof(RevenueRequestScenario), AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+        }
+
         [Fact]
         public void QuickClientOpensTheMembersOwnCardAndRefusesAWrongPassword()
         {
@@ -288,6 +298,54 @@ namespace Tests.SROMember
                 });
 
                 Assert.Contains("Выселки", address.Value);
+            }
+        }
+
+        public class RevenueRequestScenario : Scenario
+        {
+            protected override void Body()
+            {
+                MainPresenter presenter = LogInAdmin();
+                string inn = NewInn();
+                Form card = (Form)presenter.Show(new FormParameterList(FormKeys.T_SROMemberCard,
+                    new[] { new Parameter { Name = "Action", Value = ParameterActionEnum.New } }));
+                FillMember(card, inn);
+                Find<Button>(card, "btnSaveAll").PerformClick();
+                // the last year the request's dialog offers
+                int year = DateTime.Today < new DateTime(DateTime.Today.Year, 4, 1) ? DateTime.Today.Year - 2 : DateTime.Today.Year - 1;
+                string template = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Запрос на предоставление информации о выручке " + year + " - СТРОЙ.dot");
+                File.WriteAllText(template, @"{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\pard [OrganizationNameIme]\par}");
+                string folder = Environment.CurrentDirectory;
+                Environment.CurrentDirectory = Path.GetTempPath();
+                DateTime start = DateTime.Now;
+                string message = null;
+                try
+                {
+                    // the tab "Заявленный объём выручки организации" and the tabs that hold it
+                    for (Control page = Find<TabPage>(card, "tpOrganizationDimensionGain"); page != card; page = page.Parent)
+                        if (page is TabPage)
+                            ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+                    ((TelreDor.UI.Core.Controls.Base.LightLookUp)Find<Control>(card, "lluDimensionGainSROId")).SelectedValue = 15;
+                    WhileModal(() => Find<Button>(card, "btnDimensionGainRequest").PerformClick(), form =>
+                    {
+                        if (form.GetType().Name == "FRMDimensionGainRequest")
+                            form.BeginInvoke((Action)Find<Button>(form, "btnPrint").PerformClick);
+                        else if (form.GetType().Name == "UIMessage")
+                        {
+                            message = message ?? string.Join(" ", Descendants(form).Select(c => c.Text));
+                            form.BeginInvoke((Action)form.Close);
+                        }
+                    });
+                }
+                finally
+                {
+                    Environment.CurrentDirectory = folder;
+                    File.Delete(template);
+                }
+
+                Assert.Null(message);
+                Assert.Contains(Directory.GetFiles(Path.GetTempPath(), "Document*.rtf"), f => File.GetLastWriteTime(f) >= start && File.ReadAllText(f).Contains(inn));
+                WhileModal(card.Close, form => { });
             }
         }
 

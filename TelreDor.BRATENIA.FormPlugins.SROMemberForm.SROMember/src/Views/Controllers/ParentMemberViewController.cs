@@ -1374,7 +1374,7 @@ namespace TelreDor.BRATENIA.FormPlugins.SROMemberForm.SROMember.Views.Controller
                         }
                     }
 
-                    if (File.Exists(template))
+                    if (File.Exists(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, template)))
                     {
                         PrintWordReport(InfoPathTypes.DimensionGainRequest, form.ResultParameters);
                     }
