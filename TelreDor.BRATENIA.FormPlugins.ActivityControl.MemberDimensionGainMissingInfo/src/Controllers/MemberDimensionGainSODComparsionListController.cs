@@ -69,7 +69,7 @@ namespace TelreDor.BRATENIA.FormPlugins.ActivityControl.MemberDimensionGainMissi
                         }
                     }
 
-                    if (File.Exists(templateFile))
+                    if (File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, templateFile)))
                     {
                         PrintWordReport(InfoPathTypes.DimensionGainRequest,frm.ResultParameters);
                     }
