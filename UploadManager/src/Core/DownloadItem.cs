@@ -202,7 +202,10 @@ namespace UploadManager.Core
                 }
                 else
                 {
-                    EndStream();
+                    lock (this)
+                    {
+                        EndStream();
+                    }
                     Thread.CurrentThread.Abort();
                     return;
                 }

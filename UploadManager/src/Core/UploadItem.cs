@@ -168,13 +168,13 @@ namespace UploadManager.Core {
             bool eof = false;
 
             while (!eof) {
-                if (ForcedThreadClosing) {
-                    EndStream();
-                    Thread.CurrentThread.Abort();
-                    return;
-                }
-
                 lock (this) {
+                    if (ForcedThreadClosing) {
+                        EndStream();
+                        Thread.CurrentThread.Abort();
+                        return;
+                    }
+
                     if (IsProcessed) {
                         long offset = 0;
                         SendChunk(threadName, out offset, out eof);
@@ -198,13 +198,13 @@ namespace UploadManager.Core {
             while (State == TransferStateEnum.ErrorTransfer) {
                 Thread.Sleep(ThreadSleepingTime);
 
-                if (ForcedThreadClosing) {
-                    EndStream();
-                    Thread.CurrentThread.Abort();
-                    return;
-                }
-
                 lock (this) {
+                    if (ForcedThreadClosing) {
+                        EndStream();
+                        Thread.CurrentThread.Abort();
+                        return;
+                    }
+
                     // the thread leaves the count once (one that sent the last chunk has left it); only the last one restarts
                     if (!eof) { DecThreadCount(); eof = true; }
                     if (State != TransferStateEnum.ErrorTransfer || !IsThreadClear) { break; }
