@@ -7,6 +7,8 @@ using FSLib.Declension;
 using DeclensionCase = BLL.Declension.DeclensionCase;
 using TelreDor.UI.Core.Attributes.ValidationAttributes;
 using TelreDor.Common.Consts;
+using TelreDor.Common.Core.Enums;
+using TelreDor.Common.Core.Parameters;
 using TelreDor.Common.Helpers;
 using TelreDor.UI.Core.Controls;
 using TelreDor.UI.Core.Controls.Columns;
@@ -14,12 +16,19 @@ using TelreDor.UI.Core.Controls.Base;
 using TelreDor.UI.Core.Events;
 using TelreDor.UI.Core.Filters;
 using TelreDor.UI.Adapters;
+using TelreDor.UI.Core.Forms.WinForm;
 using TelreDor.WCFServer.DAL;
 using TelreDor.WCFServer.DAL.Enums;
+using TelreDor.WCFServer.DataContracts.LightLookUpView.Enums;
+using TelreDor.WCFServer.DataContracts.LookUpViews;
+using TelreDor.ZenraLin;
 using Xunit;
+using AuthorizationAccess = TelreDor.LORREVIA.FormPlugins.Core.Authorization.DataAccess;
 
 namespace Tests.UI
 {
+    using Client = Shared.Client;
+
     public class UiRulesTests
     {
         [Fact]
@@ -123,6 +132,49 @@ namespace Tests.UI
             finally
             {
                 ClientSettings.NPCase = npCase;
+            }
+        }
+
+        [Fact]
+        public void LookupRefreshedWithAFilterSelectsTheFirstItemWithinIt()
+        {
+            BlockedUser();
+            Assert.True(Client.Run<LookupScenario>(Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).FirstOfBlockedUsersIsBlocked());
+        }
+
+        private static string BlockedUser()
+        {
+            string login = "blocked" + DateTime.Now.Ticks;
+            Client.Sql(@"INSERT INTO t_user (changeuserid, changedate, login, password, workstarteddate, isblocked, name, isorganization, gid)
+                VALUES (1, now(), @p0, @p1, now(), true, @p0, false, gen_random_uuid())", login, HashHelper.ComputeHash(login));
+            return login;
+        }
+
+        /// <summary>A users' lookup put on the main window of the administrator's client, in the client's own domain.</summary>
+        public class LookupScenario : MarshalByRefObject
+        {
+            private static BaseForm MainWindow()
+            {
+                var presenter = new MainPresenter();
+                presenter.LogIn();
+                var access = presenter.ProvideSingleService<AuthorizationAccess>();
+                access.Login = "admin";
+                access.HashPassword = HashHelper.ComputeHash("admin");
+                Assert.True(access.Authentication());
+                return (BaseForm)presenter.Show(new FormParameterList(FormKeys.MainForm));
+            }
+
+            /// <summary>Whether the user the lookup selects once refreshed with the filter of blocked users is blocked.</summary>
+            public bool FirstOfBlockedUsersIsBlocked()
+            {
+                BaseForm main = MainWindow();
+                var users = new LightLookUp { LookUpType = LookUpEnum.User };
+                main.Controls.Add(users);
+                main.InitializeControlsAdapter();
+                users.RefreshFilters(new FormParameterList(new Parameter { Name = UserLookUpItem.IsBlockedField, Value = true }));
+                bool blocked = ((UserLookUpItem)users.SelectedItem).IsBlocked;
+                Client.CloseAll();
+                return blocked;
             }
         }
     }

@@ -317,7 +317,7 @@ namespace TelreDor.UI.Core.Controls.Base
         public virtual void SelectFirst()
         {
             //Виды выборки по первой записи
-            SelectItem(GetFirstItem(new FormParameterList(new Parameter { Name = "Take", Value = 1 })));
+            SelectItem(GetFirstItem(new FormParameterList(_FormParameterList ?? new FormParameterList()) { new Parameter { Name = "Take", Value = 1 } }));
         }
 
         public virtual void SelectByKey(object key)
