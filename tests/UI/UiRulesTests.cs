@@ -142,6 +142,13 @@ namespace Tests.UI
             Assert.True(Client.Run<LookupScenario>(Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).FirstOfBlockedUsersIsBlocked());
         }
 
+        [Fact]
+        public void OldLookupDialogListsOnlyTheItemsTheClientFilterLetsThrough()
+        {
+            string login = BlockedUser();
+            Assert.Equal(new[] { login }, Client.Run<LookupScenario>(Client.Folder, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).UsersListedUnderClientFilter(login));
+        }
+
         private static string BlockedUser()
         {
             string login = "blocked" + DateTime.Now.Ticks;
@@ -175,6 +182,31 @@ namespace Tests.UI
                 bool blocked = ((UserLookUpItem)users.SelectedItem).IsBlocked;
                 Client.CloseAll();
                 return blocked;
+            }
+
+            /// <summary>The logins the old lookup's dialog lists when the client filter lets only the one login through.</summary>
+            public string[] UsersListedUnderClientFilter(string login)
+            {
+                BaseForm main = MainWindow();
+                var users = new LightLookUpOld { LookUpType = LightLookUpType.User };
+                main.Controls.Add(users);
+                main.InitializeControlsAdapter();
+                users.BeforeLookUpClientFilter += (s, e) => e.Data = item => ((UserLookUpItem)item).Login == login;
+                var listed = new List<string>();
+                var timer = new Timer { Interval = 300 };
+                timer.Tick += (s, e) =>
+                {
+                    LightLookUpDialog dialog = Application.OpenForms.OfType<LightLookUpDialog>().FirstOrDefault();
+                    if (dialog == null)
+                        return;
+                    timer.Stop();
+                    listed.AddRange(dialog.DataSource.Cast<UserLookUpItem>().Select(u => u.Login));
+                    dialog.Close();
+                };
+                timer.Start();
+                users.ShowDialog();
+                Client.CloseAll();
+                return listed.ToArray();
             }
         }
     }

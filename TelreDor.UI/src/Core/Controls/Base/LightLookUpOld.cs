@@ -392,6 +392,7 @@ namespace TelreDor.UI.Core.Controls.Base
 
             TelreDor.UI.Core.Events.EventArgs<ClientFilterDelegate> eventArgs = new TelreDor.UI.Core.Events.EventArgs<ClientFilterDelegate>();
             OnBeforeLookUpClientFilter(eventArgs);
+            _dataManager.SetClientFilter(eventArgs.Data);
 
             FormParameterList dialogParameterList = GetDialogParameterList();
             FormParameterList resultParameterList = _adapter.ProvidePresenter().ShowDialog<TLookupView>(dialogParameterList);
